@@ -1,0 +1,12 @@
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace AppMsg
+{
+    [XmlType]
+    public enum BackupCodeOperation
+    {
+        GENERATED = 1,
+        USED = 2
+    }
+}

@@ -1,0 +1,17 @@
+using AppMsg;
+using XmlManagedMsg;
+
+
+namespace AppMsg {
+  /// <summary>
+  /// Explicit values start at 1, so 0 is not a valid calendar type.
+  /// </summary>
+  [IsvManaged(IsvManagedType.CRM)]
+  [XmlType(AnonymousType = false)]
+  public enum CustomCalendarType {
+    Standard = 1,
+    Basic = 2,
+    Advanced = 3,
+
+  }
+}

@@ -1,0 +1,16 @@
+using XmlManagedMsg;
+
+namespace AppMsg
+{
+	/// <summary>
+	/// Zero is KB, so an unset unit is read as kilobytes.
+	/// </summary>
+	[IsvManaged( IsvManagedType.CV )]
+	[XmlType(AnonymousType=false)]
+	public enum DataUnits
+	{
+		[StringValue("KB")] KB = 0,
+		[StringValue("MB")] MB = 1,
+		[StringValue("GB")] GB = 2
+	}
+}

@@ -1,0 +1,9 @@
+namespace CvDotNetCoreStub
+{
+    /// <summary>
+    /// Holds no members.
+    /// </summary>
+    public static class CvEncoding
+    {
+    }
+}

@@ -1,0 +1,4 @@
+using System.Xml.Serialization;
+using System.Xml.Schema;
+
+using XmlManagedMsg;

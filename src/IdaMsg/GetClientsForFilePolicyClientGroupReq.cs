@@ -1,0 +1,238 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+
+using System.Xml.Serialization;
+
+
+using XmlManagedMsg;
+
+namespace IdaMsg {
+/// <summary>Content description for the ProcessGetClientsForFilePolicyClientGroupRequest message.
+/// NODE service  . Message will be sent from NODE to IDA to get the Clients associated with given FileSystem open iDA PLAN. </summary>
+[Serializable, ProtoContract, ProtoClass(372306063), XmlRoot("Ida_GetClientsForFilePolicyClientGroupReq", Namespace = "", IsNullable=false)]   
+public partial class GetClientsForFilePolicyClientGroupReq : ProcessingInfoBase
+{
+   /// <summary>
+   /// Defaults to 0. Presence is tracked by filePolicyIDFieldSpecified, not by the value.
+   /// </summary>
+   private long filePolicyIDField;
+
+/// <summary>
+/// Public, so callers can bypass the setter and change it directly.
+/// </summary>
+public bool filePolicyIDFieldSpecified;     
+
+/// <remarks/>
+[XmlAttribute]
+[ProtoMember(280425)]
+public long filePolicyID {
+      get {
+        return this.filePolicyIDField;
+      }
+      // Any assignment marks the id specified, even when it repeats the default 0.
+      set {
+        this.filePolicyIDField = value;
+        this.filePolicyIDFieldSpecified = true;
+      }
+    } 
+/// <summary>
+/// Writes are ignored; this mirrors filePolicyIDFieldSpecified.
+/// </summary>
+public bool isfilePolicyIDSet {
+  get { return this.filePolicyIDFieldSpecified;}
+  set{}
+}
+
+/// <summary>Returns header value Class definition value</summary>
+///<returns>Class definition as a template object </returns>
+public  override Cdef getClassDef() 
+    { 
+    // Name, namespace and 372306063 must match ProtoClass on the class and in getClassAttribute.
+    return new Cdef("GetClientsForFilePolicyClientGroupReq", "IdaMsg", 372306063);
+
+    }
+
+///<summary>Returns the fieldValue for a fieldId. The fieldId is either the protogenId or
+///         the value computed with ProtoFile.makeFieldId(protogenId)</summary>
+///<param name="fieldId">fieldId of the field of interest</param>
+///<param name="fieldValue">field value of the field matching the fieldId</param>
+///<returns>bool (specified or not specified) True when specified</returns>
+public override bool getFieldValue(int fieldId, ref object? fieldValue) {
+// 280425 % 10 = 5, so the id is looked up only in case 5.
+switch(fieldId % 10) {
+    case 5:
+    switch(fieldId) {
+	    case 280425: 
+		   // Unset returns boxed 0 and false, so callers must check the return value before
+		   // trusting 0.
+		   fieldValue = filePolicyID;
+		   return this.filePolicyIDFieldSpecified;
+        default: break;
+        }
+    break;
+    default: break;
+ }
+ return base.getFieldValue(fieldId, ref fieldValue);
+}
+
+
+///<summary>Set the value of a field to a passed in value</summary>
+///<param name="fieldId">fieldId of the field of interest</param>
+///<param name="fieldValue">field value</param>
+///<returns>void</returns>
+public override void setFieldValue(int fieldId, object fieldValue) {
+switch(fieldId % 10) {
+    case 5:
+        switch(fieldId) {
+	// The cast needs a boxed long exactly. Other numeric boxes throw InvalidCastException, and
+	// null throws NullReferenceException.
+	case 280425: filePolicyID  = (long) fieldValue; return;
+        default: break;
+        }
+    break;
+    default: break;
+ }
+ base.setFieldValue(fieldId, fieldValue);
+}
+
+
+///<summary>Add a MapType value to the List value denoted by the fieldId. For the Key and Value a map instance is needed.
+///    ex: Add a map entry to a field defined as:  map&lt;MyKeyType, MyValueType&gt; map_MyField = fieldId % 200; </summary>
+///<param name="fieldId">fieldId of the field of interest</param>
+///<param name="fieldKeyContent">This is the map key to be set</param>
+///<param name="fieldValueContent">This is the map value to be set</param>
+///<returns>void</returns>
+public  override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
+// No map fields; everything goes to the base class.
+switch(fieldId % 10) {
+    default: break;
+ }
+ base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+}
+
+///<summary>Returns an instance based on the list element typeid. Necessary when the list element is not a primitive type that can be instantiated.
+///   e.g. instance.setFieldValue(fieldId, instance.getElementInstance(fieldId)); <param name="fieldId">fieldId of the field of interest</param>
+///</summary>
+public  override object getElementInstance(int fieldId)  {
+
+    // No list or map fields, so the three factory methods always return null.
+    switch(fieldId % 10) {
+    default: break;
+}
+return null;
+}
+
+///<summary>Returns an instance of the key if the key is a class object.
+///After use the fdef.primType can be used to check the primType for class type need
+///PrimitiveType.class_ ex:
+///   object mapKeyValue = classObj.getMapKeyInstance(fieldId);
+///   classObj.addMapEntryInField(fieldId, mapKeyValue, anyMap[mapKeyValue]); </summary>
+///<param name="fieldId">fieldId of the field of interest</param>
+///<returns>key object instance</returns>
+public  override object getMapKeyInstance(int fieldId)  {
+    switch(fieldId % 10) {
+    default: break;
+}
+return null;
+}
+
+///<summary>Returns an instance of the value if the value is a class object.
+///After use the fdef.primType can be used to check the primType for class type need
+///PrimitiveType.class_ ex:
+///   object mapKeyValue = classObj.getMapValueType(fieldId);
+///   classObj.addMapEntryInField(fieldId, mapKeyValue, anyMap[mapValue]); </summary>
+///<param name="fieldId">fieldId of the field of interest</param>
+///<returns>value object instance</returns>
+public  override object getMapValueInstance(int fieldId)  {
+    switch(fieldId % 10) {
+    default: break;
+}
+return null;
+}
+
+
+///<summary>Field name to fieldId function. </summary>
+///<param name="fieldName">name of the field of interest</param>
+///<returns>fieldId or -1 if not found</returns>
+public  override int getNameToFieldId(String fieldName) {
+// Names are matched case-sensitively. Unknown names fall to the base.
+switch(fieldName) {
+ case "filePolicyID": return 280425;
+ default: break;
+}
+return base.getNameToFieldId(fieldName);
+}
+
+
+///<summary>fieldId of the field of interest</summary>
+///<param name="fieldId">name of the field of interest</param>
+///<returns>Fdef object found</returns>
+public  override Fdef getFieldDef(int fieldId)  {
+switch(fieldId % 10) {
+    case 5:
+   switch(fieldId) {
+    case (280425): 
+	   // Same id and definition as filePolicyID in UpdateCIPolicyAssociations. Keeping them equal
+	   // keeps the field interchangeable between the two messages.
+	   return new Fdef("filePolicyID", PrimitiveType.longlong_, 280425, false, false);
+    default: break;
+    }
+    break;
+    default: break;
+}
+return base.getFieldDef(fieldId);
+}
+
+
+/// <summary>Returns all the fields in the object</summary>
+///<returns>list of fieldIds and object pairs</returns>
+public  override List<Fdef> getAllFields() {
+    // Base fields first, then filePolicyID.
+    List<Fdef> c = base.getAllFields();
+    c.Add(new Fdef("filePolicyID", PrimitiveType.longlong_, 280425, false, false));
+    return c;
+}
+
+///<summary>returns the value of the attribut attached to the field. attribute ex: 'Attribute.Required'. (NOTE: Do not use Attribute for method name)</summary>
+///<param name="fieldId">fieldId of the field of interest</param>
+///<param name="attributeName">enumeration describing the attribute of interest</param>
+///<returns>attribute object instance</returns>
+public override Attribute? getFieldAttribute(int fieldId, AttributeEnum attributeName) {
+  switch (fieldId % 10) {
+case 5:
+   switch (fieldId) {
+      case 280425:
+         // Attribute kinds not listed return null for this field without consulting the base.
+         switch(attributeName) {
+            case AttributeEnum.ProtoMember: return new ProtoMember(280425);
+            case AttributeEnum.XmlAttributeAttribute: return new XmlAttributeAttribute();
+         }
+         return null;
+    default: break;
+   }
+   break;
+  default: break;
+  }
+
+  return base.getFieldAttribute(fieldId , attributeName);
+}
+
+
+///<summary>Return the attribute attached to the class object. </summary>
+///<param name="attributeName">enumeration describing the attribute of interest</param>
+///<returns>attribute object instance</returns>
+public override Attribute? getClassAttribute(AttributeEnum attributeName) {
+switch(attributeName) {
+   case AttributeEnum.XmlRootAttribute: var element = new XmlRootAttribute("Ida_GetClientsForFilePolicyClientGroupReq"); element.Namespace = ""; element.IsNullable = false; return element;
+   case AttributeEnum.SerializableAttribute: return new SerializableAttribute();
+   case AttributeEnum.ProtoClass: return new ProtoClass(372306063);
+   case AttributeEnum.ProtoContract: return new ProtoContract();
+   // Only this message carries a StoredProcedureAttribute. Its name string is passed through
+   // unchanged, so renaming it changes which procedure is named.
+   case AttributeEnum.StoredProcedureAttribute: return new StoredProcedureAttribute() { name="AppGetClientsForFilePolicyClientGroups"};
+   }
+return null;
+}
+}
+}

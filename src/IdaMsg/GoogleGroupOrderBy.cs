@@ -1,0 +1,14 @@
+using System.Xml.Serialization;
+
+namespace IdaMsg
+{
+    /// <summary>
+    /// NONE is 0, the default when no ordering is given.
+    /// </summary>
+    [XmlType]
+    public enum GoogleGroupOrderBy
+    {
+        NONE,
+        EMAIL
+    }
+}

@@ -1,0 +1,5 @@
+using System.Collections.Concurrent;
+using System.Xml.Serialization;
+namespace IndexingMsg
+{
+}

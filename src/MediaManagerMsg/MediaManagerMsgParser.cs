@@ -1,0 +1,6 @@
+using XmlManagedMsg;
+using System.Xml.Serialization;
+
+namespace MediaManagerMsg
+{
+}

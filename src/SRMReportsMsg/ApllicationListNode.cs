@@ -1,0 +1,221 @@
+using System;
+using XmlManagedMsg;
+
+namespace SRMReportsMsg
+{
+  /// <summary>
+  /// A container of ApplicationNode entries. The class name and root name are spelled
+  /// "Apllication", and the root name is part of the XML contract. It is otherwise identical to the
+  /// other two list classes, field id 896304 included.
+  /// </summary>
+  [Serializable]
+  [ProtoContract]
+  [ProtoClass(55229708)]
+  [System.Xml.Serialization.XmlRoot("SRMReports_ApllicationListNode", Namespace = "", IsNullable = false)]
+  public class ApllicationListNode : ProcessingInfoBase
+  {
+    /// <summary>
+    /// Each entry is serialized as a repeated, unwrapped &lt;Application&gt; element.
+    /// </summary>
+    [System.Xml.Serialization.XmlElement("Application", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
+    [List("SRMReportsMsg.ApplicationNode")]
+    [ProtoMember(896304)]
+    public System.Collections.Generic.List<ApplicationNode> Application
+    {
+      get { return ApplicationField; }
+      set { ApplicationField = value; ApplicationFieldSpecified = true; }
+    }
+
+    /// <summary>
+    /// The setter is intentionally a no-op, so presence is controlled only by Application or
+    /// ApplicationFieldSpecified.
+    /// </summary>
+    public bool isApplicationSet { get { return ApplicationFieldSpecified; } set { } }
+
+    private System.Collections.Generic.List<ApplicationNode> ApplicationField;
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
+    public bool ApplicationFieldSpecified;
+
+    
+    /// <summary>
+    /// The class id must match the ProtoClass attribute and getClassAttribute.
+    /// </summary>
+    public override Cdef getClassDef()
+    {
+      return new Cdef(
+        "ApllicationListNode", "SRMReportsMsg", 55229708
+      );
+    }
+    /// <summary>
+    /// When the list is null, this returns an empty list marked unset. The empty list is not kept
+    /// on the object, so adding to it changes nothing here.
+    /// </summary>
+    public override bool getFieldValue(int fieldId, ref object fieldValue)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+        case 4:
+          if (fieldId == 896304)
+          {
+            if (this.Application == null)
+            {
+              fieldValue = new System.Collections.Generic.List<ApplicationNode>();
+              return false;
+            }
+            fieldValue = (object)this.Application;
+            return this.ApplicationFieldSpecified;
+          }
+          break;
+      }
+      return base.getFieldValue(fieldId, ref fieldValue);
+    }
+    /// <summary>
+    /// Replaces the list reference and marks it set, including when the value is null. A value of
+    /// the wrong type throws InvalidCastException.
+    /// </summary>
+    public override void setFieldValue(int fieldId, object fieldValue)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+        case 4:
+          if (fieldId == 896304)
+          {
+            this.Application = (System.Collections.Generic.List<ApplicationNode>)fieldValue;
+            return;
+          }
+          break;
+      }
+      base.setFieldValue(fieldId, fieldValue);
+    }
+
+    
+    public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+      }
+      base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+    }
+
+    /// <summary>
+    /// Creates one ApplicationNode so that a deserializer can append it. Any other id yields null.
+    /// </summary>
+    public override object getElementInstance(int fieldId)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+        case 4:
+          if (fieldId == 896304)
+          {
+            return new ApplicationNode();
+          }
+          break;
+      }
+      return null;
+    }
+
+    public override object getMapKeyInstance(int fieldId)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+      }
+      return null;
+    }
+
+    public override object getMapValueInstance(int fieldId)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+      }
+      return null;
+    }
+    public override int getNameToFieldId(string fieldName)
+    {
+      switch (fieldName)
+      {
+        case "Application": return 896304;
+      }
+      return base.getNameToFieldId(fieldName);
+    }
+
+    /// <summary>
+    /// The true argument flags the field as a list, consistent with getAllFields.
+    /// </summary>
+    public override Fdef getFieldDef(int fieldId)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+        case 4:
+          if (fieldId == 896304)
+          {
+            return new Fdef("Application", PrimitiveType.class_, 896304, true, false);
+          }
+          break;
+      }
+      return base.getFieldDef(fieldId);
+    }
+
+    public override System.Collections.Generic.List<Fdef> getAllFields()
+    {
+      System.Collections.Generic.List<Fdef> _v0 = base.getAllFields();
+      _v0.Add(new Fdef("Application", PrimitiveType.class_, 896304, true, false));
+      return _v0;
+    }
+    /// <summary>
+    /// An attribute name that does not apply to this field returns null without consulting the base
+    /// class.
+    /// </summary>
+    public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
+    {
+      int modId = fieldId % 10;
+      switch (modId)
+      {
+        case 4:
+          if (fieldId == 896304)
+          {
+            switch (attributeName)
+            {
+              case AttributeEnum.ListAttribute:
+                return new ListAttribute("SRMReportsMsg.ApplicationNode");
+              case AttributeEnum.ProtoMember:
+                return new ProtoMember(896304);
+              case AttributeEnum.XmlElementAttribute:
+                return new System.Xml.Serialization.XmlElementAttribute("Application") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
+            }
+            return null;
+          }
+          break;
+      }
+      return base.getFieldAttribute(fieldId, attributeName);
+    }
+
+    /// <summary>
+    /// The root name "SRMReports_ApllicationListNode" must match the XmlRoot attribute exactly,
+    /// spelling included.
+    /// </summary>
+    public override Attribute getClassAttribute(AttributeEnum attributeName)
+    {
+      switch (attributeName)
+      {
+        case AttributeEnum.ProtoContract:
+          return new ProtoContract();
+        case AttributeEnum.ProtoClass:
+          return new ProtoClass(55229708);
+        case AttributeEnum.SerializableAttribute:
+          return new System.SerializableAttribute();
+        case AttributeEnum.XmlRootAttribute:
+          return new System.Xml.Serialization.XmlRootAttribute("SRMReports_ApllicationListNode") { Namespace = "", IsNullable = false };
+      }
+      return null;
+    }
+    
+  }
+
+}

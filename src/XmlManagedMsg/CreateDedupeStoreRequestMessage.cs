@@ -1,0 +1,7 @@
+using System.Xml.Serialization;
+using XmlManagedMsg;
+using ClientUtils;
+
+namespace XmlManagedMsg 
+  {
+  }
