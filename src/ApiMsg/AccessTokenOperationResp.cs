@@ -11,7 +11,7 @@ namespace ApiMsg {
 	[XmlRoot("Api_AccessTokenOperationResp" , Namespace="" , IsNullable=false)]
 	[ProtoContract]
 	[ProtoClass(1985302786)]
-	public class AccessTokenOperationResp : ApiMsg.ProcessingInfoBase{
+	public class AccessTokenOperationResp : global::ProcessingInfoBase{
 		//Constructor.
 		public AccessTokenOperationResp() {
 		}

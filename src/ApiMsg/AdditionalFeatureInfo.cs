@@ -13,7 +13,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1982994941)]
     [global::System.Xml.Serialization.XmlRoot("Api_AdditionalFeatureInfo", Namespace = "",
                                               IsNullable = false)]
-    public class AdditionalFeatureInfo : XmlManagedMsg.ProcessingInfoBase
+    public class AdditionalFeatureInfo : global::ProcessingInfoBase
     {
         private global::AppMsg.EdgeDrivePseudoClientProperties edgedriveInfoField;
         private bool edgedriveInfoFieldSpecified;
@@ -306,7 +306,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1986721543)]
     [global::System.Xml.Serialization.XmlRoot("Api_PlanInternalEntities", Namespace = "",
                                               IsNullable = false)]
-    public class PlanInternalEntities : XmlManagedMsg.ProcessingInfoBase
+    public class PlanInternalEntities : global::ProcessingInfoBase
     {
         private global::CvEntitiesMsg.ClientGroupEntity clientGroupField;
         private bool clientGroupFieldSpecified;

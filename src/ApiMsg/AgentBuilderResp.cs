@@ -16,7 +16,7 @@ namespace ApiMsg
 	[ProtoContract()]
 	[ProtoClass(1995079142)]
 	[XmlRoot("Api_AgentBuilderResp", Namespace = "", IsNullable = false)]
-	public class AgentBuilderResp : XmlManagedMsg.ProcessingInfoBase
+	public class AgentBuilderResp : global::ProcessingInfoBase
 	{
 
 		private AppMsg.NameValueMaps summaryField;

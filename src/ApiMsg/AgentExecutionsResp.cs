@@ -16,7 +16,7 @@ namespace ApiMsg
 	[ProtoContract()]
 	[ProtoClass(1992240400)]
 	[XmlRoot("Api_AgentExecutionsResp", Namespace = "", IsNullable = false)]
-	public class AgentExecutionsResp : XmlManagedMsg.ProcessingInfoBase
+	public class AgentExecutionsResp : global::ProcessingInfoBase
 	{
 
 		/// <summary>

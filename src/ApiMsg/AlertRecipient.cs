@@ -10,7 +10,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(1981783101)]
     [XmlRoot("Api_AlertRecipient", Namespace="", IsNullable=false)]
-    public class AlertRecipient:  ApiMsg.ProcessingInfoBase {
+    public class AlertRecipient:  global::ProcessingInfoBase {
         /// <summary>
         /// Each field has a companion Specified flag; only the property setter raises it, so
         /// assigning the backing field directly leaves the field reported as unset.

@@ -15,7 +15,7 @@ This Ctask is used to specify mapping of logical objects while doing granular wh
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(1991086059)]
 	[System.Xml.Serialization.XmlRoot("Api_ServerMapping", Namespace="", IsNullable=false)]
-	public  class ServerMapping : ApiMsg.ProcessingInfoBase
+	public  class ServerMapping : global::ProcessingInfoBase
 	{
 		private string destinationServerField;
 		private bool destinationServerFieldSpecified;
@@ -828,7 +828,7 @@ This class has a request to the CommServe for a set snapshot copy workflow to ob
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(1981300202)]
 	[System.Xml.Serialization.XmlRoot("Api_GetArrayReplicationEntities", Namespace="", IsNullable=false)]
-	public  class GetArrayReplicationEntities : ApiMsg.ProcessingInfoBase
+	public  class GetArrayReplicationEntities : global::ProcessingInfoBase
 	{
 		private int copyIdField;
 		private bool copyIdFieldSpecified;

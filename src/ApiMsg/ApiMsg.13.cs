@@ -11,7 +11,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1993840209)]
     [global::System.Xml.Serialization.XmlRoot("Api_ModifyReplicationGroupReq", Namespace = "", IsNullable = false)]
-    public class ModifyReplicationGroupReq : global::ApiMsg.ProcessingInfoBase
+    public class ModifyReplicationGroupReq : global::ProcessingInfoBase
     {
         [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ProtoMember(11410074)]
@@ -262,7 +262,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1981494397)]
     [global::System.Xml.Serialization.XmlRoot("Api_ModifyReplicationGroupResp", Namespace = "", IsNullable = false)]
-    public class ModifyReplicationGroupResp : global::ApiMsg.ProcessingInfoBase
+    public class ModifyReplicationGroupResp : global::ProcessingInfoBase
     {
         [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ProtoMember(16449043)]
@@ -399,7 +399,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1983922473)]
     [global::System.Xml.Serialization.XmlRoot("Api_ReplicationGroupJobs", Namespace = "", IsNullable = false)]
-    public class ReplicationGroupJobs : global::ApiMsg.ProcessingInfoBase
+    public class ReplicationGroupJobs : global::ProcessingInfoBase
     {
         /// <summary>
         /// With XmlElement on a list, each id is written as its own repeated jobIds element, with
@@ -582,7 +582,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1987772298)]
     [global::System.Xml.Serialization.XmlRoot("Api_ReplicationGroupOperationReq", Namespace = "", IsNullable = false)]
-    public class ReplicationGroupOperationReq : global::ApiMsg.ProcessingInfoBase
+    public class ReplicationGroupOperationReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each entity is written as its own repeated replicationGroups element.

@@ -8,7 +8,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1988374178L)]
     [global::System.Xml.Serialization.XmlRoot("Api_UpdatePlanResp", Namespace = "", IsNullable = false)]
-    public class UpdatePlanResp : ApiMsg.ProcessingInfoBase
+    public class UpdatePlanResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag tells "never set" apart from
@@ -348,7 +348,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1985635291L)]
     [global::System.Xml.Serialization.XmlRoot("Api_GetPlanDetailsReq", Namespace = "", IsNullable = false)]
-    public class GetPlanDetailsReq : ApiMsg.ProcessingInfoBase
+    public class GetPlanDetailsReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Enum and bool fields cannot be null, so their Specified flags are the only way to tell
@@ -948,7 +948,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1995577395L)]
     [global::System.Xml.Serialization.XmlRoot("Api_GetPlanDetailsResp", Namespace = "", IsNullable = false)]
-    public class GetPlanDetailsResp : ApiMsg.ProcessingInfoBase
+    public class GetPlanDetailsResp : global::ProcessingInfoBase
     {
         private ApiMsg.GenericResp errorField;
 

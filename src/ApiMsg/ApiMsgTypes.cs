@@ -10,7 +10,7 @@ using XmlManagedMsg;
 namespace ApiMsg
 {
 	/// <summary>
-/// Class for Api_CloudStorageAccountsReq, extended from ApiMsg.ProcessingInfoBase
+/// Class for Api_CloudStorageAccountsReq, extended from global::ProcessingInfoBase
 /// </summary>
 ///
 [Serializable]
@@ -467,7 +467,7 @@ public class CloudStorageAccountsReq : ProcessingInfoBase {
 }
 
 /// <summary>
-/// Class for Api_CloudStorageAccountsSummary, extended from ApiMsg.ProcessingInfoBase
+/// Class for Api_CloudStorageAccountsSummary, extended from global::ProcessingInfoBase
 /// </summary>
 ///
 [Serializable]
@@ -736,7 +736,7 @@ public class CloudStorageAccountsSummary : ProcessingInfoBase {
 }
 
 /// <summary>
-/// Class for Api_CloudStorageAccountsSummaryResp, extended from ApiMsg.ProcessingInfoBase
+/// Class for Api_CloudStorageAccountsSummaryResp, extended from global::ProcessingInfoBase
 /// </summary>
 ///
 [Serializable]

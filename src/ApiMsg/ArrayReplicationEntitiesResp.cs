@@ -23,7 +23,7 @@ namespace ApiMsg
 	[ProtoContract()]
 	[ProtoClass(1993817764L)]
 	[XmlRoot("Api_ArrayReplicationEntitiesResp", Namespace="", IsNullable=false)]
-	public class ArrayReplicationEntitiesResp:ApiMsg.ProcessingInfoBase
+	public class ArrayReplicationEntitiesResp:global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// The default is 0, so the set flag is the only way to tell an assigned 0 from a value

@@ -23,7 +23,7 @@ namespace ApiMsg
         // -f C#
         // -n AuthResponse Api_AuthResponse
         // -unwrap ApiMsg.Api_AuthResponse
-        // -superclass ApiMsg.ProcessingInfoBase
+        // -superclass global::ProcessingInfoBase
         // -pm
         /////////////////////////  private fields  ////////////////////////////
 

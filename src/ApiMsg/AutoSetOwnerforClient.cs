@@ -10,7 +10,7 @@ namespace ApiMsg {
 	[System.Serializable]
 	[ProtoContract]
 	[ProtoClass(1993372564)]
-	public class AutoSetOwnerforClient : XmlManagedMsg.ProcessingInfoBase {
+	public class AutoSetOwnerforClient : global::ProcessingInfoBase {
 		/// <summary>
 		/// Each value field is paired with a Specified flag so that "never assigned" can be told
 		/// apart from "assigned null"; only the property setters raise the flag.

@@ -14,7 +14,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoClass(1990087347)]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("Api_AwsMemberAccountArticles", Namespace="", IsNullable=false)]
-public class AwsMemberAccountArticles : ApiMsg.ProcessingInfoBase {
+public class AwsMemberAccountArticles : global::ProcessingInfoBase {
     
     /// <summary>
     /// Each value has a companion Specified flag so an explicit assignment, even of null, can be

@@ -8,7 +8,7 @@ namespace ApiMsg {
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(1989447348L)]
 	[System.Xml.Serialization.XmlRootAttribute("Api_CTEventCustomPayload", Namespace="", IsNullable=false)]
-	public class CTEventCustomPayload : global::ApiMsg.ProcessingInfoBase {
+	public class CTEventCustomPayload : global::ProcessingInfoBase {
 		
 		private string valField;
 		

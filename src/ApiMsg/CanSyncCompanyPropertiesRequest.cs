@@ -16,7 +16,7 @@ namespace ApiMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(1988545642)]
 [System.Xml.Serialization.XmlRootAttribute("Api_CanSyncCompanyPropertiesRequest", Namespace="", IsNullable=false)]
-public class CanSyncCompanyPropertiesRequest: ApiMsg.ProcessingInfoBase
+public class CanSyncCompanyPropertiesRequest: global::ProcessingInfoBase
 {
 	
 	    // 10959997 

@@ -8,7 +8,7 @@ namespace ApiMsg {
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(1996206759L)]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ChangeTracking", Namespace="", IsNullable=false)]
-	public class ChangeTracking : global::ApiMsg.ProcessingInfoBase {
+	public class ChangeTracking : global::ProcessingInfoBase {
 		
 		private long payloadMaxVersionField;
 		

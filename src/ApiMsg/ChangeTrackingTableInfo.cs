@@ -9,7 +9,7 @@ namespace ApiMsg {
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(1994127029L)]
 	[System.Xml.Serialization.XmlRootAttribute("Api_ChangeTrackingTableInfo", Namespace="", IsNullable=false)]
-	public class ChangeTrackingTableInfo : global::ApiMsg.ProcessingInfoBase {
+	public class ChangeTrackingTableInfo : global::ProcessingInfoBase {
 		
 		private string nameField;
 		

@@ -21,7 +21,7 @@ namespace ApiMsg
 [ProtoClass(1982770167)]
 [System.Xml.Serialization.XmlRootAttribute("Api_ChatRequest", Namespace="", IsNullable=false)]
 public class ChatRequest
-: XmlManagedMsg.ProcessingInfoBase
+: global::ProcessingInfoBase
 {
   /// <summary>
   /// Gets or sets the field value

@@ -21,7 +21,7 @@ namespace ApiMsg
 [ProtoClass(1980580459)]
 [System.Xml.Serialization.XmlRootAttribute("Api_ChatsResp", Namespace="", IsNullable=false)]
 public class ChatsResp
-: XmlManagedMsg.ProcessingInfoBase
+: global::ProcessingInfoBase
 {
   /// <summary>
   /// Gets or sets the field value

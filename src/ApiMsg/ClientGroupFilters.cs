@@ -17,7 +17,7 @@ namespace ApiMsg
     [ProtoContract]
     [ProtoClass(1995469831L)]
     [XmlRoot("Api_ClientGroupFilters", Namespace="", IsNullable=false)]
-    public class ClientGroupFilters : ApiMsg.ProcessingInfoBase
+    public class ClientGroupFilters : global::ProcessingInfoBase
     {
         
         /// <summary>

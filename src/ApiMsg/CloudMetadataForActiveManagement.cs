@@ -15,7 +15,7 @@ namespace ApiMsg
 	[System.Xml.Serialization.XmlRootAttribute("Api_CloudMetadataForActiveManagement", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(1986461646)]
+    [XmlManagedMsg.ProtoClass(1986461646)]
 	public class CloudMetadataForActiveManagement : ProcessingInfoBase
 	{
 		
@@ -194,7 +194,7 @@ namespace ApiMsg
 
 		#region OverrideMethods120
 		/// <summary>
-		/// The name, namespace and id here must match the ProtoClassAttribute and XmlRootAttribute
+		/// The name, namespace and id here must match the ProtoClass and XmlRootAttribute
 		/// on the class.
 		/// </summary>
 		public override Cdef getClassDef()

@@ -13,7 +13,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1992888399L)]
     [XmlRoot("Api_CloudSEKAssetsDiscovered", Namespace = "", IsNullable = false)]
-    public class CloudSEKAssetsDiscovered : ApiMsg.ProcessingInfoBase
+    public class CloudSEKAssetsDiscovered : global::ProcessingInfoBase
     {
 
         /// <summary>
@@ -433,7 +433,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1995357613L)]
     [XmlRoot("Api_CloudSEKAnomalyInfo", Namespace = "", IsNullable = false)]
-    public class CloudSEKAnomalyInfo : ApiMsg.ProcessingInfoBase
+    public class CloudSEKAnomalyInfo : global::ProcessingInfoBase
     {
 
         /// <summary>
@@ -836,7 +836,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1992500015L)]
     [XmlRoot("Api_CloudSEKThreatDetail", Namespace = "", IsNullable = false)]
-    public class CloudSEKThreatDetail : ApiMsg.ProcessingInfoBase
+    public class CloudSEKThreatDetail : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace ApiMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(1993509370)]
 [System.Xml.Serialization.XmlRootAttribute("Api_CompanySyncConfig", Namespace="", IsNullable=false)]
-public class CompanySyncConfig: ApiMsg.ProcessingInfoBase
+public class CompanySyncConfig: global::ProcessingInfoBase
 {
 	
 	    // 9449024 

@@ -19,7 +19,7 @@ namespace ApiMsg
         /// mediaAgentClientGroup.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1369395L)]
+        [XmlManagedMsg.ProtoMember(1369395L)]
         public CvEntitiesMsg.ClientGroupEntity mediaAgentClientGroup {
             get {
                 return mediaAgentClientGroupField;
@@ -43,7 +43,7 @@ namespace ApiMsg
             {}
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(4728564L)]
+        [XmlManagedMsg.ProtoMember(4728564L)]
         public CvEntitiesMsg.RegionEntity region {
             get {
                 return regionField;

@@ -18,7 +18,7 @@ namespace ApiMsg
         /// The element name comes from the property name, error. The XML form is unqualified.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824L)]
+        [XmlManagedMsg.ProtoMember(12898824L)]
         public GenericResp error {
             get {
                 return errorField;
@@ -42,7 +42,7 @@ namespace ApiMsg
             {}
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(11180343L)]
+        [XmlManagedMsg.ProtoMember(11180343L)]
         public CvEntitiesMsg.StoragePoolEntity storagePool {
             get {
                 return storagePoolField;

@@ -13,7 +13,7 @@ namespace ApiMsg
     /// </para></summary>
     [Serializable()]
     [ProtoContract()]    
-    [ProtoClassAttribute(1985152095)]
+    [ProtoClass(1985152095)]
     [System.Xml.Serialization.XmlRootAttribute("Api_ConfiguredDBInstanceInfo", Namespace="", IsNullable=false)]
     public class ConfiguredDBInstanceInfo : ProcessingInfoBase 
     { 
@@ -151,7 +151,7 @@ namespace ApiMsg
     #endregion
     
         /// <summary>
-        /// 1985152095 must match both the ProtoClassAttribute on the class and the ProtoClass
+        /// 1985152095 must match both the ProtoClass on the class and the ProtoClass
         /// returned by getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()

@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1995121091L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_ConsoleParamsRes", Namespace="", IsNullable=false)]
-    public class ConsoleParamsRes : XmlManagedMsg.ProcessingInfoBase
+    public class ConsoleParamsRes : global::ProcessingInfoBase
     {
     
         private CvEntitiesMsg.NameValue consoleParamField;

@@ -21,7 +21,7 @@ namespace ApiMsg
 [ProtoClass(1994652132)]
 [System.Xml.Serialization.XmlRootAttribute("Api_ConversationMessage", Namespace="", IsNullable=false)]
 public class ConversationMessage
-: XmlManagedMsg.ProcessingInfoBase
+: global::ProcessingInfoBase
 {
   /// <summary>
   /// Gets or sets the field value

@@ -17,7 +17,7 @@ namespace ApiMsg
     [System.Xml.Serialization.XmlRootAttribute("Api_CreateRecoveryRunbookReq", Namespace="", IsNullable=false)]
 
 
-    public class CreateRecoveryRunbookReq : ApiMsg.ProcessingInfoBase
+    public class CreateRecoveryRunbookReq : global::ProcessingInfoBase
     {
 
         /// <summary>

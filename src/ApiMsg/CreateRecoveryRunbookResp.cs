@@ -17,7 +17,7 @@ namespace ApiMsg
     [System.Xml.Serialization.XmlRootAttribute("Api_CreateRecoveryRunbookResp", Namespace="", IsNullable=false)]
 
 
-    public class CreateRecoveryRunbookResp : ApiMsg.ProcessingInfoBase
+    public class CreateRecoveryRunbookResp : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1992472775L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_DBBrowseRequest", Namespace="", IsNullable=false)]
-    public class DBBrowseRequest : XmlManagedMsg.ProcessingInfoBase
+    public class DBBrowseRequest : global::ProcessingInfoBase
     {
         #region Private Fields
         private string pathField;

@@ -16,7 +16,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1982464152L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_DBBrowseResp", Namespace="", IsNullable=false)]
-    public class DBBrowseResp : XmlManagedMsg.ProcessingInfoBase
+    public class DBBrowseResp : global::ProcessingInfoBase
     {
         #region Private Fields
         /// <summary>

@@ -11,7 +11,7 @@ namespace ApiMsg {
 	[XmlRoot("Api_DDBStoreJobInfo" , Namespace="" , IsNullable=false)]
 	[ProtoContract]
 	[ProtoClass(1994008268)]
-	public class DDBStoreJobInfo : ApiMsg.ProcessingInfoBase{
+	public class DDBStoreJobInfo : global::ProcessingInfoBase{
 		//Constructor.
 		public DDBStoreJobInfo() {
 		}

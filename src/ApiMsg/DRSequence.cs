@@ -15,7 +15,7 @@ namespace ApiMsg
 	[ProtoClass(1991800431)]
 	[System.Xml.Serialization.XmlRootAttribute("Api_DRSequence", Namespace="", IsNullable=false)]
 	
-	public class DRSequence : ApiMsg.ProcessingInfoBase {
+	public class DRSequence : global::ProcessingInfoBase {
 		
 		private string nameField;
 		

@@ -15,7 +15,7 @@ namespace ApiMsg
 	[ProtoClass(1986254445)]
 	[System.Xml.Serialization.XmlRootAttribute("Api_DRWorkflow", Namespace="", IsNullable=false)]
 	
-	public class DRWorkflow : ApiMsg.ProcessingInfoBase {
+	public class DRWorkflow : global::ProcessingInfoBase {
 		
 		private FailoverType typeField;
 		

@@ -15,7 +15,7 @@ namespace ApiMsg
 	[ProtoClass(1990565877)]
 	[System.Xml.Serialization.XmlRootAttribute("Api_DatastoreReplication", Namespace="", IsNullable=false)]
 	
-	public class DatastoreReplication : ApiMsg.ProcessingInfoBase {
+	public class DatastoreReplication : global::ProcessingInfoBase {
 		
 		private int pairIdField;
 

@@ -13,7 +13,7 @@ namespace ApiMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1994269123)]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_DestinationLocation", Namespace="", IsNullable=false)]
-    public class DestinationLocation : ApiMsg.ProcessingInfoBase {
+    public class DestinationLocation : global::ProcessingInfoBase {
         
         private CvEntitiesMsg.LibraryEntity libraryField;
         

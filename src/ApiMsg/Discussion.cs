@@ -7,7 +7,7 @@ namespace ApiMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1995773000L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_Discussion", Namespace="", IsNullable=false)]
-    public class Discussion:ApiMsg.ProcessingInfoBase {
+    public class Discussion:global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag; only the property setters raise the

@@ -6,7 +6,7 @@ namespace ApiMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1986390639L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_DiscussionOperationResp", Namespace="", IsNullable=false)]
-    public class DiscussionOperationResp:ApiMsg.ProcessingInfoBase {
+    public class DiscussionOperationResp:global::ProcessingInfoBase {
         
         /// <summary>
         /// Both the discussion and error fields carry their own Specified flags, so a response can

@@ -17,7 +17,7 @@ namespace ApiMsg {
     [XmlRoot("Api_DockingInputs", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(1983974264)]
-    public class DockingInputs  : XmlManagedMsg.ProcessingInfoBase  {
+    public class DockingInputs  : global::ProcessingInfoBase  {
         
         [XmlAttribute]
         [ProtoMember(7927097)]

@@ -11,7 +11,7 @@ namespace ApiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("Api_EdgeAuditRequest", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1994802353)]
-    public class EdgeAuditRequest : global::ApiMsg.ProcessingInfoBase {
+    public class EdgeAuditRequest : global::ProcessingInfoBase {
         
         private global::ApiMsg.SessionInformation sessionInfoField;
         

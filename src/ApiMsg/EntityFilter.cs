@@ -18,7 +18,7 @@ namespace ApiMsg
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlRootAttribute("Api_EntityFilter", Namespace="", IsNullable=false)]
-public partial class EntityFilter : ApiMsg.ProcessingInfoBase
+public partial class EntityFilter : global::ProcessingInfoBase
 {
 	
 	private VSAFilter vsaFiltersField;

@@ -27,7 +27,7 @@ namespace ApiMsg{
 
 [System.Xml.Serialization.XmlRootAttribute("Api_EntityWithReason", Namespace="",
 IsNullable=false)]
-public class EntityWithReason : ApiMsg.ProcessingInfoBase {
+public class EntityWithReason : global::ProcessingInfoBase {
     
     private CvEntitiesMsg.ProviderEntity companyField;
     

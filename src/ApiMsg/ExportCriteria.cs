@@ -15,7 +15,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1996435283)]
     [XmlRoot("Api_ExportCriteria", Namespace="", IsNullable=false)]
-    public class ExportCriteria : ApiMsg.ProcessingInfoBase
+    public class ExportCriteria : global::ProcessingInfoBase
     {
         private LimitMediaCountForExport limitMediaCountForExportField;
         /// <summary>

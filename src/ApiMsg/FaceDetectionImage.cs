@@ -13,7 +13,7 @@ namespace ApiMsg
    [XmlManagedMsg.ProtoClass(1981034931L)]
    [Serializable]
    [System.Xml.Serialization.XmlRootAttribute("Api_FaceDetectionImage", Namespace="", IsNullable=false)]
-   public class FaceDetectionImage : ApiMsg.ProcessingInfoBase {
+   public class FaceDetectionImage : global::ProcessingInfoBase {
    /// <summary>
    /// Defaults to 0 until set. Read ismodifiedTimeSet to tell "unset" from a real 0.
    /// </summary>

@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1990147955L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_FailbackInfo", Namespace="", IsNullable=false)]
-    public class FailbackInfo : XmlManagedMsg.ProcessingInfoBase
+    public class FailbackInfo : global::ProcessingInfoBase
     {
     
         private EvveTix.VirtualServerRestoreOption virtualServerRstOptionField;

@@ -11,7 +11,7 @@ namespace ApiMsg {
 	[XmlRoot("Api_FixedSynthfullCriteriaReq" , Namespace="" , IsNullable=false)]
 	[ProtoContract]
 	[ProtoClass(1988326760)]
-	public class FixedSynthfullCriteriaReq : ApiMsg.ProcessingInfoBase{
+	public class FixedSynthfullCriteriaReq : global::ProcessingInfoBase{
 		//Constructor.
 		public FixedSynthfullCriteriaReq() {
 		}

@@ -10,7 +10,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(1990353653)]
     [XmlRoot("Api_GenerateCompanyAuthTokenReq", Namespace="", IsNullable=false)]
-    public class GenerateCompanyAuthTokenReq:  ApiMsg.ProcessingInfoBase {
+    public class GenerateCompanyAuthTokenReq:  global::ProcessingInfoBase {
         /// <summary>
         /// Same id 4517171 and type as the organization field of the registration-code request, so
         /// both requests share the field's wire identity.

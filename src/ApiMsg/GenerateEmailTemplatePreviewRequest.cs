@@ -8,7 +8,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1981596840L)]
     [global::System.Xml.Serialization.XmlRoot("Api_GenerateEmailTemplatePreviewRequest", Namespace = "", IsNullable = false)]
-    public class GenerateEmailTemplatePreviewRequest : ApiMsg.ProcessingInfoBase {
+    public class GenerateEmailTemplatePreviewRequest : global::ProcessingInfoBase {
 
         private ApiMsg.EmailTemplateInfo templateField;
         private bool templateFieldSpecified;

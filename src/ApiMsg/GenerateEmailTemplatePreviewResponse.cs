@@ -8,7 +8,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1990427976L)]
     [global::System.Xml.Serialization.XmlRoot("Api_GenerateEmailTemplatePreviewResponse", Namespace = "", IsNullable = false)]
-    public class GenerateEmailTemplatePreviewResponse : ApiMsg.ProcessingInfoBase {
+    public class GenerateEmailTemplatePreviewResponse : global::ProcessingInfoBase {
 
         /// <summary>
         /// Both fields fall in bucket 4, since 3853434 % 10 = 4 and 12898824 % 10 = 4. They

@@ -12,7 +12,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(1981737029)]
     [XmlRoot("Api_GenerateThreatwiseRegistrationCodeReq", Namespace="", IsNullable=false)]
-    public class GenerateThreatwiseRegistrationCodeReq:  ApiMsg.ProcessingInfoBase {
+    public class GenerateThreatwiseRegistrationCodeReq:  global::ProcessingInfoBase {
         /// <summary>
         /// The organization is held as a ProviderEntity.
         /// </summary>

@@ -11,7 +11,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(1992171785)]
     [XmlRoot("Api_GenerateThreatwiseRegistrationCodeResp", Namespace="", IsNullable=false)]
-    public class GenerateThreatwiseRegistrationCodeResp:  ApiMsg.ProcessingInfoBase {
+    public class GenerateThreatwiseRegistrationCodeResp:  global::ProcessingInfoBase {
         /// <summary>
         /// Serialised as an XML attribute, not an element, so only a simple string value fits here.
         /// </summary>

@@ -15,7 +15,7 @@ namespace ApiMsg {
     [XmlRoot ( "Api_GetAllCreatedUsersAndGroupsRequest", Namespace="", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(1988629967)]
-    public class GetAllCreatedUsersAndGroupsRequest : ApiMsg.ProcessingInfoBase {
+    public class GetAllCreatedUsersAndGroupsRequest : global::ProcessingInfoBase {
         private CvEntitiesMsg.GenericEntity parentField;
          private bool parentFieldSpecified;
         /// <summary>

@@ -15,7 +15,7 @@ namespace ApiMsg {
     [XmlRoot ( "Api_GetClientEntityFromGUIDReq", Namespace="", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(1985648103)]
-    public class GetClientEntityFromGUIDReq : ApiMsg.ProcessingInfoBase {
+    public class GetClientEntityFromGUIDReq : global::ProcessingInfoBase {
         private CvEntitiesMsg.ClientEntity clientField;
          /// <summary>
          /// This flag becomes true on any assignment, including null, and nothing clears it.

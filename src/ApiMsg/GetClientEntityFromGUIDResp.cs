@@ -15,7 +15,7 @@ namespace ApiMsg {
     [XmlRoot ( "Api_GetClientEntityFromGUIDResp", Namespace="", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(1995974567)]
-    public class GetClientEntityFromGUIDResp : ApiMsg.ProcessingInfoBase {
+    public class GetClientEntityFromGUIDResp : global::ProcessingInfoBase {
         private CvEntitiesMsg.ClientEntity clientField;
          /// <summary>
          /// The flag turns true on any assignment, null included, and stays true afterward.

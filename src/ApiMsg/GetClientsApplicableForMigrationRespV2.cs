@@ -27,7 +27,7 @@ namespace ApiMsg{
 
 [System.Xml.Serialization.XmlRootAttribute("Api_GetClientsApplicableForMigrationRespV2", Namespace="",
 IsNullable=false)]
-public class GetClientsApplicableForMigrationRespV2 : ApiMsg.ProcessingInfoBase {
+public class GetClientsApplicableForMigrationRespV2 : global::ProcessingInfoBase {
     
     /// <summary>
     /// Each list field keeps the reference it is given, with no copy made. Mutating a list after

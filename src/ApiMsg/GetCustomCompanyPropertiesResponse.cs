@@ -14,7 +14,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoClass(1992963434)]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("Api_GetCustomCompanyPropertiesResponse", Namespace="", IsNullable=false)]
-public class GetCustomCompanyPropertiesResponse : ApiMsg.ProcessingInfoBase {
+public class GetCustomCompanyPropertiesResponse : global::ProcessingInfoBase {
     
     /// <summary>
     /// Reference-typed fields also carry Specified flags, so a null assigned on purpose still

@@ -14,8 +14,8 @@ namespace ApiMsg
     /// set to that same value.
     /// </summary>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(1988451595L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(1988451595L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetDBInstancesResponse", Namespace="", IsNullable=false)]
     public class GetDBInstancesResponse : ProcessingInfoBase
     {
@@ -405,7 +405,7 @@ namespace ApiMsg
         }
 
         /// <summary>
-        /// Returns the class-level attributes; 1988451595 must match the ProtoClassAttribute and
+        /// Returns the class-level attributes; 1988451595 must match the ProtoClass and
         /// getClassDef.
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)

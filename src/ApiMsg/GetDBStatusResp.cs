@@ -16,7 +16,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1987652662L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetDBStatusResp", Namespace="", IsNullable=false)]
-    public class GetDBStatusResp : XmlManagedMsg.ProcessingInfoBase
+    public class GetDBStatusResp : global::ProcessingInfoBase
     {
         #region Private Fields
         /// <summary>

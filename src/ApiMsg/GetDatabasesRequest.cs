@@ -14,8 +14,8 @@ namespace ApiMsg
     /// set can be told apart from one set to zero.
     /// </summary>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(1982089325L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(1982089325L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetDatabasesRequest", Namespace="", IsNullable=false)]
     public class GetDatabasesRequest : ProcessingInfoBase
     {
@@ -659,7 +659,7 @@ namespace ApiMsg
         }
 
         /// <summary>
-        /// 1982089325 must match both the ProtoClassAttribute and getClassDef.
+        /// 1982089325 must match both the ProtoClass and getClassDef.
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)
         {

@@ -13,8 +13,8 @@ namespace ApiMsg
     /// and XML root name, so the two cannot be swapped on the wire.
     /// </summary>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(1988917795L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(1988917795L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetDatabasesResponse", Namespace="", IsNullable=false)]
     public class GetDatabasesResponse : ProcessingInfoBase
     {
@@ -390,7 +390,7 @@ namespace ApiMsg
         }
 
         /// <summary>
-        /// 1988917795 must match the ProtoClassAttribute and getClassDef, and must differ from the
+        /// 1988917795 must match the ProtoClass and getClassDef, and must differ from the
         /// id of GetDBInstancesResponse.
         /// </summary>
         public override System.Attribute getClassAttribute(AttributeEnum attributeName)

@@ -8,7 +8,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1986681626L)]
     [global::System.Xml.Serialization.XmlRoot("Api_GetEmailTemplateTypesResponse", Namespace = "", IsNullable = false)]
-    public class GetEmailTemplateTypesResponse : ApiMsg.ProcessingInfoBase {
+    public class GetEmailTemplateTypesResponse : global::ProcessingInfoBase {
 
         /// <summary>
         /// Each field has a Specified flag next to it. The flag records whether the setter ran,

@@ -18,7 +18,7 @@ namespace ApiMsg
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlRootAttribute("Api_GetEntityDetailsForCaching", Namespace="", IsNullable=false)]
-public partial class GetEntityDetailsForCaching : ApiMsg.ProcessingInfoBase
+public partial class GetEntityDetailsForCaching : global::ProcessingInfoBase
 {
 	
 	private ListPropertyLevels propertyLevelField = ListPropertyLevels.ListOnly;

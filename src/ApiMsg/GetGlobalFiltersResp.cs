@@ -17,7 +17,7 @@ namespace ApiMsg
     [ProtoContract]
     [ProtoClass(1994770994L)]
     [System.Xml.Serialization.XmlRoot("Api_GetGlobalFiltersResp", Namespace="", IsNullable=false)]
-    public class GetGlobalFiltersResp : ApiMsg.ProcessingInfoBase
+    public class GetGlobalFiltersResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Written as an XML attribute, so a null value is left out of the output.

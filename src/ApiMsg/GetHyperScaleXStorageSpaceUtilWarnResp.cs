@@ -19,7 +19,7 @@ namespace ApiMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("storagePoolsUtilWarnList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("ApiMsg.HyperScaleXStorageSpaceUtilWarn")]
-        [XmlManagedMsg.ProtoMemberAttribute(11587234L)]
+        [XmlManagedMsg.ProtoMember(11587234L)]
         public System.Collections.Generic.List<HyperScaleXStorageSpaceUtilWarn> storagePoolsUtilWarnList 
         {
             get {

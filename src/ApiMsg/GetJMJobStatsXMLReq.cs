@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1983511010L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetJMJobStatsXMLReq", Namespace="", IsNullable=false)]
-    public class GetJMJobStatsXMLReq : XmlManagedMsg.ProcessingInfoBase
+    public class GetJMJobStatsXMLReq : global::ProcessingInfoBase
     {
     
         private int jobIdField;

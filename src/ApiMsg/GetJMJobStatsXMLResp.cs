@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1980056332L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetJMJobStatsXMLResp", Namespace="", IsNullable=false)]
-    public class GetJMJobStatsXMLResp : XmlManagedMsg.ProcessingInfoBase
+    public class GetJMJobStatsXMLResp : global::ProcessingInfoBase
     {
     
         private string infoField;

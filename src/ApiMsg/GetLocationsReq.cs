@@ -16,7 +16,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1981386422)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetLocationsReq", Namespace="", IsNullable=false)]
-    public class GetLocationsReq : XmlManagedMsg.ProcessingInfoBase 
+    public class GetLocationsReq : global::ProcessingInfoBase 
     {
         #region implemented abstract members of ProcessingInfoBase
 

@@ -15,7 +15,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1981302968)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GetLocationsResp", Namespace="", IsNullable=false)]
-    public class GetLocationsResp : XmlManagedMsg.ProcessingInfoBase 
+    public class GetLocationsResp : global::ProcessingInfoBase 
     {
         private List<LocationInfo> locationsField;
         /// <summary>

@@ -7,7 +7,7 @@ namespace ApiMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(1983459363L)]
 [global::System.Xml.Serialization.XmlRootAttribute("Api_GetNavItemsResp", Namespace="", IsNullable=false)]
-public partial class GetNavItemsResp : global::ApiMsg.ProcessingInfoBase
+public partial class GetNavItemsResp : global::ProcessingInfoBase
 {
 
 

@@ -16,7 +16,7 @@ namespace ApiMsg {
     [XmlRoot ( "Api_GetPendingShareInviteResp", Namespace="", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(1991129079)]
-    public class GetPendingShareInviteResp : ApiMsg.ProcessingInfoBase {
+    public class GetPendingShareInviteResp : global::ProcessingInfoBase {
         /// <summary>
         /// Each field has a paired Specified flag. The flag records whether a setter ran, not
         /// whether the value is non-null, so assigning null still marks the field as set.

@@ -13,7 +13,7 @@ namespace ApiMsg
    [XmlManagedMsg.ProtoClass(1989668294L)]
    [Serializable]
    [System.Xml.Serialization.XmlRootAttribute("Api_GetPhotosForClusterReponse", Namespace="", IsNullable=false)]
-   public class GetPhotosForClusterReponse : ApiMsg.ProcessingInfoBase {
+   public class GetPhotosForClusterReponse : global::ProcessingInfoBase {
    /// <summary>
    /// Stays null until assigned. Assigning a null list still marks it as set.
    /// </summary>

@@ -13,7 +13,7 @@ namespace ApiMsg
    [XmlManagedMsg.ProtoClass(1990761927L)]
    [Serializable]
    [System.Xml.Serialization.XmlRootAttribute("Api_GetPhotosForClusterRequest", Namespace="", IsNullable=false)]
-   public class GetPhotosForClusterRequest : ApiMsg.ProcessingInfoBase {
+   public class GetPhotosForClusterRequest : global::ProcessingInfoBase {
    private int clusterIdField;
    
    private bool clusterIdFieldSpecified;

@@ -16,7 +16,7 @@ namespace ApiMsg{
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(1988852912)]
 [XmlRoot("Api_GetSalesforceDashboardRequest", Namespace="", IsNullable=false)]
-public class GetSalesforceDashboardRequest : XmlManagedMsg.ProcessingInfoBase
+public class GetSalesforceDashboardRequest : global::ProcessingInfoBase
 {
         private int flagsField;
         private bool flagsFieldSpecified;

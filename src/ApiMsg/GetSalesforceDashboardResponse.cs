@@ -15,7 +15,7 @@ namespace ApiMsg{
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(1980485184)]
 [XmlRoot("Api_GetSalesforceDashboardResponse", Namespace="", IsNullable=false)]
-public class GetSalesforceDashboardResponse : XmlManagedMsg.ProcessingInfoBase
+public class GetSalesforceDashboardResponse : global::ProcessingInfoBase
 {
         /// <summary>
         /// Each list item is written as its own repeated data element rather than inside a wrapper.

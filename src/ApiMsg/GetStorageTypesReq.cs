@@ -27,7 +27,7 @@ namespace ApiMsg
         /// reports XmlAttributeAttribute for it.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(5060684L)]
+        [XmlManagedMsg.ProtoMember(5060684L)]
         public WorkloadLocation workloadLocation {
             get {
                 return workloadLocationField;
@@ -52,7 +52,7 @@ namespace ApiMsg
             {}
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11173384L)]
+        [XmlManagedMsg.ProtoMember(11173384L)]
         public DeploymentMode deploymentMode {
             get {
                 return deploymentModeField;
@@ -77,7 +77,7 @@ namespace ApiMsg
         /// StoragePolicyEntity.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(7293468L)]
+        [XmlManagedMsg.ProtoMember(7293468L)]
         public CvEntitiesMsg.StoragePolicyEntity sourceStoragePool {
             get {
                 return sourceStoragePoolField;
@@ -100,7 +100,7 @@ namespace ApiMsg
         /// This is an XML attribute, and its enum type is StoragePoolDependentOperationType.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8113473L)]
+        [XmlManagedMsg.ProtoMember(8113473L)]
         public StoragePoolDependentOperationType operationType {
             get {
                 return operationTypeField;

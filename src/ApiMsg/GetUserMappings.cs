@@ -15,7 +15,7 @@ namespace ApiMsg {
     [System.Xml.Serialization.XmlRootAttribute("Api_GetUserMappings", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(1985388710L)]
-    public class GetUserMappings : ApiMsg.ProcessingInfoBase {
+    public class GetUserMappings : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each field has a companion Specified flag. The flag records whether the property setter

@@ -14,7 +14,7 @@ namespace ApiMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1981405661)]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_GlobalEntityAggregationResponse", Namespace="", IsNullable=false)]
-    public class GlobalEntityAggregationResponse : ApiMsg.ProcessingInfoBase {
+    public class GlobalEntityAggregationResponse : global::ProcessingInfoBase {
         
         private string aggrFunctionField;
         

@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((int)1985533593)]
     [System.Xml.Serialization.XmlRootAttribute("Api_GlobalEntityCountResp", Namespace="", IsNullable=false)]
-    public class GlobalEntityCountResp : XmlManagedMsg.ProcessingInfoBase
+    public class GlobalEntityCountResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Null until assigned. getFieldValue hands out a fresh empty list in that case rather than

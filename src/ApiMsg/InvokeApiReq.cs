@@ -18,7 +18,7 @@ namespace ApiMsg
 [ProtoContract]
 [ProtoClass(1991025372)]
 [System.Xml.Serialization.XmlRoot(ElementName = "Api_InvokeApiReq", Namespace = "", IsNullable = false)]
-public class InvokeApiReq : ApiMsg.ProcessingInfoBase
+public class InvokeApiReq : global::ProcessingInfoBase
 {
   // Instance variables.
   private string webUrlField;

@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1979755118)]
     [XmlRoot("Api_JMAdminJobStatsTableInfo", Namespace="", IsNullable=false)]
-    public class JMAdminJobStatsTableInfo : ApiMsg.ProcessingInfoBase
+    public class JMAdminJobStatsTableInfo : global::ProcessingInfoBase
     {
         private System.Int32 jobIdField;
         /// <summary>

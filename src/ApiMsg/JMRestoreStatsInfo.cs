@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1984162402)]
     [XmlRoot("Api_JMRestoreStatsInfo", Namespace="", IsNullable=false)]
-    public class JMRestoreStatsInfo : ApiMsg.ProcessingInfoBase
+    public class JMRestoreStatsInfo : global::ProcessingInfoBase
     {
         private System.Int32 jobIdField;
         /// <summary>

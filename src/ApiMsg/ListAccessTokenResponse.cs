@@ -11,7 +11,7 @@ namespace ApiMsg {
 	[XmlRoot("Api_ListAccessTokenResponse" , Namespace="" , IsNullable=false)]
 	[ProtoContract]
 	[ProtoClass(1984545976)]
-	public class ListAccessTokenResponse : ApiMsg.ProcessingInfoBase{
+	public class ListAccessTokenResponse : global::ProcessingInfoBase{
 		//Constructor.
 		public ListAccessTokenResponse() {
 		}

@@ -11,7 +11,7 @@ namespace ApiMsg
     [ProtoContract]
     [ProtoClass(ClassId)]
     [System.Xml.Serialization.XmlRoot("Api_NameValueMapWithType", Namespace = "", IsNullable = false)]
-    public class NameValueMapWithType : ApiMsg.ProcessingInfoBase
+    public class NameValueMapWithType : global::ProcessingInfoBase
     {
         /// <summary>
         /// These ids are written into the binary form through ProtoClass and ProtoMember and are
@@ -287,7 +287,7 @@ namespace ApiMsg
     [ProtoContract]
     [ProtoClass(ClassId)]
     [System.Xml.Serialization.XmlRoot("Api_ExternalAnomalyEvents", Namespace = "", IsNullable = false)]
-    public class ExternalAnomalyEvents : ApiMsg.ProcessingInfoBase
+    public class ExternalAnomalyEvents : global::ProcessingInfoBase
     {
         /// <summary>
         /// The class id and field ids are part of the encoded form; they must stay unique within

@@ -13,7 +13,7 @@ namespace ApiMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(1987217104)]
-    public class EdgeAuditPolicy : ApiMsg.ProcessingInfoBase
+    public class EdgeAuditPolicy : global::ProcessingInfoBase
     {
     
         private bool isEnabledField;
@@ -383,7 +383,7 @@ namespace ApiMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(1992801772)]
-    public class RemoveClientCGAssocForTask : ApiMsg.ProcessingInfoBase
+    public class RemoveClientCGAssocForTask : global::ProcessingInfoBase
     {
     
         private CvEntitiesMsg.ClientGroupEntity clientGroupField;
@@ -720,7 +720,7 @@ namespace ApiMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(1982857223)]
-    public class RemoveClientCGAssocForTasks : ApiMsg.ProcessingInfoBase
+    public class RemoveClientCGAssocForTasks : global::ProcessingInfoBase
     {
     
         private System.Collections.Generic.List<RemoveClientCGAssocForTask> associationsRemovedField;
@@ -939,7 +939,7 @@ namespace ApiMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(1993127200)]
-    public class NTGetAlertNotifDetailsReq : ApiMsg.ProcessingInfoBase
+    public class NTGetAlertNotifDetailsReq : global::ProcessingInfoBase
     {
     
         private int alertTypeIdField;

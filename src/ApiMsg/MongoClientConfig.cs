@@ -16,7 +16,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1987839457L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoClientConfig", Namespace="", IsNullable=false)]
-    public class MongoClientConfig : ApiMsg.ProcessingInfoBase
+    public class MongoClientConfig : global::ProcessingInfoBase
     {
         private bool isDefaultField;
 

@@ -14,7 +14,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoClass(1990086837)]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBCatalogInfo", Namespace="", IsNullable=false)]
-public class MongoDBCatalogInfo : ApiMsg.ProcessingInfoBase {
+public class MongoDBCatalogInfo : global::ProcessingInfoBase {
     
     /// <summary>
     /// Value-typed fields start at 0, so only the Specified flag shows whether 0 was set or just

@@ -16,7 +16,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1992907641L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBClientHealth", Namespace="", IsNullable=false)]
-    public class MongoDBClientHealth : ApiMsg.ProcessingInfoBase
+    public class MongoDBClientHealth : global::ProcessingInfoBase
     {
         private MongoDBNodeHealth nodeHealthField;
 

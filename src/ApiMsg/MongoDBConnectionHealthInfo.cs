@@ -15,7 +15,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1983206938L)]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBConnectionHealthInfo", Namespace="", IsNullable=false)]
-    public class MongoDBConnectionHealthInfo : ApiMsg.ProcessingInfoBase
+    public class MongoDBConnectionHealthInfo : global::ProcessingInfoBase
     {
         private System.Collections.Generic.List<MongoDBConnectionHealth> connectionHealthField;
 

@@ -18,7 +18,7 @@ namespace ApiMsg
 [ProtoContract]
 [ProtoClass(1994716163)]
 [System.Xml.Serialization.XmlRoot(ElementName = "Api_OAuthTokenResponse", Namespace = "", IsNullable = false)]
-public class OAuthTokenResponse : ApiMsg.ProcessingInfoBase
+public class OAuthTokenResponse : global::ProcessingInfoBase
 {
   // Instance variables.
   private int expiresInField;

@@ -15,7 +15,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1989231655)]
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_OCIDestinationInfo", Namespace="", IsNullable=false)]
-    public class OCIDestinationInfo : global::ApiMsg.ProcessingInfoBase {
+    public class OCIDestinationInfo : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag records whether the value was

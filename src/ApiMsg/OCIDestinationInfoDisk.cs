@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1989499492)]
     [Serializable]
     [System.Xml.Serialization.XmlRootAttribute("Api_OCIDestinationInfoDisk", Namespace="", IsNullable=false)]
-    public class OCIDestinationInfoDisk : global::ApiMsg.ProcessingInfoBase {
+    public class OCIDestinationInfoDisk : global::ProcessingInfoBase {
         
         private string volumeNameField;
         

@@ -9,7 +9,7 @@ namespace ApiMsg
 	[XmlRoot("Api_OffboardTenantReq", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(1988588125L)] 
-    public class OffboardTenantReq : XmlManagedMsg.ProcessingInfoBase
+    public class OffboardTenantReq : global::ProcessingInfoBase
     {
 		/// <summary>
 		/// The Specified flag beside each value records whether the field was ever assigned, so an

@@ -9,7 +9,7 @@ namespace ApiMsg
 	[XmlRoot("Api_OffboardUserReq", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(1982442972L)] 
-    public class OffboardUserReq : XmlManagedMsg.ProcessingInfoBase
+    public class OffboardUserReq : global::ProcessingInfoBase
     {
 		/// <summary>
 		/// The Specified flags separate never-assigned values from 0 or null, and only the property

@@ -15,7 +15,7 @@ namespace ApiMsg
 	[System.Xml.Serialization.XmlRootAttribute("Api_OnPremMetadataForActiveManagement", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(1996477594)]
+    [XmlManagedMsg.ProtoClass(1996477594)]
 	public class OnPremMetadataForActiveManagement : ProcessingInfoBase
 	{
 		

@@ -9,7 +9,7 @@ namespace ApiMsg {
 	[System.Serializable]
 	[ProtoContract]
 	[ProtoClass(1980009668)]
-	public class Operator : XmlManagedMsg.ProcessingInfoBase {
+	public class Operator : global::ProcessingInfoBase {
 		private CvEntitiesMsg.RoleEntity roleField;
 		
 		private bool roleFieldSpecified;

@@ -7,7 +7,7 @@ using XmlManagedMsg;
 
 namespace ApiMsg
 {
-    public partial class OrganizationProperties : ApiMsg.ProcessingInfoBase {
+    public partial class OrganizationProperties : global::ProcessingInfoBase {
         /// <summary>
         /// Returns the attribute of kind attributeName that the messaging framework applies to the
         /// field numbered fieldId, or null if that field has none of that kind. Lookup happens in

@@ -11,7 +11,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(1983405798)]
     [XmlRoot("Api_OrganizationProperties", Namespace="", IsNullable=false)]
-    public partial class OrganizationProperties:  ApiMsg.ProcessingInfoBase {
+    public partial class OrganizationProperties:  global::ProcessingInfoBase {
         /// <remarks>
         /// <key>Requirement OrganizationProperties.XmlDNXMessage#.1</key>
         /// </remarks>

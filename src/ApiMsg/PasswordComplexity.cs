@@ -13,7 +13,7 @@ namespace ApiMsg
     /// </para></summary>
     [Serializable()]
     [ProtoContract()]    
-    [ProtoClassAttribute(1995883289)]
+    [ProtoClass(1995883289)]
     [System.Xml.Serialization.XmlRootAttribute("Api_PasswordComplexity", Namespace="", IsNullable=false)]
     public class PasswordComplexity : ProcessingInfoBase 
     { 
@@ -198,7 +198,7 @@ namespace ApiMsg
     #endregion
     
         /// <summary>
-        /// The id 1995883289 must match the ProtoClassAttribute on the class and the ProtoClass
+        /// The id 1995883289 must match the ProtoClass on the class and the ProtoClass
         /// returned by getClassAttribute. Change all three together or not at all.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef()

@@ -5,7 +5,7 @@ namespace ApiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("Api_PlanExchangeInfo", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1987726170L)]
-    public class PlanExchangeInfo : global::ApiMsg.ProcessingInfoBase
+    public class PlanExchangeInfo : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace ApiMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(1980867512L)]
 [global::System.Xml.Serialization.XmlRootAttribute("Api_PlanIndexingErrorMessage", Namespace="", IsNullable=false)]
-public partial class PlanIndexingErrorMessage : global::ApiMsg.ProcessingInfoBase
+public partial class PlanIndexingErrorMessage : global::ProcessingInfoBase
 {
     #pragma warning disable 1591
     private global::System.Collections.Generic.List<ApiMsg.GenericResp> errorDetailsField;

@@ -7,7 +7,7 @@ namespace ApiMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(1994220336L)]
 [global::System.Xml.Serialization.XmlRootAttribute("Api_PlanIndexingSetupPreProcess", Namespace="", IsNullable=false)]
-public partial class PlanIndexingSetupPreProcess : global::ApiMsg.ProcessingInfoBase
+public partial class PlanIndexingSetupPreProcess : global::ProcessingInfoBase
 {
     #pragma warning disable 1591
     private global::System.Collections.Generic.List<CvEntitiesMsg.StoragePoolEntity> storagePoolsField;

@@ -15,7 +15,7 @@ namespace ApiMsg {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_PlanLaptopInfo"
     , Namespace = ""
     , IsNullable = false)]
-    public class PlanLaptopInfo: global::ApiMsg.ProcessingInfoBase {    private global::SecurityMsg.Role featuresField;
+    public class PlanLaptopInfo: global::ProcessingInfoBase {    private global::SecurityMsg.Role featuresField;
     
     private bool featuresFieldSpecified;
     

@@ -9,7 +9,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1989547737)]
     [System.Xml.Serialization.XmlRoot("Api_PlanStorageInfoForIndexing", Namespace = "", IsNullable = false)]
 
-    public class PlanStorageInfoForIndexing : ApiMsg.ProcessingInfoBase
+    public class PlanStorageInfoForIndexing : global::ProcessingInfoBase
     {
         private bool needProcessingForResourcePoolField;
 

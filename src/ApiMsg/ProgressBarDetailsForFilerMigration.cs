@@ -18,7 +18,7 @@ namespace ApiMsg
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlRootAttribute("Api_ProgressBarDetailsForFilerMigration", Namespace="", IsNullable=false)]
-public partial class ProgressBarDetailsForFilerMigration : ApiMsg.ProcessingInfoBase
+public partial class ProgressBarDetailsForFilerMigration : global::ProcessingInfoBase
 {
 	
 	private System.Collections.Generic.List<ApiMsg.ProgressBarDetailsForFilerMigrationClient> clientInfoField;

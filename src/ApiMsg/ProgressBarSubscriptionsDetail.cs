@@ -18,7 +18,7 @@ namespace ApiMsg
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlRootAttribute("Api_ProgressBarSubscriptionsDetail", Namespace="", IsNullable=false)]
-public partial class ProgressBarSubscriptionsDetail : ApiMsg.ProcessingInfoBase
+public partial class ProgressBarSubscriptionsDetail : global::ProcessingInfoBase
 {
 	
 	private int clientIdField;

@@ -17,7 +17,7 @@ namespace ApiMsg
 [System.Diagnostics.DebuggerStepThroughAttribute()]
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Xml.Serialization.XmlRootAttribute("Api_ProgressBarSubscriptionsDetailList", Namespace="", IsNullable=false)]
-public partial class ProgressBarSubscriptionsDetailList : ApiMsg.ProcessingInfoBase
+public partial class ProgressBarSubscriptionsDetailList : global::ProcessingInfoBase
 {
 	
 	private System.Collections.Generic.List<ApiMsg.ProgressBarSubscriptionsDetail> subscriptionsDetailField;

@@ -17,7 +17,7 @@ namespace ApiMsg
     [System.Xml.Serialization.XmlRootAttribute("Api_RecoveryGroupListResp", Namespace="", IsNullable=false)]
 
 
-    public class RecoveryGroupListResp : ApiMsg.ProcessingInfoBase
+    public class RecoveryGroupListResp : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace ApiMsg
     [System.Xml.Serialization.XmlRootAttribute("Api_RecoveryRunbookListResp", Namespace="", IsNullable=false)]
 
 
-    public class RecoveryRunbookListResp : ApiMsg.ProcessingInfoBase
+    public class RecoveryRunbookListResp : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace ApiMsg {
 	[ProtoContract]
 	[ProtoClass(1984013238L)]
 	[XmlRootAttribute("Api_RegionPlans", Namespace="", IsNullable=false)]
-	public class RegionPlans : XmlManagedMsg.ProcessingInfoBase {
+	public class RegionPlans : global::ProcessingInfoBase {
 		private int numOfPlansField;
 		/// <summary>
 		/// Starts false and only becomes true through the numOfPlans setter, so an explicit 0 can

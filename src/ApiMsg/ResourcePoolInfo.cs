@@ -11,7 +11,7 @@ namespace ApiMsg {
     [XmlManagedMsg.ProtoClass(1994031416)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("Api_ResourcePoolInfo", Namespace="", IsNullable=false)]
-    public class ResourcePoolInfo : global::ApiMsg.ProcessingInfoBase {
+    public class ResourcePoolInfo : global::ProcessingInfoBase {
 
         private System.Collections.Generic.List<global::CvEntitiesMsg.ClientEntity> indexServerMembersField;
         private bool  indexServerMembersFieldSpecified ;

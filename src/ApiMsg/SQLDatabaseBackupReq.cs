@@ -9,7 +9,7 @@ namespace ApiMsg
 	[XmlRoot("Api_SQLDatabaseBackupReq", Namespace = "", IsNullable = false)]
     [ProtoContract]
     [ProtoClass(1995650099L)] 
-    public class SQLDatabaseBackupReq : XmlManagedMsg.ProcessingInfoBase
+    public class SQLDatabaseBackupReq : global::ProcessingInfoBase
     {
 		/// <summary>
 		/// Each field has a Specified flag set only by its property setter, so false or 0 written

@@ -12,7 +12,7 @@ namespace ApiMsg {
     [global::System.Xml.Serialization.XmlRoot("Api_SSOEncryptedMessage",
         Namespace = "", IsNullable = false)]
     public class SSOEncryptedMessage :
-        global::ApiMsg.ProcessingInfoBase {
+        global::ProcessingInfoBase {
 
           /// <summary>
           /// clientId and timestamp are value types that read as 0 when unset. Only their flags can

@@ -13,8 +13,8 @@ namespace ApiMsg;
 /// </summary>
 [System.Diagnostics.CodeAnalysis.SuppressMessage("SonarQube.Naming", "S101:Types should be named in PascalCase", Justification = "Support of the AutoGen tool.")]
 [SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(1990826461)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(1990826461)]
 [XmlRootAttribute("Api_SalesforceFieldConfig", Namespace="", IsNullable=false)]
 public class SalesforceFieldConfig : ProcessingInfoBase {
 
@@ -36,7 +36,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
 
     [System.Xml.Serialization.XmlElementAttribute("excludedFields", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("String")]
-    [XmlManagedMsg.ProtoMemberAttribute(9849123L)]
+    [XmlManagedMsg.ProtoMember(9849123L)]
     public System.Collections.Generic.List<string> excludedFields {
         get {
             return this.excludedFieldsField;
@@ -60,7 +60,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
 
     [System.Xml.Serialization.XmlElementAttribute("includedFields", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("String")]
-    [XmlManagedMsg.ProtoMemberAttribute(15675029L)]
+    [XmlManagedMsg.ProtoMember(15675029L)]
     public System.Collections.Generic.List<string> includedFields {
         get {
             return this.includedFieldsField;
@@ -81,7 +81,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
 
     [System.Xml.Serialization.XmlElementAttribute("indexedFields", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("String")]
-    [XmlManagedMsg.ProtoMemberAttribute(10910474L)]
+    [XmlManagedMsg.ProtoMember(10910474L)]
     public System.Collections.Generic.List<string> indexedFields {
         get {
             return this.indexedFieldsField;
@@ -102,7 +102,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
 
     #pragma warning restore
     /// <summary>
-    /// 1990826461 must match ProtoClassAttribute and getClassAttribute.
+    /// 1990826461 must match ProtoClass and getClassAttribute.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
     {
@@ -231,7 +231,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
         return null;
      }
     /// <summary>
-    /// Exact, case-sensitive names. The ids must stay equal to those in ProtoMemberAttribute and
+    /// Exact, case-sensitive names. The ids must stay equal to those in ProtoMember and
     /// getFieldDef.
     /// </summary>
     public override int getNameToFieldId(string fieldName)
@@ -298,7 +298,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("String");
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(9849123);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9849123);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("excludedFields") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -311,7 +311,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("String");
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(10910474);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10910474);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("indexedFields") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -324,7 +324,7 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("String");
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(15675029);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(15675029);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("includedFields") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
@@ -338,8 +338,8 @@ public class SalesforceFieldConfig : ProcessingInfoBase {
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContractAttribute();
-            case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClassAttribute(1990826461);
+            case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
+            case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(1990826461);
             case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("Api_SalesforceFieldConfig") { Namespace = "", IsNullable = false };
         }

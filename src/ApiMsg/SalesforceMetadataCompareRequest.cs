@@ -14,8 +14,8 @@ namespace ApiMsg;
 /// </summary>
 [System.Diagnostics.CodeAnalysis.SuppressMessage("SonarQube.Naming", "S101:Types should be named in PascalCase", Justification = "Support of the AutoGen tool.")]
 [SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(1989563224)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(1989563224)]
 [XmlRootAttribute("Api_SalesforceMetadataCompareRequest", Namespace="", IsNullable=false)]
 public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
 
@@ -68,7 +68,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     /// the default.
     /// </summary>
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(10111562L)]
+    [XmlManagedMsg.ProtoMember(10111562L)]
     public int targetBackupsetId {
         get {
             return this.targetBackupsetIdField;
@@ -92,7 +92,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(8543888L)]
+    [XmlManagedMsg.ProtoMember(8543888L)]
     public int contextLines {
         get {
             return this.contextLinesField;
@@ -112,7 +112,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12840640L)]
+    [XmlManagedMsg.ProtoMember(12840640L)]
     public int sourceEnd {
         get {
             return this.sourceEndField;
@@ -132,7 +132,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(9812352L)]
+    [XmlManagedMsg.ProtoMember(9812352L)]
     public int sourceBackupsetId {
         get {
             return this.sourceBackupsetIdField;
@@ -152,7 +152,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(1488209L)]
+    [XmlManagedMsg.ProtoMember(1488209L)]
     public int targetStart {
         get {
             return this.targetStartField;
@@ -172,7 +172,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12626312L)]
+    [XmlManagedMsg.ProtoMember(12626312L)]
     public long sourceTime {
         get {
             return this.sourceTimeField;
@@ -192,7 +192,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(6482314L)]
+    [XmlManagedMsg.ProtoMember(6482314L)]
     public int targetEnd {
         get {
             return this.targetEndField;
@@ -217,7 +217,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("files", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("String")]
-    [XmlManagedMsg.ProtoMemberAttribute(13548151L)]
+    [XmlManagedMsg.ProtoMember(13548151L)]
     public System.Collections.Generic.List<string> files {
         get {
             return this.filesField;
@@ -237,7 +237,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(4932871L)]
+    [XmlManagedMsg.ProtoMember(4932871L)]
     public int sourceStart {
         get {
             return this.sourceStartField;
@@ -257,7 +257,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     }
 
     [XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(67582L)]
+    [XmlManagedMsg.ProtoMember(67582L)]
     public long targetTime {
         get {
             return this.targetTimeField;
@@ -278,7 +278,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
 
     #pragma warning restore
     /// <summary>
-    /// 1989563224 is the same class id that ProtoClassAttribute and getClassAttribute use. Keep all
+    /// 1989563224 is the same class id that ProtoClass and getClassAttribute use. Keep all
     /// three equal.
     /// </summary>
     public override XmlManagedMsg.Cdef getClassDef()
@@ -449,7 +449,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
      }
     /// <summary>
     /// Names are matched exactly and are case-sensitive. The ids must match those in
-    /// ProtoMemberAttribute, getFieldDef and getAllFields.
+    /// ProtoMember, getFieldDef and getAllFields.
     /// </summary>
     public override int getNameToFieldId(string fieldName)
     {
@@ -554,7 +554,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
                     case 12840640: // sourceEnd 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(12840640);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(12840640);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -567,14 +567,14 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("String");
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(13548151);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(13548151);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute("files") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                         }
                         return null;
                     case 4932871: // sourceStart 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(4932871);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(4932871);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -586,28 +586,28 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
                     case 10111562: // targetBackupsetId 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(10111562);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(10111562);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     case 9812352: // sourceBackupsetId 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(9812352);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(9812352);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     case 12626312: // sourceTime 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(12626312);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(12626312);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     case 67582: // targetTime 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(67582);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(67582);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -619,7 +619,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
                     case 6482314: // targetEnd 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(6482314);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(6482314);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -631,7 +631,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
                     case 8543888: // contextLines 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(8543888);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(8543888);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -643,7 +643,7 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
                     case 1488209: // targetStart 
                         switch (attributeName)
                         {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(1488209);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(1488209);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
@@ -661,8 +661,8 @@ public class SalesforceMetadataCompareRequest : ProcessingInfoBase {
     {
         switch (attributeName)
         {
-            case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContractAttribute();
-            case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClassAttribute(1989563224);
+            case XmlManagedMsg.AttributeEnum.ProtoContract: return new ProtoContract();
+            case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(1989563224);
             case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new XmlRootAttribute("Api_SalesforceMetadataCompareRequest") { Namespace = "", IsNullable = false };
         }

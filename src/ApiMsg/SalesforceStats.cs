@@ -15,7 +15,7 @@ namespace ApiMsg{
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(1990559328)]
 [XmlRoot("Api_SalesforceStats", Namespace="", IsNullable=false)]
-public class SalesforceStats : XmlManagedMsg.ProcessingInfoBase
+public class SalesforceStats : global::ProcessingInfoBase
 {
         /// <summary>
         /// Each value field is paired with a Specified flag that only its setter raises, so a field

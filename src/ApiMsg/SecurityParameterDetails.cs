@@ -12,7 +12,7 @@ namespace ApiMsg
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "Api_SecurityParameterDetails")]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(classId: 1990751705)]
-public class SecurityParameterDetails : ApiMsg.ProcessingInfoBase {
+public class SecurityParameterDetails : global::ProcessingInfoBase {
 
     private string activeField;
 

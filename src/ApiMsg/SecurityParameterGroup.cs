@@ -12,7 +12,7 @@ namespace ApiMsg
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "Api_SecurityParameterGroup")]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(classId: 1981445078)]
-public class SecurityParameterGroup : ApiMsg.ProcessingInfoBase {
+public class SecurityParameterGroup : global::ProcessingInfoBase {
 
     private CvEntitiesMsg.BriviLorEntity briviLorField;
 

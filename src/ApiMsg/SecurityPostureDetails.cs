@@ -12,7 +12,7 @@ namespace ApiMsg
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "Api_SecurityPostureDetails")]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(classId: 1981345754)]
-public class SecurityPostureDetails : ApiMsg.ProcessingInfoBase {
+public class SecurityPostureDetails : global::ProcessingInfoBase {
 
     private int companyIdField;
 

@@ -11,7 +11,7 @@ namespace ApiMsg {
     [global::System.Xml.Serialization.XmlRootAttribute("Api_SendMessageToMobileAppReq", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1994005817L)]
-    public class SendMessageToMobileAppReq : ApiMsg.ProcessingInfoBase {
+    public class SendMessageToMobileAppReq : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<CvEntitiesMsg.UserGroupEntity> userGroupsField;
         

@@ -13,7 +13,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoClass(1984649298)]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("Api_SetCustomCompanyPropertiesRequest", Namespace="", IsNullable=false)]
-public class SetCustomCompanyPropertiesRequest : ApiMsg.ProcessingInfoBase {
+public class SetCustomCompanyPropertiesRequest : global::ProcessingInfoBase {
     
     private List<CvEntitiesMsg.NameValue> propertiesField;
     private bool propertiesFieldSpecified;

@@ -14,7 +14,7 @@ namespace ApiMsg {
     [global::System.Xml.Serialization.XmlRoot("Api_SetSQLSubclientFFGAssociationReq",
         Namespace = "", IsNullable = false)]
     public class SetSQLSubclientFFGAssociationReq :
-        global::ApiMsg.ProcessingInfoBase {
+        global::ProcessingInfoBase {
 
           /// <summary>
           /// Each field has a paired flag that records whether the caller assigned it. An unset

@@ -12,7 +12,7 @@ namespace ApiMsg {
     [global::System.Xml.Serialization.XmlRoot("Api_SetSQLSubclientFFGAssociationResp",
         Namespace = "", IsNullable = false)]
     public class SetSQLSubclientFFGAssociationResp :
-        global::ApiMsg.ProcessingInfoBase {
+        global::ProcessingInfoBase {
 
           private global::AppMsg.GenericEntityResponse responseField;
           /// <summary>

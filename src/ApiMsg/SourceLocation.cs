@@ -13,7 +13,7 @@ namespace ApiMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(1985015056)]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_SourceLocation", Namespace="", IsNullable=false)]
-    public class SourceLocation : ApiMsg.ProcessingInfoBase {
+    public class SourceLocation : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each list and the export criteria have a matching specified flag that its setter raises

@@ -15,7 +15,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(1983279438L)]
 [XmlRootAttribute("Api_StoragePoolUtilizationPlanDetails", Namespace="", IsNullable=false)]
-public class StoragePoolUtilizationPlanDetails : XmlManagedMsg.ProcessingInfoBase
+public class StoragePoolUtilizationPlanDetails : global::ProcessingInfoBase
 {
    /// <summary>
    /// Shares id 7105320 with the workload class's datasizes, so it can be used the same way across

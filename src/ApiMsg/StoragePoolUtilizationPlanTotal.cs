@@ -15,7 +15,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(1981853008L)]
 [XmlRootAttribute("Api_StoragePoolUtilizationPlanTotal", Namespace="", IsNullable=false)]
-public class StoragePoolUtilizationPlanTotal : XmlManagedMsg.ProcessingInfoBase
+public class StoragePoolUtilizationPlanTotal : global::ProcessingInfoBase
 {
    /// <summary>
    /// Defaults to 0 until set, and is not checked against the plan ids in details.

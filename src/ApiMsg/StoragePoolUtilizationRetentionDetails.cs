@@ -11,7 +11,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1987816431L)]
     [XmlRoot("Api_StoragePoolUtilizationRetentionDetails", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class StoragePoolUtilizationRetentionDetails : ApiMsg.ProcessingInfoBase
+    public class StoragePoolUtilizationRetentionDetails : global::ProcessingInfoBase
     {
         StoragePoolDataSizeDetails datasizesField;
 

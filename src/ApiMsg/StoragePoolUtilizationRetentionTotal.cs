@@ -9,7 +9,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1980111921L)]
     [XmlRoot("Api_StoragePoolUtilizationRetentionTotal", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class StoragePoolUtilizationRetentionTotal : ApiMsg.ProcessingInfoBase
+    public class StoragePoolUtilizationRetentionTotal : global::ProcessingInfoBase
     {
         int highlightedRetentionRangeField;
 

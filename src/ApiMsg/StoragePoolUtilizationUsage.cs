@@ -10,7 +10,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1984322518L)]
     [XmlRoot("Api_StoragePoolUtilizationUsage", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class StoragePoolUtilizationUsage : ApiMsg.ProcessingInfoBase
+    public class StoragePoolUtilizationUsage : global::ProcessingInfoBase
     {
         System.Collections.Generic.List<StoragePoolUtilizationUsageDetails> detailsField;
 

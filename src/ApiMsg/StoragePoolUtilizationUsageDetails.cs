@@ -10,7 +10,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoClass(1983533452L)]
     [XmlRoot("Api_StoragePoolUtilizationUsageDetails", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class StoragePoolUtilizationUsageDetails : ApiMsg.ProcessingInfoBase
+    public class StoragePoolUtilizationUsageDetails : global::ProcessingInfoBase
     {
         StoragePoolDataSizeDetails datasizesField;
 

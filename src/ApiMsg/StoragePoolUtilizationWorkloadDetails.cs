@@ -15,7 +15,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(1984285376L)]
 [XmlRootAttribute("Api_StoragePoolUtilizationWorkloadDetails", Namespace="", IsNullable=false)]
-public class StoragePoolUtilizationWorkloadDetails : XmlManagedMsg.ProcessingInfoBase
+public class StoragePoolUtilizationWorkloadDetails : global::ProcessingInfoBase
 {
    /// <summary>
    /// The datasizes value has no default, so a fresh message holds null here and the set flag stays

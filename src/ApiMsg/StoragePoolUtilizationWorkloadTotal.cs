@@ -15,7 +15,7 @@ namespace ApiMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(1992014658L)]
 [XmlRootAttribute("Api_StoragePoolUtilizationWorkloadTotal", Namespace="", IsNullable=false)]
-public class StoragePoolUtilizationWorkloadTotal : XmlManagedMsg.ProcessingInfoBase
+public class StoragePoolUtilizationWorkloadTotal : global::ProcessingInfoBase
 {
    /// <summary>
    /// This defaults to 0 until it is set. Nothing here checks that the id appears in details.

@@ -10,7 +10,7 @@ namespace ApiMsg {
 	[System.Serializable]
 	[ProtoContract]
 	[ProtoClass(1984406536)]
-	public class SupoprtedDBInstanceVendors : XmlManagedMsg.ProcessingInfoBase {
+	public class SupoprtedDBInstanceVendors : global::ProcessingInfoBase {
 		private System.Collections.Generic.List<DBVendor> dbVendorField;
 		
 		private bool dbVendorFieldSpecified;

@@ -10,7 +10,7 @@ namespace ApiMsg {
 	[System.Serializable]
 	[ProtoContract]
 	[ProtoClass(1991580021)]
-	public class SupportedVSAVendors : XmlManagedMsg.ProcessingInfoBase {
+	public class SupportedVSAVendors : global::ProcessingInfoBase {
 		private System.Collections.Generic.List<VSVendor> vsaVendorField;
 		
 		private bool vsaVendorFieldSpecified;

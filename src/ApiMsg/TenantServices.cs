@@ -8,8 +8,8 @@ namespace ApiMsg {
     /// flag, so "never set" can be told apart from a default value such as zero or null.
     /// </summary>
     [System.Serializable()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1981079368U)]
+    [ProtoContract()]
+    [ProtoClass(1981079368U)]
     [System.Xml.Serialization.XmlRootAttribute("Api_TenantServices", Namespace="", IsNullable=false)]
     public class TenantServices: ProcessingInfoBase {
         
@@ -42,12 +42,12 @@ namespace ApiMsg {
         private bool statusFieldSpecified;
         
         /// <summary>
-        /// Serialized as an XML attribute. The number in ProtoMemberAttribute is the field id used
+        /// Serialized as an XML attribute. The number in ProtoMember is the field id used
         /// by getFieldValue, setFieldValue, getNameToFieldId and getFieldDef, so all five places
         /// must change together.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(6841483)]
+        [ProtoMember(6841483)]
         public int quantity {
             get {
                 return this.quantityField;
@@ -73,7 +73,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(4426267)]
+        [ProtoMember(4426267)]
         public string paymentOption {
             get {
                 return this.paymentOptionField;
@@ -95,7 +95,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3575610)]
+        [ProtoMember(3575610)]
         public string type {
             get {
                 return this.typeField;
@@ -119,7 +119,7 @@ namespace ApiMsg {
         /// TenantSkuDetails object, not a single value.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(113949)]
+        [ProtoMember(113949)]
         public TenantSkuDetails sku {
             get {
                 return this.skuField;
@@ -141,7 +141,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(10589212)]
+        [ProtoMember(10589212)]
         public string orderDate {
             get {
                 return this.orderDateField;
@@ -161,7 +161,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(13488114)]
+        [ProtoMember(13488114)]
         public string status {
             get {
                 return this.statusField;
@@ -181,7 +181,7 @@ namespace ApiMsg {
         }
         
         /// <summary>
-        /// The number passed here must equal the one in ProtoClassAttribute on this class and the
+        /// The number passed here must equal the one in ProtoClass on this class and the
         /// one in getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {

@@ -8,8 +8,8 @@ namespace ApiMsg {
     /// TenantServices: each field remembers whether it was ever assigned.
     /// </summary>
     [System.Serializable()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1985312598U)]
+    [ProtoContract()]
+    [ProtoClass(1985312598U)]
     [System.Xml.Serialization.XmlRootAttribute("Api_TenantSkuMeter", Namespace="", IsNullable=false)]
     public class TenantSkuMeter: ProcessingInfoBase {
         
@@ -54,7 +54,7 @@ namespace ApiMsg {
         private bool statusFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(4476308)]
+        [ProtoMember(4476308)]
         public string duration {
             get {
                 return this.durationField;
@@ -79,7 +79,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(6070110)]
+        [ProtoMember(6070110)]
         public string subCategory {
             get {
                 return this.subCategoryField;
@@ -99,7 +99,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3594628)]
+        [ProtoMember(3594628)]
         public string unit {
             get {
                 return this.unitField;
@@ -119,7 +119,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(5371735)]
+        [ProtoMember(5371735)]
         public int sfdcProductType {
             get {
                 return this.sfdcProductTypeField;
@@ -139,7 +139,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3373707)]
+        [ProtoMember(3373707)]
         public string name {
             get {
                 return this.nameField;
@@ -163,7 +163,7 @@ namespace ApiMsg {
         /// sfdcProductType.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3355)]
+        [ProtoMember(3355)]
         public string id {
             get {
                 return this.idField;
@@ -183,7 +183,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(179454)]
+        [ProtoMember(179454)]
         public string category {
             get {
                 return this.categoryField;
@@ -203,7 +203,7 @@ namespace ApiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(13488114)]
+        [ProtoMember(13488114)]
         public string status {
             get {
                 return this.statusField;
@@ -223,7 +223,7 @@ namespace ApiMsg {
         }
         
         /// <summary>
-        /// The number passed here must match ProtoClassAttribute on this class and
+        /// The number passed here must match ProtoClass on this class and
         /// getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {

@@ -10,7 +10,7 @@ namespace ApiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1985698200L)]
     [global::System.Xml.Serialization.XmlRootAttribute("Api_UMDSGroup", Namespace = "", IsNullable = false)]
-    public class UMDSGroup : global::ApiMsg.ProcessingInfoBase
+    public class UMDSGroup : global::ProcessingInfoBase
     {
 
         // attributes

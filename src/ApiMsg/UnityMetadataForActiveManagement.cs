@@ -14,7 +14,7 @@ namespace ApiMsg
 	[System.Xml.Serialization.XmlRootAttribute("Api_UnityMetadataForActiveManagement", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(1986444942)]
+    [XmlManagedMsg.ProtoClass(1986444942)]
 	public class UnityMetadataForActiveManagement : ProcessingInfoBase
 	{
 		

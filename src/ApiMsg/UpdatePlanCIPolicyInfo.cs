@@ -11,7 +11,7 @@ using XmlManagedMsg = global::XmlManagedMsg;
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1983004344L)]
-    public class UpdatePlanCIPolicyInfo : ApiMsg.ProcessingInfoBase {
+    public class UpdatePlanCIPolicyInfo : global::ProcessingInfoBase {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39715102L)]
         [XmlManagedMsg.ProtoMember(11270992L)]

@@ -11,7 +11,7 @@ using XmlManagedMsg = global::XmlManagedMsg;
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1979891314L)]
-    public class UpdatePlanEEPolicyInfo : ApiMsg.ProcessingInfoBase {
+    public class UpdatePlanEEPolicyInfo : global::ProcessingInfoBase {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=39715099L)]
         [XmlManagedMsg.ProtoMember(8300018L)]

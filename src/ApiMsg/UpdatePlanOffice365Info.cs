@@ -10,7 +10,7 @@ using XmlManagedMsg = global::XmlManagedMsg;
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1991337266L)]
-    public class UpdatePlanOffice365Info : ApiMsg.ProcessingInfoBase {
+    public class UpdatePlanOffice365Info : global::ProcessingInfoBase {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(2293154L)]
         public ApiMsg.UpdatePlanSyntexBackupInfo o365Syntex {

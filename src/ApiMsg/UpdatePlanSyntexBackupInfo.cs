@@ -13,7 +13,7 @@ using XmlManagedMsg = global::XmlManagedMsg;
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1987126049L)]
-    public class UpdatePlanSyntexBackupInfo : ApiMsg.ProcessingInfoBase {
+    public class UpdatePlanSyntexBackupInfo : global::ProcessingInfoBase {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(1959481L)]
         public string azureDirectoryID {

@@ -24,7 +24,7 @@ namespace ApiMsg
         // -f C#
         // -n UserInfoResponse Api_UserInfoResponse
         // -unwrap ApiMsg.Api_UserInfoResponse
-        // -superclass ApiMsg.ProcessingInfoBase
+        // -superclass global::ProcessingInfoBase
         // -pm
         /////////////////////////  private fields  ////////////////////////////
 

@@ -13,7 +13,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((int)1985267010)]
     [System.Xml.Serialization.XmlRootAttribute("Api_VCDContent", Namespace="", IsNullable=false)]
-    public class VCDContent : XmlManagedMsg.ProcessingInfoBase
+    public class VCDContent : global::ProcessingInfoBase
     {
         private string contentGUIDField;
         private bool contentGUIDFieldSpecified;

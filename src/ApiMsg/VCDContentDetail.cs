@@ -14,7 +14,7 @@ namespace ApiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((int)1981239347)]
     [System.Xml.Serialization.XmlRootAttribute("Api_VCDContentDetail", Namespace="", IsNullable=false)]
-    public class VCDContentDetail : XmlManagedMsg.ProcessingInfoBase
+    public class VCDContentDetail : global::ProcessingInfoBase
     {
         /// <summary>
         /// vmGroup holds a SubClientEntity; the naming of the property and its type differ, and the

@@ -17,7 +17,7 @@ namespace ApiMsg
     [System.Xml.Serialization.XmlRootAttribute("Api_VMBlockReplConfigStatus", Namespace="", IsNullable=false)]
 
 
-    public class VMBlockReplConfigStatus : ApiMsg.ProcessingInfoBase
+    public class VMBlockReplConfigStatus : global::ProcessingInfoBase
     {
 
         /// <summary>

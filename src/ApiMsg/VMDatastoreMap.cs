@@ -23,7 +23,7 @@ namespace ApiMsg
 	[ProtoContract()]
 	[ProtoClass(1985029820L)]
 	[XmlRoot("Api_VMDatastoreMap", Namespace="", IsNullable=false)]
-	public class VMDatastoreMap:ApiMsg.ProcessingInfoBase
+	public class VMDatastoreMap:global::ProcessingInfoBase
 	{
 		CvEntitiesMsg.SubClientEntity subclientEntityField;
 		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -18,7 +18,7 @@ namespace ApiMsg
 [ProtoContract]
 [ProtoClass(1995689913)]
 [System.Xml.Serialization.XmlRoot(ElementName = "Api_ValidateOAuthTokenResponse", Namespace = "", IsNullable = false)]
-public class ValidateOAuthTokenResponse : ApiMsg.ProcessingInfoBase
+public class ValidateOAuthTokenResponse : global::ProcessingInfoBase
 {
   // Instance variables.
   private OAuthCVMapping mappingField;

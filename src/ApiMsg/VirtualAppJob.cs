@@ -15,7 +15,7 @@ namespace ApiMsg
 	[ProtoContract]
 	[ProtoClass(1979904167L)]
 	[XmlRoot(Namespace="", IsNullable=false, ElementName="Api_VirtualAppJob")]
-	public class VirtualAppJob : global::ApiMsg.ProcessingInfoBase
+	public class VirtualAppJob : global::ProcessingInfoBase
 	{
 		private List<global::ApiMsg.VirtualAppJobPhase> phaseField;
 

@@ -14,7 +14,7 @@ namespace ApiMsg
 	[ProtoContract]
 	[ProtoClass(1995205131L)]
 	[XmlRoot(Namespace="", IsNullable=false, ElementName="Api_VirtualAppJobDetailsResp")]
-	public class VirtualAppJobDetailsResp : global::ApiMsg.ProcessingInfoBase
+	public class VirtualAppJobDetailsResp : global::ProcessingInfoBase
 	{
 		private global::ApiMsg.GenericResp respField;
 

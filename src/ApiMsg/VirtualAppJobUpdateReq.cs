@@ -14,7 +14,7 @@ namespace ApiMsg
 	[ProtoContract]
 	[ProtoClass(1987535406L)]
 	[XmlRoot(Namespace="", IsNullable=false, ElementName="Api_VirtualAppJobUpdateReq")]
-	public class VirtualAppJobUpdateReq : global::ApiMsg.ProcessingInfoBase
+	public class VirtualAppJobUpdateReq : global::ProcessingInfoBase
 	{
 		private List<global::ApiMsg.VirtualAppJob> jobField;
 

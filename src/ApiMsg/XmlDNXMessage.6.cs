@@ -7,7 +7,7 @@ namespace ApiMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBNodeInfo", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoClass(1980103746)]
-    public partial class MongoDBNodeInfo : global::ApiMsg.ProcessingInfoBase {
+    public partial class MongoDBNodeInfo : global::ProcessingInfoBase {
         /// <summary>
         /// Backing field for configInfo. The configInfoFieldSpecified flag beside it records
         /// whether a value was ever assigned, because a null reference alone cannot tell "never
@@ -263,7 +263,7 @@ namespace ApiMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBNodeHealth", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoClass(1984038128)]
-    public partial class MongoDBNodeHealth : global::ApiMsg.ProcessingInfoBase {
+    public partial class MongoDBNodeHealth : global::ProcessingInfoBase {
         /// <summary>
         /// Every field in this class is paired with a Specified flag that only its property setter
         /// ever sets to true.
@@ -744,7 +744,7 @@ namespace ApiMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Api_MongoDBClusterConfig", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoClass(1980665514)]
-    public partial class MongoDBClusterConfig : global::ApiMsg.ProcessingInfoBase {
+    public partial class MongoDBClusterConfig : global::ProcessingInfoBase {
         /// <summary>
         /// This class has a single string field, which is written as an XML attribute.
         /// </summary>

@@ -10,7 +10,7 @@ namespace ApiMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(1981548343)]
 	[System.Xml.Serialization.XmlRoot("Api_MFAAuthenticatorDetails", Namespace="", IsNullable=false)]
-	public class MFAAuthenticatorDetails : ApiMsg.ProcessingInfoBase
+	public class MFAAuthenticatorDetails : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each value has a companion Specified flag. The flag is raised only by the public setter
@@ -699,7 +699,7 @@ namespace ApiMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(1991864838)]
 	[System.Xml.Serialization.XmlRoot("Api_MFAAuthenticatorsList", Namespace="", IsNullable=false)]
-	public class MFAAuthenticatorsList : ApiMsg.ProcessingInfoBase
+	public class MFAAuthenticatorsList : global::ProcessingInfoBase
 	{
 		private ApiMsg.WebAuthnInfo webAuthnField;
 		private bool webAuthnFieldSpecified;

@@ -13,7 +13,7 @@ namespace ApiMsg {
 	[ProtoContract]
 	[ProtoClass(1982358055L)]
 	[XmlRootAttribute("Api_Zones", Namespace="", IsNullable=false)]
-	public class Zones : XmlManagedMsg.ProcessingInfoBase {
+	public class Zones : global::ProcessingInfoBase {
 		private System.Collections.Generic.List<Zone> zoneField;
 		private bool zoneFieldSpecified;
 		[TextAttribute(text="Location")]

@@ -7,7 +7,7 @@ using System.Linq.Expressions;
 using System.IO.Compression;
 
 namespace ApiMsg {
-	public partial class OrganizationProperties :  ApiMsg.ProcessingInfoBase {
+	public partial class OrganizationProperties :  global::ProcessingInfoBase {
 		[XmlAttribute]
 		[XmlManagedMsg.ProtoMember(3270132L)]
 		public System.Boolean lightWeighting {

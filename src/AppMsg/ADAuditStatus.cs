@@ -14,7 +14,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(515048330L)]
 [System.Xml.Serialization.XmlRoot("App_ADAuditStatus", Namespace="", IsNullable=false)]
-public class ADAuditStatus : XmlManagedMsg.ProcessingInfoBase {
+public class ADAuditStatus : global::ProcessingInfoBase {
     
     private long lastStatusCheckTimeField;
     

@@ -14,7 +14,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(510601259L)]
 [System.Xml.Serialization.XmlRoot("App_ADDCAuditConfigResp", Namespace="", IsNullable=false)]
-public class ADDCAuditConfigResp : XmlManagedMsg.ProcessingInfoBase {
+public class ADDCAuditConfigResp : global::ProcessingInfoBase {
     
     private ADAuditStatus auditStatusField;
     

@@ -31,7 +31,7 @@ namespace AppMsg
 [ProtoContract]
 [ProtoClass(511611432)]
 [XmlRoot("App_NtAdminAlertAdditionalInfo", Namespace="", IsNullable=false)]
-public class NtAdminAlertAdditionalInfo : AppMsg.ProcessingInfoBase
+public class NtAdminAlertAdditionalInfo : global::ProcessingInfoBase
 {
 
     // Define fields
@@ -444,7 +444,7 @@ public class NtAdminAlertAdditionalInfo : AppMsg.ProcessingInfoBase
 [ProtoContract]
 [ProtoClass(506335462)]
 [XmlRoot("App_SalesforceAnomalyConfig", Namespace="", IsNullable=false)]
-public class SalesforceAnomalyConfig : AppMsg.ProcessingInfoBase
+public class SalesforceAnomalyConfig : global::ProcessingInfoBase
 {
 
     // Define fields

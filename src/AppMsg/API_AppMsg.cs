@@ -17,7 +17,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(515242706L)]
     [XmlRoot("App_GetStoragePolicyCopyPrecedenceDetailsReq", Namespace="", IsNullable= false)]
-    public class GetStoragePolicyCopyPrecedenceDetailsReq : AppMsg.ProcessingInfoBase{
+    public class GetStoragePolicyCopyPrecedenceDetailsReq : global::ProcessingInfoBase{
         private System.Int64 jobIDField;
         private System.Boolean jobIDFieldSpecified;
 
@@ -296,7 +296,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(503446025L)]
     [XmlRoot("App_GetStoragePoliciesForMediaAgentReq", Namespace="", IsNullable= false)]
-    public class GetStoragePoliciesForMediaAgentReq : AppMsg.ProcessingInfoBase{
+    public class GetStoragePoliciesForMediaAgentReq : global::ProcessingInfoBase{
         private CvEntitiesMsg.MediaAgentEntity mediaAgentField;
         private System.Boolean mediaAgentFieldSpecified;
 
@@ -470,7 +470,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(504801492L)]
     [XmlRoot("App_StoragePolicyInformationAssociatedToMA", Namespace="", IsNullable= false)]
-    public class StoragePolicyInformationAssociatedToMA : AppMsg.ProcessingInfoBase{
+    public class StoragePolicyInformationAssociatedToMA : global::ProcessingInfoBase{
         private CvEntitiesMsg.StoragePolicyCopyEntity storagePolicyAndCopyField;
         private System.Boolean storagePolicyAndCopyFieldSpecified;
 

@@ -15,8 +15,8 @@ namespace AppMsg
     /// getClassAttribute, and all three must stay equal.
     /// </summary>
     [System.Serializable]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(((long)(506917644)))]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(((long)(506917644)))]
     [System.Xml.Serialization.XmlRootAttribute("App_ActionDetails", Namespace = "", IsNullable = false)]
     public class ActionDetails : ProcessingInfoBase
     {

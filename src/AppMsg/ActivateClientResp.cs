@@ -10,7 +10,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(519241646)]
 [System.Xml.Serialization.XmlRootAttribute("App_ActivateClientResp", Namespace="", IsNullable=false)]
-public class ActivateClientResp : CvManagedMsg.ProcessingInfoBase {
+public class ActivateClientResp : global::ProcessingInfoBase {
     
     /// <summary>
     /// Each field is paired with a Specified flag; the flag, not the field value, tells the

@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(515724194)]
     [XmlRoot("App_ActivateDeviceConfigurationRequest", Namespace="", IsNullable=false)]
-    public class ActivateDeviceConfigurationRequest : AppMsg.ProcessingInfoBase
+    public class ActivateDeviceConfigurationRequest : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each string has its own Specified flag, so a null or empty value can be told apart from

@@ -14,7 +14,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRoot("App_ActiveDirectoryForestPseudoClientProperties", Namespace = "", IsNullable = false)]
     [ProtoClass(507513664)]
     [ProtoContract]
-    public class ActiveDirectoryForestPseudoClientProperties : AppMsg.ProcessingInfoBase
+    public class ActiveDirectoryForestPseudoClientProperties : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field has a companion flag that only the property setter raises; writing

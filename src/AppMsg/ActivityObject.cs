@@ -14,7 +14,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_ActivityObject", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((UInt32)510887758)]
-    public class ActivityObject : global::XmlManagedMsg.ProcessingInfoBase {
+    public class ActivityObject : global::ProcessingInfoBase {
         
         /// <summary>
         /// Value type, so it reads 0 until assigned; check isreEnableTimeSet before trusting it.

@@ -10,9 +10,9 @@ namespace AppMsg
     /// Request message carrying credential records to add, plus a flag about duplicate creation.
     /// </summary>
     [Serializable()]
-    [ProtoContractAttribute()]
+    [ProtoContract()]
     [XmlRootAttribute("App_AddCredentialRecordReq", Namespace = "", IsNullable = false)]
-    [ProtoClassAttribute(518036917)]
+    [ProtoClass(518036917)]
     public class AddCredentialRecordReq : ProcessingInfoBase
     {
         private List<AppMsg.CredentialRecordInfo> credentialRecordInfoField;

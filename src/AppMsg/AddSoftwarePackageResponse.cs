@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass((long) 519491647)]
 [System.Xml.Serialization.XmlRootAttribute("App_AddSoftwarePackageResponse", Namespace="", IsNullable=false)]
-public class AddSoftwarePackageResponse : AppMsg.ProcessingInfoBase
+public class AddSoftwarePackageResponse : global::ProcessingInfoBase
 {
     
     /// <summary>

@@ -13,7 +13,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(510081996L)]
 	[XmlRoot("App_AgentTypeJobUpdateInterval", Namespace="", IsNullable=false)]
-	public class AgentTypeJobUpdateInterval : AppMsg.ProcessingInfoBase {
+	public class AgentTypeJobUpdateInterval : global::ProcessingInfoBase {
 		/// <summary>
 		/// Numeric identifiers used on the wire and by the field-access methods; they must match
 		/// the ProtoMember values on the properties.

@@ -14,7 +14,7 @@ namespace AppMsg {
     [Serializable()]
     [XmlRoot("App_Agreement", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class Agreement: AppMsg.ProcessingInfoBase {
+    public class Agreement: global::ProcessingInfoBase {
         private string nameField;
         /// <summary>
         /// Set to true by the name setter and never cleared, so assigning null still counts as set.

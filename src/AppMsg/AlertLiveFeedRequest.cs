@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(((long)(517611945)))]
     [System.Xml.Serialization.XmlRootAttribute("App_AlertLiveFeedRequest", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class AlertLiveFeedRequest : AppMsg.ProcessingInfoBase
+    public class AlertLiveFeedRequest : global::ProcessingInfoBase
     {
         private WindowStatus windowStatusField;
         private bool windowStatusFieldSpecified;

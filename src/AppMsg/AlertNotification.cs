@@ -9,7 +9,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_AlertNotification", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(514096199)]
-    public class AlertNotification : AppMsg.ProcessingInfoBase {
+    public class AlertNotification : global::ProcessingInfoBase {
         
         /// <summary>
         /// Every value field is paired with a Specified flag, so a field explicitly set to 0 can be

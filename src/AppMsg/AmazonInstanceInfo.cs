@@ -10,7 +10,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoClass(511265575L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_AmazonInstanceInfo", Namespace="", IsNullable=false)]
     [global:: System.SerializableAttribute()]
-    public class AmazonInstanceInfo : global::AppMsg.ProcessingInfoBase
+    public class AmazonInstanceInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// The Specified flags are private and have no XmlIgnore or XmlAttribute markings, so

@@ -6,7 +6,7 @@ namespace AppMsg
 {
 	[Serializable()][ProtoContract]
 	[ProtoClass(518243706)][XmlRoot(ElementName="App_UpdateFolderEntity", Namespace="", IsNullable=false)]
-	public class UpdateFolderEntity : AppMsg.ProcessingInfoBase
+	public class UpdateFolderEntity : global::ProcessingInfoBase
 	{
 		private CvEntitiesMsg.GenericEntity entityField;
 		private bool entityFieldSpecified;
@@ -191,7 +191,7 @@ namespace AppMsg
 
 	[Serializable()][ProtoContract]
 	[ProtoClass(511858296)][XmlRoot(ElementName="App_VpnClientRules", Namespace="", IsNullable=false)]
-	public class VpnClientRules : AppMsg.ProcessingInfoBase
+	public class VpnClientRules : global::ProcessingInfoBase
 	{
 		private string hostPatternField;
 		private bool hostPatternFieldSpecified;

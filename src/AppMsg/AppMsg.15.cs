@@ -17,7 +17,7 @@ namespace AppMsg
 	[SerializableAttribute()]
 	[ProtoContract()]
 	[ProtoClass(517260392)]
-	//@base - AppMsg.ProcessingInfoBase
+	//@base - global::ProcessingInfoBase
 	[System.Xml.Serialization.XmlRootAttribute("App_SharePointRestoreCtxList", Namespace="", IsNullable=false)]
 	public class SharePointRestoreCtxList : ProcessingInfoBase
 	{
@@ -462,7 +462,7 @@ namespace AppMsg
 	[SerializableAttribute()]
 	[ProtoContract()]
 	[ProtoClass(512738527)]
-	//@base - AppMsg.ProcessingInfoBase
+	//@base - global::ProcessingInfoBase
 	[System.Xml.Serialization.XmlRootAttribute("App_AssociatedClientInfo", Namespace="", IsNullable=false)]
 	public class AssociatedClientInfo : ProcessingInfoBase
 	{
@@ -797,7 +797,7 @@ namespace AppMsg
 	[SerializableAttribute()]
 	[ProtoContract()]
 	[ProtoClass(503403464)]
-	//@base - AppMsg.ProcessingInfoBase
+	//@base - global::ProcessingInfoBase
 	[System.Xml.Serialization.XmlRootAttribute("App_DFSMembers", Namespace="", IsNullable=false)]
 	public class DFSMembers : ProcessingInfoBase
 	{
@@ -1010,7 +1010,7 @@ namespace AppMsg
 	[SerializableAttribute()]
 	[ProtoContract()]
 	[ProtoClass(506414765)]
-	//@base - AppMsg.ProcessingInfoBase
+	//@base - global::ProcessingInfoBase
 	[System.Xml.Serialization.XmlRootAttribute("App_DFSPseudoClientProperties", Namespace="", IsNullable=false)]
 	public class DFSPseudoClientProperties : ProcessingInfoBase
 	{

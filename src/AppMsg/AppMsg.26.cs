@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(517654181L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetEdgeDriveSelectiveSyncContentReq", Namespace="", IsNullable=false)]
-    public class GetEdgeDriveSelectiveSyncContentReq : AppMsg.ProcessingInfoBase {
+    public class GetEdgeDriveSelectiveSyncContentReq : global::ProcessingInfoBase {
         
         private SelectiveSyncPathMode modeField;
         
@@ -715,7 +715,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(506916819L)]
     [System.Xml.Serialization.XmlRootAttribute("App_CreateSyncWebFolderReq", Namespace="", IsNullable=false)]
-    public class CreateSyncWebFolderReq : AppMsg.ProcessingInfoBase {
+    public class CreateSyncWebFolderReq : global::ProcessingInfoBase {
         
         private SyncWebFolderInfo syncInfoField;
         

@@ -9,8 +9,8 @@ namespace AppMsg
 	/// class id 507728633 must stay the same across the message layer.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(507728633L)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(507728633L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_OwnershipCheck", Namespace="", IsNullable=false)]
 	public class OwnershipCheck : ProcessingInfoBase
 	{
@@ -35,7 +35,7 @@ namespace AppMsg
 		/// Indicates whether user is an owner of security association or not.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(3973033L)]
+		[XmlManagedMsg.ProtoMember(3973033L)]
 		public bool isOwner
 		{
 			get
@@ -68,7 +68,7 @@ namespace AppMsg
 		/// UserEntity used in ownership checks.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(3599307L)]
+		[XmlManagedMsg.ProtoMember(3599307L)]
 		public CvEntitiesMsg.UserEntity user
 		{
 			get
@@ -97,7 +97,7 @@ namespace AppMsg
 		/// UserGroupEntity used in ownership checks.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(15319412L)]
+		[XmlManagedMsg.ProtoMember(15319412L)]
 		public CvEntitiesMsg.UserGroupEntity userGroup
 		{
 			get
@@ -123,7 +123,7 @@ namespace AppMsg
 		}
 
 		/// <summary>
-		/// The class id here must match the ProtoClassAttribute on the type and in
+		/// The class id here must match the ProtoClass on the type and in
 		/// getClassAttribute. The generic layer identifies the message by this number.
 		/// </summary>
 		override public XmlManagedMsg.Cdef getClassDef()
@@ -198,9 +198,9 @@ namespace AppMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClassAttribute(507728633L);
+					return new XmlManagedMsg.ProtoClass(507728633L);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -226,7 +226,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(15319412L);
+								return new XmlManagedMsg.ProtoMember(15319412L);
 							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 								System.Xml.Serialization.XmlElementAttribute attribute4 = new System.Xml.Serialization.XmlElementAttribute();
 								attribute4.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -243,7 +243,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(3973033L);
+								return new XmlManagedMsg.ProtoMember(3973033L);
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							default:
@@ -258,7 +258,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(3599307L);
+								return new XmlManagedMsg.ProtoMember(3599307L);
 							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 								System.Xml.Serialization.XmlElementAttribute attribute5 = new System.Xml.Serialization.XmlElementAttribute();
 								attribute5.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -442,8 +442,8 @@ namespace AppMsg
 	/// getClassAttribute links it to the stored procedure sec_ownershipCheck.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(513138405L)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(513138405L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_OwnershipCheckReq", Namespace="", IsNullable=false)]
 	public class OwnershipCheckReq : ProcessingInfoBase
 	{
@@ -464,7 +464,7 @@ namespace AppMsg
 		/// List of UserEntity  objects.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("user", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(3599307L)]
+		[XmlManagedMsg.ProtoMember(3599307L)]
 		[XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserEntity")]
 		public System.Collections.Generic.List<CvEntitiesMsg.UserEntity> user
 		{
@@ -494,7 +494,7 @@ namespace AppMsg
 		/// List of UserGroupEntity objects.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("userGroup", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(15319412L)]
+		[XmlManagedMsg.ProtoMember(15319412L)]
 		[XmlManagedMsg.ListAttribute("CvEntitiesMsg.UserGroupEntity")]
 		public System.Collections.Generic.List<CvEntitiesMsg.UserGroupEntity> userGroup
 		{
@@ -570,9 +570,9 @@ namespace AppMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClassAttribute(513138405L);
+					return new XmlManagedMsg.ProtoClass(513138405L);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -600,7 +600,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(15319412L);
+								return new XmlManagedMsg.ProtoMember(15319412L);
 							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 								System.Xml.Serialization.XmlElementAttribute attribute4 = new System.Xml.Serialization.XmlElementAttribute("userGroup");
 								attribute4.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -619,7 +619,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(3599307L);
+								return new XmlManagedMsg.ProtoMember(3599307L);
 							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 								System.Xml.Serialization.XmlElementAttribute attribute5 = new System.Xml.Serialization.XmlElementAttribute("user");
 								attribute5.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -786,8 +786,8 @@ namespace AppMsg
 	/// list.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(505806441L)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(505806441L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_OwnershipCheckResp", Namespace="", IsNullable=false)]
 	public class OwnershipCheckResp : ProcessingInfoBase
 	{
@@ -800,7 +800,7 @@ namespace AppMsg
 		/// List of OwnershipCheck objects.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("ownershipCheck", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(16549593L)]
+		[XmlManagedMsg.ProtoMember(16549593L)]
 		[XmlManagedMsg.ListAttribute("AppMsg.OwnershipCheck")]
 		public System.Collections.Generic.List<OwnershipCheck> ownershipCheck
 		{
@@ -859,9 +859,9 @@ namespace AppMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClassAttribute(505806441L);
+					return new XmlManagedMsg.ProtoClass(505806441L);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -883,7 +883,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(16549593L);
+								return new XmlManagedMsg.ProtoMember(16549593L);
 							case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 								System.Xml.Serialization.XmlElementAttribute attribute4 = new System.Xml.Serialization.XmlElementAttribute("ownershipCheck");
 								attribute4.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
@@ -1008,8 +1008,8 @@ namespace AppMsg
 	/// This carries a deployment's number as a single ulong attribute.
 	/// </summary>
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(511015348L)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(511015348L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_BrivilorParams", Namespace="", IsNullable=false)]
 	public class BrivilorParams : ProcessingInfoBase
 	{
@@ -1022,7 +1022,7 @@ namespace AppMsg
 		/// Brivilor number.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(14454615L)]
+		[XmlManagedMsg.ProtoMember(14454615L)]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId=36310060L)]
 		public ulong brivilorNumber
 		{
@@ -1075,9 +1075,9 @@ namespace AppMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new XmlManagedMsg.ProtoContractAttribute();
+					return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new XmlManagedMsg.ProtoClassAttribute(511015348L);
+					return new XmlManagedMsg.ProtoClass(511015348L);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -1099,7 +1099,7 @@ namespace AppMsg
 						switch (attributeName)
 						{
 							case XmlManagedMsg.AttributeEnum.ProtoMember:
-								return new XmlManagedMsg.ProtoMemberAttribute(14454615L);
+								return new XmlManagedMsg.ProtoMember(14454615L);
 							case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 								return new System.Xml.Serialization.XmlAttributeAttribute();
 							// The messageId must stay the same as the one on the property's

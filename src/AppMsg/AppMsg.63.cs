@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(517155695L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_PrePostProcessSettings", Namespace="", IsNullable=false)]
-    public class PrePostProcessSettings : XmlManagedMsg.ProcessingInfoBase
+    public class PrePostProcessSettings : global::ProcessingInfoBase
     {
         
         /// <summary>
@@ -789,7 +789,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(512862398L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_DRBackupInfo", Namespace="", IsNullable=false)]
-    public class DRBackupInfo : XmlManagedMsg.ProcessingInfoBase
+    public class DRBackupInfo : global::ProcessingInfoBase
     {
         
         private PrePostProcessSettings prePostProcessSettingsField;

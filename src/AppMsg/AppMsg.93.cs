@@ -17,7 +17,7 @@ namespace AppMsg
     [ProtoClass(503850528)]
     [System.Xml.Serialization.XmlRootAttribute("App_GenerateS3UserSecretKeyRequest", Namespace = "", IsNullable = false)]
     [SuppressMessage("Style", "CA1050:Declare types in namespaces", Justification = "Generated code")]
-    public class GenerateS3UserSecretKeyRequest : AppMsg.ProcessingInfoBase
+    public class GenerateS3UserSecretKeyRequest : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every field is paired with a Specified flag. This lets a default value, such as null, 0
@@ -445,7 +445,7 @@ namespace AppMsg
     [ProtoClass(509170358)]
     [System.Xml.Serialization.XmlRootAttribute("App_SubclientRunTimeUpdate", Namespace = "", IsNullable = false)]
     [SuppressMessage("Style", "CA1050:Declare types in namespaces", Justification = "Generated code")]
-    public class SubclientRunTimeUpdate : AppMsg.ProcessingInfoBase
+    public class SubclientRunTimeUpdate : global::ProcessingInfoBase
     {
         /// <summary>
         /// The run-time values are plain ints carried as XML attributes. Nothing shown here
@@ -916,7 +916,7 @@ namespace AppMsg
     [ProtoClass(511958777)]
     [System.Xml.Serialization.XmlRootAttribute("App_SubclientRunTimeUpdateRequest", Namespace = "", IsNullable = false)]
     [SuppressMessage("Style", "CA1050:Declare types in namespaces", Justification = "Generated code")]
-    public class SubclientRunTimeUpdateRequest : AppMsg.ProcessingInfoBase
+    public class SubclientRunTimeUpdateRequest : global::ProcessingInfoBase
     {
         /// <summary>
         /// A bool defaults to false. Read the Specified flag to tell an explicit false apart from

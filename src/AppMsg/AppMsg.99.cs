@@ -37,7 +37,7 @@ public class AddCopyCrossAccountConfigReq : ProcessingInfoBase {
     /// renumbering its id means editing every one of those places.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3357091)]
+    [XmlManagedMsg.ProtoMember(3357091)]
     public int mode {
         get {
             return this.modeField;
@@ -61,7 +61,7 @@ public class AddCopyCrossAccountConfigReq : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(13367630)]
+    [XmlManagedMsg.ProtoMember(13367630)]
     public string kmsKey {
         get {
             return this.kmsKeyField;
@@ -81,7 +81,7 @@ public class AddCopyCrossAccountConfigReq : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(10409736)]
+    [XmlManagedMsg.ProtoMember(10409736)]
     public int destClientId {
         get {
             return this.destClientIdField;
@@ -101,7 +101,7 @@ public class AddCopyCrossAccountConfigReq : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(3318116)]
+    [XmlManagedMsg.ProtoMember(3318116)]
     public bool isAGPSnapshot {
         get {
             return this.isAGPSnapshotField;
@@ -125,7 +125,7 @@ public class AddCopyCrossAccountConfigReq : ProcessingInfoBase {
     /// match, so callers pass numbers here.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(8442551)]
+    [XmlManagedMsg.ProtoMember(8442551)]
     public int isEnabled {
         get {
             return this.isEnabledField;
@@ -445,7 +445,7 @@ public class AddCopyCrossAccountConfigResp : ProcessingInfoBase {
     private bool errorCodeFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(12053727)]
+    [XmlManagedMsg.ProtoMember(12053727)]
     public string errorMessage {
         get {
             return this.errorMessageField;
@@ -467,7 +467,7 @@ public class AddCopyCrossAccountConfigResp : ProcessingInfoBase {
     }
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(10268693)]
+    [XmlManagedMsg.ProtoMember(10268693)]
     public int errorCode {
         get {
             return this.errorCodeField;
@@ -684,7 +684,7 @@ public class IsInstanceAssociatedWithContinuousPlanReq : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
-    [XmlManagedMsg.ProtoMemberAttribute(12831888)]
+    [XmlManagedMsg.ProtoMember(12831888)]
     public ulong instanceId {
         get {
             return this.instanceIdField;
@@ -705,7 +705,7 @@ public class IsInstanceAssociatedWithContinuousPlanReq : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
-    [XmlManagedMsg.ProtoMemberAttribute(8329382)]
+    [XmlManagedMsg.ProtoMember(8329382)]
     public ulong subClientId {
         get {
             return this.subClientIdField;
@@ -920,7 +920,7 @@ public class IsInstanceAssociatedWithContinuousPlanResp : ProcessingInfoBase {
     private bool isAssociatedFieldSpecified;
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(14471632)]
+    [XmlManagedMsg.ProtoMember(14471632)]
     public bool isAssociated {
         get {
             return this.isAssociatedField;

@@ -16,8 +16,8 @@ namespace AppMsg
     /// </summary>
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudConfigInstance", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(504564588)]
+    [ProtoContract()]
+    [ProtoClass(504564588)]
     public class CloudConfigInstance : ProcessingInfoBase
     {
         
@@ -71,7 +71,7 @@ namespace AppMsg
         private bool oracleCloudInstanceInfoFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(9188686)]
+        [ProtoMember(9188686)]
         public MemberServers associatedProxyClientsForCloudConfig
         {
             get
@@ -100,7 +100,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(11898631)]
+        [ProtoMember(11898631)]
         public AmazonInstanceInfo amazonInstanceInfo
         {
             get
@@ -123,7 +123,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(8810021)]
+        [ProtoMember(8810021)]
         public CvEntitiesMsg.CredentialEntity ccCredentialInfo
         {
             get
@@ -146,7 +146,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(4956287)]
+        [ProtoMember(4956287)]
         public GoogleCloud googleCloudInstanceInfo
         {
             get
@@ -169,7 +169,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(5004506)]
+        [ProtoMember(5004506)]
         public OracleCloudInfrastructure oracleCloudInfrastructure
         {
             get
@@ -192,7 +192,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(9903408)]
+        [ProtoMember(9903408)]
         public AzureResourceManager azureResourceManager
         {
             get
@@ -219,7 +219,7 @@ namespace AppMsg
         /// the enum's default value, and its flag stays false.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(4462063)]
+        [ProtoMember(4462063)]
         public CommonMsg.VSVendor ccInstanceType
         {
             get
@@ -242,7 +242,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(7090962)]
+        [ProtoMember(7090962)]
         public AzureResourceManager azureInstanceInfo
         {
             get
@@ -265,7 +265,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(8704986)]
+        [ProtoMember(8704986)]
         public OracleCloudInfrastructure oracleCloudInstanceInfo
         {
             get
@@ -596,7 +596,7 @@ namespace AppMsg
                 case 1: {
                     if (fieldId == 11898631) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(11898631);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(11898631);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -604,7 +604,7 @@ namespace AppMsg
                     }
                     if (fieldId == 8810021) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(8810021);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(8810021);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -615,7 +615,7 @@ namespace AppMsg
                 case 2: {
                     if (fieldId == 7090962) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(7090962);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(7090962);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -626,7 +626,7 @@ namespace AppMsg
                 case 3: {
                     if (fieldId == 4462063) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(4462063);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(4462063);
                             case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         } return null;
                     }
@@ -635,7 +635,7 @@ namespace AppMsg
                 case 6: {
                     if (fieldId == 9188686) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(9188686);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(9188686);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -643,7 +643,7 @@ namespace AppMsg
                     }
                     if (fieldId == 5004506) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(5004506);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(5004506);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -651,7 +651,7 @@ namespace AppMsg
                     }
                     if (fieldId == 8704986) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(8704986);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(8704986);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -662,7 +662,7 @@ namespace AppMsg
                 case 7: {
                     if (fieldId == 4956287) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(4956287);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(4956287);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -673,7 +673,7 @@ namespace AppMsg
                 case 8: {
                     if (fieldId == 9903408) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(9903408);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(9903408);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -691,8 +691,8 @@ namespace AppMsg
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) { 
-                case AttributeEnum.ProtoContract: return new ProtoContractAttribute(); 
-                case AttributeEnum.ProtoClass: return new ProtoClassAttribute(504564588); 
+                case AttributeEnum.ProtoContract: return new ProtoContract(); 
+                case AttributeEnum.ProtoClass: return new ProtoClass(504564588); 
                 case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute(); 
                 case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("App_CloudConfigInstance") { 
                       Namespace = "", 

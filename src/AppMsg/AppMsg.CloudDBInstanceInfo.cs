@@ -16,8 +16,8 @@ namespace AppMsg
     /// </summary>
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("App_CloudDBInstanceInfo", Namespace = "", IsNullable = false)]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(514445270)]
+    [ProtoContract()]
+    [ProtoClass(514445270)]
     public class CloudDBInstanceInfo : ProcessingInfoBase
     {
         
@@ -45,7 +45,7 @@ namespace AppMsg
         private bool vmGUIDFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(15989394)]
+        [ProtoMember(15989394)]
         public bool overRideAccessNode
         {
             get
@@ -72,7 +72,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(8727469)]
+        [ProtoMember(8727469)]
         public MemberServers accessNodes
         {
             get
@@ -95,7 +95,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(16293538)]
+        [ProtoMember(16293538)]
         public int vmHypType
         {
             get
@@ -118,7 +118,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(8219072)]
+        [ProtoMember(8219072)]
         public string vmGUID
         {
             get
@@ -318,7 +318,7 @@ namespace AppMsg
                 case 2: {
                     if (fieldId == 8219072) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(8219072);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(8219072);
                             case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         } return null;
                     }
@@ -327,7 +327,7 @@ namespace AppMsg
                 case 4: {
                     if (fieldId == 15989394) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(15989394);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(15989394);
                             case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         } return null;
                     }
@@ -336,7 +336,7 @@ namespace AppMsg
                 case 8: {
                     if (fieldId == 16293538) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(16293538);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(16293538);
                             case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                         } return null;
                     }
@@ -345,7 +345,7 @@ namespace AppMsg
                 case 9: {
                     if (fieldId == 8727469) {
                         switch(attributeName) { 
-                            case AttributeEnum.ProtoMember: return new ProtoMemberAttribute(8727469);
+                            case AttributeEnum.ProtoMember: return new ProtoMember(8727469);
                             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() { 
                                  Form = System.Xml.Schema.XmlSchemaForm.Unqualified
                                  };
@@ -363,8 +363,8 @@ namespace AppMsg
         /// </summary>
         public override Attribute getClassAttribute(AttributeEnum attributeName) {
             switch(attributeName) { 
-                case AttributeEnum.ProtoContract: return new ProtoContractAttribute(); 
-                case AttributeEnum.ProtoClass: return new ProtoClassAttribute(514445270); 
+                case AttributeEnum.ProtoContract: return new ProtoContract(); 
+                case AttributeEnum.ProtoClass: return new ProtoClass(514445270); 
                 case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute(); 
                 case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("App_CloudDBInstanceInfo") { 
                       Namespace = "", 

@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(518021240L)]
     [System.Xml.Serialization.XmlRootAttribute("App_XMLSchema", Namespace="", IsNullable=false)]
-    public class XMLSchema : AppMsg.ProcessingInfoBase
+    public class XMLSchema : global::ProcessingInfoBase
     {
         /// <summary>
         /// The flag starts false and only the parent setter sets it. Nothing in this class ever

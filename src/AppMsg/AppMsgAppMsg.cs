@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((UInt64)516518959)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureResourceDiscoveryRule", Namespace="", IsNullable=false)]
-    public class AzureResourceDiscoveryRule : AppMsg.ProcessingInfoBase {
+    public class AzureResourceDiscoveryRule : global::ProcessingInfoBase {
 
         private System.Collections.Generic.List<AzureResourceDiscoveryRule> ruleGroupsField;
 
@@ -593,7 +593,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((UInt64)514197179)]
     [System.Xml.Serialization.XmlRootAttribute("App_ParentDiscoveryInstance", Namespace="", IsNullable=false)]
-    public class ParentDiscoveryInstance : AppMsg.ProcessingInfoBase {
+    public class ParentDiscoveryInstance : global::ProcessingInfoBase {
 
         private int discoveryInstanceIdField;
 

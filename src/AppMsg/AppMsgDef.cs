@@ -6,7 +6,7 @@ namespace AppMsg;
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(516314919l)]
 [global::System.Xml.Serialization.XmlRootAttribute("App_GetFailedItemResponse", Namespace="", IsNullable=false)]
-public partial class GetFailedItemResponse : global::AppMsg.ProcessingInfoBase {
+public partial class GetFailedItemResponse : global::ProcessingInfoBase {
     /// <summary>
     /// Each value field has a paired Specified flag. The flag lets a field that was never assigned
     /// be told apart from one explicitly set to a default such as 0 or null.
@@ -353,7 +353,7 @@ public partial class GetFailedItemResponse : global::AppMsg.ProcessingInfoBase {
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(515281385l)]
 [global::System.Xml.Serialization.XmlRootAttribute("App_ClientUserProfileMap", Namespace="", IsNullable=false)]
-public partial class ClientUserProfileMap : global::AppMsg.ProcessingInfoBase {
+public partial class ClientUserProfileMap : global::ProcessingInfoBase {
     /// <summary>
     /// The same pattern as above: each field is followed by a Specified flag that its setter
     /// raises.
@@ -677,7 +677,7 @@ public partial class ClientUserProfileMap : global::AppMsg.ProcessingInfoBase {
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(505629495l)]
 [global::System.Xml.Serialization.XmlRootAttribute("App_GetClientsUserProfilesReq", Namespace="", IsNullable=false)]
-public partial class GetClientsUserProfilesReq : global::AppMsg.ProcessingInfoBase {
+public partial class GetClientsUserProfilesReq : global::ProcessingInfoBase {
     /// <summary>
     /// This is the one field of the request. It holds the client machines whose profiles are
     /// wanted.
@@ -886,7 +886,7 @@ public partial class GetClientsUserProfilesReq : global::AppMsg.ProcessingInfoBa
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(507911255l)]
 [global::System.Xml.Serialization.XmlRootAttribute("App_GetClientsUserProfilesResp", Namespace="", IsNullable=false)]
-public partial class GetClientsUserProfilesResp : global::AppMsg.ProcessingInfoBase {
+public partial class GetClientsUserProfilesResp : global::ProcessingInfoBase {
     /// <summary>
     /// Each entry is expected to describe the profiles of one client. The entry type comes from the
     /// List attribute, AppMsg.ClientUserProfilesInfo.

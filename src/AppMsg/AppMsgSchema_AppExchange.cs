@@ -9,7 +9,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(518899287L)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetEWSConnectionSettingResp", Namespace="", IsNullable=false)]
-    public partial class GetEWSConnectionSettingResp : XmlManagedMsg.ProcessingInfoBase
+    public partial class GetEWSConnectionSettingResp : global::ProcessingInfoBase
     {
         private string errorStringField;
 
@@ -377,7 +377,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(509322356L)]
     [System.Xml.Serialization.XmlRootAttribute("App_VerifyEWSConnectionSettingReq", Namespace="", IsNullable=false)]
-    public partial class VerifyEWSConnectionSettingReq : XmlManagedMsg.ProcessingInfoBase
+    public partial class VerifyEWSConnectionSettingReq : global::ProcessingInfoBase
     {
         private string ewsConnectionUrlField;
 
@@ -632,7 +632,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(504949434L)]
     [System.Xml.Serialization.XmlRootAttribute("App_VerifyEWSConnectionSettingResp", Namespace="", IsNullable=false)]
-    public partial class VerifyEWSConnectionSettingResp : XmlManagedMsg.ProcessingInfoBase
+    public partial class VerifyEWSConnectionSettingResp : global::ProcessingInfoBase
     {
         private string errorStringField;
 

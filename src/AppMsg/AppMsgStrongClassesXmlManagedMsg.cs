@@ -9,7 +9,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(517279311)]
     [XmlRootAttribute("App_AzureCosmosCassandra", Namespace = "", IsNullable = false)]
-    public  class AzureCosmosCassandra : AppMsg.ProcessingInfoBase
+    public  class AzureCosmosCassandra : global::ProcessingInfoBase
     {
         
     /// <summary> return class metadata ; must be unique 
@@ -133,7 +133,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(518846137)]
     [XmlRootAttribute("App_AzureCosmosMongoDB", Namespace = "", IsNullable = false)]
-    public  class AzureCosmosMongoDB : AppMsg.ProcessingInfoBase
+    public  class AzureCosmosMongoDB : global::ProcessingInfoBase
     {
         
     /// <summary> return class metadata ; must be unique 
@@ -255,7 +255,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(515845841)]
     [XmlRootAttribute("App_ObjectStorageInstance", Namespace = "", IsNullable = false)]
-    public  class ObjectStorageInstance : AppMsg.ProcessingInfoBase
+    public  class ObjectStorageInstance : global::ProcessingInfoBase
     {
         
         private byte[] cloudEncryptionKeyField;

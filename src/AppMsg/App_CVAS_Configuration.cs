@@ -14,7 +14,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(512492028L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_CVAS_Configuration", Namespace="", IsNullable=false)]
-    public class CVAS_Configuration : global::AppMsg.ProcessingInfoBase
+    public class CVAS_Configuration : global::ProcessingInfoBase
     {
         
         /// <summary>
@@ -859,7 +859,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(511869355L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_CVAS_ScaleMgrEntity", Namespace="", IsNullable=false)]
-    public class CVAS_ScaleMgrEntity : global::AppMsg.ProcessingInfoBase
+    public class CVAS_ScaleMgrEntity : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_ArgNameValue", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(519389200)]
-    public class ArgNameValue : AppMsg.ProcessingInfoBase
+    public class ArgNameValue : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -18,7 +18,7 @@ namespace AppMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(518575712)]
 [System.Xml.Serialization.XmlRootAttribute("App_AuditDiff", Namespace="", IsNullable=false)]
-public class AuditDiff : AppMsg.ProcessingInfoBase {
+public class AuditDiff : global::ProcessingInfoBase {
     
     /// <summary>
     /// Each value field is paired with a flag that only its setter turns on. Nothing shown ever

@@ -12,9 +12,9 @@ namespace AppMsg
     /// all three places must change together.
     /// </summary>
     [Serializable()]
-    [ProtoContractAttribute()]
+    [ProtoContract()]
     [XmlRootAttribute("App_AwsPartitionInfo", Namespace = "", IsNullable = false)]
-    [ProtoClassAttribute(506258139)]
+    [ProtoClass(506258139)]
     public class AwsPartitionInfo : ProcessingInfoBase
     {
         /// <summary>

@@ -11,7 +11,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoClass(517727653)]
 	[System.Serializable()]
 	[System.Xml.Serialization.XmlRootAttribute("App_AzureADProperties", Namespace="", IsNullable=false)]
-	public class AzureADProperties : AppMsg.ProcessingInfoBase
+	public class AzureADProperties : global::ProcessingInfoBase
 	{
 		private AzureADServiceAccounts serviceAccountsField;
 		private bool serviceAccountsFieldSpecified;

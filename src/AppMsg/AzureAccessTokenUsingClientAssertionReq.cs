@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureAccessTokenUsingClientAssertionReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(518796645)]
-    public class AzureAccessTokenUsingClientAssertionReq : XmlManagedMsg.ProcessingInfoBase
+    public class AzureAccessTokenUsingClientAssertionReq : global::ProcessingInfoBase
     {
         
         /// <summary>

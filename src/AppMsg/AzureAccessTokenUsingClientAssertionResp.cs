@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureAccessTokenUsingClientAssertionResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(513439721)]
-    public class AzureAccessTokenUsingClientAssertionResp : XmlManagedMsg.ProcessingInfoBase
+    public class AzureAccessTokenUsingClientAssertionResp : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(518024938)]
 [XmlRootAttribute("App_AzureAdAppReadyReq", Namespace="", IsNullable=false)]
-public partial class AzureAdAppReadyReq : XmlManagedMsg.ProcessingInfoBase
+public partial class AzureAdAppReadyReq : global::ProcessingInfoBase
 {
     /// <summary>
     /// Every field has its own Specified flag, so zero, false and the default enum values stay

@@ -25,7 +25,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(508278542L)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureAdMultiTenantAppReq", Namespace="", IsNullable=false)]
-    public class AzureAdMultiTenantAppReq : XmlManagedMsg.ProcessingInfoBase
+    public class AzureAdMultiTenantAppReq : global::ProcessingInfoBase
     {
         private AzureAdOperationType appTypeField;
         private bool appTypeFieldSpecified;

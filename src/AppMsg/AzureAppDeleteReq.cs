@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(515713505)]
     [System.Xml.Serialization.XmlRoot("App_AzureAppDeleteReq", Namespace="", IsNullable=false)]
-    public class AzureAppDeleteReq : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureAppDeleteReq : global::ProcessingInfoBase {
         private AzureAdAppDetails azureAppDetailsField;
         /// <summary>
         /// Records whether azureAppDetails was assigned, so a null left by default can be told

@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518525677)]
     [System.Xml.Serialization.XmlRoot("App_AzureAppDeleteResp", Namespace="", IsNullable=false)]
-    public class AzureAppDeleteResp : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureAppDeleteResp : global::ProcessingInfoBase {
         private GenericResp respField;
         /// <summary>
         /// Set only by the resp setter; it stays true even if resp is later set back to null.

@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract()]
     [ProtoClass(518330523)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureAppUpdateMsScimParams", Namespace="", IsNullable=false)]
-	public class AzureAppUpdateMsScimParams: AppMsg.ProcessingInfoBase {
+	public class AzureAppUpdateMsScimParams: global::ProcessingInfoBase {
 		
 		private string appIdField;
 		

@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass((long) 512615585)]
 [System.Xml.Serialization.XmlRootAttribute("App_AzureDBTable", Namespace="", IsNullable=false)]
-public class AzureDBTable : AppMsg.ProcessingInfoBase
+public class AzureDBTable : global::ProcessingInfoBase
 {
     
     /// <summary>

@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(511227997)]
     [System.Xml.Serialization.XmlRoot("App_AzureExpressConfigCleanupReq", Namespace="", IsNullable=false)]
-    public class AzureExpressConfigCleanupReq : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureExpressConfigCleanupReq : global::ProcessingInfoBase {
         private AzureAdAppDetails azureAppDetailsField;
         /// <summary>
         /// Each member keeps its own flag, so one can be reported as set while the other is not.

@@ -8,7 +8,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(513692657)]
     [System.Xml.Serialization.XmlRoot("App_AzureExpressConfigCleanupResp", Namespace="", IsNullable=false)]
-    public class AzureExpressConfigCleanupResp : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureExpressConfigCleanupResp : global::ProcessingInfoBase {
         private GenericResp responseField;
         /// <summary>
         /// Tracks whether response was ever assigned, so a field left at null can be told apart

@@ -7,7 +7,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(517118050)]
     [System.Xml.Serialization.XmlRoot("App_AzureMultiTenantAppConfigProperties", Namespace="", IsNullable=false)]
-    public class AzureMultiTenantAppConfigProperties : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureMultiTenantAppConfigProperties : global::ProcessingInfoBase {
         private BrivilorEnvironmentType environmentTypeField;
         /// <summary>
         /// Enum fields have no null state, so this flag alone tells whether a value was supplied.

@@ -17,7 +17,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(507682888L)]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureResourceDiscoveryInstance", Namespace="", IsNullable=false)]
-    public class AzureResourceDiscoveryInstance : XmlManagedMsg.ProcessingInfoBase  {
+    public class AzureResourceDiscoveryInstance : global::ProcessingInfoBase  {
 			
 		/// <summary>
 		/// A bool cannot distinguish "false" from "never set", so the Specified flag below is the

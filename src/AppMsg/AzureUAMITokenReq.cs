@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureUAMITokenReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(504985884)]
-    public class AzureUAMITokenReq : XmlManagedMsg.ProcessingInfoBase
+    public class AzureUAMITokenReq : global::ProcessingInfoBase
     {
         
         /// <summary>

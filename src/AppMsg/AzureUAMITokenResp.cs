@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_AzureUAMITokenResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(504736530)]
-    public class AzureUAMITokenResp : XmlManagedMsg.ProcessingInfoBase
+    public class AzureUAMITokenResp : global::ProcessingInfoBase
     {
         
         /// <summary>

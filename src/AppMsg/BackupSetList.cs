@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlRoot(ElementName="App_BackupSetList",
 	         Namespace="",
 	         IsNullable=false)]
-	public partial class BackupSetList : AppMsg.ProcessingInfoBase
+	public partial class BackupSetList : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// The list is held by reference, so changing it in place after assignment does not go

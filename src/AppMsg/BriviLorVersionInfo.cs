@@ -13,7 +13,7 @@ namespace AppMsg {
 [global::XmlManagedMsg.ProtoContract()]
 [global::XmlManagedMsg.ProtoClass(518319640)]
 [System.Xml.Serialization.XmlRootAttribute("App_BriviLorVersionInfo", Namespace="", IsNullable=false)]
-public class BriviLorVersionInfo : global::XmlManagedMsg.ProcessingInfoBase
+public class BriviLorVersionInfo : global::ProcessingInfoBase
 {
 
 /// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg {
 [ProtoContract()]
 [ProtoClass(504929842)]
 [XmlRoot("App_CSFailoverConfigInfo",Namespace="",IsNullable=false)]
-public class CSFailoverConfigInfo:AppMsg.ProcessingInfoBase {
+public class CSFailoverConfigInfo:global::ProcessingInfoBase {
    #region class private fields
   /// <summary>
   /// Each value field has a paired Specified flag. Every property setter sets the flag to true,

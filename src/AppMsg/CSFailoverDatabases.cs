@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(515342070L)]
     [XmlRoot("App_CSFailoverDatabases", Namespace = "", IsNullable = false)]
-    public class CSFailoverDatabases : global::AppMsg.ProcessingInfoBase
+    public class CSFailoverDatabases : global::ProcessingInfoBase
     {
         /// <summary>
         /// Can be null until a list is assigned. Adding items to the list returned by the getter

@@ -14,7 +14,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(507317104L)]
     [XmlRoot("App_CSFailoverReloadFwConfigReq", Namespace = "", IsNullable = false)]
-    public class CSFailoverReloadFwConfigReq : global::AppMsg.ProcessingInfoBase
+    public class CSFailoverReloadFwConfigReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Set only through the clientName setter, so that the specified flag stays in step with

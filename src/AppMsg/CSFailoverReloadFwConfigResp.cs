@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(509895486L)]
     [XmlRoot("App_CSFailoverReloadFwConfigResp", Namespace = "", IsNullable = false)]
-    public class CSFailoverReloadFwConfigResp : global::AppMsg.ProcessingInfoBase
+    public class CSFailoverReloadFwConfigResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// A bool that defaults to false. Use iserrorCodeSet to tell "not sent" apart from an

@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(519069271)]
-    public class CVAS_Amazon_RegionConfig : AppMsg.ProcessingInfoBase {
+    public class CVAS_Amazon_RegionConfig : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each backing field has a companion flag declared right after it. They are written

@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[System.Xml.Serialization.XmlRootAttribute("App_CVAS_AutoScaleConfig", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoClass(507704195)]	
-	public class CVAS_AutoScaleConfig : AppMsg.ProcessingInfoBase
+	public class CVAS_AutoScaleConfig : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each field has a companion Specified flag. A property setter raises the flag even when

@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[System.Xml.Serialization.XmlRootAttribute("App_CVAS_GenerateScaleProfileIdentity", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoClass(512514604)]	
-	public class CVAS_GenerateScaleProfileIdentity : AppMsg.ProcessingInfoBase
+	public class CVAS_GenerateScaleProfileIdentity : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// This is the single payload field. Its flag follows the same set-on-assign rule as in

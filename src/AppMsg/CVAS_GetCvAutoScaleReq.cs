@@ -7,7 +7,7 @@ namespace AppMsg
 	[System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(514199762)]
-public class CVAS_GetCvAutoScaleReq : XmlManagedMsg.ProcessingInfoBase {
+public class CVAS_GetCvAutoScaleReq : global::ProcessingInfoBase {
     
     private CvEntitiesMsg.GenericEntity sourceEntityField;
     

@@ -8,7 +8,7 @@ namespace AppMsg
 	[System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(505154076)]
-public class CVAS_GetCvAutoScaleResp : XmlManagedMsg.ProcessingInfoBase {
+public class CVAS_GetCvAutoScaleResp : global::ProcessingInfoBase {
     
     private CVAS_Configuration configField;
     

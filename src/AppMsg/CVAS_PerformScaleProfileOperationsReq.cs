@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[System.Xml.Serialization.XmlRootAttribute("App_CVAS_PerformScaleProfileOperationsReq", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoClass(515348268)]	
-	public class CVAS_PerformScaleProfileOperationsReq : AppMsg.ProcessingInfoBase
+	public class CVAS_PerformScaleProfileOperationsReq : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// This reuses field id 15910338 and the element name from

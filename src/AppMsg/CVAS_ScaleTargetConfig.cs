@@ -10,7 +10,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_CVAS_ScaleTargetConfig", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(515442851L)]
-    public class CVAS_ScaleTargetConfig : AppMsg.ProcessingInfoBase
+    public class CVAS_ScaleTargetConfig : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -7,7 +7,7 @@ namespace AppMsg
 	[System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(513571038)]
-public class CVAS_SetCvAutoScaleReq : XmlManagedMsg.ProcessingInfoBase {
+public class CVAS_SetCvAutoScaleReq : global::ProcessingInfoBase {
     
     private CvEntitiesMsg.GenericEntity sourceEntityField;
     

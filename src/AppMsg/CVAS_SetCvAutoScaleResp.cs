@@ -7,7 +7,7 @@ namespace AppMsg
 	[System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(519218064)]
-public class CVAS_SetCvAutoScaleResp : XmlManagedMsg.ProcessingInfoBase {
+public class CVAS_SetCvAutoScaleResp : global::ProcessingInfoBase {
     
     private GenericResp errorRespField;
     

@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(509948435)]
-    public class CVCentralIndexItemResp: global::AppMsg.ProcessingInfoBase {
+    public class CVCentralIndexItemResp: global::ProcessingInfoBase {
         private NameValueMaps indexPathsField;
         private bool indexPathsFieldSpecified;
         private string modifiedCollectPathField;

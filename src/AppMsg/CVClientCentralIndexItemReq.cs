@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(510993008)]
-    public class CVClientCentralIndexItemReq: global::AppMsg.ProcessingInfoBase {
+    public class CVClientCentralIndexItemReq: global::ProcessingInfoBase {
         private int jobIdField;
         private bool jobIdFieldSpecified;
         private CVCentralIndexItemReq cvCentralIndexItemReqField;

@@ -24,7 +24,7 @@ namespace AppMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(519534538)]
-    public class CassandraNode : XmlManagedMsg.ProcessingInfoBase
+    public class CassandraNode : global::ProcessingInfoBase
     { 
         private string nodeNameField;
         private bool nodeNameFieldSpecified = false;

@@ -10,7 +10,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(518891622)]
 [XmlRootAttribute("App_CheckGlobalAdminRightReq", Namespace="", IsNullable=false)]
-public partial class CheckGlobalAdminRightReq : XmlManagedMsg.ProcessingInfoBase
+public partial class CheckGlobalAdminRightReq : global::ProcessingInfoBase
 {
     /// <summary>
     /// Each value field is paired with a Specified flag so that a region never assigned can be told

@@ -17,7 +17,7 @@ namespace AppMsg {
   [XmlRoot("App_CleanupApplicationRequest", Namespace="", IsNullable=false)]
   [ProtoContract()]
   [ProtoClass((uint)506100931)] 
-  public class CleanupApplicationRequest : AppMsg.ProcessingInfoBase
+  public class CleanupApplicationRequest : global::ProcessingInfoBase
     
   {
     #region Auto-Generated Code

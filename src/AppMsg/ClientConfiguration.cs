@@ -13,7 +13,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRoot("App_ClientConfiguration", Namespace = "", IsNullable = false)]
     [ProtoClass(519387851)]
     [ProtoContract]
-    public class ClientConfiguration : AppMsg.ProcessingInfoBase
+    public class ClientConfiguration : global::ProcessingInfoBase
     {
         private System.Collections.Generic.List<CvEntitiesMsg.ComponentEntity> componentsField;
 

@@ -10,7 +10,7 @@ namespace AppMsg
    [System.Xml.Serialization.XmlRootAttribute("App_ClientInfo", Namespace="", IsNullable=false)]
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass((long)511888185)]
-   public class ClientInfo : AppMsg.ProcessingInfoBase
+   public class ClientInfo : global::ProcessingInfoBase
     {
       /// <summary>
       /// Each backing field is followed by a bool that is raised only by the matching property

@@ -14,7 +14,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_ClientListReq", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((UInt32)511995061)]
-    public class ClientListReq : global::XmlManagedMsg.ProcessingInfoBase {
+    public class ClientListReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Stays null until assigned; getFieldValue turns null into an empty list and reports the

@@ -10,7 +10,7 @@ namespace AppMsg {
  /// </summary>
  [Serializable, ProtoContract, ProtoClass(506420616)]
  [XmlRoot("App_ClientOwner", Namespace="", IsNullable = false)]
- public class ClientOwner : AppMsg.ProcessingInfoBase {
+ public class ClientOwner : global::ProcessingInfoBase {
 
   #pragma warning disable 0169
   private string extAuthServerField;

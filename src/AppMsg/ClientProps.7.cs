@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 namespace AppMsg
 {
-    public partial class ClientProps : AppMsg.ProcessingInfoBase
+    public partial class ClientProps : global::ProcessingInfoBase
     {
         /// <summary>
         /// Builds the full field descriptor list for this message: the inherited fields first, then

@@ -14,7 +14,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(504540519L)]
 	[XmlRoot("App_CloudAccountEntityDetails", Namespace="", IsNullable=false)] 
-		public class CloudAccountEntityDetails: XmlManagedMsg.ProcessingInfoBase		{
+		public class CloudAccountEntityDetails: global::ProcessingInfoBase		{
 		/// <summary>
 		/// Every value field is paired with a Specified flag that only its property setter raises,
 		/// so a field counts as set only after an assignment, even one of the default value such as

@@ -9,7 +9,7 @@ namespace AppMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(504269166U)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_CloudAppsLicensingInfos", Namespace="", IsNullable=false)]
-    public class CloudAppsLicensingInfos : AppMsg.ProcessingInfoBase {
+    public class CloudAppsLicensingInfos : global::ProcessingInfoBase {
         
         private global::System.Collections.Generic.List<AppMsg.CloudAppsLicensingInfo> licensingInfosField;
         

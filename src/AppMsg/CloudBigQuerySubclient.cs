@@ -14,7 +14,7 @@ namespace AppMsg
 	[ProtoContract]
 	[ProtoClass(511152558L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_CloudBigQuerySubclient", Namespace="", IsNullable=false)]
-	public class CloudBigQuerySubclient : AppMsg.ProcessingInfoBase {
+	public class CloudBigQuerySubclient : global::ProcessingInfoBase {
 		
 		private bool backupModelsField;
 		

@@ -13,7 +13,7 @@ namespace AppMsg
 	[ProtoContract]
 	[ProtoClass(506696120L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_CloudBigtableInstance", Namespace="", IsNullable=false)]
-	public class CloudBigtableInstance : AppMsg.ProcessingInfoBase {
+	public class CloudBigtableInstance : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Serialized as a child element, while the string fields below are serialized as

@@ -13,7 +13,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(512512919L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_CloudConfigSubclientProp", Namespace = "", IsNullable = false)]
-    public class CloudConfigSubclientProp : global::AppMsg.ProcessingInfoBase 
+    public class CloudConfigSubclientProp : global::ProcessingInfoBase 
     {
     
         /// <summary>

@@ -8,7 +8,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_CloudThrottle", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(519567455)]
-    public class CloudThrottle : AppMsg.ProcessingInfoBase
+    public class CloudThrottle : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -8,7 +8,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_CloudThrottleSetting", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(516445425)]
-    public class CloudThrottleSetting : AppMsg.ProcessingInfoBase
+    public class CloudThrottleSetting : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -11,9 +11,9 @@ namespace AppMsg
     /// 4526272.
     /// </summary>
     [Serializable()]
-    [ProtoContractAttribute()]
+    [ProtoContract()]
     [XmlRootAttribute("App_CloudVendorEnvironments", Namespace = "", IsNullable = false)]
-    [ProtoClassAttribute(507153693)]
+    [ProtoClass(507153693)]
     public class CloudVendorEnvironments : ProcessingInfoBase
     {
         private List<AppMsg.CloudEnvironmentInfo> environmentsField;

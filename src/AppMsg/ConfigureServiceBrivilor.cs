@@ -6,11 +6,11 @@ namespace AppMsg
 	/// Request to configure a site. It nests the web server info and adds two client lists and a
 	/// setup mode, with the same Specified-flag convention.
 	/// </summary>
-	[XmlManagedMsg.ProtoClassAttribute(505546909)]
+	[XmlManagedMsg.ProtoClass(505546909)]
 	[System.Xml.Serialization.XmlRootAttribute("App_ConfigureServiceBrivilor", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	public class ConfigureServiceBrivilor : XmlManagedMsg.ProcessingInfoBase
+	[XmlManagedMsg.ProtoContract()]
+	public class ConfigureServiceBrivilor : global::ProcessingInfoBase
 	{
 		private ServiceBrivilorWebServerInfo webserverInfoField;
 		
@@ -33,7 +33,7 @@ namespace AppMsg
 		private bool webconsoleClientListFieldSpecified;
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(11559141)]
+		[XmlManagedMsg.ProtoMember(11559141)]
 		public ServiceBrivilorWebServerInfo webserverInfo
 		{
     			get { return this.webserverInfoField; }
@@ -56,7 +56,7 @@ namespace AppMsg
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("serviceBrivilorClientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity")]
-		[XmlManagedMsg.ProtoMemberAttribute(5920684)]
+		[XmlManagedMsg.ProtoMember(5920684)]
 		public System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> serviceBrivilorClientList
 		{
     			get { return this.serviceBrivilorClientListField; }
@@ -76,7 +76,7 @@ namespace AppMsg
 		}
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(9224197)]
+		[XmlManagedMsg.ProtoMember(9224197)]
 		public ServiceBrivilorConfigMode configMode
 		{
     			get { return this.configModeField; }
@@ -95,7 +95,7 @@ namespace AppMsg
 		
 		[System.Xml.Serialization.XmlElementAttribute("webconsoleClientList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity")]
-		[XmlManagedMsg.ProtoMemberAttribute(10830572)]
+		[XmlManagedMsg.ProtoMember(10830572)]
 		public System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> webconsoleClientList
 		{
     			get { return this.webconsoleClientListField; }

@@ -9,7 +9,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_ConfluenceAppInstance", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(512890526L)]
-    public class ConfluenceAppInstance : AppMsg.ProcessingInfoBase
+    public class ConfluenceAppInstance : global::ProcessingInfoBase
     {
         private string siteURLField;
         

@@ -13,7 +13,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_ContentEntityList", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((UInt32)512502874)]
-    public class ContentEntityList : global::XmlManagedMsg.ProcessingInfoBase {
+    public class ContentEntityList : global::ProcessingInfoBase {
         
         /// <summary>
         /// Null until assigned; getFieldValue reports null as an empty list that is not set.

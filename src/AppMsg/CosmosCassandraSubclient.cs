@@ -12,7 +12,7 @@ namespace AppMsg {
 	[System.Xml.Serialization.XmlRootAttribute("App_CosmosCassandraSubclient", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[ProtoClass(506144525L)]
-	public class CosmosCassandraSubclient : AppMsg.ProcessingInfoBase {
+	public class CosmosCassandraSubclient : global::ProcessingInfoBase {
 		
 		private bool incrementalSupportedField;
 		

@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass((long) 506278352)]
 [System.Xml.Serialization.XmlRootAttribute("App_CosmosCassandraTable", Namespace="", IsNullable=false)]
-public class CosmosCassandraTable : AppMsg.ProcessingInfoBase
+public class CosmosCassandraTable : global::ProcessingInfoBase
 {
     
     /// <summary>

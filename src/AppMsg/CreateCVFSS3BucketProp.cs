@@ -10,7 +10,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(506939497)]
     [Serializable()]
-    public partial class CreateCVFSS3BucketProp : AppMsg.ProcessingInfoBase
+    public partial class CreateCVFSS3BucketProp : global::ProcessingInfoBase
     {
         
         /// <summary>

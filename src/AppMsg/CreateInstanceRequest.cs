@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "App_CreateInstanceRequest")]
     [ProtoContract()]
     [ProtoClass(509764478)]
-    public class CreateInstanceRequest : XmlManagedMsg.ProcessingInfoBase
+    public class CreateInstanceRequest : global::ProcessingInfoBase
 
     {
         #region Private Fields

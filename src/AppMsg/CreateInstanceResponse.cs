@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "App_CreateInstanceResponse")]
     [ProtoContract()]
     [ProtoClass(504480050)]
-    public class CreateInstanceResponse : XmlManagedMsg.ProcessingInfoBase
+    public class CreateInstanceResponse : global::ProcessingInfoBase
 
     {
         #region Private Fields

@@ -2,7 +2,7 @@ namespace AppMsg {
     /// <summary>
     /// AppMsg.CreatePseudoClientRequest
     /// 
-    /// (Inherits from: AppMsg.ProcessingInfoBase.)
+    /// (Inherits from: global::ProcessingInfoBase.)
     /// </summary><remarks>
     /// Msg Type : 504155242
     /// </remarks>

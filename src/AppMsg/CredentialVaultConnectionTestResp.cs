@@ -11,7 +11,7 @@ namespace AppMsg {
 	[ProtoContract()]
     [ProtoClass(505455579)]
     [System.Xml.Serialization.XmlRootAttribute("App_CredentialVaultConnectionTestResp", Namespace="", IsNullable=false)]
-	public class CredentialVaultConnectionTestResp: AppMsg.ProcessingInfoBase {
+	public class CredentialVaultConnectionTestResp: global::ProcessingInfoBase {
 		
 		private GenericResp errorField;
 		

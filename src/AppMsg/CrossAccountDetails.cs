@@ -19,7 +19,7 @@ namespace AppMsg
 [ProtoContract]
 [ProtoClass(506945429L)]
 [XmlRoot("App_CrossAccountDetails", Namespace = "", IsNullable = false)]
-public class CrossAccountDetails : AppMsg.ProcessingInfoBase
+public class CrossAccountDetails : global::ProcessingInfoBase
 {
 private long accountIdField;
 private bool accountIdFieldSpecified;

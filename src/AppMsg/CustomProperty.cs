@@ -14,7 +14,7 @@ namespace AppMsg {
 		  [XmlManagedMsg.ProtoClass(520067206L)]
 		  [System.Xml.Serialization.XmlRootAttribute("App_CustomProperty", Namespace="", IsNullable=false)]
 
-		  public class CustomProperty : AppMsg.ProcessingInfoBase {
+		  public class CustomProperty : global::ProcessingInfoBase {
 		  
 		  
 		  

@@ -17,7 +17,7 @@ namespace AppMsg
     [XmlRootAttribute("App_DB2Instance", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(519916585)]
-    public class DB2Instance : AppMsg.ProcessingInfoBase
+    public class DB2Instance : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each data field is paired with a bool that records whether it was ever assigned.

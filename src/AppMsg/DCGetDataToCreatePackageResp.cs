@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(511248638l)]
     [XmlRoot("App_DCGetDataToCreatePackageResp", Namespace="", IsNullable=false)]
-    public class DCGetDataToCreatePackageResp : AppMsg.ProcessingInfoBase
+    public class DCGetDataToCreatePackageResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a flag that records whether it was ever assigned. The

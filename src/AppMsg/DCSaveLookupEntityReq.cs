@@ -10,7 +10,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_DCSaveLookupEntityReq", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(514618149)]
-    public class DCSaveLookupEntityReq : AppMsg.ProcessingInfoBase
+    public class DCSaveLookupEntityReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every field below is paired with a flag that only the public setter raises. Writing the

@@ -9,7 +9,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_DCSaveLookupEntityResp", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(518124073)]
-    public class DCSaveLookupEntityResp : AppMsg.ProcessingInfoBase
+    public class DCSaveLookupEntityResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each field's flag is raised only through its public setter. Writing the backing fields

@@ -10,7 +10,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_DCSaveSubCategoriesMsg", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(506064929)]
-    public class DCSaveSubCategoriesMsg : AppMsg.ProcessingInfoBase
+    public class DCSaveSubCategoriesMsg : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field is paired with a flag that only the public setter raises. Writing the

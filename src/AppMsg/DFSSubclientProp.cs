@@ -13,7 +13,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(512927613L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_DFSSubclientProp", Namespace = "", IsNullable = false)]
-    public class DFSSubclientProp : global::AppMsg.ProcessingInfoBase 
+    public class DFSSubclientProp : global::ProcessingInfoBase 
     {
     
         /// <summary>

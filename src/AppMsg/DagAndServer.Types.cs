@@ -17,7 +17,7 @@ namespace AppMsg {
 	[System.SerializableAttribute()]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(506772346)]
-	public partial class ExchageServerDagOrPhysical: AppMsg.ProcessingInfoBase {
+	public partial class ExchageServerDagOrPhysical: global::ProcessingInfoBase {
 		
 		private DAGExchageServerType serverTypeField;
 		private System.Boolean serverTypeFieldSpecified;
@@ -251,7 +251,7 @@ namespace AppMsg {
 	[System.SerializableAttribute()]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(509296802)]
-	public partial class ListOfPhysicalAndDagServer: AppMsg.ProcessingInfoBase {
+	public partial class ListOfPhysicalAndDagServer: global::ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<AppMsg.ExchageServerDagOrPhysical> ListOfAllServerWithTypeField;
 		private System.Boolean ListOfAllServerWithTypeFieldSpecified;
@@ -420,7 +420,7 @@ namespace AppMsg {
 	[System.SerializableAttribute()]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(508716863)]
-	public partial class PostgresParallelDumpOpt: AppMsg.ProcessingInfoBase {
+	public partial class PostgresParallelDumpOpt: global::ProcessingInfoBase {
 		
 		private System.Boolean enableParallelDumpField;
 		private System.Boolean enableParallelDumpFieldSpecified;

@@ -13,7 +13,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(506584831)]
     [System.Xml.Serialization.XmlRootAttribute("App_DataMaskingPolicyOpReq", Namespace="", IsNullable=false)]
-    public class DataMaskingPolicyOpReq : AppMsg.ProcessingInfoBase {
+    public class DataMaskingPolicyOpReq : global::ProcessingInfoBase {
         
         private AppMsg.ListOperationType opTypeField;
         

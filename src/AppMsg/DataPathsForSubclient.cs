@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass( 518721702 )]
     [System.Xml.Serialization.XmlRoot("App_DataPathsForSubclient",Namespace="",IsNullable=false)]
     [System.Serializable() ]
-    public class DataPathsForSubclient : AppMsg.ProcessingInfoBase
+    public class DataPathsForSubclient : global::ProcessingInfoBase
     {
     private System.UInt64 dataTypeField;
     private bool  dataTypeFieldSpecified;

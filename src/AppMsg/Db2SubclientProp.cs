@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(519784730L)]
     [System.Xml.Serialization.XmlRootAttribute("App_Db2SubclientProp", Namespace="", IsNullable=false)]
-    public class Db2SubclientProp : XmlManagedMsg.ProcessingInfoBase {
+    public class Db2SubclientProp : global::ProcessingInfoBase {
         
         private int db2DeleteLogFilesAfterTimeField;
         

@@ -10,7 +10,7 @@ namespace AppMsg
     [ProtoClass(515091183)]
     [ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteInstanceRequest", Namespace = "", IsNullable = false)]
-    public class DeleteInstanceRequest : AppMsg.ProcessingInfoBase
+    public class DeleteInstanceRequest : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg
     [ProtoClass(518612961)]
     [ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_DeleteInstanceResponse", Namespace = "", IsNullable = false)]
-    public class DeleteInstanceResponse : AppMsg.ProcessingInfoBase
+    public class DeleteInstanceResponse : global::ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<GenericEntityResponse> responseField;

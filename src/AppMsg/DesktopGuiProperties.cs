@@ -12,8 +12,8 @@ namespace AppMsg {
     /// </summary>
     [Serializable]
     [XmlRootAttribute("App_DesktopGuiProperties", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute]
-    [XmlManagedMsg.ProtoClassAttribute(519425586)]
+    [XmlManagedMsg.ProtoContract]
+    [XmlManagedMsg.ProtoClass(519425586)]
     public class DesktopGuiProperties : ProcessingInfoBase {
         
         /// <summary>

@@ -19,7 +19,7 @@ namespace AppMsg
 [ProtoContract]
 [ProtoClass(511693295L)]
 [XmlRoot("App_DiskAccesses", Namespace = "", IsNullable = false)]
-public class DiskAccesses : AppMsg.ProcessingInfoBase
+public class DiskAccesses : global::ProcessingInfoBase
 {
 private List<CvEntitiesMsg.NameValue> diskAccessObjectsMapField;
 private bool diskAccessObjectsMapFieldSpecified;

@@ -7,7 +7,7 @@ namespace AppMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((ulong)513717164L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_DistributedClusterInstance", Namespace=@"", IsNullable=false)]
-    public class DistributedClusterInstance : global::AppMsg.ProcessingInfoBase {
+    public class DistributedClusterInstance : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value below has a companion Specified flag. The flag, not the value, records

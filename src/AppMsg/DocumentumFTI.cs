@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(508769096L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_DocumentumFTI", Namespace = "", IsNullable = false)]
-	public class DocumentumFTI : AppMsg.ProcessingInfoBase
+	public class DocumentumFTI : global::ProcessingInfoBase
 	{
 		private CvEntitiesMsg.ClientEntity clientField;
 		private bool clientFieldSpecified;

@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(510364777)]
     [System.Serializable()]    
     [System.Xml.Serialization.XmlRootAttribute("App_EDiscoveryClientProperties", Namespace="", IsNullable=false)]
-    public class EDiscoveryClientProperties : AppMsg.ProcessingInfoBase
+    public class EDiscoveryClientProperties : global::ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<AppMsg.MetricsBackupSet> metricsBackupSetListField;

@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(517984833)]
     [System.Xml.Serialization.XmlRoot("App_EdgeDriveIndexServerDiscoverResp", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class EdgeDriveIndexServerDiscoverResp : AppMsg.ProcessingInfoBase {
+    public class EdgeDriveIndexServerDiscoverResp : global::ProcessingInfoBase {
         /// <summary>
         /// Null until a caller or the deserializer assigns it. The getter never creates the list on
         /// demand.

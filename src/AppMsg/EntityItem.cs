@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass( 510133686 )]
     [System.Xml.Serialization.XmlRoot("App_EntityItem",Namespace="",IsNullable=false)]
     [System.Serializable() ]
-    public class EntityItem : AppMsg.ProcessingInfoBase
+    public class EntityItem : global::ProcessingInfoBase
     {
     /// <summary>
     /// Each value field is paired with a Specified flag. Only the public setter raises the flag,

@@ -10,7 +10,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract]
   [System.Xml.Serialization.XmlRoot("App_EvMessageEntitiesXML", Namespace="", IsNullable=false)]
   [XmlManagedMsg.ProtoClass( 517023936 )]
-  public class EvMessageEntitiesXML : XmlManagedMsg.ProcessingInfoBase
+  public class EvMessageEntitiesXML : global::ProcessingInfoBase
   {
     /// <summary>
     /// The id 517023936 must equal the ProtoClass value on the class and the one returned by

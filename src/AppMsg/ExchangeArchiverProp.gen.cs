@@ -3,7 +3,7 @@ namespace AppMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(516608342)]
   [System.Xml.Serialization.XmlRootAttribute("App_ExchangeArchiverProp", Namespace = "", IsNullable = false)]
-  public class ExchangeArchiverProp : AppMsg.ProcessingInfoBase {
+  public class ExchangeArchiverProp : global::ProcessingInfoBase {
     /// <summary>
     /// Each id used for a field must agree in five places: its ProtoMember attribute,
     /// getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute. A mismatch makes binary

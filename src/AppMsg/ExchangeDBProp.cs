@@ -4,7 +4,7 @@ namespace AppMsg;
 [global::System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(508142852)]
-public class ExchangeDBProp : global::AppMsg.ProcessingInfoBase {
+public class ExchangeDBProp : global::ProcessingInfoBase {
 		
 	/// <summary>
 	/// Each data field has a matching ...FieldSpecified flag. The flag is true once the public

@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(519173656L)]
     [System.Xml.Serialization.XmlRootAttribute("App_ExchangeMBDBSubclientProp", Namespace = "", IsNullable = false)]
-    public class ExchangeMBDBSubclientProp : XmlManagedMsg.ProcessingInfoBase {
+    public class ExchangeMBDBSubclientProp : global::ProcessingInfoBase {
 
         /// <summary>
         /// The Specified flags are raised by the property setters and never lowered in this class.

@@ -19,7 +19,7 @@ namespace AppMsg
 	[ProtoClass(514146971)]
 	[ProtoContract]
     [System.Xml.Serialization.XmlRootAttribute("App_ExchangeMBProp", Namespace = "", IsNullable = false)]
-	public class ExchangeMBProp : AppMsg.ProcessingInfoBase {
+	public class ExchangeMBProp : global::ProcessingInfoBase {
 
 		private string profileNameField;
 		/// <summary>

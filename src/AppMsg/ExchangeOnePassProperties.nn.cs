@@ -4,7 +4,7 @@ namespace AppMsg
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(514045991)]
   [System.Xml.Serialization.XmlRoot("App_ExchangeOnePassProperties", Namespace="", IsNullable=false)]
-  public  class ExchangeOnePassProperties : AppMsg.ProcessingInfoBase
+  public  class ExchangeOnePassProperties : global::ProcessingInfoBase
   {
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(9469648)]

@@ -41,7 +41,7 @@ namespace AppMsg
 
 		[XmlManagedMsg.ListAttribute("AppMsg.ColReference")]
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36311412L)]
-		[XmlManagedMsg.ProtoMemberAttribute(10574801L)]
+		[XmlManagedMsg.ProtoMember(10574801L)]
 		[System.Xml.Serialization.XmlElementAttribute("refList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		public List<ColReference> refList
 		{
@@ -70,7 +70,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36311409L)]
-		[XmlManagedMsg.ProtoMemberAttribute(6540808L)]
+		[XmlManagedMsg.ProtoMember(6540808L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string constraintName
 		{
@@ -92,7 +92,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36311246L)]
-		[XmlManagedMsg.ProtoMemberAttribute(3827329L)]
+		[XmlManagedMsg.ProtoMember(3827329L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public bool isVirtual
 		{
@@ -114,7 +114,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36311410L)]
-		[XmlManagedMsg.ProtoMemberAttribute(15381397L)]
+		[XmlManagedMsg.ProtoMember(15381397L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string foreignSchema
 		{
@@ -136,7 +136,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36311411L)]
-		[XmlManagedMsg.ProtoMemberAttribute(2436954L)]
+		[XmlManagedMsg.ProtoMember(2436954L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string foreignTable
 		{

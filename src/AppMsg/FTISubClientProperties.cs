@@ -17,7 +17,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(517299331L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_FTISubClientProperties", Namespace = "", IsNullable = false)]
-	public class FTISubClientProperties : AppMsg.ProcessingInfoBase
+	public class FTISubClientProperties : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each xxxFieldSpecified flag turns true the first time its setter runs, even when the

@@ -11,7 +11,7 @@ namespace AppMsg
     [ProtoContract()]
     [ProtoClass(503932190L)]
     [XmlRoot("App_FailoverSyncScheduleDetails", Namespace = "", IsNullable = false)]
-    public class FailoverSyncScheduleDetails : global::AppMsg.ProcessingInfoBase
+    public class FailoverSyncScheduleDetails : global::ProcessingInfoBase
     {
         /// <summary>
         /// An int that defaults to 0. Use isliveSyncRPOSet to tell "not sent" apart from an

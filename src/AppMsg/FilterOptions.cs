@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass( 511192038 )]
     [System.Xml.Serialization.XmlRoot("App_FilterOptions",Namespace="",IsNullable=false)]
     [System.Serializable() ]
-    public class FilterOptions : AppMsg.ProcessingInfoBase
+    public class FilterOptions : global::ProcessingInfoBase
     {
     private AppMsg.EntityItem subclientSCPFilterField;
     private bool  subclientSCPFilterFieldSpecified;

@@ -15,7 +15,7 @@ namespace AppMsg {
 [ProtoContract]  // XmlManagedMsg.ProtoContract()
 [ProtoClass(503503365)] //XmlManagedMsg.ProtoClass(...)
 [XmlRoot("App_GCPOAuthTokenExchangeReq", Namespace="", IsNullable=false)]
-public class GCPOAuthTokenExchangeReq : XmlManagedMsg.ProcessingInfoBase {
+public class GCPOAuthTokenExchangeReq : global::ProcessingInfoBase {
     private string redirectUriField;
     private bool redirectUriFieldSpecified; 
     private string authCodeField;

@@ -15,7 +15,7 @@ namespace AppMsg {
 [ProtoContract]  // XmlManagedMsg.ProtoContract()
 [ProtoClass(509110089)] //XmlManagedMsg.ProtoClass(...)
 [XmlRoot("App_GCPOAuthTokenExchangeResp", Namespace="", IsNullable=false)]
-public class GCPOAuthTokenExchangeResp : XmlManagedMsg.ProcessingInfoBase {
+public class GCPOAuthTokenExchangeResp : global::ProcessingInfoBase {
     private string authorizingUserNameField;
     private bool authorizingUserNameFieldSpecified; 
     private bool successField;

@@ -15,7 +15,7 @@ namespace AppMsg {
 [ProtoContract]  // XmlManagedMsg.ProtoContract()
 [ProtoClass(518555207)] //XmlManagedMsg.ProtoClass(...)
 [XmlRoot("App_GCPOrganization", Namespace="", IsNullable=false)]
-public class GCPOrganization : XmlManagedMsg.ProcessingInfoBase {
+public class GCPOrganization : global::ProcessingInfoBase {
     private string organizationIdField;
     private bool organizationIdFieldSpecified; 
     private List<string> projectsField;

@@ -15,7 +15,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [Serializable]
     [XmlRootAttribute("App_GeneralCloudProperties", Namespace = "", IsNullable = false)]
-    public class GeneralCloudProperties : AppMsg.ProcessingInfoBase 
+    public class GeneralCloudProperties : global::ProcessingInfoBase 
     {
     /// <summary>
     /// Each value field is paired with a Specified flag. Only the property setters raise the flag,

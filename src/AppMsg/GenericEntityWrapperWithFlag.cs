@@ -9,7 +9,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_GenericEntityWrapperWithFlag", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(517201707)]
-    public class GenericEntityWrapperWithFlag : global::XmlManagedMsg.ProcessingInfoBase
+    public class GenericEntityWrapperWithFlag : global::ProcessingInfoBase
     {
         #region Constants and Fields
         /// <summary>

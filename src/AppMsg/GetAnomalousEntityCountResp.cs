@@ -13,7 +13,7 @@ namespace AppMsg
 	[ProtoContract()]
 	[XmlManagedMsg.ProtoClass(512897499L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetAnomalousEntityCountResp", Namespace="", IsNullable=false)]
-	public partial class GetAnomalousEntityCountResp : XmlManagedMsg.ProcessingInfoBase
+	public partial class GetAnomalousEntityCountResp : global::ProcessingInfoBase
 {
 	
 	/// <summary>

@@ -28,7 +28,7 @@ namespace AppMsg
 	[ProtoContract()]
 	[XmlManagedMsg.ProtoClass(517173598L)]
 	[System.Xml.Serialization.XmlRootAttribute("App_GetAnomalyTypeBasedEntityCountReq", Namespace="", IsNullable=false)]
-	public partial class GetAnomalyTypeBasedEntityCountReq : XmlManagedMsg.ProcessingInfoBase
+	public partial class GetAnomalyTypeBasedEntityCountReq : global::ProcessingInfoBase
 {
 	
 	/// <summary>

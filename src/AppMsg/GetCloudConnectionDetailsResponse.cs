@@ -13,7 +13,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(516293126L)]
 	[XmlRoot("App_GetCloudConnectionDetailsResponse", Namespace="", IsNullable=false)] 
-		public class GetCloudConnectionDetailsResponse: XmlManagedMsg.ProcessingInfoBase		{
+		public class GetCloudConnectionDetailsResponse: global::ProcessingInfoBase		{
 		/// <summary>
 		/// filterQueryCount is flagged separately from the list, so a count of 0 that was
 		/// explicitly assigned can be told apart from one never set.

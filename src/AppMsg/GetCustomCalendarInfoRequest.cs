@@ -13,7 +13,7 @@ namespace AppMsg
 [XmlRoot("App_GetCustomCalendarInfoRequest", Namespace="", IsNullable=false)]
 [ProtoClass(517451292)]
 [ProtoContract]
-public partial class GetCustomCalendarInfoRequest : AppMsg.ProcessingInfoBase
+public partial class GetCustomCalendarInfoRequest : global::ProcessingInfoBase
 {
     
 

@@ -13,7 +13,7 @@ namespace AppMsg
 [XmlRoot("App_GetDRBackupInfoRequest", Namespace="", IsNullable=false)]
 [ProtoClass(506261755)]
 [ProtoContract]
-public partial class GetDRBackupInfoRequest : AppMsg.ProcessingInfoBase
+public partial class GetDRBackupInfoRequest : global::ProcessingInfoBase
 {
     
 

@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlRoot("App_GetDRBackupInfoResponse", Namespace="", IsNullable=false)]
 [ProtoClass(513336149)]
 [ProtoContract]
-public partial class GetDRBackupInfoResponse : AppMsg.ProcessingInfoBase
+public partial class GetDRBackupInfoResponse : global::ProcessingInfoBase
 {
     
     // drBackupInfo

@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(513270264)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetDataMaskingPoliciesReq", Namespace="", IsNullable=false)]
-    public class GetDataMaskingPoliciesReq : AppMsg.ProcessingInfoBase {
+    public class GetDataMaskingPoliciesReq : global::ProcessingInfoBase {
         
         private AppMsg.ListPropertyLevels propertyLevelField;
         

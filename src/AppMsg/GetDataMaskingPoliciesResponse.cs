@@ -13,7 +13,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(505852711)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetDataMaskingPoliciesResponse", Namespace="", IsNullable=false)]
-    public class GetDataMaskingPoliciesResponse : AppMsg.ProcessingInfoBase {
+    public class GetDataMaskingPoliciesResponse : global::ProcessingInfoBase {
         
         private AppMsg.GenericResp responseField;
         

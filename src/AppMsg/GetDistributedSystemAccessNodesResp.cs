@@ -9,7 +9,7 @@ namespace AppMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(514142049U)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetDistributedSystemAccessNodesResp", Namespace="", IsNullable=false)]
-    public class GetDistributedSystemAccessNodesResp : AppMsg.ProcessingInfoBase {
+    public class GetDistributedSystemAccessNodesResp : global::ProcessingInfoBase {
         
         private global::System.Collections.Generic.List<CvEntitiesMsg.ClientEntity> accessNodesField;
         

@@ -9,7 +9,7 @@ namespace AppMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(512428596U)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GetDistributedSystemClientGroupInfoListResp", Namespace="", IsNullable=false)]
-    public class GetDistributedSystemClientGroupInfoListResp : AppMsg.ProcessingInfoBase {
+    public class GetDistributedSystemClientGroupInfoListResp : global::ProcessingInfoBase {
         
         private global::System.Collections.Generic.List<AppMsg.DistributedSystemClientGroupInfo> distSystemClientGroupInfoListField;
         

@@ -13,7 +13,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(503374772)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetExchOnPremPresentResp", Namespace="", IsNullable=false)]
-    public class GetExchOnPremPresentResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GetExchOnPremPresentResp : global::ProcessingInfoBase {
         
         /// <summary>
         /// Zero may be a real code or just the default; iswarningCodeSet tells which.

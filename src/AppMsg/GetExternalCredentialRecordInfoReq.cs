@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract()]
     [ProtoClass(503904775)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetExternalCredentialRecordInfoReq", Namespace="", IsNullable=false)]
-	public class GetExternalCredentialRecordInfoReq: AppMsg.ProcessingInfoBase {
+	public class GetExternalCredentialRecordInfoReq: global::ProcessingInfoBase {
 		
 		private AppMsg.CredentialRecordInfo serverInfoField;
 		

@@ -14,7 +14,7 @@ namespace AppMsg
 	[XmlRoot(ElementName="App_GetFirewallProxyClientsReq",
 	         Namespace="",
 	         IsNullable=false)]
-	public partial class GetFirewallProxyClientsReq : AppMsg.ProcessingInfoBase
+	public partial class GetFirewallProxyClientsReq : global::ProcessingInfoBase
 	{
 		#region getClassDef
 		/// <summary>

@@ -11,7 +11,7 @@ using global::XmlManagedMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(517726700L)]
 [global::System.Xml.Serialization.XmlRoot("App_GetGatewayInfoResp", Namespace="", IsNullable=false)]
-public class GetGatewayInfoResp : global::AppMsg.ProcessingInfoBase
+public class GetGatewayInfoResp : global::ProcessingInfoBase
 {
 
     private CvEntitiesMsg.ClientEntity commserverField;

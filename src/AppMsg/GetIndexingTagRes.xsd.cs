@@ -34,7 +34,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute("tag",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.IndexingTag")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313339)]
-        [XmlManagedMsg.ProtoMemberAttribute(114586)]
+        [XmlManagedMsg.ProtoMember(114586)]
         public List<IndexingTag> tag
         {
             get
@@ -64,7 +64,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313340)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public GenericResp error
         {
             get

@@ -10,7 +10,7 @@ namespace AppMsg
     [ProtoClass(505595697)]
     [ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_GetInstancePropertiesRequest", Namespace = "", IsNullable = false)]
-    public class GetInstancePropertiesRequest : AppMsg.ProcessingInfoBase
+    public class GetInstancePropertiesRequest : global::ProcessingInfoBase
     {
         
         private Associations associationField;

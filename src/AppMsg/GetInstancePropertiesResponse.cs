@@ -17,7 +17,7 @@ namespace AppMsg
     [XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "App_GetInstancePropertiesResponse")]
     [ProtoContract()]
     [ProtoClass(509465567)]
-    public class GetInstancePropertiesResponse : XmlManagedMsg.ProcessingInfoBase
+    public class GetInstancePropertiesResponse : global::ProcessingInfoBase
 
     {
         #region Private Fields

@@ -13,7 +13,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(519861688)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetLuceneIdxServerResp", Namespace="", IsNullable=false)]
-    public class GetLuceneIdxServerResp : XmlManagedMsg.ProcessingInfoBase {
+    public class GetLuceneIdxServerResp : global::ProcessingInfoBase {
         
         /// <summary>
         /// Null until assigned. An empty list and an unassigned list are told apart only by the

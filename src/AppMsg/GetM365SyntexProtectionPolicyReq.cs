@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(519755161)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetM365SyntexProtectionPolicyReq", Namespace="", IsNullable=false)]
-    public class GetM365SyntexProtectionPolicyReq : AppMsg.ProcessingInfoBase
+    public class GetM365SyntexProtectionPolicyReq : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlRoot(ElementName="App_GetMemberServersRequest",
 	         Namespace="",
 	         IsNullable=false)]
-	public partial class GetMemberServersRequest : AppMsg.ProcessingInfoBase
+	public partial class GetMemberServersRequest : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// An unset pseudoClient and one set to null both hold null; only the Specified flag

@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlRoot(ElementName="App_GetMemberServersResponse",
 	         Namespace="",
 	         IsNullable=false)]
-	public partial class GetMemberServersResponse : AppMsg.ProcessingInfoBase
+	public partial class GetMemberServersResponse : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each field is paired with a Specified flag, set only through its property setter.

@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(518521959)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetO365SyntexBackupProtectionUnitResp", Namespace="", IsNullable=false)]
-    public class GetO365SyntexBackupProtectionUnitResp : AppMsg.ProcessingInfoBase
+    public class GetO365SyntexBackupProtectionUnitResp : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace AppMsg
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(510547656)]
-    public class GetReportDetailsResp : AppMsg.ProcessingInfoBase {
+    public class GetReportDetailsResp : global::ProcessingInfoBase {
 
         /// <summary>
         /// Each value field has a matching "Specified" flag. The flag records whether the value was

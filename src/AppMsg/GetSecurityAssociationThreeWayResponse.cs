@@ -14,7 +14,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(((long)(513029117)))]
     [System.SerializableAttribute()]
-    public class GetSecurityAssociationThreeWayResponse : global::XmlManagedMsg.ProcessingInfoBase {
+    public class GetSecurityAssociationThreeWayResponse : global::ProcessingInfoBase {
         private global::System.Collections.Generic.List<global::AppMsg.SecurityAssociationsThreeWayAssociation> associationsField;
         private bool associationsFieldSpecified;
 

@@ -20,7 +20,7 @@ namespace AppMsg
 [System.Serializable]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetStorageReplicationEntityDetailsReq", Namespace="", IsNullable=false)]
-public class GetStorageReplicationEntityDetailsReq : XmlManagedMsg.ProcessingInfoBase{
+public class GetStorageReplicationEntityDetailsReq : global::ProcessingInfoBase{
     
     private int srRepIdField;
     

@@ -20,7 +20,7 @@ namespace AppMsg
 [System.Serializable]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetStorageReplicationEntityListReq", Namespace="", IsNullable=false)]
-public class GetStorageReplicationEntityListReq : XmlManagedMsg.ProcessingInfoBase{
+public class GetStorageReplicationEntityListReq : global::ProcessingInfoBase{
     
     private bool validateJobField;
     

@@ -20,7 +20,7 @@ namespace AppMsg
 [System.Serializable]
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("App_GetStorageReplicationEntityListResp", Namespace="", IsNullable=false)]
-public class GetStorageReplicationEntityListResp : XmlManagedMsg.ProcessingInfoBase{
+public class GetStorageReplicationEntityListResp : global::ProcessingInfoBase{
     
     private System.Collections.Generic.List<StorageReplicationEntity> storageRepListField;
     

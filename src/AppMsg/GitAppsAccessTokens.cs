@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GitAppsAccessTokens", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(505890690)]
-    public class GitAppsAccessTokens : AppMsg.ProcessingInfoBase {
+    public class GitAppsAccessTokens : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<AssociatedCredential> accessTokenCredentialsField;
         

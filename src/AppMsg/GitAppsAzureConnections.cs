@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GitAppsAzureConnections", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(508128426)]
-    public class GitAppsAzureConnections : AppMsg.ProcessingInfoBase {
+    public class GitAppsAzureConnections : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<AssociatedCredential> azureAppsField;
         

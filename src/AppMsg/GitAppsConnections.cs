@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GitAppsConnections", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(508405105)]
-    public class GitAppsConnections : AppMsg.ProcessingInfoBase {
+    public class GitAppsConnections : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<AssociatedCredential> associatedCredentialListField;
         

@@ -12,7 +12,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GitHubAppsCredential", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(511441708)]
-    public class GitHubAppsCredential : AppMsg.ProcessingInfoBase {
+    public class GitHubAppsCredential : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag so that "never assigned" can be told

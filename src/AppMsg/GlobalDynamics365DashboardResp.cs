@@ -11,7 +11,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(519673449L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_GlobalDynamics365DashboardResp", Namespace = "", IsNullable = false)]
-    public class GlobalDynamics365DashboardResp : global::AppMsg.ProcessingInfoBase
+    public class GlobalDynamics365DashboardResp : global::ProcessingInfoBase
     {
         private global::AppMsg.Office365Reports reportsField;
         private bool reportsFieldSpecified;

@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalFilerUncVolPathMapReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(513186083L)]
-    public class GlobalFilerUncVolPathMapReq : AppMsg.ProcessingInfoBase {
+    public class GlobalFilerUncVolPathMapReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the user id; 0 is a valid assigned value, so only the specified flag distinguishes

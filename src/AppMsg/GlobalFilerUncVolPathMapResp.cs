@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalFilerUncVolPathMapResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(507284459L)]
-    public class GlobalFilerUncVolPathMapResp : AppMsg.ProcessingInfoBase {
+    public class GlobalFilerUncVolPathMapResp : global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the mapping list; null until assigned, and entries are not copied on assignment.

@@ -16,11 +16,11 @@ namespace AppMsg
     /// and in getClassAttribute, and all three must stay equal.
     /// </summary>
     [System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(518276335)]
     [System.Xml.Serialization.XmlRootAttribute("App_GlobalPowerPlatformDashboardResp", Namespace="", IsNullable=false)]
     public
-    class GlobalPowerPlatformDashboardResp : XmlManagedMsg.ProcessingInfoBase
+    class GlobalPowerPlatformDashboardResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every backing field below has a matching bool flag that starts false. Only a property
@@ -68,7 +68,7 @@ namespace AppMsg
         /// still reports it as unset, because it checks for null first.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(4084159)]
+        [global::XmlManagedMsg.ProtoMember(4084159)]
         public Office365Reports reports
         {
             get
@@ -93,7 +93,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(14649325)]
+        [global::XmlManagedMsg.ProtoMember(14649325)]
         public Office365DashboardAgentSummary solutionSummary
         {
             get
@@ -117,7 +117,7 @@ namespace AppMsg
         /// type. The same applies to errorCode, errorMessage, warningMessage and brivilorName.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5022633)]
+        [global::XmlManagedMsg.ProtoMember(5022633)]
         public int warningCode
         {
             get
@@ -143,7 +143,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("brivilorResponses", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("AppMsg.PowerPlatformDashboardResp")]
-        [global::XmlManagedMsg.ProtoMemberAttribute(10591620)]
+        [global::XmlManagedMsg.ProtoMember(10591620)]
         public List<PowerPlatformDashboardResp> brivilorResponses
         {
             get
@@ -163,7 +163,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12053727)]
+        [global::XmlManagedMsg.ProtoMember(12053727)]
         public string errorMessage
         {
             get
@@ -183,7 +183,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(10268693)]
+        [global::XmlManagedMsg.ProtoMember(10268693)]
         public int errorCode
         {
             get
@@ -203,7 +203,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6447307)]
+        [global::XmlManagedMsg.ProtoMember(6447307)]
         public string warningMessage
         {
             get
@@ -223,7 +223,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(9493017)]
+        [global::XmlManagedMsg.ProtoMember(9493017)]
         public string brivilorName
         {
             get
@@ -244,7 +244,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute("agentSummary", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ListAttribute("AppMsg.Office365DashboardAgentSummary")]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3964129)]
+        [global::XmlManagedMsg.ProtoMember(3964129)]
         public List<Office365DashboardAgentSummary> agentSummary
         {
             get
@@ -688,7 +688,7 @@ namespace AppMsg
     							case 14649325: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(14649325);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(14649325);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlElementAttribute{ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -705,7 +705,7 @@ namespace AppMsg
     							case 12053727: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(12053727);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(12053727);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -717,7 +717,7 @@ namespace AppMsg
     							case 6447307: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(6447307);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(6447307);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -729,7 +729,7 @@ namespace AppMsg
     							case 9493017: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(9493017);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(9493017);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -746,7 +746,7 @@ namespace AppMsg
     							case 5022633: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(5022633);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(5022633);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -758,7 +758,7 @@ namespace AppMsg
     							case 10268693: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(10268693);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(10268693);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -775,7 +775,7 @@ namespace AppMsg
     							case 4084159: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(4084159);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(4084159);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlElementAttribute{ Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
@@ -788,7 +788,7 @@ namespace AppMsg
                                     
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(3964129);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(3964129);
                                             }
                                         case XmlManagedMsg.AttributeEnum.ListAttribute: {
                                             return (global::System.Attribute)new global::XmlManagedMsg.ListAttribute("AppMsg.Office365DashboardAgentSummary");
@@ -809,7 +809,7 @@ namespace AppMsg
                                     
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(10591620);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(10591620);
                                             }
                                         case XmlManagedMsg.AttributeEnum.ListAttribute: {
                                             return (global::System.Attribute)new global::XmlManagedMsg.ListAttribute("AppMsg.PowerPlatformDashboardResp");
@@ -836,7 +836,7 @@ namespace AppMsg
     	public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
     		switch (attributeName) {
     			case XmlManagedMsg.AttributeEnum.ProtoContract: {
-    				return (global::System.Attribute) new global::XmlManagedMsg.ProtoContractAttribute();
+    				return (global::System.Attribute) new global::XmlManagedMsg.ProtoContract();
     				}
     			case XmlManagedMsg.AttributeEnum.ProtoClass: {
     				return (global::System.Attribute) new global::XmlManagedMsg.ProtoClass(518276335);

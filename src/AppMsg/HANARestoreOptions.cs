@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass((int)(509757372)), Serializable()]
     [System.Xml.Serialization.XmlRoot("App_HANARestoreOptions", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class HANARestoreOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class HANARestoreOptions : global::ProcessingInfoBase {
         
         /// <summary>
         /// The value alone cannot show whether the caller ever set it, because false is also the

@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRootAttribute("App_HyperScaleFlexStorageArray", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(504257973L)]
-	public partial class HyperScaleFlexStorageArray : global::XmlManagedMsg.ProcessingInfoBase {
+	public partial class HyperScaleFlexStorageArray : global::ProcessingInfoBase {
 		
 		
 		/// <summary>

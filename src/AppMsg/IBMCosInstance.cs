@@ -17,7 +17,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(517379144L)]
     [System.Xml.Serialization.XmlRootAttribute("App_IBMCosInstance", Namespace="", IsNullable=false)]
-    public class IBMCosInstance : XmlManagedMsg.ProcessingInfoBase  {
+    public class IBMCosInstance : global::ProcessingInfoBase  {
 			
 		/// <summary>
 		/// Key bytes exactly as assigned. The field tables describe this field as pstring_, but it

@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlRoot(ElementName="App_IDAAccessTimeCollecionChanged",
 	         Namespace="",
 	         IsNullable=false)]
-	public partial class IDAAccessTimeCollecionChanged : AppMsg.ProcessingInfoBase
+	public partial class IDAAccessTimeCollecionChanged : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each value is paired with a Specified flag, so an explicit false can be told apart from

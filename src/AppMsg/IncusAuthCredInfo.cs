@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRootAttribute("App_IncusAuthCredInfo", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(509113824L)]
-	public partial class IncusAuthCredInfo : global::XmlManagedMsg.ProcessingInfoBase {
+	public partial class IncusAuthCredInfo : global::ProcessingInfoBase {
 		
 		
 		/// <summary>

@@ -90,7 +90,7 @@ namespace AppMsg
         private bool lastBackupJobStartTimeFieldSpecified;
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(9400687L)]
+        [global::XmlManagedMsg.ProtoMember(9400687L)]
         public int skipConsistencyCheck {
             get {
                 return this.skipConsistencyCheckField;
@@ -118,7 +118,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(15257033L)]
+        [global::XmlManagedMsg.ProtoMember(15257033L)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36313401L)]
         public string backupSetGUID {
             get {
@@ -139,7 +139,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3050537L)]
+        [global::XmlManagedMsg.ProtoMember(3050537L)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36313396L)]
         public string dbName {
             get {
@@ -160,7 +160,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12907523L)]
+        [global::XmlManagedMsg.ProtoMember(12907523L)]
         public bool isCloudRecallRunning {
             get {
                 return this.isCloudRecallRunningField;
@@ -180,7 +180,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(5424058L)]
+        [global::XmlManagedMsg.ProtoMember(5424058L)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36313398L)]
         public int idxServerType {
             get {
@@ -201,7 +201,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(6674733L)]
+        [global::XmlManagedMsg.ProtoMember(6674733L)]
         public int copyTransactionFromBackupset {
             get {
                 return this.copyTransactionFromBackupsetField;
@@ -221,7 +221,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3252440L)]
+        [global::XmlManagedMsg.ProtoMember(3252440L)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36313397L)]
         public int dbType {
             get {
@@ -242,7 +242,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(13699227L)]
+        [global::XmlManagedMsg.ProtoMember(13699227L)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36313399L)]
         public int backupsetId {
             get {
@@ -263,7 +263,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlElementAttribute("subclientInfoList", Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::XmlManagedMsg.ProtoMemberAttribute(1944983L)]
+        [global::XmlManagedMsg.ProtoMember(1944983L)]
         [global::XmlManagedMsg.ListAttribute("AppMsg.GetSubClientRetentionPropsResp")]
         [global::XmlManagedMsg.LocaleMsg(messageId=36315215L)]
         public global::System.Collections.Generic.List<GetSubClientRetentionPropsResp> subclientInfoList {
@@ -291,7 +291,7 @@ namespace AppMsg
         /// defaultValue returned by getFieldAttribute.
         /// </summary>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(10046887L)]
+        [global::XmlManagedMsg.ProtoMember(10046887L)]
         [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=2)]
         public int backupsetSplitNumberOfCycles {
             get {
@@ -311,7 +311,7 @@ namespace AppMsg
             }
         }
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(10308945L)]
+        [global::XmlManagedMsg.ProtoMember(10308945L)]
         public int isSubclientIndex {
             get {
                 return this.isSubclientIndexField;
@@ -335,7 +335,7 @@ namespace AppMsg
         /// initialiser for this field.
         /// </summary>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(7774072L)]
+        [global::XmlManagedMsg.ProtoMember(7774072L)]
         [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=false)]
         public bool isSplitAllowed {
             get {
@@ -359,7 +359,7 @@ namespace AppMsg
         /// The declared default of 0 equals the CLR default for long.
         /// </summary>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(15654525L)]
+        [global::XmlManagedMsg.ProtoMember(15654525L)]
         [global::XmlManagedMsg.DefaultValueAttribute(defaultValue=0)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36315214L)]
         public long committedTransactionId {
@@ -381,7 +381,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(9974476L)]
+        [global::XmlManagedMsg.ProtoMember(9974476L)]
         public ulong lastValidCheckpointTimeForDb {
             get {
                 return this.lastValidCheckpointTimeForDbField;
@@ -401,7 +401,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3893991L)]
+        [global::XmlManagedMsg.ProtoMember(3893991L)]
         [global::XmlManagedMsg.LocaleMsg(messageId=36313400L)]
         public string currentIdxServer {
             get {
@@ -422,7 +422,7 @@ namespace AppMsg
         }
         
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(3620650L)]
+        [global::XmlManagedMsg.ProtoMember(3620650L)]
         public ulong lastBackupJobStartTime {
             get {
                 return this.lastBackupJobStartTimeField;

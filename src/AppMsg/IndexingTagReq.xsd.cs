@@ -29,7 +29,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313336)]
-        [XmlManagedMsg.ProtoMemberAttribute(114586)]
+        [XmlManagedMsg.ProtoMember(114586)]
         public IndexingTag tag
         {
             get

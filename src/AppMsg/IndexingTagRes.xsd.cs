@@ -33,7 +33,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313337)]
-        [XmlManagedMsg.ProtoMemberAttribute(114586)]
+        [XmlManagedMsg.ProtoMember(114586)]
         public IndexingTag tag
         {
             get
@@ -63,7 +63,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313338)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public GenericResp error
         {
             get

@@ -11,7 +11,7 @@ namespace AppMsg
 
 [ProtoContract()]
 [ProtoClass(518902902L)]
-public partial class InformixSubclientProp : global::AppMsg.ProcessingInfoBase
+public partial class InformixSubclientProp : global::ProcessingInfoBase
 {
 /// <summary>
 /// Each value field is paired with a Specified flag; the flag, not the value, records whether the

@@ -20,7 +20,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(506246597L)]
     [System.Xml.Serialization.XmlRootAttribute("App_InheritedSecurityAssociationForEntity", Namespace="", IsNullable=false)]
-    public class InheritedSecurityAssociationForEntity : XmlManagedMsg.ProcessingInfoBase {
+    public class InheritedSecurityAssociationForEntity : global::ProcessingInfoBase {
         
         private CvEntitiesMsg.GenericEntity parentEntityField;
         

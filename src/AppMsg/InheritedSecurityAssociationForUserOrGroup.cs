@@ -14,7 +14,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoClass(((long)(506403695)))]
     [System.SerializableAttribute()]
     [global::XmlManagedMsg.DoNotAuditAttribute()]
-    public class InheritedSecurityAssociationForUserOrGroup : global::XmlManagedMsg.ProcessingInfoBase {
+    public class InheritedSecurityAssociationForUserOrGroup : global::ProcessingInfoBase {
         private CvEntitiesMsg.GenericEntity parentEntityField;
         private bool parentEntityFieldSpecified;
 

@@ -6,7 +6,7 @@ namespace AppMsg {
     [ProtoContract]
     [ProtoClass(516845315L)]
     [System.Xml.Serialization.XmlRootAttribute("App_InstanceInfo", Namespace = "", IsNullable = false)]
-    public class InstanceInfo : AppMsg.ProcessingInfoBase {
+    public class InstanceInfo : global::ProcessingInfoBase {
 
         private ulong modifiedTimeField;
         private bool modifiedTimeFieldSpecified;

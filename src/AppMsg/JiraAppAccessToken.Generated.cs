@@ -9,7 +9,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_JiraAppAccessToken", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(512645506L)]
-    public class JiraAppAccessToken : AppMsg.ProcessingInfoBase
+    public class JiraAppAccessToken : global::ProcessingInfoBase
     {
         private string expiryTimeField;
         

@@ -9,7 +9,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_JiraAppInstance", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(505504040L)]
-    public class JiraAppInstance : AppMsg.ProcessingInfoBase
+    public class JiraAppInstance : global::ProcessingInfoBase
     {
         private string siteURLField;
         

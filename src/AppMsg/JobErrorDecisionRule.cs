@@ -7,8 +7,8 @@ namespace AppMsg {
     /// </summary>
     [global::System.SerializableAttribute()]
     [XmlManagedMsg.DescriptionFieldAttribute(functionName="GetIdForJobErrorDecisionRule")]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(512651523)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(512651523)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_JobErrorDecisionRule", Namespace="", IsNullable=false)]
     public class JobErrorDecisionRule : ProcessingInfoBase {
 
@@ -413,7 +413,7 @@ namespace AppMsg {
         }
 
         /// <summary>
-        /// The class id 512651523 must match the ProtoClassAttribute on the class and the value
+        /// The class id 512651523 must match the ProtoClass on the class and the value
         /// returned for ProtoClass in getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {

@@ -13,7 +13,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(509917187L)]
 	[XmlRoot("App_JobManagementSettings", Namespace="", IsNullable=false)]
-	public class JobManagementSettings : AppMsg.ProcessingInfoBase {
+	public class JobManagementSettings : global::ProcessingInfoBase {
 		/// <summary>
 		/// 12896725, 13401028, 1229099 and 16523664 end in 5, 8, 9 and 4, so each field has its own
 		/// last-digit bucket; a new field whose id shares a last digit needs an extra comparison in

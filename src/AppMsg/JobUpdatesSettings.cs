@@ -13,7 +13,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(515890608L)]
 	[XmlRoot("App_JobUpdatesSettings", Namespace="", IsNullable=false)]
-	public class JobUpdatesSettings : AppMsg.ProcessingInfoBase {
+	public class JobUpdatesSettings : global::ProcessingInfoBase {
 		private enum FieldId {
 			STATEUPDATEINTERVALFORCONTINUOUSDATAREPLICATOR = 444578,
 			AGENTTYPEJOBUPDATEINTERVALLIST = 4591210

@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(((long)(503858050)))]
     [System.Xml.Serialization.XmlRootAttribute("App_LiveFeedUserIdDataMap", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class LiveFeedUserIdDataMap : AppMsg.ProcessingInfoBase
+    public class LiveFeedUserIdDataMap : global::ProcessingInfoBase
     {
         private List<AppMsg.idNameMap> useridFeedField;
         private bool useridFeedFieldSpecified;

@@ -14,7 +14,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(508359614)]
     [System.Xml.Serialization.XmlRootAttribute("App_LuceneIdxServer", Namespace="", IsNullable=false)]
-    public class LuceneIdxServer : XmlManagedMsg.ProcessingInfoBase {
+    public class LuceneIdxServer : global::ProcessingInfoBase {
         
         /// <summary>
         /// Stays null until assigned; the paired flag, not the null, records whether the value was

@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(509723633)]
     [System.Xml.Serialization.XmlRootAttribute("App_M365SyntexBackupProtectionPolicy", Namespace="", IsNullable=false)]
-    public class M365SyntexBackupProtectionPolicy : AppMsg.ProcessingInfoBase
+    public class M365SyntexBackupProtectionPolicy : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [ProtoClass(518031320)]
     [System.Xml.Serialization.XmlRootAttribute("App_M365SyntexBackupRetentionSetting", Namespace="", IsNullable=false)]
-    public class M365SyntexBackupRetentionSetting : AppMsg.ProcessingInfoBase
+    public class M365SyntexBackupRetentionSetting : global::ProcessingInfoBase
     {
 
         /// <summary>

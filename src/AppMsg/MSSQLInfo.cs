@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(516326166L)]
     [System.Xml.Serialization.XmlRootAttribute("App_MSSQLInfo", Namespace = "", IsNullable = false)]
-    public class MSSQLInfo : XmlManagedMsg.ProcessingInfoBase {
+    public class MSSQLInfo : global::ProcessingInfoBase {
 
         /// <summary>
         /// Holds a nested message; null until assigned.

@@ -12,7 +12,7 @@ namespace AppMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(513684548)]
 [System.Xml.Serialization.XmlRootAttribute("App_MachineBrowseItem", Namespace="", IsNullable=false)]
-public class MachineBrowseItem : AppMsg.ProcessingInfoBase {
+public class MachineBrowseItem : global::ProcessingInfoBase {
     
     /// <summary>
     /// Each value field is paired with a flag that only the public setter raises. No code in this

@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(518609424)]
 [XmlRoot("App_MatchRulesList", Namespace="", IsNullable=false)]
-public class MatchRulesList : XmlManagedMsg.ProcessingInfoBase
+public class MatchRulesList : global::ProcessingInfoBase
 {
 
     private MatchCriteria matchCriteriaField;

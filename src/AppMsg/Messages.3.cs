@@ -7,7 +7,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_EventInfo", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(508333640)]
-    public class EventInfo : AppMsg.ProcessingInfoBase {
+    public class EventInfo : global::ProcessingInfoBase {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(1905405)]
@@ -415,7 +415,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GetAnomalousEventsRequest", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(514286581)]
-    public class GetAnomalousEventsRequest : AppMsg.ProcessingInfoBase {
+    public class GetAnomalousEventsRequest : global::ProcessingInfoBase {
 
         /// <summary>
         /// hours is the request's only field. If it is never assigned it stays 0 and ishoursSet
@@ -547,7 +547,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_GetAnomalousEventsResponse", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(510447515)]
-    public class GetAnomalousEventsResponse : AppMsg.ProcessingInfoBase {
+    public class GetAnomalousEventsResponse : global::ProcessingInfoBase {
 
         /// <summary>
         /// XmlElement without a wrapper element means each EventInfo is written as a repeated

@@ -57,7 +57,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute("inheritedOwners", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.InheritedOwnerPermissions")]
         [LocaleMsgAttribute(messageId = 36313799)]
-        [ProtoMemberAttribute(15372186)]
+        [ProtoMember(15372186)]
         public System.Collections.Generic.List<InheritedOwnerPermissions> inheritedOwners {
             get {
                 return this.inheritedOwnersField;
@@ -83,7 +83,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36314509)]
-        [ProtoMemberAttribute(3827742)]
+        [ProtoMember(3827742)]
         public ListOperationType entityOwnersOperationType {
             get {
                 return this.entityOwnersOperationTypeField;
@@ -104,7 +104,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsgAttribute(messageId = 36313276)]
-        [ProtoMemberAttribute(11057517)]
+        [ProtoMember(11057517)]
         public RoleCategoryPermission categoryPermission {
             get {
                 return this.categoryPermissionField;
@@ -126,7 +126,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute("owners", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity")]
         [LocaleMsgAttribute(messageId = 36313277)]
-        [ProtoMemberAttribute(2778144)]
+        [ProtoMember(2778144)]
         public System.Collections.Generic.List<CvEntitiesMsg.GenericEntity> owners {
             get {
                 return this.ownersField;
@@ -147,7 +147,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36313278)]
-        [ProtoMemberAttribute(11291905)]
+        [ProtoMember(11291905)]
         public ListOperationType ownersOperationType {
             get {
                 return this.ownersOperationTypeField;
@@ -169,7 +169,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute("entityOwners", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.OwnerUsersOrGroups")]
         [LocaleMsgAttribute(messageId = 36314508)]
-        [ProtoMemberAttribute(1932771)]
+        [ProtoMember(1932771)]
         public System.Collections.Generic.List<OwnerUsersOrGroups> entityOwners {
             get {
                 return this.entityOwnersField;
@@ -415,7 +415,7 @@ namespace AppMsg {
         /// The two booleans in each Fdef follow one pattern here: true, false on the three list
         /// fields and false, true on the two enum fields. That suggests list and enum flags, but
         /// their meaning is defined by Fdef. The id must match the one used in getFieldValue,
-        /// setFieldValue, ProtoMemberAttribute and getAllFields.
+        /// setFieldValue, ProtoMember and getAllFields.
         /// </summary>
         public override Fdef getFieldDef(Int32 fieldId) {
             string fieldTag = (fieldId % 10).ToString();
@@ -642,7 +642,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36314510)]
-        [ProtoMemberAttribute(9774467)]
+        [ProtoMember(9774467)]
         public bool enable {
             get {
                 return this.enableField;
@@ -663,7 +663,7 @@ namespace AppMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [LocaleMsgAttribute(messageId = 36314511)]
-        [ProtoMemberAttribute(8917840)]
+        [ProtoMember(8917840)]
         public Features featureType {
             get {
                 return this.featureTypeField;

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(516926941)]
     [System.Serializable()]    
     [System.Xml.Serialization.XmlRootAttribute("App_MetricsBackupSet", Namespace="", IsNullable=false)]
-    public class MetricsBackupSet : AppMsg.ProcessingInfoBase
+    public class MetricsBackupSet : global::ProcessingInfoBase
     {
         
         private CvEntitiesMsg.SubClientEntity subclientField;

@@ -16,7 +16,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(517275006L)]
 	[XmlRoot("App_MongoDBAtlasBackupContent", Namespace="", IsNullable=false)]
-	public class MongoDBAtlasBackupContent : AppMsg.ProcessingInfoBase {
+	public class MongoDBAtlasBackupContent : global::ProcessingInfoBase {
 		private string organizationIdField;
 		
 		/// <summary>

@@ -14,7 +14,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(506668442L)]
 	[XmlRoot("App_MongoDBAtlasBackupObject", Namespace="", IsNullable=false)]
-	public class MongoDBAtlasBackupObject : AppMsg.ProcessingInfoBase {
+	public class MongoDBAtlasBackupObject : global::ProcessingInfoBase {
 		/// <summary>
 		/// The list is null until it is assigned, and it is not created lazily.
 		/// </summary>

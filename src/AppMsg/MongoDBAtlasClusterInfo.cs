@@ -15,7 +15,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(519880879L)]
 	[XmlRoot("App_MongoDBAtlasClusterInfo", Namespace="", IsNullable=false)]
-	public class MongoDBAtlasClusterInfo : AppMsg.ProcessingInfoBase {
+	public class MongoDBAtlasClusterInfo : global::ProcessingInfoBase {
 		private string targetOrgIdField;
 		
 		private bool targetOrgIdFieldSpecified;

@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(512490365u)]
 [System.Xml.Serialization.XmlRoot("App_GetMinRetentionDaysOnCopyResp", Namespace="", IsNullable=false)]
-public class GetMinRetentionDaysOnCopyResp : XmlManagedMsg.ProcessingInfoBase
+public class GetMinRetentionDaysOnCopyResp : global::ProcessingInfoBase
 {
 
     private int retentionDaysField;
@@ -329,7 +329,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(513253858u)]
 [System.Xml.Serialization.XmlRoot("App_DetailedAWSCloudPermissionsParams", Namespace="", IsNullable=false)]
-public class DetailedAWSCloudPermissionsParams : XmlManagedMsg.ProcessingInfoBase
+public class DetailedAWSCloudPermissionsParams : global::ProcessingInfoBase
 {
 
     private string accessIdField;

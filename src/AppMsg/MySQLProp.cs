@@ -140,7 +140,7 @@ namespace AppMsg {
 	}
 	/// <summary>Retrieve the Csharp attribute of the property specific to protobufnet</summary>
 	/// <param name="fieldId">Dotnet format id of the property to get attribute</param>
-	/// <param name="attributeName">Name of the attribute proto: ProtoMemberAttribute, list: ListAttribute, map: MapAttribute</param>
+	/// <param name="attributeName">Name of the attribute proto: ProtoMember, list: ListAttribute, map: MapAttribute</param>
 	public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName){
 		if (fieldId % 10 == 9) {
 			switch(fieldId) {
@@ -166,7 +166,7 @@ namespace AppMsg {
 		return base.getFieldAttribute(fieldId, attributeName);
 	}
 	/// <summary>Retrieve the Csharp attribute of the class specific to protobufnet</summary>
-	/// <param name="attributeName">Name of the attribute proto: ProtoContractorAttribute, protoClass:ProtoClassAttribute, list: ListAttribute, map: MapAttribute</param>
+	/// <param name="attributeName">Name of the attribute proto: ProtoContractorAttribute, protoClass:ProtoClass, list: ListAttribute, map: MapAttribute</param>
 	public override Attribute getClassAttribute(AttributeEnum attributeName){
 		switch (attributeName) {
 		case AttributeEnum.ProtoContract: 

@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(503609646L)]
     [System.Xml.Serialization.XmlRootAttribute("App_MySqlDBInfo", Namespace = "", IsNullable = false)]
-    public class MySqlDBInfo : XmlManagedMsg.ProcessingInfoBase {
+    public class MySqlDBInfo : global::ProcessingInfoBase {
 
         /// <summary>
         /// Each value field is paired with a Specified flag. The property setter raises the flag,

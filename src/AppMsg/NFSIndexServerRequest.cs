@@ -11,7 +11,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(507674389)]
     [System.Xml.Serialization.XmlRoot("App_NFSIndexServerRequest", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class NFSIndexServerRequest : AppMsg.ProcessingInfoBase {
+    public class NFSIndexServerRequest : global::ProcessingInfoBase {
         public override XmlManagedMsg.Cdef getClassDef () {
             return new XmlManagedMsg.Cdef ("NFSIndexServerRequest", "AppMsg", 507674389);
         }

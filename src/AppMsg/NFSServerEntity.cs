@@ -12,7 +12,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(510472769)]
     [System.Xml.Serialization.XmlRoot("App_NFSServerEntity", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class NFSServerEntity : AppMsg.ProcessingInfoBase {
+    public class NFSServerEntity : global::ProcessingInfoBase {
         private CvEntitiesMsg.MediaAgentEntity mediaAgentField;
         
         private bool mediaAgentFieldSpecified;

@@ -12,7 +12,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(515869140)]
     [XmlRoot(Namespace = "", IsNullable = false, ElementName = "App_NFSStoreInfo")]
-    public partial class NFSStoreInfo : global::AppMsg.ProcessingInfoBase
+    public partial class NFSStoreInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each property has a paired flag that records whether it was ever assigned. Its setter

@@ -9,11 +9,11 @@ namespace AppMsg {
 /// such as false or the first enum value.
 /// </summary>
 [Serializable]
-[ProtoContractAttribute()]
-[ProtoClassAttribute (512139220)]
+[ProtoContract()]
+[ProtoClass (512139220)]
 
 [XmlRootAttribute("App_NameChangeRequest",IsNullable=false,Namespace="")]
-    public  class NameChangeRequest : XmlManagedMsg.ProcessingInfoBase {
+    public  class NameChangeRequest : global::ProcessingInfoBase {
 
 
         //properties

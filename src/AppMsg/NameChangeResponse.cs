@@ -8,11 +8,11 @@ namespace AppMsg {
 /// processing fields from ProcessingInfoBase.
 /// </summary>
 [Serializable]
-[ProtoContractAttribute()]
-[ProtoClassAttribute (510988188)]
+[ProtoContract()]
+[ProtoClass (510988188)]
 
 [XmlRootAttribute("App_NameChangeResponse",IsNullable=false,Namespace="")]
-    public  class NameChangeResponse : XmlManagedMsg.ProcessingInfoBase {
+    public  class NameChangeResponse : global::ProcessingInfoBase {
 
 
         //properties

@@ -17,8 +17,8 @@ namespace AppMsg {
     /// attributes on the properties.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(508014415L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(508014415L)]
     [System.Xml.Serialization.XmlRootAttribute("App_ObjectStorageSubclient", Namespace="", IsNullable=false)]
     public class ObjectStorageSubclient : ProcessingInfoBase {
         
@@ -77,7 +77,7 @@ namespace AppMsg {
         /// the life of the object.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4874458L)]
+        [XmlManagedMsg.ProtoMember(4874458L)]
         public bool isLargeSubclient {
             get {
                 return this.isLargeSubclientField;
@@ -101,7 +101,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(8772822L)]
+        [XmlManagedMsg.ProtoMember(8772822L)]
         public ObjectStorageTagFilter objectStorageTagFilter {
             get {
                 return this.objectStorageTagFilterField;
@@ -121,7 +121,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6021800L)]
+        [XmlManagedMsg.ProtoMember(6021800L)]
         public bool isHnsSubclient {
             get {
                 return this.isHnsSubclientField;
@@ -141,7 +141,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(6070474L)]
+        [XmlManagedMsg.ProtoMember(6070474L)]
         public EventBasedScanProperties eventScanProperties {
             get {
                 return this.eventScanPropertiesField;
@@ -167,7 +167,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=ObjectStorageContentType.CONTENT_BASED)]
-        [XmlManagedMsg.ProtoMemberAttribute(11253809L)]
+        [XmlManagedMsg.ProtoMember(11253809L)]
         public ObjectStorageContentType backupContentType {
             get {
                 return this.backupContentTypeField;
@@ -187,7 +187,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15483735L)]
+        [XmlManagedMsg.ProtoMember(15483735L)]
         public ObjectStorageScanType scanType {
             get {
                 return this.scanTypeField;
@@ -211,7 +211,7 @@ namespace AppMsg {
         /// ObjectStorageScanType value, so no enum range applies to it.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15739643L)]
+        [XmlManagedMsg.ProtoMember(15739643L)]
         public string currentJobScanType {
             get {
                 return this.currentJobScanTypeField;
@@ -231,7 +231,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6861908L)]
+        [XmlManagedMsg.ProtoMember(6861908L)]
         public bool isEventScanEnabled {
             get {
                 return this.isEventScanEnabledField;
@@ -251,7 +251,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7567855L)]
+        [XmlManagedMsg.ProtoMember(7567855L)]
         public bool isMetadataTableScanEnabled {
             get {
                 return this.isMetadataTableScanEnabledField;
@@ -271,7 +271,7 @@ namespace AppMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9587724L)]
+        [XmlManagedMsg.ProtoMember(9587724L)]
         public InventoryBasedScanProperties inventoryScanProperties {
             get {
                 return this.inventoryScanPropertiesField;
@@ -295,7 +295,7 @@ namespace AppMsg {
         /// but under a different id, so the two are stored and looked up separately.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(8456015L)]
+        [XmlManagedMsg.ProtoMember(8456015L)]
         public EventBasedScanProperties metadataTableScanProperties {
             get {
                 return this.metadataTableScanPropertiesField;
@@ -315,7 +315,7 @@ namespace AppMsg {
         }
 
         /// <summary>
-        /// The id must stay equal to the one in ProtoClassAttribute on this class and in
+        /// The id must stay equal to the one in ProtoClass on this class and in
         /// getClassAttribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
@@ -779,7 +779,7 @@ namespace AppMsg {
             case 0:
                 if (fieldId==6021800) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(6021800L);
+                        return new ProtoMember(6021800L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -793,7 +793,7 @@ namespace AppMsg {
             case 2:
                 if (fieldId==8772822) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(8772822L);
+                        return new ProtoMember(8772822L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) {
@@ -807,7 +807,7 @@ namespace AppMsg {
             case 3:
                 if (fieldId==15739643) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(15739643L);
+                        return new ProtoMember(15739643L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -821,7 +821,7 @@ namespace AppMsg {
             case 4:
                 if (fieldId==6070474) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(6070474L);
+                        return new ProtoMember(6070474L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) {
@@ -832,7 +832,7 @@ namespace AppMsg {
                 }
                 else if (fieldId==9587724) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(9587724L);
+                        return new ProtoMember(9587724L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) {
@@ -846,7 +846,7 @@ namespace AppMsg {
             case 5:
                 if (fieldId==15483735) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(15483735L);
+                        return new ProtoMember(15483735L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -857,7 +857,7 @@ namespace AppMsg {
                 }
                 else if (fieldId==7567855) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(7567855L);
+                        return new ProtoMember(7567855L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -868,7 +868,7 @@ namespace AppMsg {
                 }
                 else if (fieldId==8456015) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(8456015L);
+                        return new ProtoMember(8456015L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) {
@@ -882,7 +882,7 @@ namespace AppMsg {
             case 8:
                 if (fieldId==4874458) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(4874458L);
+                        return new ProtoMember(4874458L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -893,7 +893,7 @@ namespace AppMsg {
                 }
                 else if (fieldId==6861908) {
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(6861908L);
+                        return new ProtoMember(6861908L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -913,7 +913,7 @@ namespace AppMsg {
                     }
 
                     if (attributeName==XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new ProtoMemberAttribute(11253809L);
+                        return new ProtoMember(11253809L);
                     }
 
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
@@ -937,9 +937,9 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
             case XmlManagedMsg.AttributeEnum.ProtoContract:
-                return new ProtoContractAttribute();
+                return new ProtoContract();
             case XmlManagedMsg.AttributeEnum.ProtoClass:
-                return new ProtoClassAttribute(508014415L);
+                return new ProtoClass(508014415L);
             case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

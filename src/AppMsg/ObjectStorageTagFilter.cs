@@ -13,7 +13,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(516851958)]
 [XmlRoot("App_ObjectStorageTagFilter", Namespace="", IsNullable=false)]
-public class ObjectStorageTagFilter : XmlManagedMsg.ProcessingInfoBase
+public class ObjectStorageTagFilter : global::ProcessingInfoBase
 {
 
     private bool isAdvancedTagFilterField;

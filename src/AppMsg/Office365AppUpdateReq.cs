@@ -26,7 +26,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(517112554L)]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365AppUpdateReq", Namespace="", IsNullable=false)]
-    public class Office365AppUpdateReq : XmlManagedMsg.ProcessingInfoBase
+    public class Office365AppUpdateReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag becomes true only through the

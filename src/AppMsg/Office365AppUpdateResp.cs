@@ -24,7 +24,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(511564548L)]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365AppUpdateResp", Namespace="", IsNullable=false)]
-    public class Office365AppUpdateResp : XmlManagedMsg.ProcessingInfoBase
+    public class Office365AppUpdateResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// An unset code reads as 0 and an unset message reads as null. Check iserrorCodeSet and

@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(513547063)]
     [System.Xml.Serialization.XmlRootAttribute("App_Office365OverviewSummary", Namespace="", IsNullable=false)]
-    public class Office365OverviewSummary : AppMsg.ProcessingInfoBase
+    public class Office365OverviewSummary : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value has a companion "Specified" flag. A public setter raises the flag and nothing

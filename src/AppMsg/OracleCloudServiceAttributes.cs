@@ -13,7 +13,7 @@ namespace AppMsg {
       [ProtoContract()]
       [ProtoClass(514034549)]
       [System.Xml.Serialization.XmlRootAttribute("App_OracleCloudServiceAttributes", Namespace="", IsNullable=false)]
-      public class OracleCloudServiceAttributes : AppMsg.ProcessingInfoBase {
+      public class OracleCloudServiceAttributes : global::ProcessingInfoBase {
           
           /// <summary>
           /// Each value field has a bool "Specified" partner. The partner records whether the value

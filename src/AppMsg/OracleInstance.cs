@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(511140947L)]
     [System.Xml.Serialization.XmlRootAttribute("App_OracleInstance", Namespace = "", IsNullable = false)]
-    public class OracleInstance : AppMsg.ProcessingInfoBase
+    public class OracleInstance : global::ProcessingInfoBase
     {
         private AppMsg.ENCSubClientFlag encryptionFlagField;
 

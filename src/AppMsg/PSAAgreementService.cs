@@ -13,7 +13,7 @@ namespace AppMsg {
     [Serializable()]
     [XmlRoot("App_PSAAgreementService", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class PSAAgreementService: AppMsg.ProcessingInfoBase {
+    public class PSAAgreementService: global::ProcessingInfoBase {
         private string reasonField;
         /// <summary>
         /// The flags are only ever set to true by the matching property setter; nothing in this

@@ -13,7 +13,7 @@ namespace AppMsg {
     [Serializable()]
     [XmlRoot("App_PSAAgreementServices", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class PSAAgreementServices: AppMsg.ProcessingInfoBase {
+    public class PSAAgreementServices: global::ProcessingInfoBase {
         private System.Collections.Generic.List<AppMsg.PSAAgreementService> servicesField;
         /// <summary>
         /// True once the list has been assigned, even if the value assigned was null.

@@ -13,7 +13,7 @@ namespace AppMsg {
     [Serializable()]
     [XmlRoot("App_PSADiscoveredCompanies", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class PSADiscoveredCompanies: AppMsg.ProcessingInfoBase {
+    public class PSADiscoveredCompanies: global::ProcessingInfoBase {
         private System.Collections.Generic.List<AppMsg.PSADiscoveredCompany> companiesField;
         /// <summary>
         /// This flag tracks assignment, not content; an empty list that was assigned still counts

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(((long)(504348669)))]
     [System.Xml.Serialization.XmlRootAttribute("App_PageInfo", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class PageInfo : AppMsg.ProcessingInfoBase
+    public class PageInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a flag. The value alone cannot tell "never set" from

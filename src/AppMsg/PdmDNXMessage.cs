@@ -9,7 +9,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((long)(511368378))]
     [System.Xml.Serialization.XmlRootAttribute("App_PgsqlArchiveLogs", Namespace="", IsNullable=false)]
-    public class PgsqlArchiveLogs : AppMsg.ProcessingInfoBase {
+    public class PgsqlArchiveLogs : global::ProcessingInfoBase {
         /// <summary>
         /// Stays null until assigned. Readers should go through getFieldValue, which turns null
         /// into an empty list.
@@ -209,7 +209,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((long)(510985778))]
     [System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialRequest", Namespace="", IsNullable=false)]
-    public class ValidateObjectStorageCredentialRequest : AppMsg.ProcessingInfoBase {
+    public class ValidateObjectStorageCredentialRequest : global::ProcessingInfoBase {
         private CvEntitiesMsg.InstanceEntity instanceField;
 
         private bool instanceFieldSpecified;
@@ -372,7 +372,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass((long)(508785918))]
     [System.Xml.Serialization.XmlRootAttribute("App_ValidateObjectStorageCredentialResponse", Namespace="", IsNullable=false)]
-    public class ValidateObjectStorageCredentialResponse : AppMsg.ProcessingInfoBase {
+    public class ValidateObjectStorageCredentialResponse : global::ProcessingInfoBase {
         /// <summary>
         /// Value-type field: it reads 0 when never set. Only lastCheckedTimeFieldSpecified tells an
         /// unset value from a real zero.

@@ -16,7 +16,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(507468979L)]
     [System.Xml.Serialization.XmlRootAttribute("App_Pinecone", Namespace="", IsNullable=false)]
-    public class Pinecone : XmlManagedMsg.ProcessingInfoBase  {
+    public class Pinecone : global::ProcessingInfoBase  {
 			
 		private CommonMsg.UserPassword userAccountField;
 

@@ -5,8 +5,8 @@ namespace AppMsg
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("XmlManagedCommonParserDotNetX", "10.0")]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute((long)517283352UL)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass((long)517283352UL)]
     [System.Xml.Serialization.XmlRootAttribute("App_PseudoClientsInfo", Namespace="", IsNullable=false)]
     public class PseudoClientsInfo : ProcessingInfoBase
     {
@@ -253,7 +253,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36310386L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14726885UL)]
+        [XmlManagedMsg.ProtoMember((long)14726885UL)]
         public NASClientTypeSettings nasClientType {
             get {
                 return this.nasClientTypeField;
@@ -276,7 +276,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute("listMSSQLAGClientProperties", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.MSSQLAGProperties")]
-        [XmlManagedMsg.ProtoMemberAttribute((long)8988046UL)]
+        [XmlManagedMsg.ProtoMember((long)8988046UL)]
         public System.Collections.Generic.List<MSSQLAGProperties> listMSSQLAGClientProperties {
             get {
                 return this.listMSSQLAGClientPropertiesField;
@@ -299,7 +299,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36314414L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)12213936UL)]
+        [XmlManagedMsg.ProtoMember((long)12213936UL)]
         public ClientAppType clientAppType {
             get {
                 return this.clientAppTypeField;
@@ -322,7 +322,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313471L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14313685UL)]
+        [XmlManagedMsg.ProtoMember((long)14313685UL)]
         public UserCentricPseudoClientProperties usercentricPseudoClientProperties {
             get {
                 return this.usercentricPseudoClientPropertiesField;
@@ -344,7 +344,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4840793UL)]
+        [XmlManagedMsg.ProtoMember((long)4840793UL)]
         public SubClientInfo subclientInfo {
             get {
                 return this.subclientInfoField;
@@ -366,7 +366,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4183341UL)]
+        [XmlManagedMsg.ProtoMember((long)4183341UL)]
         public CvEntitiesMsg.ArrayEntity fileServerInfo {
             get {
                 return this.fileServerInfoField;
@@ -389,7 +389,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308676L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11934117UL)]
+        [XmlManagedMsg.ProtoMember((long)11934117UL)]
         public ClientType clientType {
             get {
                 return this.clientTypeField;
@@ -412,7 +412,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308683L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3672492UL)]
+        [XmlManagedMsg.ProtoMember((long)3672492UL)]
         public VirtualServerPseudoClientProperties virtualServerClientProperties {
             get {
                 return this.virtualServerClientPropertiesField;
@@ -434,7 +434,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7020415UL)]
+        [XmlManagedMsg.ProtoMember((long)7020415UL)]
         public CommonMsg.WorkloadType cloudFileShareWorkloadType {
             get {
                 return this.cloudFileShareWorkloadTypeField;
@@ -457,7 +457,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36314411L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4817375UL)]
+        [XmlManagedMsg.ProtoMember((long)4817375UL)]
         public DistributedClusterInstance distributedClusterInstanceProperties {
             get {
                 return this.distributedClusterInstancePropertiesField;
@@ -479,7 +479,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11802402UL)]
+        [XmlManagedMsg.ProtoMember((long)11802402UL)]
         public ClusterTypeInfo clusterTypeInfo {
             get {
                 return this.clusterTypeInfoField;
@@ -502,7 +502,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313182L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3577773UL)]
+        [XmlManagedMsg.ProtoMember((long)3577773UL)]
         public SharePointPseudoClientProperties sharepointPseudoClientProperties {
             get {
                 return this.sharepointPseudoClientPropertiesField;
@@ -524,7 +524,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14187332UL)]
+        [XmlManagedMsg.ProtoMember((long)14187332UL)]
         public FSxStorageVirtualMachineProps fsxStorageVirtualMachineProps {
             get {
                 return this.fsxStorageVirtualMachinePropsField;
@@ -547,7 +547,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36314412L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3443497UL)]
+        [XmlManagedMsg.ProtoMember((long)3443497UL)]
         public CvEntitiesMsg.PlanEntity plan {
             get {
                 return this.planField;
@@ -570,7 +570,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308680L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)2739976UL)]
+        [XmlManagedMsg.ProtoMember((long)2739976UL)]
         public DAGPseudoClientProperties dagClientProperties {
             get {
                 return this.dagClientPropertiesField;
@@ -593,7 +593,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312951L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13666162UL)]
+        [XmlManagedMsg.ProtoMember((long)13666162UL)]
         public ExchangeOnePassProperties exchangeOnePassClientProperties {
             get {
                 return this.exchangeOnePassClientPropertiesField;
@@ -615,7 +615,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11901713UL)]
+        [XmlManagedMsg.ProtoMember((long)11901713UL)]
         public bool lookupPlanInfo {
             get {
                 return this.lookupPlanInfoField;
@@ -638,7 +638,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308678L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4697824UL)]
+        [XmlManagedMsg.ProtoMember((long)4697824UL)]
         public ObjectServerPseudoClientProperties objectServerClientProperties {
             get {
                 return this.objectServerClientPropertiesField;
@@ -660,7 +660,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13904243UL)]
+        [XmlManagedMsg.ProtoMember((long)13904243UL)]
         public string cloudAccountId {
             get {
                 return this.cloudAccountIdField;
@@ -683,7 +683,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308685L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)1072571UL)]
+        [XmlManagedMsg.ProtoMember((long)1072571UL)]
         public CloudConnectorPseudoClientProperties cloudClonnectorProperties {
             get {
                 return this.cloudClonnectorPropertiesField;
@@ -706,7 +706,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311514L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9014692UL)]
+        [XmlManagedMsg.ProtoMember((long)9014692UL)]
         public NonNDMPClientProperties nonNDMPClientProperties {
             get {
                 return this.nonNDMPClientPropertiesField;
@@ -728,7 +728,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)16393045UL)]
+        [XmlManagedMsg.ProtoMember((long)16393045UL)]
         public CloudConfigPseudoClientProperties cloudConfigClientProperties {
             get {
                 return this.cloudConfigClientPropertiesField;
@@ -750,7 +750,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14554225UL)]
+        [XmlManagedMsg.ProtoMember((long)14554225UL)]
         public CloudConnectionClientProperties cloudConnectionClientProperties {
             get {
                 return this.cloudConnectionClientPropertiesField;
@@ -773,7 +773,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308686L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)15377630UL)]
+        [XmlManagedMsg.ProtoMember((long)15377630UL)]
         public ReferenceCopyClientProperties referenceCopyClientProperties {
             get {
                 return this.referenceCopyClientPropertiesField;
@@ -795,7 +795,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13399033UL)]
+        [XmlManagedMsg.ProtoMember((long)13399033UL)]
         public CaseManagerPseudoClientProperties caseManagerPseudoClientProperties {
             get {
                 return this.caseManagerPseudoClientPropertiesField;
@@ -817,7 +817,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13346684UL)]
+        [XmlManagedMsg.ProtoMember((long)13346684UL)]
         public ActiveDirectoryForestPseudoClientProperties adForestPseudoClientProperties {
             get {
                 return this.adForestPseudoClientPropertiesField;
@@ -840,7 +840,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36314413L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)6363224UL)]
+        [XmlManagedMsg.ProtoMember((long)6363224UL)]
         public IBMiClientInstallerOptions ibmiInstallOptions {
             get {
                 return this.ibmiInstallOptionsField;
@@ -862,7 +862,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4333944UL)]
+        [XmlManagedMsg.ProtoMember((long)4333944UL)]
         public SybaseClusterInstance sybaseClusterInstance {
             get {
                 return this.sybaseClusterInstanceField;
@@ -885,7 +885,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308679L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13681004UL)]
+        [XmlManagedMsg.ProtoMember((long)13681004UL)]
         public SRMPseudoClientProperties srmClientProperties {
             get {
                 return this.srmClientPropertiesField;
@@ -907,7 +907,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4728564UL)]
+        [XmlManagedMsg.ProtoMember((long)4728564UL)]
         public CvEntitiesMsg.RegionEntity region {
             get {
                 return this.regionField;
@@ -931,7 +931,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute("customAttributes", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.ClientCustomAttribute")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312953L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)1521576UL)]
+        [XmlManagedMsg.ProtoMember((long)1521576UL)]
         public System.Collections.Generic.List<ClientCustomAttribute> customAttributes {
             get {
                 return this.customAttributesField;
@@ -954,7 +954,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308681L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13873042UL)]
+        [XmlManagedMsg.ProtoMember((long)13873042UL)]
         public RACPseudoClientProperties racClientProperties {
             get {
                 return this.racClientPropertiesField;
@@ -977,7 +977,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36311797L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)2642793UL)]
+        [XmlManagedMsg.ProtoMember((long)2642793UL)]
         public EdgeDrivePseudoClientProperties edgeDrivePseudoClientProperties {
             get {
                 return this.edgeDrivePseudoClientPropertiesField;
@@ -999,7 +999,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)2880493UL)]
+        [XmlManagedMsg.ProtoMember((long)2880493UL)]
         public BrivilorEnvironmentType environmentType {
             get {
                 return this.environmentTypeField;
@@ -1021,7 +1021,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)10713066UL)]
+        [XmlManagedMsg.ProtoMember((long)10713066UL)]
         public bool setKeyForMultiTenantApp {
             get {
                 return this.setKeyForMultiTenantAppField;
@@ -1043,7 +1043,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)8684366UL)]
+        [XmlManagedMsg.ProtoMember((long)8684366UL)]
         public CvEntitiesMsg.CredentialEntity workLoadCredential {
             get {
                 return this.workLoadCredentialField;
@@ -1066,7 +1066,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308684L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9317573UL)]
+        [XmlManagedMsg.ProtoMember((long)9317573UL)]
         public OpenVMSProperties openVMSProperties {
             get {
                 return this.openVMSPropertiesField;
@@ -1089,7 +1089,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313472L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)10349261UL)]
+        [XmlManagedMsg.ProtoMember((long)10349261UL)]
         public DFSPseudoClientProperties dfsPseudoClientProperties {
             get {
                 return this.dfsPseudoClientPropertiesField;
@@ -1111,7 +1111,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14095111UL)]
+        [XmlManagedMsg.ProtoMember((long)14095111UL)]
         public ScaleProfileInstanceProperties scaleProfileInstanceProperties {
             get {
                 return this.scaleProfileInstancePropertiesField;
@@ -1134,7 +1134,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312952L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4584724UL)]
+        [XmlManagedMsg.ProtoMember((long)4584724UL)]
         public NotesOnePassProperties notesOnePassClientProperties {
             get {
                 return this.notesOnePassClientPropertiesField;
@@ -1156,7 +1156,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3620070UL)]
+        [XmlManagedMsg.ProtoMember((long)3620070UL)]
         public ArchivalServerProperties archiverServerProperties {
             get {
                 return this.archiverServerPropertiesField;
@@ -1178,7 +1178,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3852783UL)]
+        [XmlManagedMsg.ProtoMember((long)3852783UL)]
         public DBClusterProperties dbClusterProperties {
             get {
                 return this.dbClusterPropertiesField;
@@ -1201,7 +1201,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308677L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13109406UL)]
+        [XmlManagedMsg.ProtoMember((long)13109406UL)]
         public NasPseudoClientProperties nasClientProperties {
             get {
                 return this.nasClientPropertiesField;
@@ -1223,7 +1223,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)14508421UL)]
+        [XmlManagedMsg.ProtoMember((long)14508421UL)]
         public DistributedSystemAppInfo distributedSystemProperties {
             get {
                 return this.distributedSystemPropertiesField;
@@ -1245,7 +1245,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)15511989UL)]
+        [XmlManagedMsg.ProtoMember((long)15511989UL)]
         public DBThinClientClientProperties dbThinClientProperties {
             get {
                 return this.dbThinClientPropertiesField;
@@ -1267,7 +1267,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9775560UL)]
+        [XmlManagedMsg.ProtoMember((long)9775560UL)]
         public IndexServerProperties indexServerProperties {
             get {
                 return this.indexServerPropertiesField;
@@ -1290,7 +1290,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36312328L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13884428UL)]
+        [XmlManagedMsg.ProtoMember((long)13884428UL)]
         public MSSQLAGProperties mssqlagClientProperties {
             get {
                 return this.mssqlagClientPropertiesField;
@@ -1312,7 +1312,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)920401UL)]
+        [XmlManagedMsg.ProtoMember((long)920401UL)]
         public CommonMsg.WorkloadType workloadType {
             get {
                 return this.workloadTypeField;
@@ -1335,7 +1335,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36308682L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9485042UL)]
+        [XmlManagedMsg.ProtoMember((long)9485042UL)]
         public DB2PseudoClientProperties db2ClientProperties {
             get {
                 return this.db2ClientPropertiesField;
@@ -1357,7 +1357,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)5841457UL)]
+        [XmlManagedMsg.ProtoMember((long)5841457UL)]
         public CommonMsg.UserPassword userCredentials {
             get {
                 return this.userCredentialsField;
@@ -1379,7 +1379,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)12893742UL)]
+        [XmlManagedMsg.ProtoMember((long)12893742UL)]
         public bool lookupMigrateServerDetails {
             get {
                 return this.lookupMigrateServerDetailsField;
@@ -1401,7 +1401,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)13923621UL)]
+        [XmlManagedMsg.ProtoMember((long)13923621UL)]
         public bool forceAccessNodeRegion {
             get {
                 return this.forceAccessNodeRegionField;
@@ -1423,7 +1423,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)1444832UL)]
+        [XmlManagedMsg.ProtoMember((long)1444832UL)]
         public CvEntitiesMsg.CredentialEntity userSavedCredentials {
             get {
                 return this.userSavedCredentialsField;
@@ -1445,7 +1445,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3656128UL)]
+        [XmlManagedMsg.ProtoMember((long)3656128UL)]
         public ServiceMeshPseudoClientProperties serviceMeshClientProperties {
             get {
                 return this.serviceMeshClientPropertiesField;
@@ -1468,7 +1468,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36310385L)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)7718285UL)]
+        [XmlManagedMsg.ProtoMember((long)7718285UL)]
         public NASClusterProperties nasClusterProperties {
             get {
                 return this.nasClusterPropertiesField;
@@ -1490,7 +1490,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)9219188UL)]
+        [XmlManagedMsg.ProtoMember((long)9219188UL)]
         public IDAInfo idaInfo {
             get {
                 return this.idaInfoField;
@@ -1512,7 +1512,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)11131985UL)]
+        [XmlManagedMsg.ProtoMember((long)11131985UL)]
         public int resourcePoolAppType {
             get {
                 return this.resourcePoolAppTypeField;
@@ -1534,7 +1534,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)15557012UL)]
+        [XmlManagedMsg.ProtoMember((long)15557012UL)]
         public MigrateServerDetails migrateServerDetails {
             get {
                 return this.migrateServerDetailsField;
@@ -1556,7 +1556,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute((long)4610239UL)]
+        [XmlManagedMsg.ProtoMember((long)4610239UL)]
         public bool useResourcePoolInfo {
             get {
                 return this.useResourcePoolInfoField;
@@ -1578,7 +1578,7 @@ namespace AppMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute((long)3158734UL)]
+        [XmlManagedMsg.ProtoMember((long)3158734UL)]
         public AzureADProperties azureADPseudoClientProperties {
             get {
                 return this.azureADPseudoClientPropertiesField;

@@ -12,7 +12,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(509820444)]
     [System.Xml.Serialization.XmlRootAttribute("App_PurgeEntityInfo", Namespace="", IsNullable=false)]
-    public class PurgeEntityInfo : AppMsg.ProcessingInfoBase {
+    public class PurgeEntityInfo : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<CvEntitiesMsg.CustomEntity> entitiesField;
         

@@ -17,7 +17,7 @@ namespace AppMsg{
 [ProtoContract]
 [ProtoClass(0x1E659A54)]
 [XmlRoot("App_RDSDBInstance", Namespace="", IsNullable=false)]
-public class RDSDBInstance : AppMsg.ProcessingInfoBase
+public class RDSDBInstance : global::ProcessingInfoBase
 {
 private int allocatedStorageField;
 private bool allocatedStorageFieldSpecified;

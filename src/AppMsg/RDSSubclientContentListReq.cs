@@ -39,7 +39,7 @@ namespace AppMsg
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = 0)]
-        [XmlManagedMsg.ProtoMemberAttribute(13864770)]
+        [XmlManagedMsg.ProtoMember(13864770)]
         [XmlManagedMsg.LocaleMsg(messageId=36315895)]
         public int pointInTime {
             get {
@@ -63,7 +63,7 @@ namespace AppMsg
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12479114)]
+        [XmlManagedMsg.ProtoMember(12479114)]
         [XmlManagedMsg.LocaleMsg(messageId=36315893)]
         public RDSSubclient rdsSubclient {
             get {
@@ -84,7 +84,7 @@ namespace AppMsg
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12335291)]
+        [XmlManagedMsg.ProtoMember(12335291)]
         [XmlManagedMsg.LocaleMsg(messageId=36315894)]
         public CloudAppsOperationType opType {
             get {

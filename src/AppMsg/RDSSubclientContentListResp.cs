@@ -27,7 +27,7 @@ namespace AppMsg
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12479114)]
+        [XmlManagedMsg.ProtoMember(12479114)]
         [XmlManagedMsg.LocaleMsg(messageId=36315896)]
         public RDSSubclient rdsSubclient {
             get {
@@ -51,7 +51,7 @@ namespace AppMsg
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(11998273)]
+        [XmlManagedMsg.ProtoMember(11998273)]
         [XmlManagedMsg.LocaleMsg(messageId=36315897)]
         public GenericResp response {
             get {

@@ -17,7 +17,7 @@ namespace AppMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(513008162)]
 [System.Xml.Serialization.XmlRootAttribute("App_ReadReplica", Namespace="", IsNullable=false)]
-public class ReadReplica : AppMsg.ProcessingInfoBase {
+public class ReadReplica : global::ProcessingInfoBase {
 
     /// <summary>
     /// Each backing field is paired with a flag that only its setter turns on. Nothing shown turns

@@ -13,9 +13,9 @@ namespace AppMsg {
     /// </summary>
     [global::System.Xml.Serialization.XmlRoot("App_RecordInfo", Namespace="", IsNullable=false)]
     [global::System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(513446079)]
-    public class RecordInfo : global::AppMsg.ProcessingInfoBase {
+    [global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(513446079)]
+    public class RecordInfo : global::ProcessingInfoBase {
         
         private global::CvEntitiesMsg.UserEntity ownerField;
         

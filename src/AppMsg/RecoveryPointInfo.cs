@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(514948649)]
-    public class RecoveryPointInfo: global::AppMsg.ProcessingInfoBase {
+    public class RecoveryPointInfo: global::ProcessingInfoBase {
         private ulong recoveryPointTimeField;
         private bool recoveryPointTimeFieldSpecified;
         private int recoveryPointIdField;

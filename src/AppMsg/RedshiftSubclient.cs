@@ -14,7 +14,7 @@ namespace AppMsg {
 	[System.Xml.Serialization.XmlRootAttribute("App_RedshiftSubclient", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[ProtoClass(505007706L)]
-	public class RedshiftSubclient : AppMsg.ProcessingInfoBase {
+	public class RedshiftSubclient : global::ProcessingInfoBase {
 		
 		private bool isCrossAccountCopyEnabledField;
 		

@@ -32,7 +32,7 @@ namespace AppMsg
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("regionMapList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.RegionMap")]
-        [XmlManagedMsg.ProtoMemberAttribute(1323654)]
+        [XmlManagedMsg.ProtoMember(1323654)]
         [XmlManagedMsg.LocaleMsg(messageId=36315891)]
         public List<RegionMap> regionMapList {
             // Returns null when never assigned; getFieldValue substitutes an empty list for that
@@ -60,7 +60,7 @@ namespace AppMsg
         
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(11998273)]
+        [XmlManagedMsg.ProtoMember(11998273)]
         [XmlManagedMsg.LocaleMsg(messageId=36315892)]
         public GenericResp response {
             // Returns null when never assigned; getFieldValue substitutes a fresh GenericResp

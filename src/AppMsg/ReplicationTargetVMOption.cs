@@ -9,7 +9,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(519981417L)]
     [System.Xml.Serialization.XmlRootAttribute("App_ReplicationTargetVMOption", Namespace = "", IsNullable = false)]
-    public class ReplicationTargetVMOption : AppMsg.ProcessingInfoBase
+    public class ReplicationTargetVMOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// Assigning a new list marks the field as set. Changing the contents of the existing list

@@ -10,7 +10,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(503350100L)]
     [System.Xml.Serialization.XmlRootAttribute("App_ReplicationVMDatastore", Namespace = "", IsNullable = false)]
-    public class ReplicationVMDatastore : AppMsg.ProcessingInfoBase
+    public class ReplicationVMDatastore : global::ProcessingInfoBase
     {
         private string destinationDatastoreField;
         /// <summary>

@@ -9,7 +9,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(503684536L)]
     [System.Xml.Serialization.XmlRootAttribute("App_ReplicationVMOption", Namespace = "", IsNullable = false)]
-    public class ReplicationVMOption : AppMsg.ProcessingInfoBase
+    public class ReplicationVMOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// A list of targets. Each target in turn carries its own network and datastore mappings,

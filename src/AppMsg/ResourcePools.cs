@@ -10,7 +10,7 @@ namespace AppMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(((long)(506282057)))]
 	[XmlRootAttribute("App_ResourcePools", Namespace="", IsNullable=false)]
-	public class ResourcePools : AppMsg.ProcessingInfoBase {
+	public class ResourcePools : global::ProcessingInfoBase {
 		
 		private int resourcePoolIdField;
 		

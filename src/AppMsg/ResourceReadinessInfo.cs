@@ -9,7 +9,7 @@ namespace AppMsg {
 [ProtoContract()]
 [ProtoClass(509098154L)]
 [System.Xml.Serialization.XmlRootAttribute("App_ResourceReadinessInfo", Namespace="", IsNullable=false)]
-public partial class ResourceReadinessInfo : AppMsg.ProcessingInfoBase {
+public partial class ResourceReadinessInfo : global::ProcessingInfoBase {
 
     private int copyAvailableStartTimeField;
 

@@ -9,7 +9,7 @@ namespace AppMsg
     [global::System.Serializable()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(510402123L)]
-    public class RiskAnalysisPolicyInfo : global::AppMsg.ProcessingInfoBase
+    public class RiskAnalysisPolicyInfo : global::ProcessingInfoBase
     {
 
         private RAPolicySeverity severityField;

@@ -9,7 +9,7 @@ namespace AppMsg {
 [ProtoContract()]
 [ProtoClass(504001016L)]
 [System.Xml.Serialization.XmlRootAttribute("App_RunbookGuestCredentials", Namespace="", IsNullable=false)]
-public partial class RunbookGuestCredentials : AppMsg.ProcessingInfoBase {
+public partial class RunbookGuestCredentials : global::ProcessingInfoBase {
 
     private CommonMsg.UserPassword userPasswordField;
 

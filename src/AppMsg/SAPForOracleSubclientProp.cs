@@ -16,7 +16,7 @@ namespace AppMsg;
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
 [ProtoClass(517047817)]
-public class SAPForOracleSubclientProp : AppMsg.ProcessingInfoBase
+public class SAPForOracleSubclientProp : global::ProcessingInfoBase
 {
 
     private bool sapDataField;

@@ -11,7 +11,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(503424680)]
 [System.Xml.Serialization.XmlRoot("App_SQLPagingInfo", Namespace="", IsNullable=false)]
-public class SQLPagingInfo : AppMsg.ProcessingInfoBase {
+public class SQLPagingInfo : global::ProcessingInfoBase {
   /// <summary>
   /// Each value has a companion flag that only the property setter raises. Assigning the field
   /// directly would change the value without marking it as sent.

@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract()]
     [ProtoClass(506490496)]
     [System.Xml.Serialization.XmlRootAttribute("App_SQLServerPortInfo", Namespace="", IsNullable=false)]
-	public class SQLServerPortInfo: AppMsg.ProcessingInfoBase {
+	public class SQLServerPortInfo: global::ProcessingInfoBase {
 		
 		private uint oldPortNoField;
 		

@@ -10,7 +10,7 @@ namespace AppMsg
     [ProtoClass(509188436)]
     [ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("App_SQLUserAccount", Namespace = "", IsNullable = false)]
-    public class SQLUserAccount : AppMsg.ProcessingInfoBase
+    public class SQLUserAccount : global::ProcessingInfoBase
     {
         /// <summary>
         /// Defaults to false, so the value alone cannot show whether a caller chose false; the

@@ -20,7 +20,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518342155L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SecurityAssociationForEntity", Namespace="", IsNullable=false)]
-    public class SecurityAssociationForEntity : XmlManagedMsg.ProcessingInfoBase {
+    public class SecurityAssociationForEntity : global::ProcessingInfoBase {
         
         /// <summary>
         /// Null until assigned; a null company is reported as unset by getFieldValue even if the

@@ -19,7 +19,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(516146921L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SecurityAssociationForUserOrGroup", Namespace="", IsNullable=false)]
-    public class SecurityAssociationForUserOrGroup : XmlManagedMsg.ProcessingInfoBase {
+    public class SecurityAssociationForUserOrGroup : global::ProcessingInfoBase {
         
         private Associations entitiesField;
         

@@ -13,7 +13,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(((long)(510152487)))]
     [System.SerializableAttribute()]
-    public class SecurityAssociationForUserOrGroupList : global::XmlManagedMsg.ProcessingInfoBase {
+    public class SecurityAssociationForUserOrGroupList : global::ProcessingInfoBase {
         private global::System.Collections.Generic.List<global::AppMsg.SecurityAssociationForUserOrGroup> associationsField;
         private bool associationsFieldSpecified;
 

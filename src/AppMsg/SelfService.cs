@@ -15,11 +15,11 @@ namespace AppMsg
     /// must be the same here, in getClassDef and in getClassAttribute.
     /// </summary>
     [System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(506636713)]
     [System.Xml.Serialization.XmlRootAttribute("App_SelfService", Namespace="", IsNullable=false)]
     public
-    class SelfService : XmlManagedMsg.ProcessingInfoBase
+    class SelfService : global::ProcessingInfoBase
     {
         private bool ExchangeField;
 
@@ -33,7 +33,7 @@ namespace AppMsg
         /// Serialized as an XML attribute. Setting this property, even to false, marks it as set.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(7598659)]
+        [global::XmlManagedMsg.ProtoMember(7598659)]
         public bool Exchange
         {
             get
@@ -57,7 +57,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.ProtoMemberAttribute(12021476)]
+        [global::XmlManagedMsg.ProtoMember(12021476)]
         public bool OneDrive
         {
             get
@@ -233,7 +233,7 @@ namespace AppMsg
     							case 12021476: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(12021476);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(12021476);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -250,7 +250,7 @@ namespace AppMsg
     							case 7598659: {
                                     switch (attributeName) {
                                         case XmlManagedMsg.AttributeEnum.ProtoMember: {
-                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMemberAttribute(7598659);
+                                            return (global::System.Attribute)new global::XmlManagedMsg.ProtoMember(7598659);
                                             }
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: {
                                             return (global::System.Attribute)new System.Xml.Serialization.XmlAttributeAttribute();
@@ -269,7 +269,7 @@ namespace AppMsg
     	public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
     		switch (attributeName) {
     			case XmlManagedMsg.AttributeEnum.ProtoContract: {
-    				return (global::System.Attribute) new global::XmlManagedMsg.ProtoContractAttribute();
+    				return (global::System.Attribute) new global::XmlManagedMsg.ProtoContract();
     				}
     			case XmlManagedMsg.AttributeEnum.ProtoClass: {
     				return (global::System.Attribute) new global::XmlManagedMsg.ProtoClass(506636713);

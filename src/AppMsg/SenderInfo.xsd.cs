@@ -33,7 +33,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313403)]
-        [XmlManagedMsg.ProtoMemberAttribute(7530080)]
+        [XmlManagedMsg.ProtoMember(7530080)]
         public string senderName
         {
             get
@@ -65,7 +65,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313404)]
-        [XmlManagedMsg.ProtoMemberAttribute(16589823)]
+        [XmlManagedMsg.ProtoMember(16589823)]
         public string senderAddress
         {
             get

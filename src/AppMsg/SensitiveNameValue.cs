@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRootAttribute("App_SensitiveNameValue", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(513579984L)]
-	public partial class SensitiveNameValue : global::XmlManagedMsg.ProcessingInfoBase {
+	public partial class SensitiveNameValue : global::ProcessingInfoBase {
 		
 		
 		/// <summary>

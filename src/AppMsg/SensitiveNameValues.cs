@@ -9,7 +9,7 @@ namespace AppMsg
 	[XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRootAttribute("App_SensitiveNameValues", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(519495331L)]
-	public partial class SensitiveNameValues : global::XmlManagedMsg.ProcessingInfoBase {
+	public partial class SensitiveNameValues : global::ProcessingInfoBase {
 		
 		
 		/// <summary>

@@ -18,7 +18,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_ServerGroup", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(517968092)]
-    public class ServerGroup : AppMsg.ProcessingInfoBase
+    public class ServerGroup : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field is paired with a Specified flag. The flag only ever turns on, because

@@ -7,11 +7,11 @@ namespace AppMsg
 	/// engine info and site identifier. Each field pairs with a Specified flag so a caller can tell
 	/// a field never assigned from one assigned its default value.
 	/// </summary>
-	[XmlManagedMsg.ProtoClassAttribute(515755426)]
+	[XmlManagedMsg.ProtoClass(515755426)]
 	[System.Xml.Serialization.XmlRootAttribute("App_ServiceBrivilorWebServerInfo", Namespace="", IsNullable=false)]
 	[System.SerializableAttribute()]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	public class ServiceBrivilorWebServerInfo : XmlManagedMsg.ProcessingInfoBase
+	[XmlManagedMsg.ProtoContract()]
+	public class ServiceBrivilorWebServerInfo : global::ProcessingInfoBase
 	{
 		private string webServiceUrlField;
 		
@@ -42,7 +42,7 @@ namespace AppMsg
 		private bool csGUIDFieldSpecified;
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(9346286)]
+		[XmlManagedMsg.ProtoMember(9346286)]
 		public string webServiceUrl
 		{
     			get { return this.webServiceUrlField; }
@@ -66,7 +66,7 @@ namespace AppMsg
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(1704570)]
+		[XmlManagedMsg.ProtoMember(1704570)]
 		public CvEntitiesMsg.WebServerEntity webServerEntity
 		{
     			get { return this.webServerEntityField; }
@@ -84,7 +84,7 @@ namespace AppMsg
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(7287739)]
+		[XmlManagedMsg.ProtoMember(7287739)]
 		public SPVersionInfo spVersion
 		{
     			get { return this.spVersionField; }
@@ -102,7 +102,7 @@ namespace AppMsg
 		}
 		
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[XmlManagedMsg.ProtoMemberAttribute(98774)]
+		[XmlManagedMsg.ProtoMember(98774)]
 		public CustomReportsEngineInfo cre
 		{
     			get { return this.creField; }
@@ -124,7 +124,7 @@ namespace AppMsg
 		/// stored and serialized as given.
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(9698488)]
+		[XmlManagedMsg.ProtoMember(9698488)]
 		public int webServerport
 		{
     			// An int cannot be null, so reading an unset port returns 0. Use
@@ -149,7 +149,7 @@ namespace AppMsg
 		/// </summary>
 		[XmlManagedMsg.SensitiveAttribute()]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
-		[XmlManagedMsg.ProtoMemberAttribute(6677241)]
+		[XmlManagedMsg.ProtoMember(6677241)]
 		public string csGUID
 		{
     			get { return this.csGUIDField; }

@@ -10,9 +10,9 @@ namespace AppMsg
     /// Message class for a ticketing service credential. It carries only the auth parameter type.
     /// </summary>
     [Serializable()]
-    [ProtoContractAttribute()]
+    [ProtoContract()]
     [XmlRootAttribute("App_ServiceNowCredentialInfo", Namespace = "", IsNullable = false)]
-    [ProtoClassAttribute(506905606)]
+    [ProtoClass(506905606)]
     public class ServiceNowCredentialInfo : ProcessingInfoBase
     {
         /// <summary>

@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlRoot("App_SetDRBackupInfoRequest", Namespace="", IsNullable=false)]
 [ProtoClass(510767215)]
 [ProtoContract]
-public partial class SetDRBackupInfoRequest : AppMsg.ProcessingInfoBase
+public partial class SetDRBackupInfoRequest : global::ProcessingInfoBase
 {
     
     // drBackupInfo

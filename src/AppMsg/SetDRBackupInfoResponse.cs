@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlRoot("App_SetDRBackupInfoResponse", Namespace="", IsNullable=false)]
 [ProtoClass(518787681)]
 [ProtoContract]
-public partial class SetDRBackupInfoResponse : AppMsg.ProcessingInfoBase
+public partial class SetDRBackupInfoResponse : global::ProcessingInfoBase
 {
     
     // response

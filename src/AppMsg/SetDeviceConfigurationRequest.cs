@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(510833169)]
     [XmlRoot("App_SetDeviceConfigurationRequest", Namespace="", IsNullable=false)]
-    public class SetDeviceConfigurationRequest : AppMsg.ProcessingInfoBase
+    public class SetDeviceConfigurationRequest : global::ProcessingInfoBase
     {
         private DeviceConfigurationDetail deviceConfigurationField;
         /// <summary>
@@ -214,7 +214,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(504055039)]
     [XmlRoot("App_SetDeviceConfigurationResponse", Namespace="", IsNullable=false)]
-    public class SetDeviceConfigurationResponse : AppMsg.ProcessingInfoBase
+    public class SetDeviceConfigurationResponse : global::ProcessingInfoBase
     {
         private GenericResp errorField;
         /// <summary>

@@ -10,7 +10,7 @@ namespace AppMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(504512130U)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_SetDistributedSystemClientGroupInfoResp", Namespace="", IsNullable=false)]
-    public class SetDistributedSystemClientGroupInfoResp : AppMsg.ProcessingInfoBase {
+    public class SetDistributedSystemClientGroupInfoResp : global::ProcessingInfoBase {
         
         private AppMsg.GenericResp responseField;
         

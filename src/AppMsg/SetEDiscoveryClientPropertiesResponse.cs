@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(508837772)]
     [System.Serializable()]    
     [System.Xml.Serialization.XmlRootAttribute("App_SetEDiscoveryClientPropertiesResponse", Namespace="", IsNullable=false)]
-    public class SetEDiscoveryClientPropertiesResponse : AppMsg.ProcessingInfoBase
+    public class SetEDiscoveryClientPropertiesResponse : global::ProcessingInfoBase
     {
         
         private GenericEntityResponse responseField;

@@ -6,7 +6,7 @@
 namespace AppMsg
 {
     using XmlMsg = XmlManagedMsg.XmlLib;
-    using ProtoFieldNumber = XmlManagedMsg.ProtoMemberAttribute;
+    using ProtoFieldNumber = XmlManagedMsg.ProtoMember;
     
     
     /// <summary>

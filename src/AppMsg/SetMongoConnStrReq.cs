@@ -10,7 +10,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(508565099)]
     [Serializable()]
-    public partial class SetMongoConnStrReq : AppMsg.ProcessingInfoBase
+    public partial class SetMongoConnStrReq : global::ProcessingInfoBase
     {
         #pragma warning restore
         

@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlRoot("App_SetUserAccountMgmtRequest", Namespace="", IsNullable=false)]
 [ProtoClass(504336430)]
 [ProtoContract]
-public partial class SetUserAccountMgmtRequest : AppMsg.ProcessingInfoBase
+public partial class SetUserAccountMgmtRequest : global::ProcessingInfoBase
 {
     
     // mgmtInfo

@@ -14,7 +14,7 @@ namespace AppMsg
 [XmlRoot("App_SetUserAccountMgmtResponse", Namespace="", IsNullable=false)]
 [ProtoClass(503982722)]
 [ProtoContract]
-public partial class SetUserAccountMgmtResponse : AppMsg.ProcessingInfoBase
+public partial class SetUserAccountMgmtResponse : global::ProcessingInfoBase
 {
     
     // response

@@ -298,11 +298,11 @@ namespace AppMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    XmlManagedMsg.ProtoContract ProtoContractAttribute = new XmlManagedMsg.ProtoContract();
-                    return ProtoContractAttribute;
+                    XmlManagedMsg.ProtoContract ProtoContract = new XmlManagedMsg.ProtoContract();
+                    return ProtoContract;
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    XmlManagedMsg.ProtoClass ProtoClassAttribute = new XmlManagedMsg.ProtoClass((uint)519466914);
-                    return ProtoClassAttribute;
+                    XmlManagedMsg.ProtoClass ProtoClass = new XmlManagedMsg.ProtoClass((uint)519466914);
+                    return ProtoClass;
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     System.SerializableAttribute SerializableAttribute = new System.SerializableAttribute();
                     return SerializableAttribute;

@@ -30,7 +30,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(512110000)]
-    public class ShareAppInfo : AppMsg.ProcessingInfoBase {
+    public class ShareAppInfo : global::ProcessingInfoBase {
         
         private string mailboxGuidField;
         

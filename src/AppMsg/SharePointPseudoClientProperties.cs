@@ -9,7 +9,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(504136621L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SharePointPseudoClientProperties", Namespace="", IsNullable=false)]
-    public class SharePointPseudoClientProperties : global::AppMsg.ProcessingInfoBase
+    public class SharePointPseudoClientProperties : global::ProcessingInfoBase
     {
         
         /// <summary>

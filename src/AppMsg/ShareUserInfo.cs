@@ -32,7 +32,7 @@ namespace AppMsg {
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(519404536)]
-    public class ShareUserInfo : AppMsg.ProcessingInfoBase {
+    public class ShareUserInfo : global::ProcessingInfoBase {
         
         /// <summary>
         /// The "...FieldSpecified" flags only ever become true. Setting a property, even to null or

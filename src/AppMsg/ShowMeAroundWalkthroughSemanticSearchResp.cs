@@ -10,7 +10,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(516761944)]
     [Serializable()]
-    public partial class ShowMeAroundWalkthroughSemanticSearchResp : AppMsg.ProcessingInfoBase
+    public partial class ShowMeAroundWalkthroughSemanticSearchResp : global::ProcessingInfoBase
     {
         
         /// <summary>

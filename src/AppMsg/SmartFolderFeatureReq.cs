@@ -8,7 +8,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_SmartFolderFeatureReq", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(512202911)]
-    public class SmartFolderFeatureReq : global::XmlManagedMsg.ProcessingInfoBase
+    public class SmartFolderFeatureReq : global::ProcessingInfoBase
     {
         #region Reflection Methods
         /// <summary>

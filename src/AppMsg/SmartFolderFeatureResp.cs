@@ -7,7 +7,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_SmartFolderFeatureResp", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(510360559)]
-    public class SmartFolderFeatureResp : global::XmlManagedMsg.ProcessingInfoBase
+    public class SmartFolderFeatureResp : global::ProcessingInfoBase
     {
         #region Constants and Fields
         /// <summary>

@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(518516294L)]
     [System.SerializableAttribute()]
-    public class SmartFolderPropListReq : XmlManagedMsg.ProcessingInfoBase {
+    public class SmartFolderPropListReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Reference-typed field: null together with a false flag means the folder was never

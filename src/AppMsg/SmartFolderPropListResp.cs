@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(504748840L)]
     [System.SerializableAttribute()]
-    public class SmartFolderPropListResp : XmlManagedMsg.ProcessingInfoBase {
+    public class SmartFolderPropListResp : global::ProcessingInfoBase {
         
         /// <summary>
         /// Null until assigned. An empty list and a missing list are told apart by

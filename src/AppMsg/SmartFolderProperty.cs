@@ -13,7 +13,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(519104108L)]
     [System.SerializableAttribute()]
-    public class SmartFolderProperty : XmlManagedMsg.ProcessingInfoBase {
+    public class SmartFolderProperty : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each backing field is paired with a bool that only the property setter turns on. Writing

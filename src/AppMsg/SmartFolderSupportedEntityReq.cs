@@ -8,7 +8,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_SmartFolderSupportedEntityReq", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(504616068)]
-    public class SmartFolderSupportedEntityReq : global::XmlManagedMsg.ProcessingInfoBase
+    public class SmartFolderSupportedEntityReq : global::ProcessingInfoBase
     {
         #region Reflection Methods
         /// <summary>

@@ -7,7 +7,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_SmartFolderSupportedEntityResp", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(510049450)]
-    public class SmartFolderSupportedEntityResp : global::XmlManagedMsg.ProcessingInfoBase
+    public class SmartFolderSupportedEntityResp : global::ProcessingInfoBase
     {
         #region Constants and Fields
         /// <summary>

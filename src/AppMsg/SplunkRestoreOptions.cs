@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass((int)(514169875)), Serializable()]
     [System.Xml.Serialization.XmlRoot("App_SplunkRestoreOptions", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class SplunkRestoreOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class SplunkRestoreOptions : global::ProcessingInfoBase {
         
         /// <summary>
         /// This is a reference type. It stays null until assigned, and getFieldValue reports null

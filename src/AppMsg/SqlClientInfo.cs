@@ -15,7 +15,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(518213479L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SqlClientInfo", Namespace="", IsNullable=false)]
-    public class SqlClientInfo : AppMsg.ProcessingInfoBase
+    public class SqlClientInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each field is paired with a flag that only the matching property setter raises. Nothing

@@ -12,7 +12,7 @@ namespace AppMsg {
 	[ProtoContract]
 	[ProtoClass(510893816)]
 	[System.Xml.Serialization.XmlRootAttribute("App_SqlDatabaseChain", Namespace="", IsNullable=false)]
-	public class SqlDatabaseChain : AppMsg.ProcessingInfoBase {
+	public class SqlDatabaseChain : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each value field is paired with a Specified flag. The flag starts false and turns true

@@ -10,7 +10,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(518517283)]
 [System.Xml.Serialization.XmlRoot("App_SqlDatabaseSlaDetails", Namespace="", IsNullable=false)]
-public class SqlDatabaseSlaDetails : AppMsg.ProcessingInfoBase {
+public class SqlDatabaseSlaDetails : global::ProcessingInfoBase {
   /// <summary>
   /// All five counts start at 0 with their flags false. Only the property setters raise a flag.
   /// </summary>

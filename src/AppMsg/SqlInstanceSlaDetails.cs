@@ -10,7 +10,7 @@ namespace AppMsg {
 [ProtoContract]
 [ProtoClass(516414653)]
 [System.Xml.Serialization.XmlRoot("App_SqlInstanceSlaDetails", Namespace="", IsNullable=false)]
-public class SqlInstanceSlaDetails : AppMsg.ProcessingInfoBase {
+public class SqlInstanceSlaDetails : global::ProcessingInfoBase {
   /// <summary>
   /// This initial value of 0 is also what getFieldValue hands back while the field is unspecified.
   /// </summary>

@@ -7,7 +7,7 @@ namespace AppMsg {
   [ProtoContract()]
   [ProtoClass(505929580)]
   [XmlRootAttribute("App_StoragePolicyCopyExtendedFlags", Namespace="", IsNullable=false)]
-  public class StoragePolicyCopyExtendedFlags: AppMsg.ProcessingInfoBase {
+  public class StoragePolicyCopyExtendedFlags: global::ProcessingInfoBase {
     /// <summary>
     /// The initializer matches the DefaultValue attribute. XmlSerializer omits an attribute whose
     /// value equals its DefaultValue, so keep the two identical.

@@ -8,7 +8,7 @@ namespace AppMsg
     [global::System.Xml.Serialization.XmlRootAttribute("App_StoragePoolInfo", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(510834277)]
-    public class StoragePoolInfo : AppMsg.ProcessingInfoBase
+    public class StoragePoolInfo : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -13,8 +13,8 @@ namespace AppMsg {
     /// </summary>
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_StorageReplicationEntity", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(504026548L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(504026548L)]
     public class StorageReplicationEntity : ProcessingInfoBase {
         
         private int modifiedTimeField;
@@ -124,7 +124,7 @@ namespace AppMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313706L)]
-        [XmlManagedMsg.ProtoMemberAttribute(12008758L)]
+        [XmlManagedMsg.ProtoMember(12008758L)]
         public int modifiedTime {
             get {
                 return this.modifiedTimeField;
@@ -149,7 +149,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313697L)]
-        [XmlManagedMsg.ProtoMemberAttribute(8890819L)]
+        [XmlManagedMsg.ProtoMember(8890819L)]
         public CvEntitiesMsg.MediaAgentEntity destMediaAgent {
             get {
                 return this.destMediaAgentField;
@@ -167,7 +167,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313701L)]
-        [XmlManagedMsg.ProtoMemberAttribute(13720148L)]
+        [XmlManagedMsg.ProtoMember(13720148L)]
         public string replicationScheduledAt {
             get {
                 return this.replicationScheduledAtField;
@@ -185,7 +185,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313693L)]
-        [XmlManagedMsg.ProtoMemberAttribute(11546743L)]
+        [XmlManagedMsg.ProtoMember(11546743L)]
         public string replicationName {
             get {
                 return this.replicationNameField;
@@ -203,7 +203,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313695L)]
-        [XmlManagedMsg.ProtoMemberAttribute(16556276L)]
+        [XmlManagedMsg.ProtoMember(16556276L)]
         public SRFiler destFiler {
             get {
                 return this.destFilerField;
@@ -221,7 +221,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316618L)]
-        [XmlManagedMsg.ProtoMemberAttribute(3507196L)]
+        [XmlManagedMsg.ProtoMember(3507196L)]
         public string description {
             get {
                 return this.descriptionField;
@@ -239,7 +239,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316620L)]
-        [XmlManagedMsg.ProtoMemberAttribute(8692431L)]
+        [XmlManagedMsg.ProtoMember(8692431L)]
         public CvEntitiesMsg.ClientEntity srcClient {
             get {
                 return this.srcClientField;
@@ -257,7 +257,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313699L)]
-        [XmlManagedMsg.ProtoMemberAttribute(7168162L)]
+        [XmlManagedMsg.ProtoMember(7168162L)]
         public CvEntitiesMsg.StoragePolicyCopyEntity storagePolicyCopy {
             get {
                 return this.storagePolicyCopyField;
@@ -275,7 +275,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313702L)]
-        [XmlManagedMsg.ProtoMemberAttribute(11544225L)]
+        [XmlManagedMsg.ProtoMember(11544225L)]
         public string notifyEmailAddress {
             get {
                 return this.notifyEmailAddressField;
@@ -293,7 +293,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313711L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1419405L)]
+        [XmlManagedMsg.ProtoMember(1419405L)]
         public int scheduledTaskId {
             get {
                 return this.scheduledTaskIdField;
@@ -311,7 +311,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313704L)]
-        [XmlManagedMsg.ProtoMemberAttribute(13406677L)]
+        [XmlManagedMsg.ProtoMember(13406677L)]
         public int createdTime {
             get {
                 return this.createdTimeField;
@@ -329,7 +329,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313705L)]
-        [XmlManagedMsg.ProtoMemberAttribute(5930240L)]
+        [XmlManagedMsg.ProtoMember(5930240L)]
         public CvEntitiesMsg.UserEntity modifiedBy {
             get {
                 return this.modifiedByField;
@@ -347,7 +347,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313694L)]
-        [XmlManagedMsg.ProtoMemberAttribute(11082482L)]
+        [XmlManagedMsg.ProtoMember(11082482L)]
         public SRFiler srcFiler {
             get {
                 return this.srcFilerField;
@@ -365,7 +365,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313712L)]
-        [XmlManagedMsg.ProtoMemberAttribute(14154356L)]
+        [XmlManagedMsg.ProtoMember(14154356L)]
         public bool isParent {
             get {
                 return this.isParentField;
@@ -388,7 +388,7 @@ namespace AppMsg {
         [System.Xml.Serialization.XmlElementAttribute("jobsInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("AppMsg.SRJobInfo")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313710L)]
-        [XmlManagedMsg.ProtoMemberAttribute(12753444L)]
+        [XmlManagedMsg.ProtoMember(12753444L)]
         public System.Collections.Generic.List<SRJobInfo> jobsInfo {
             get {
                 return this.jobsInfoField;
@@ -406,7 +406,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313696L)]
-        [XmlManagedMsg.ProtoMemberAttribute(2997893L)]
+        [XmlManagedMsg.ProtoMember(2997893L)]
         public CvEntitiesMsg.MediaAgentEntity srcMediaAgent {
             get {
                 return this.srcMediaAgentField;
@@ -424,7 +424,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313698L)]
-        [XmlManagedMsg.ProtoMemberAttribute(6802317L)]
+        [XmlManagedMsg.ProtoMember(6802317L)]
         public CvEntitiesMsg.StoragePolicyEntity storagePolicy {
             get {
                 return this.storagePolicyField;
@@ -442,7 +442,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316621L)]
-        [XmlManagedMsg.ProtoMemberAttribute(10607885L)]
+        [XmlManagedMsg.ProtoMember(10607885L)]
         public CvEntitiesMsg.ClientEntity destClient {
             get {
                 return this.destClientField;
@@ -460,7 +460,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313692L)]
-        [XmlManagedMsg.ProtoMemberAttribute(3537882L)]
+        [XmlManagedMsg.ProtoMember(3537882L)]
         public int srId {
             get {
                 return this.srIdField;
@@ -478,7 +478,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313700L)]
-        [XmlManagedMsg.ProtoMemberAttribute(5936169L)]
+        [XmlManagedMsg.ProtoMember(5936169L)]
         public long wfJobId {
             get {
                 return this.wfJobIdField;
@@ -496,7 +496,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313703L)]
-        [XmlManagedMsg.ProtoMemberAttribute(11169119L)]
+        [XmlManagedMsg.ProtoMember(11169119L)]
         public CvEntitiesMsg.UserEntity createdBy {
             get {
                 return this.createdByField;
@@ -514,7 +514,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36316619L)]
-        [XmlManagedMsg.ProtoMemberAttribute(1289254L)]
+        [XmlManagedMsg.ProtoMember(1289254L)]
         public int forceSync {
             get {
                 return this.forceSyncField;
@@ -532,7 +532,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313707L)]
-        [XmlManagedMsg.ProtoMemberAttribute(8307592L)]
+        [XmlManagedMsg.ProtoMember(8307592L)]
         public int copyPrecedenceNumber {
             get {
                 return this.copyPrecedenceNumberField;
@@ -550,7 +550,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313708L)]
-        [XmlManagedMsg.ProtoMemberAttribute(6763869L)]
+        [XmlManagedMsg.ProtoMember(6763869L)]
         public IdName chainedRep {
             get {
                 return this.chainedRepField;
@@ -568,7 +568,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313709L)]
-        [XmlManagedMsg.ProtoMemberAttribute(12687356L)]
+        [XmlManagedMsg.ProtoMember(12687356L)]
         public IdName forkedRep {
             get {
                 return this.forkedRepField;
@@ -1424,7 +1424,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313705L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(5930240L);
+                                return new XmlManagedMsg.ProtoMember(5930240L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1439,7 +1439,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36316620L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8692431L);
+                                return new XmlManagedMsg.ProtoMember(8692431L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1454,7 +1454,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313699L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(7168162L);
+                                return new XmlManagedMsg.ProtoMember(7168162L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1469,7 +1469,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313694L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(11082482L);
+                                    return new XmlManagedMsg.ProtoMember(11082482L);
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 default:
@@ -1484,7 +1484,7 @@ namespace AppMsg {
                                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                         return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313692L};
                                     case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                        return new XmlManagedMsg.ProtoMemberAttribute(3537882L);
+                                        return new XmlManagedMsg.ProtoMember(3537882L);
                                     // Fields serialized as XML attributes answer only to
                                     // XmlAttributeAttribute. Asking them for XmlElementAttribute
                                     // returns null, and the reverse is true for element fields.
@@ -1502,7 +1502,7 @@ namespace AppMsg {
                                         case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                             return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313707L};
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                            return new XmlManagedMsg.ProtoMemberAttribute(8307592L);
+                                            return new XmlManagedMsg.ProtoMember(8307592L);
                                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
                                         default:
@@ -1520,7 +1520,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313693L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(11546743L);
+                                return new XmlManagedMsg.ProtoMember(11546743L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1535,7 +1535,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313696L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(2997893L);
+                                    return new XmlManagedMsg.ProtoMember(2997893L);
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 default:
@@ -1551,7 +1551,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313710L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12753444L);
+                                return new XmlManagedMsg.ProtoMember(12753444L);
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("AppMsg.SRJobInfo");
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
@@ -1570,7 +1570,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36316619L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(1289254L);
+                                    return new XmlManagedMsg.ProtoMember(1289254L);
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 default:
@@ -1586,7 +1586,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313702L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(11544225L);
+                                return new XmlManagedMsg.ProtoMember(11544225L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1601,7 +1601,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313711L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(1419405L);
+                                    return new XmlManagedMsg.ProtoMember(1419405L);
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 default:
@@ -1616,7 +1616,7 @@ namespace AppMsg {
                                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                         return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36316621L};
                                     case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                        return new XmlManagedMsg.ProtoMemberAttribute(10607885L);
+                                        return new XmlManagedMsg.ProtoMember(10607885L);
                                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     default:
@@ -1633,7 +1633,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313695L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(16556276L);
+                                return new XmlManagedMsg.ProtoMember(16556276L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1648,7 +1648,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36316618L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(3507196L);
+                                    return new XmlManagedMsg.ProtoMember(3507196L);
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 default:
@@ -1663,7 +1663,7 @@ namespace AppMsg {
                                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                         return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313712L};
                                     case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                        return new XmlManagedMsg.ProtoMemberAttribute(14154356L);
+                                        return new XmlManagedMsg.ProtoMember(14154356L);
                                     case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                         return new System.Xml.Serialization.XmlAttributeAttribute();
                                     default:
@@ -1678,7 +1678,7 @@ namespace AppMsg {
                                         case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                             return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313709L};
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                            return new XmlManagedMsg.ProtoMemberAttribute(12687356L);
+                                            return new XmlManagedMsg.ProtoMember(12687356L);
                                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                             return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                         default:
@@ -1696,7 +1696,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313704L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13406677L);
+                                return new XmlManagedMsg.ProtoMember(13406677L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1711,7 +1711,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313698L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(6802317L);
+                                    return new XmlManagedMsg.ProtoMember(6802317L);
                                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                     return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                 default:
@@ -1727,7 +1727,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313706L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12008758L);
+                                return new XmlManagedMsg.ProtoMember(12008758L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1742,7 +1742,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313701L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(13720148L);
+                                    return new XmlManagedMsg.ProtoMember(13720148L);
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 default:
@@ -1758,7 +1758,7 @@ namespace AppMsg {
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313697L};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8890819L);
+                                return new XmlManagedMsg.ProtoMember(8890819L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1773,7 +1773,7 @@ namespace AppMsg {
                                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                     return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313700L};
                                 case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                    return new XmlManagedMsg.ProtoMemberAttribute(5936169L);
+                                    return new XmlManagedMsg.ProtoMember(5936169L);
                                 case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 default:
@@ -1788,7 +1788,7 @@ namespace AppMsg {
                                     case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                         return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313703L};
                                     case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                        return new XmlManagedMsg.ProtoMemberAttribute(11169119L);
+                                        return new XmlManagedMsg.ProtoMember(11169119L);
                                     case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                         return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                     default:
@@ -1803,7 +1803,7 @@ namespace AppMsg {
                                         case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                             return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36313708L};
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                            return new XmlManagedMsg.ProtoMemberAttribute(6763869L);
+                                            return new XmlManagedMsg.ProtoMember(6763869L);
                                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                             return new System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                                         default:
@@ -1825,11 +1825,11 @@ namespace AppMsg {
             // with no fallback to the base class.
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     // This class id must equal the one on the class declaration and the one in
                     // getClassDef.
-                    return new XmlManagedMsg.ProtoClassAttribute(504026548L);
+                    return new XmlManagedMsg.ProtoClass(504026548L);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

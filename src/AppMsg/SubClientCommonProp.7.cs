@@ -3,7 +3,7 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
-public partial class SubClientCommonProp: AppMsg.ProcessingInfoBase
+public partial class SubClientCommonProp: global::ProcessingInfoBase
 {
     /// <summary>
     /// Returns one serialization or display attribute for a field of this message. The field is

@@ -8,7 +8,7 @@ using System.Xml.Schema;
 
 namespace AppMsg
 {
-  public partial class SubClientInfo : AppMsg.ProcessingInfoBase 
+  public partial class SubClientInfo : global::ProcessingInfoBase 
   {
     /// <summary>
     /// Returns the serialization metadata of kind attributeName for the member numbered fieldId. It

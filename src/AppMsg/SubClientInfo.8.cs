@@ -12,12 +12,12 @@ namespace AppMsg
       {
         case XmlManagedMsg.AttributeEnum.ProtoContract:
         {
-          return new XmlManagedMsg.ProtoContractAttribute();
+          return new XmlManagedMsg.ProtoContract();
         }
         
         case XmlManagedMsg.AttributeEnum.ProtoClass:
         {
-          return new XmlManagedMsg.ProtoClassAttribute(515565913L);
+          return new XmlManagedMsg.ProtoClass(515565913L);
         }
         
         case XmlManagedMsg.AttributeEnum.SerializableAttribute:

@@ -1,8 +1,8 @@
 namespace AppMsg {
   /// <remarks/>
   [System.SerializableAttribute()]
-  [XmlManagedMsg.ProtoContractAttribute()]
-  [XmlManagedMsg.ProtoClassAttribute(515565913L)]
+  [XmlManagedMsg.ProtoContract()]
+  [XmlManagedMsg.ProtoClass(515565913L)]
   [System.Xml.Serialization.XmlRootAttribute("App_SubClientInfo", Namespace="", IsNullable=false)]
   public partial class SubClientInfo : ProcessingInfoBase {
     
@@ -531,7 +531,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("archivePlans", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("CvEntitiesMsg.PlanEntity")]
-    [XmlManagedMsg.ProtoMemberAttribute(13185736L)]
+    [XmlManagedMsg.ProtoMember(13185736L)]
     public System.Collections.Generic.List<CvEntitiesMsg.PlanEntity> archivePlans {
       get {
         // Returns the stored reference, which is null until something assigns it. Calling Add on
@@ -568,7 +568,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307862L)]
-    [XmlManagedMsg.ProtoMemberAttribute(5625171L)]
+    [XmlManagedMsg.ProtoMember(5625171L)]
     public LNDMSubclientProp lotusnotesDMSubclientProp {
       get {
         return this.lotusnotesDMSubclientPropField;
@@ -592,7 +592,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36313977L)]
-    [XmlManagedMsg.ProtoMemberAttribute(13922003L)]
+    [XmlManagedMsg.ProtoMember(13922003L)]
     public HCSubclientProp hcSubclientProp {
       get {
         return this.hcSubclientPropField;
@@ -615,7 +615,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(635650L)]
+    [XmlManagedMsg.ProtoMember(635650L)]
     public bool isContentFromPlan {
       get {
         return this.isContentFromPlanField;
@@ -643,7 +643,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMemberAttribute(11618978L)]
+    [XmlManagedMsg.ProtoMember(11618978L)]
     public VirtualServerMsg.CloudConfigContent cloudConfigContent {
       get {
         return this.cloudConfigContentField;
@@ -665,7 +665,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(6000718L)]
+    [XmlManagedMsg.ProtoMember(6000718L)]
     public CloudRegionType regionType {
       get {
         // Before any assignment this returns the zero-valued CloudRegionType, not a value chosen
@@ -694,7 +694,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307869L)]
-    [XmlManagedMsg.ProtoMemberAttribute(13348061L)]
+    [XmlManagedMsg.ProtoMember(13348061L)]
     public SQLServerSubclientProp sqlServerSubclientProp {
       get {
         return this.sqlServerSubclientPropField;
@@ -718,7 +718,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307851L)]
-    [XmlManagedMsg.ProtoMemberAttribute(633118L)]
+    [XmlManagedMsg.ProtoMember(633118L)]
     public MiningInfo miningInfo {
       get {
         return this.miningInfoField;
@@ -741,7 +741,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36310206L)]
-    [XmlManagedMsg.ProtoMemberAttribute(16751076L)]
+    [XmlManagedMsg.ProtoMember(16751076L)]
     public CommonMsg.UserPassword impersonateUser {
       get {
         return this.impersonateUserField;
@@ -767,7 +767,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlElementAttribute("logSPDataPaths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("CvEntitiesMsg.DataPathEntity")]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307225L)]
-    [XmlManagedMsg.ProtoMemberAttribute(14767043L)]
+    [XmlManagedMsg.ProtoMember(14767043L)]
     public System.Collections.Generic.List<CvEntitiesMsg.DataPathEntity> logSPDataPaths {
       get {
         // Items added to the returned list after retrieval do not raise the Specified flag.
@@ -795,7 +795,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36311795L)]
-    [XmlManagedMsg.ProtoMemberAttribute(10849676L)]
+    [XmlManagedMsg.ProtoMember(10849676L)]
     public VirtualServerMsg.VMSubclientDiskFilterList vmDiskFilter {
       get {
         return this.vmDiskFilterField;
@@ -817,7 +817,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(14191093L)]
+    [XmlManagedMsg.ProtoMember(14191093L)]
     public bool enableSolrIndexing {
       get {
         return this.enableSolrIndexingField;
@@ -841,7 +841,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36313979L)]
-    [XmlManagedMsg.ProtoMemberAttribute(4364396L)]
+    [XmlManagedMsg.ProtoMember(4364396L)]
     public CvEntitiesMsg.PlanEntity planEntity {
       get {
         // Null both when never assigned and when null was assigned. isplanEntitySet separates the
@@ -867,7 +867,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute("tags", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
-    [XmlManagedMsg.ProtoMemberAttribute(3552281L)]
+    [XmlManagedMsg.ProtoMember(3552281L)]
     public System.Collections.Generic.List<CvEntitiesMsg.Tag> tags {
       get {
         // Null until a list is assigned. Code that appends tags must first assign a list, or the
@@ -896,7 +896,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36310404L)]
-    [XmlManagedMsg.ProtoMemberAttribute(4169999L)]
+    [XmlManagedMsg.ProtoMember(4169999L)]
     public VirtualServerMsg.VMSubClientEntity vmFilter {
       get {
         return this.vmFilterField;
@@ -919,7 +919,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307870L)]
-    [XmlManagedMsg.ProtoMemberAttribute(11893125L)]
+    [XmlManagedMsg.ProtoMember(11893125L)]
     public SQL61SubclientProp sql61SubclientProp {
       get {
         return this.sql61SubclientPropField;
@@ -943,7 +943,7 @@ namespace AppMsg {
     [XmlManagedMsg.TextAttribute(text="Cloud Connector Subclient Prop")]
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36312179L)]
-    [XmlManagedMsg.ProtoMemberAttribute(300342L)]
+    [XmlManagedMsg.ProtoMember(300342L)]
     public CloudConnectorSubclientProp cloudconnectorSubclientProp {
       get {
         return this.cloudconnectorSubclientPropField;
@@ -965,7 +965,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(1555237L)]
+    [XmlManagedMsg.ProtoMember(1555237L)]
     public bool useSmartDefaultsOnPlanAssociation {
       get {
         return this.useSmartDefaultsOnPlanAssociationField;
@@ -988,7 +988,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(5380967L)]
+    [XmlManagedMsg.ProtoMember(5380967L)]
     public bool removeTAPlanAssociation {
       get {
         return this.removeTAPlanAssociationField;
@@ -1012,7 +1012,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307239L)]
-    [XmlManagedMsg.ProtoMemberAttribute(16192961L)]
+    [XmlManagedMsg.ProtoMember(16192961L)]
     public SRMDCProperties srmProperties {
       get {
         return this.srmPropertiesField;
@@ -1035,7 +1035,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36312649L)]
-    [XmlManagedMsg.ProtoMemberAttribute(4952701L)]
+    [XmlManagedMsg.ProtoMember(4952701L)]
     public SharePointSubclientProp sharepointsubclientprop {
       get {
         return this.sharepointsubclientpropField;
@@ -1058,7 +1058,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307864L)]
-    [XmlManagedMsg.ProtoMemberAttribute(3174920L)]
+    [XmlManagedMsg.ProtoMember(3174920L)]
     public SPDMSubclientProp spdmSubclientProp {
       get {
         return this.spdmSubclientPropField;
@@ -1083,7 +1083,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlElementAttribute("customTagsForCvCreatedEntities", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ListAttribute("CvEntitiesMsg.Tag")]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36318319L)]
-    [XmlManagedMsg.ProtoMemberAttribute(6907479L)]
+    [XmlManagedMsg.ProtoMember(6907479L)]
     public System.Collections.Generic.List<CvEntitiesMsg.Tag> customTagsForCvCreatedEntities {
       get {
         // Returns the same list instance that was assigned, or null if nothing was.
@@ -1111,7 +1111,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307018L)]
-    [XmlManagedMsg.ProtoMemberAttribute(13488114L)]
+    [XmlManagedMsg.ProtoMember(13488114L)]
     public int status {
       get {
         // Returns 0 when status was never assigned. The getter alone cannot tell a default from an
@@ -1141,7 +1141,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36312178L)]
-    [XmlManagedMsg.ProtoMemberAttribute(15373481L)]
+    [XmlManagedMsg.ProtoMember(15373481L)]
     public ListOperationType filterOperationType {
       get {
         return this.filterOperationTypeField;
@@ -1169,7 +1169,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36313983L)]
-    [XmlManagedMsg.ProtoMemberAttribute(13528200L)]
+    [XmlManagedMsg.ProtoMember(13528200L)]
     public CassandraSubclientProps cassandraProps {
       get {
         return this.cassandraPropsField;
@@ -1191,7 +1191,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMemberAttribute(9330376L)]
+    [XmlManagedMsg.ProtoMember(9330376L)]
     public AmazonEFSProperties awsEFSProperties {
       get {
         return this.awsEFSPropertiesField;
@@ -1214,7 +1214,7 @@ namespace AppMsg {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=36307017L)]
-    [XmlManagedMsg.ProtoMemberAttribute(11358437L)]
+    [XmlManagedMsg.ProtoMember(11358437L)]
     public string typeName {
       get {
         // Null until assigned. A true istypeNameSet does not guarantee a non-null result.
@@ -1241,7 +1241,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMemberAttribute(7838527L)]
+    [XmlManagedMsg.ProtoMember(7838527L)]
     public VmSLAInfo vmSLAInfo {
       get {
         return this.vmSLAInfoField;
@@ -1263,7 +1263,7 @@ namespace AppMsg {
     
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMemberAttribute(4265744L)]
+    [XmlManagedMsg.ProtoMember(4265744L)]
     public bool isProtectionRuleGenerated {
       get {
         // Returns false both when never assigned and when false was assigned.

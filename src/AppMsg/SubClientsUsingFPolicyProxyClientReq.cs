@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_SubClientsUsingFPolicyProxyClientReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(509505825L)]
-    public class SubClientsUsingFPolicyProxyClientReq : AppMsg.ProcessingInfoBase {
+    public class SubClientsUsingFPolicyProxyClientReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the user id; 0 is a legal value, so presence depends on the specified flag.

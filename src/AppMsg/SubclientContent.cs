@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(507362318L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SubclientContent", Namespace = "", IsNullable = false)]
-    public class SubclientContent : XmlManagedMsg.ProcessingInfoBase {
+    public class SubclientContent : global::ProcessingInfoBase {
 
         /// <summary>
         /// type holds an enum value, and contentName holds a list of EntityItem that stays null

@@ -17,7 +17,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(512193379L)]
     [global::System.Xml.Serialization.XmlRootAttribute("App_SybaseDBInfo", Namespace="", IsNullable=false)]
-    public class SybaseDBInfo : AppMsg.ProcessingInfoBase
+    public class SybaseDBInfo : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -11,7 +11,7 @@ namespace AppMsg
 
 [ProtoContract()]
 [ProtoClass(505130127L)]
-public partial class SybaseIQSubclientProp : global::AppMsg.ProcessingInfoBase
+public partial class SybaseIQSubclientProp : global::ProcessingInfoBase
 {
 /// <summary>
 /// Every field is paired with a Specified flag that records assignment, so null, empty or zero

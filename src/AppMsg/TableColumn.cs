@@ -48,7 +48,7 @@ namespace AppMsg
 		private bool columnNameFieldSpecified;
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310747L)]
-		[XmlManagedMsg.ProtoMemberAttribute(8469424L)]
+		[XmlManagedMsg.ProtoMember(8469424L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string columnType
 		{
@@ -76,7 +76,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310752L)]
-		[XmlManagedMsg.ProtoMemberAttribute(2403605L)]
+		[XmlManagedMsg.ProtoMember(2403605L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int columnRequired
 		{
@@ -98,7 +98,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310753L)]
-		[XmlManagedMsg.ProtoMemberAttribute(6635361L)]
+		[XmlManagedMsg.ProtoMember(6635361L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public bool nullable
 		{
@@ -120,7 +120,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310749L)]
-		[XmlManagedMsg.ProtoMemberAttribute(5147865L)]
+		[XmlManagedMsg.ProtoMember(5147865L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int icolumnType
 		{
@@ -142,7 +142,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310750L)]
-		[XmlManagedMsg.ProtoMemberAttribute(8424567L)]
+		[XmlManagedMsg.ProtoMember(8424567L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int columnSize
 		{
@@ -164,7 +164,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310751L)]
-		[XmlManagedMsg.ProtoMemberAttribute(9300884L)]
+		[XmlManagedMsg.ProtoMember(9300884L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public int columnScale
 		{
@@ -186,7 +186,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310748L)]
-		[XmlManagedMsg.ProtoMemberAttribute(12769388L)]
+		[XmlManagedMsg.ProtoMember(12769388L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string defValue
 		{
@@ -208,7 +208,7 @@ namespace AppMsg
 		}
 
 		[XmlManagedMsg.LocaleMsgAttribute(messageId = 36310746L)]
-		[XmlManagedMsg.ProtoMemberAttribute(8267521L)]
+		[XmlManagedMsg.ProtoMember(8267521L)]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		public string columnName
 		{

@@ -15,7 +15,7 @@ namespace AppMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(515783113)]
 [XmlRoot("App_TagRuleItem", Namespace="", IsNullable=false)]
-public class TagRuleItem : XmlManagedMsg.ProcessingInfoBase
+public class TagRuleItem : global::ProcessingInfoBase
 {
 
     private bool equalsOrNotEqualsField;

@@ -11,7 +11,7 @@ namespace AppMsg {
     [System.Xml.Serialization.XmlRootAttribute("App_UncVolPathMap", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(514464526L)]
-    public class UncVolPathMap : AppMsg.ProcessingInfoBase {
+    public class UncVolPathMap : global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the share path; stays null until assigned, and a null here cannot be told apart

@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "App_UpdateInstancePropertiesRequest")]
     [ProtoContract()]
     [ProtoClass(510425310)]
-    public class UpdateInstancePropertiesRequest : XmlManagedMsg.ProcessingInfoBase
+    public class UpdateInstancePropertiesRequest : global::ProcessingInfoBase
 
     {
         #region Private Fields

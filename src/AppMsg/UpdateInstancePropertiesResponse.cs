@@ -16,7 +16,7 @@ namespace AppMsg
     [XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "App_UpdateInstancePropertiesResponse")]
     [ProtoContract()]
     [ProtoClass(508188626)]
-    public class UpdateInstancePropertiesResponse : XmlManagedMsg.ProcessingInfoBase
+    public class UpdateInstancePropertiesResponse : global::ProcessingInfoBase
 
     {
         #region Private Fields

@@ -11,7 +11,7 @@ namespace AppMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass((long)507152276L)]
     public partial class UpdateSalesforcePropertiesRequest:
-    	global::AppMsg.ProcessingInfoBase
+    	global::ProcessingInfoBase
     	
     {
     	/// <summary>

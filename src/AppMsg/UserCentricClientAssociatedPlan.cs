@@ -14,7 +14,7 @@ namespace AppMsg {
     [ProtoContract]
     [ProtoClass(510171027)]
     [System.Xml.Serialization.XmlRootAttribute("App_UserCentricClientAssociatedPlan", Namespace="", IsNullable=false)]
-    public class UserCentricClientAssociatedPlan : CvManagedMsg.ProcessingInfoBase
+    public class UserCentricClientAssociatedPlan : global::ProcessingInfoBase
     {
         /// <summary>
         /// The permissions list and its set flag; the flag, not whether the list is null, says

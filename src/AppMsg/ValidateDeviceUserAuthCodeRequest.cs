@@ -13,7 +13,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(508645123)]
     [XmlRoot("App_ValidateDeviceUserAuthCodeRequest", Namespace="", IsNullable=false)]
-    public class ValidateDeviceUserAuthCodeRequest : AppMsg.ProcessingInfoBase
+    public class ValidateDeviceUserAuthCodeRequest : global::ProcessingInfoBase
     {
         private string authCodeField;
         private bool authCodeFieldSpecified;
@@ -181,7 +181,7 @@ namespace AppMsg
     [ProtoContract]
     [ProtoClass(503334477)]
     [XmlRoot("App_ValidateDeviceUserAuthCodeResponse", Namespace="", IsNullable=false)]
-    public class ValidateDeviceUserAuthCodeResponse : AppMsg.ProcessingInfoBase
+    public class ValidateDeviceUserAuthCodeResponse : global::ProcessingInfoBase
     {
         private GenericResp errorField;
         private bool errorFieldSpecified;

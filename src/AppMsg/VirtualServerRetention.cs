@@ -19,7 +19,7 @@ namespace AppMsg
 [ProtoContract]
 [ProtoClass(503527600L)]
 [XmlRoot("App_VirtualServerRetention", Namespace = "", IsNullable = false)]
-public class VirtualServerRetention : AppMsg.ProcessingInfoBase
+public class VirtualServerRetention : global::ProcessingInfoBase
 {
 private bool retentionOverrideField;
 private bool retentionOverrideFieldSpecified;

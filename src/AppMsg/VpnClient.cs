@@ -6,7 +6,7 @@ namespace AppMsg
 {
 	[Serializable()][ProtoContract]
 	[ProtoClass(518406591)][XmlRoot(ElementName="App_VpnClient", Namespace="", IsNullable=false)]
-	public class VpnClient : AppMsg.ProcessingInfoBase
+	public class VpnClient : global::ProcessingInfoBase
 	{
 		private bool configVPNClientField;
 		private bool configVPNClientFieldSpecified;

@@ -6,7 +6,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlRootAttribute("App_VpnRouter", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(514778429)]
-    public class VpnRouter : AppMsg.ProcessingInfoBase {
+    public class VpnRouter : global::ProcessingInfoBase {
     
         private System.Collections.Generic.List<VpnRouterRules> denyListField;
     

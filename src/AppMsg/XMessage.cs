@@ -5,8 +5,8 @@ namespace AppMsg
     using System.Xml.Serialization;
     using System.Collections.Generic;
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(518264194)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(518264194)]
     [System.Xml.Serialization.XmlRootAttribute("App_ExchangeMetadataResp", Namespace="", IsNullable=false)]
     public class ExchangeMetadataResp : ProcessingInfoBase
     {
@@ -17,7 +17,7 @@ namespace AppMsg
         private GenericResp errorField;
         private bool errorFieldSpecified;
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(14653668, false)]
+        [XmlManagedMsg.ProtoMember(14653668, false)]
         public CompanySAMLMetadata IdpMetadata
         {
             get
@@ -49,7 +49,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8094135, false)]
+        [XmlManagedMsg.ProtoMember(8094135, false)]
         public string hubServerUrl
         {
             get
@@ -76,7 +76,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824, false)]
+        [XmlManagedMsg.ProtoMember(12898824, false)]
         public GenericResp error
         {
             get
@@ -102,7 +102,7 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// The class id here must match the ProtoClassAttribute value on the type, or lookups by
+        /// The class id here must match the ProtoClass value on the type, or lookups by
         /// attribute and by class definition will disagree.
         /// </summary>
         public override Cdef getClassDef()
@@ -281,7 +281,7 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// Each name must map to the same id used in ProtoMemberAttribute. The names are
+        /// Each name must map to the same id used in ProtoMember. The names are
         /// case-sensitive and match the property names exactly.
         /// </summary>
         public override int getNameToFieldId(string fieldName)
@@ -502,8 +502,8 @@ namespace AppMsg
     using System.Xml.Serialization;
     using System.Collections.Generic;
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(510987161)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(510987161)]
     [System.Xml.Serialization.XmlRootAttribute("App_CompanySAMLMetadata", Namespace="", IsNullable=false)]
     public class CompanySAMLMetadata : ProcessingInfoBase
     {
@@ -520,7 +520,7 @@ namespace AppMsg
         private string companyGuidField;
         private bool companyGuidFieldSpecified;
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7186125, false)]
+        [XmlManagedMsg.ProtoMember(7186125, false)]
         public string commservName
         {
             get
@@ -545,7 +545,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7403507, false)]
+        [XmlManagedMsg.ProtoMember(7403507, false)]
         public string redirectUrl
         {
             get
@@ -570,7 +570,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11510952, false)]
+        [XmlManagedMsg.ProtoMember(11510952, false)]
         public string companyName
         {
             get
@@ -600,7 +600,7 @@ namespace AppMsg
         /// </summary>
         [XmlManagedMsg.SensitiveAttribute]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6242711, false)]
+        [XmlManagedMsg.ProtoMember(6242711, false)]
         public string certificate
         {
             get
@@ -630,7 +630,7 @@ namespace AppMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue = 0)]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015, false)]
+        [XmlManagedMsg.ProtoMember(13627015, false)]
         public uint flags
         {
             get
@@ -659,7 +659,7 @@ namespace AppMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11321510, false)]
+        [XmlManagedMsg.ProtoMember(11321510, false)]
         public string companyGuid
         {
             get
@@ -1210,14 +1210,14 @@ namespace AppMsg
     using System.Xml.Serialization;
     using System.Collections.Generic;
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(515666059)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(515666059)]
     [System.Xml.Serialization.XmlRootAttribute("App_GetBrivilorMetadataReq", Namespace="", IsNullable=false)]
     public class GetBrivilorMetadataReq : ProcessingInfoBase
     {
 
         /// <summary>
-        /// The class id must match the ProtoClassAttribute value on the type.
+        /// The class id must match the ProtoClass value on the type.
         /// </summary>
         public override Cdef getClassDef()
         {

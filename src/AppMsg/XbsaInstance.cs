@@ -17,7 +17,7 @@ namespace AppMsg
 [ProtoContract()]
 [ProtoClass(511319949L)]
     [System.Xml.Serialization.XmlRootAttribute("App_XbsaInstance", Namespace="", IsNullable=false)]
-    public class XbsaInstance : XmlManagedMsg.ProcessingInfoBase  {
+    public class XbsaInstance : global::ProcessingInfoBase  {
 			
 		private string databaseHomeField;
 

@@ -22,7 +22,7 @@ namespace AppMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(516573514L)]
 [System.Xml.Serialization.XmlRootAttribute("App_GetClientPropertiesReq", Namespace="", IsNullable=false)]
-public class GetClientPropertiesReq : AppMsg.ProcessingInfoBase {
+public class GetClientPropertiesReq : global::ProcessingInfoBase {
     
     /// <summary>
     /// The backing field and its flag change together, and only through the property setter.
@@ -308,7 +308,7 @@ public class GetClientPropertiesReq : AppMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(515973056L)]
 [System.Xml.Serialization.XmlRootAttribute("App_SetClientProperties", Namespace="", IsNullable=false)]
-public class SetClientProperties : AppMsg.ProcessingInfoBase {
+public class SetClientProperties : global::ProcessingInfoBase {
     
     /// <summary>
     /// The field id 13163649 is the same as association's id in GetClientPropertiesReq and
@@ -558,7 +558,7 @@ public class SetClientProperties : AppMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(519872382L)]
 [System.Xml.Serialization.XmlRootAttribute("App_ClientProperties", Namespace="", IsNullable=false)]
-public class ClientProperties : AppMsg.ProcessingInfoBase {
+public class ClientProperties : global::ProcessingInfoBase {
     
     /// <summary>
     /// The list fields are null until assigned. Nothing here creates them lazily.
@@ -905,7 +905,7 @@ public class ClientProperties : AppMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(506651132L)]
 [System.Xml.Serialization.XmlRootAttribute("App_SetSubclientProperties", Namespace="", IsNullable=false)]
-public class SetSubclientProperties : AppMsg.ProcessingInfoBase {
+public class SetSubclientProperties : global::ProcessingInfoBase {
     
     private AppMsg.SubClientInfo subclientInfoField;
     private bool subclientInfoFieldSpecified;

@@ -12,7 +12,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_TIClientPagingInfo", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass((Int64) 504880410)]
-	public class TIClientPagingInfo : AppMsg.ProcessingInfoBase
+	public class TIClientPagingInfo : global::ProcessingInfoBase
 	{
 
 		private Int64 totalRecordsField;
@@ -341,7 +341,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_TIClientSearchInfo", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass((Int64) 505396534)]
-	public class TIClientSearchInfo : AppMsg.ProcessingInfoBase
+	public class TIClientSearchInfo : global::ProcessingInfoBase
 	{
 
 		private int isSearchField;
@@ -590,7 +590,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_TIClientFilterInfo", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass((Int64) 518437638)]
-	public class TIClientFilterInfo : AppMsg.ProcessingInfoBase
+	public class TIClientFilterInfo : global::ProcessingInfoBase
 	{
 
 		private Int64 filterRangeMaxField;
@@ -1036,7 +1036,7 @@ namespace AppMsg
 	[System.Xml.Serialization.XmlRootAttribute("App_TIClientSortInfo", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass((Int64) 508301868)]
-	public class TIClientSortInfo : AppMsg.ProcessingInfoBase
+	public class TIClientSortInfo : global::ProcessingInfoBase
 	{
 
 		private AppMsg.TIClientFilterField sortColumnField;

@@ -11,7 +11,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(0x1E940C2A)]
     [System.Xml.Serialization.XmlRootAttribute("App_ExtendCompanyToServiceBrivilorRequest", Namespace="", IsNullable=false)]
-    public class ExtendCompanyToServiceBrivilorRequest : global::AppMsg.ProcessingInfoBase {
+    public class ExtendCompanyToServiceBrivilorRequest : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field has a paired Specified flag. Only the public setter raises the flag,
@@ -547,7 +547,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(0x1E152E06)]
     [System.Xml.Serialization.XmlRootAttribute("App_ExtendCompanyToServiceBrivilorResponse", Namespace="", IsNullable=false)]
-    public class ExtendCompanyToServiceBrivilorResponse : global::AppMsg.ProcessingInfoBase {
+    public class ExtendCompanyToServiceBrivilorResponse : global::ProcessingInfoBase {
         
         private global::AppMsg.GenericResp errorField;
         
@@ -701,7 +701,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(0x1E412F08)]
     [System.Xml.Serialization.XmlRootAttribute("App_HyperScaleNodeAutoDisableMetaData", Namespace="", IsNullable=false)]
-    public class HyperScaleNodeAutoDisableMetaData : global::AppMsg.ProcessingInfoBase {
+    public class HyperScaleNodeAutoDisableMetaData : global::ProcessingInfoBase {
         
         private string storagePoolNameField;
         

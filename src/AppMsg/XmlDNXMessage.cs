@@ -16,7 +16,7 @@ using System.Collections.Generic;
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(519482302)]
 	[System.Xml.Serialization.XmlRootAttribute("App_DBClusterNode", Namespace="", IsNullable=false)]
-	public class DBClusterNode : XmlManagedMsg.ProcessingInfoBase {
+	public class DBClusterNode : global::ProcessingInfoBase {
         private CvEntitiesMsg.InstanceEntity nodeField;
 
         private bool nodeFieldSpecified;
@@ -699,7 +699,7 @@ using System.Collections.Generic;
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(511491250)]
 	[System.Xml.Serialization.XmlRootAttribute("App_SybaseInstanceParams", Namespace="", IsNullable=false)]
-	public class SybaseInstanceParams : XmlManagedMsg.ProcessingInfoBase {
+	public class SybaseInstanceParams : global::ProcessingInfoBase {
         private int hasUserPermissionsField;
 
         private bool hasUserPermissionsFieldSpecified;

@@ -12,11 +12,11 @@ namespace AppMsg
 /// XML root tag for Service-type message App_GetOffice365SLAResp.
 /// </summary>
 /// <remarks>
-/// This message contains Cdef class constant in property getClassDef() of base class XmlManagedMsg.ProcessingInfoBase
+/// This message contains Cdef class constant in property getClassDef() of base class global::ProcessingInfoBase
 /// </remarks>
 [Serializable(), ProtoContract, ProtoClass(503365016L)]
 [XmlRootAttribute("App_GetOffice365SLAResp", Namespace="", IsNullable=false)]
-public class GetOffice365SLAResp : XmlManagedMsg.ProcessingInfoBase {
+public class GetOffice365SLAResp : global::ProcessingInfoBase {
     #region variable and property o365SLA
     /// <summary>
     /// The backing list for the repeated o365SLA element. It is null until assigned, and the class
@@ -590,11 +590,11 @@ public class GetOffice365SLAResp : XmlManagedMsg.ProcessingInfoBase {
 /// XML root tag for Service-type message App_CSFailoverAddTestNodeInfoReq.
 /// </summary>
 /// <remarks>
-/// This message contains Cdef class constant in property getClassDef() of base class XmlManagedMsg.ProcessingInfoBase
+/// This message contains Cdef class constant in property getClassDef() of base class global::ProcessingInfoBase
 /// </remarks>
 [Serializable(), ProtoContract, ProtoClass(519923453L)]
 [XmlRootAttribute("App_CSFailoverAddTestNodeInfoReq", Namespace="", IsNullable=false)]
-public class CSFailoverAddTestNodeInfoReq : XmlManagedMsg.ProcessingInfoBase {
+public class CSFailoverAddTestNodeInfoReq : global::ProcessingInfoBase {
     #region variable and property testClientId
     /// <summary>
     /// An int with a separate presence flag: testClientId 0 and testClientId absent differ only by
@@ -810,11 +810,11 @@ public class CSFailoverAddTestNodeInfoReq : XmlManagedMsg.ProcessingInfoBase {
 /// XML root tag for Service-type message App_CSFailoverAddTestNodeInfoResp.
 /// </summary>
 /// <remarks>
-/// This message contains Cdef class constant in property getClassDef() of base class XmlManagedMsg.ProcessingInfoBase
+/// This message contains Cdef class constant in property getClassDef() of base class global::ProcessingInfoBase
 /// </remarks>
 [Serializable(), ProtoContract, ProtoClass(514816337L)]
 [XmlRootAttribute("App_CSFailoverAddTestNodeInfoResp", Namespace="", IsNullable=false)]
-public class CSFailoverAddTestNodeInfoResp : XmlManagedMsg.ProcessingInfoBase {
+public class CSFailoverAddTestNodeInfoResp : global::ProcessingInfoBase {
     #region variable and property errorCode
     /// <summary>
     /// This is the only field of the reply. It uses the shared errorCode id 10268693.
@@ -1025,11 +1025,11 @@ public class CSFailoverAddTestNodeInfoResp : XmlManagedMsg.ProcessingInfoBase {
 /// XML root tag for Service-type message App_CSFailoverDeleteTestNodeInfoReq.
 /// </summary>
 /// <remarks>
-/// This message contains Cdef class constant in property getClassDef() of base class XmlManagedMsg.ProcessingInfoBase
+/// This message contains Cdef class constant in property getClassDef() of base class global::ProcessingInfoBase
 /// </remarks>
 [Serializable(), ProtoContract, ProtoClass(507139887L)]
 [XmlRootAttribute("App_CSFailoverDeleteTestNodeInfoReq", Namespace="", IsNullable=false)]
-public class CSFailoverDeleteTestNodeInfoReq : XmlManagedMsg.ProcessingInfoBase {
+public class CSFailoverDeleteTestNodeInfoReq : global::ProcessingInfoBase {
 #region Service gen code
       /***
    * Generated getClassDef() to return class metadata.
@@ -1174,11 +1174,11 @@ public class CSFailoverDeleteTestNodeInfoReq : XmlManagedMsg.ProcessingInfoBase 
 /// XML root tag for Service-type message App_CSFailoverDeleteTestNodeInfoResp.
 /// </summary>
 /// <remarks>
-/// This message contains Cdef class constant in property getClassDef() of base class XmlManagedMsg.ProcessingInfoBase
+/// This message contains Cdef class constant in property getClassDef() of base class global::ProcessingInfoBase
 /// </remarks>
 [Serializable(), ProtoContract, ProtoClass(504401759L)]
 [XmlRootAttribute("App_CSFailoverDeleteTestNodeInfoResp", Namespace="", IsNullable=false)]
-public class CSFailoverDeleteTestNodeInfoResp : XmlManagedMsg.ProcessingInfoBase {
+public class CSFailoverDeleteTestNodeInfoResp : global::ProcessingInfoBase {
     #region variable and property errorCode
     /// <summary>
     /// This reply has the same shape as the add reply and shares errorCode id 10268693.

@@ -14,7 +14,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass((int)(519451500)), Serializable()]
     [System.Xml.Serialization.XmlRoot("App_YugabyteDBRestoreOptions", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
-    public class YugabyteDBRestoreOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class YugabyteDBRestoreOptions : global::ProcessingInfoBase {
         
         /// <summary>
         /// UUIDs are kept as plain strings. Nothing in this class checks their format.

@@ -10,7 +10,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512359240L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SybaseLogID", Namespace="", IsNullable=false)]
-    public partial class SybaseLogID : XmlManagedMsg.ProcessingInfoBase {
+    public partial class SybaseLogID : global::ProcessingInfoBase {
         
         private ulong unixTimeField;
         
@@ -339,7 +339,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(512297869L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SybaseDevice", Namespace="", IsNullable=false)]
-    public partial class SybaseDevice : XmlManagedMsg.ProcessingInfoBase {
+    public partial class SybaseDevice : global::ProcessingInfoBase {
         
         /// <summary>
         /// SybaseDevice keeps each value paired with a "Specified" flag, so unset fields can be
@@ -749,7 +749,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(517708264L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SybaseDatabaseDevice", Namespace="", IsNullable=false)]
-    public partial class SybaseDatabaseDevice : XmlManagedMsg.ProcessingInfoBase {
+    public partial class SybaseDatabaseDevice : global::ProcessingInfoBase {
         
         /// <summary>
         /// SybaseDatabaseDevice contains other message objects, not primitives. The list and the
@@ -1017,7 +1017,7 @@ namespace AppMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(507099063L)]
     [System.Xml.Serialization.XmlRootAttribute("App_SybaseClientInstance", Namespace="", IsNullable=false)]
-    public partial class SybaseClientInstance : XmlManagedMsg.ProcessingInfoBase {
+    public partial class SybaseClientInstance : global::ProcessingInfoBase {
         
         /// <summary>
         /// SybaseClientInstance holds entity types from CvEntitiesMsg. The placeholders and element

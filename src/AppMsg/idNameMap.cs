@@ -13,7 +13,7 @@ namespace AppMsg
     [XmlManagedMsg.ProtoClass(((long)(518146358)))]
     [System.Xml.Serialization.XmlRootAttribute("App_idNameMap", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    public class idNameMap : AppMsg.ProcessingInfoBase
+    public class idNameMap : global::ProcessingInfoBase
     {
         private ulong lastFeedIdField;
         private bool lastFeedIdFieldSpecified;

@@ -39,7 +39,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.SensitiveAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313524)]
-        [XmlManagedMsg.ProtoMemberAttribute(13636868)]
+        [XmlManagedMsg.ProtoMember(13636868)]
         public string userfromToken
         {
             get
@@ -66,7 +66,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=36313525)]
-        [XmlManagedMsg.ProtoMemberAttribute(3743158)]
+        [XmlManagedMsg.ProtoMember(3743158)]
         public CvEntitiesMsg.UserEntity localuser
         {
             get

@@ -7,7 +7,7 @@ namespace BlockReplicationMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1967708897L)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BLRRecoveryOptions", Namespace="", IsNullable=false)]
-    public class BLRRecoveryOptions : Xmlpdy.Shared.ProcessingInfoBase
+    public class BLRRecoveryOptions : global::ProcessingInfoBase
     {
         
         private BLRGranularRecoveryOptionsV2 granularV2Field;
@@ -443,7 +443,7 @@ namespace BlockReplicationMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1976255227L)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_GetBlockReplicationInfoReq", Namespace="", IsNullable=false)]
-    public class GetBlockReplicationInfoReq : Xmlpdy.Shared.ProcessingInfoBase
+    public class GetBlockReplicationInfoReq : global::ProcessingInfoBase
     {
         
         private BlockReplicationInfo siteInfoField;
@@ -693,7 +693,7 @@ namespace BlockReplicationMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(1970068758L)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BlockLevelReplicationSyncSummary", Namespace="", IsNullable=false)]
-    public class BlockLevelReplicationSyncSummary : Xmlpdy.Shared.ProcessingInfoBase
+    public class BlockLevelReplicationSyncSummary : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -17,13 +17,13 @@ namespace BlockReplicationMsg {
     /// null) can be told apart from one explicitly set to that default.
     /// </summary>
     [System.SerializableAttribute()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1979591181L)]
+    [ProtoContract()]
+    [ProtoClass(1979591181L)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BLRVMBootStreamStatusData", Namespace="", IsNullable=false)]
     public class BLRVMBootStreamStatusData : ProcessingInfoBase {
         
         /// <summary>
-        /// Field ids used below must match the ProtoMemberAttribute numbers on the properties.
+        /// Field ids used below must match the ProtoMember numbers on the properties.
         /// getNameToFieldId, getFieldDef, getAllFields and getFieldAttribute each repeat them by
         /// hand, so a change to one id must be made in every place.
         /// </summary>
@@ -60,7 +60,7 @@ namespace BlockReplicationMsg {
         /// the default 0. Nothing here clears the flag once it is raised.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(5181324L)]
+        [ProtoMember(5181324L)]
         public long streamedBytes {
             get {
                 return this.streamedBytesField;
@@ -84,7 +84,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3530753L)]
+        [ProtoMember(3530753L)]
         public long size {
             get {
                 return this.sizeField;
@@ -108,7 +108,7 @@ namespace BlockReplicationMsg {
         /// is null.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(11361048L)]
+        [ProtoMember(11361048L)]
         public string diskUuId {
             get {
                 return this.diskUuIdField;
@@ -128,7 +128,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(16206162L)]
+        [ProtoMember(16206162L)]
         public int streamErrCode {
             get {
                 return this.streamErrCodeField;
@@ -148,7 +148,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(13538102L)]
+        [ProtoMember(13538102L)]
         public long maxStreamRecallBytes {
             get {
                 return this.maxStreamRecallBytesField;
@@ -168,7 +168,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(11430802L)]
+        [ProtoMember(11430802L)]
         public int streamStatus {
             get {
                 return this.streamStatusField;
@@ -188,7 +188,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(15119067L)]
+        [ProtoMember(15119067L)]
         public long recalledBytes {
             get {
                 return this.recalledBytesField;
@@ -207,7 +207,7 @@ namespace BlockReplicationMsg {
             }
         }
         /// <summary>
-        /// The class id 1979591181 must equal the ProtoClassAttribute value on the class and the
+        /// The class id 1979591181 must equal the ProtoClass value on the class and the
         /// one returned by getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {
@@ -535,8 +535,8 @@ namespace BlockReplicationMsg {
     /// as XML child elements instead of attributes.
     /// </summary>
     [System.SerializableAttribute()]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1972047116L)]
+    [ProtoContract()]
+    [ProtoClass(1972047116L)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BLRVMBootStreamOpReq", Namespace="", IsNullable=false)]
     public class BLRVMBootStreamOpReq : ProcessingInfoBase {
         
@@ -577,7 +577,7 @@ namespace BlockReplicationMsg {
         private bool rpStoreConfigFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(633272L)]
+        [ProtoMember(633272L)]
         public long jobId {
             get {
                 return this.jobIdField;
@@ -600,7 +600,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(10952085L)]
+        [ProtoMember(10952085L)]
         public int pairId {
             get {
                 return this.pairIdField;
@@ -620,7 +620,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(9129901L)]
+        [ProtoMember(9129901L)]
         public int bootId {
             get {
                 return this.bootIdField;
@@ -640,7 +640,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(9142044L)]
+        [ProtoMember(9142044L)]
         public int appId {
             get {
                 return this.appIdField;
@@ -664,7 +664,7 @@ namespace BlockReplicationMsg {
         /// every other field passes false.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(8113473L)]
+        [ProtoMember(8113473L)]
         public BLRVMBootStreamOpType operationType {
             get {
                 return this.operationTypeField;
@@ -684,7 +684,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3019168L)]
+        [ProtoMember(3019168L)]
         public bool recallOnlyMode {
             get {
                 return this.recallOnlyModeField;
@@ -708,7 +708,7 @@ namespace BlockReplicationMsg {
         /// is a whole message object.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(8506095L)]
+        [ProtoMember(8506095L)]
         public BLRVMBootStreamReqData streamRequest {
             get {
                 return this.streamRequestField;
@@ -728,7 +728,7 @@ namespace BlockReplicationMsg {
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(15360613L)]
+        [ProtoMember(15360613L)]
         public BLRVMRpStoreConfig rpStoreConfig {
             get {
                 return this.rpStoreConfigField;
@@ -747,7 +747,7 @@ namespace BlockReplicationMsg {
             }
         }
         /// <summary>
-        /// The class id 1972047116 must equal the ProtoClassAttribute value and the one returned by
+        /// The class id 1972047116 must equal the ProtoClass value and the one returned by
         /// getClassAttribute.
         /// </summary>
         public override Cdef getClassDef() {

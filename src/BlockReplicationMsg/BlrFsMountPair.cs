@@ -10,7 +10,7 @@ namespace BlockReplicationMsg
     [Serializable()]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1975881182)]
-    public partial class BlrFsMountPair: XmlManagedMsg.ProcessingInfoBase {
+    public partial class BlrFsMountPair: global::ProcessingInfoBase {
     
         /// <summary>
         /// Each value field has a companion Specified flag; the flag, not the value, records

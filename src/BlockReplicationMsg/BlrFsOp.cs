@@ -10,7 +10,7 @@ namespace BlockReplicationMsg
     [Serializable()]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1963896054)]
-    public partial class BlrFsOp: XmlManagedMsg.ProcessingInfoBase {
+    public partial class BlrFsOp: global::ProcessingInfoBase {
     
         /// <summary>
         /// mountPathPairs is an XML element list and rp is a child element; every other field here

@@ -11,7 +11,7 @@ namespace BlockReplicationMsg {
     [ProtoClass(1964932895)]
     [XmlRoot("BlockReplication_BlrLicenseCheckResp", Namespace="", IsNullable=false)]
     // Class Hash entry "1964932895"  
-    public class BlrLicenseCheckResp : global::BlockReplicationMsg.ProcessingInfoBase {
+    public class BlrLicenseCheckResp : global::ProcessingInfoBase {
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [global::XmlManagedMsg.ProtoMember(10952085)]
         public int pairId {

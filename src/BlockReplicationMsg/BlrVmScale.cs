@@ -15,7 +15,7 @@ namespace BlockReplicationMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1965831787)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_BlrVmScale", Namespace = "", IsNullable = false)]
-    public class BlrVmScale : XmlManagedMsg.ProcessingInfoBase
+    public class BlrVmScale : global::ProcessingInfoBase
     {
         public BlrVmScale()
         {

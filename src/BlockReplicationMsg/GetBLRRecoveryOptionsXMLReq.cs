@@ -10,7 +10,7 @@ namespace BlockReplicationMsg
     [Serializable()]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1975457918)]
-    public partial class GetBLRRecoveryOptionsXMLReq : XmlManagedMsg.ProcessingInfoBase {
+    public partial class GetBLRRecoveryOptionsXMLReq : global::ProcessingInfoBase {
 
         /// <summary>
         /// The single field follows the same rule as the other messages: the Specified flag tracks

@@ -14,7 +14,7 @@ namespace BlockReplicationMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1965968992)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_RpOptions", Namespace = "", IsNullable = false)]
-    public class RpOptions : XmlManagedMsg.ProcessingInfoBase
+    public class RpOptions : global::ProcessingInfoBase
     {
         public RpOptions()
         {

@@ -14,7 +14,7 @@ namespace BlockReplicationMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1965627175)]
     [System.Xml.Serialization.XmlRootAttribute("BlockReplication_VMNetworkCard", Namespace = "", IsNullable = false)]
-    public class VMNetworkCard : XmlManagedMsg.ProcessingInfoBase
+    public class VMNetworkCard : global::ProcessingInfoBase
     {
         public VMNetworkCard()
         {

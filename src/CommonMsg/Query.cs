@@ -21,7 +21,7 @@ namespace CommonMsg {
     [ProtoContract()]
     [ProtoClass(346826920L)]
     [XmlRoot("Common_Query", Namespace="", IsNullable=false)]
-    public class Query : CommonMsg.ProcessingInfoBase {
+    public class Query : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field has a paired Specified flag. The flag is raised only by the public

@@ -12,7 +12,7 @@ namespace CommonMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(340442347L)]
     [global::System.Xml.Serialization.XmlRootAttribute("Common_Script", Namespace="", IsNullable=false)]
-    public class Script : global::CommonMsg.ProcessingInfoBase {
+    public class Script : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field pairs with a Specified flag; the flag is set only by the property

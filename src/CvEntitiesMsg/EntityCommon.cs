@@ -75,10 +75,10 @@ namespace CvEntitiesMsg
         ROOT_ENTITY,
 
         /// <summary>
-        /// StringValueAttribute supplies the display label. Members without one have no label set
+        /// StringValue supplies the display label. Members without one have no label set
         /// here.
         /// </summary>
-        [StringValueAttribute("Brivilor")]
+        [StringValue("Brivilor")]
         BRIVILOR_ENTITY,
         
         ALL_CLIENTS,
@@ -91,17 +91,17 @@ namespace CvEntitiesMsg
         LIBRARIES_ENTITY,
         LIBRARY_ENTITY,
 
-        [XmlManagedMsg.StringValueAttribute("All MediaAgents")]
+        [XmlManagedMsg.StringValue("All MediaAgents")]
         ALL_MEDIAAGENTS,
-        [XmlManagedMsg.StringValueAttribute("MediaAgent Entity")]
+        [XmlManagedMsg.StringValue("MediaAgent Entity")]
         MEDIAAGENT_ENTITY,
 
         USERS_ENTITY,
-		[XmlManagedMsg.StringValueAttribute("User")]
+		[XmlManagedMsg.StringValue("User")]
 		USER_ENTITY,
 
 		USERGROUPS_ENTITY,
-		[XmlManagedMsg.StringValueAttribute("User Group")]
+		[XmlManagedMsg.StringValue("User Group")]
         USERGROUP_ENTITY,
 
 		STORAGE_POLICIES_ENTITY,
@@ -167,7 +167,7 @@ namespace CvEntitiesMsg
         /// the run without a gap. The label is "Company" even though COMPANY_ENTITY (189) is a
         /// separate member.
         /// </summary>
-        [XmlManagedMsg.StringValueAttribute("Company")]
+        [XmlManagedMsg.StringValue("Company")]
         PROVIDER_ENTITY = 61,
         EXTERNAL_GROUP_ENTITY,
         CALENDAR_ENTITY,
@@ -464,15 +464,15 @@ namespace CvEntitiesMsg
         /// The labels are full sentences meant for display. The member names stay as the serialized
         /// tokens.
         /// </summary>
-        [XmlManagedMsg.StringValueAttribute("Use the currently logged in user account")]
+        [XmlManagedMsg.StringValue("Use the currently logged in user account")]
         USEDEFAULT,
-        [XmlManagedMsg.StringValueAttribute("Use a different user account")]
+        [XmlManagedMsg.StringValue("Use a different user account")]
         CREATEUSER,
-        [XmlManagedMsg.StringValueAttribute("Use local admin account")]
+        [XmlManagedMsg.StringValue("Use local admin account")]
         LOCALADMIN,
-        [XmlManagedMsg.StringValueAttribute("Use Single Sign On")]
+        [XmlManagedMsg.StringValue("Use Single Sign On")]
         USESSO,
-        [XmlManagedMsg.StringValueAttribute("Authenticate at run time")]
+        [XmlManagedMsg.StringValue("Authenticate at run time")]
         USERUNTIME
     }
 
@@ -480,11 +480,11 @@ namespace CvEntitiesMsg
     [System.Xml.Serialization.XmlTypeAttribute]
     public enum RunMode
     {
-        [XmlManagedMsg.StringValueAttribute("None")]
+        [XmlManagedMsg.StringValue("None")]
         NONE,
-        [XmlManagedMsg.StringValueAttribute("Asynchronous")]
+        [XmlManagedMsg.StringValue("Asynchronous")]
         ASYNCHRONOUS,
-        [XmlManagedMsg.StringValueAttribute("Synchronous")]
+        [XmlManagedMsg.StringValue("Synchronous")]
         SYNCHRONOUS
     }
 
@@ -498,59 +498,59 @@ namespace CvEntitiesMsg
         /// as "RedHat" and AZURE_STACK_HCI as "Azure Local". Match on the member, not on the label
         /// text.
         /// </summary>
-        [XmlManagedMsg.StringValueAttribute("VMware")]
+        [XmlManagedMsg.StringValue("VMware")]
         VMWARE,
-        [XmlManagedMsg.StringValueAttribute("Amazon Web Services")]
+        [XmlManagedMsg.StringValue("Amazon Web Services")]
         AMAZON,
-        [XmlManagedMsg.StringValueAttribute("Hyper-V")]
+        [XmlManagedMsg.StringValue("Hyper-V")]
         MICROSOFT,
-        [XmlManagedMsg.StringValueAttribute("Azure")]
+        [XmlManagedMsg.StringValue("Azure")]
         AZURE,
-        [XmlManagedMsg.StringValueAttribute("Live Mount")]
+        [XmlManagedMsg.StringValue("Live Mount")]
         VMW_LIVEMOUNT,
-        [XmlManagedMsg.StringValueAttribute("Hyper-V Lab")]
+        [XmlManagedMsg.StringValue("Hyper-V Lab")]
         MICROSOFT_LABTEMPLATE,
-        [XmlManagedMsg.StringValueAttribute("VMware Lab")]
+        [XmlManagedMsg.StringValue("VMware Lab")]
         VMW_LABTEMPLATE,
-        [XmlManagedMsg.StringValueAttribute("Azure Resource Manager")]
+        [XmlManagedMsg.StringValue("Azure Resource Manager")]
         AZURE_RESOURCE_MANAGER,
-        [XmlManagedMsg.StringValueAttribute("Docker")]
+        [XmlManagedMsg.StringValue("Docker")]
         DOCKER,
-        [XmlManagedMsg.StringValueAttribute("RedHat")]
+        [XmlManagedMsg.StringValue("RedHat")]
         RHEV,
-        [XmlManagedMsg.StringValueAttribute("OpenStack")]
+        [XmlManagedMsg.StringValue("OpenStack")]
         OPENSTACK,
-        [XmlManagedMsg.StringValueAttribute("Oracle Cloud")]
+        [XmlManagedMsg.StringValue("Oracle Cloud")]
         ORACLE_CLOUD,
-        [XmlManagedMsg.StringValueAttribute("Hyper-V Restore Lab")]
+        [XmlManagedMsg.StringValue("Hyper-V Restore Lab")]
         MICROSOFT_BACKUP_LABTEMPLATE,
-        [XmlManagedMsg.StringValueAttribute("VMware Restore Lab")]
+        [XmlManagedMsg.StringValue("VMware Restore Lab")]
         VMW_BACKUP_LABTEMPLATE,
-        [XmlManagedMsg.StringValueAttribute("Amazon Snapshot Management")]
+        [XmlManagedMsg.StringValue("Amazon Snapshot Management")]
         AMAZON_SNAP_MANAGEMENT,
-        [XmlManagedMsg.StringValueAttribute("Oracle Cloud Infrastructure")]
+        [XmlManagedMsg.StringValue("Oracle Cloud Infrastructure")]
         ORACLE_CLOUD_INFRASTRUCTURE,
-        [XmlManagedMsg.StringValueAttribute("Azure Stack")]
+        [XmlManagedMsg.StringValue("Azure Stack")]
         AZURE_STACK,
-        [XmlManagedMsg.StringValueAttribute("Nutanix AHV")]
+        [XmlManagedMsg.StringValue("Nutanix AHV")]
         NUTANIX_AHV,
-        [XmlManagedMsg.StringValueAttribute("Google Cloud Platform")]
+        [XmlManagedMsg.StringValue("Google Cloud Platform")]
         GOOGLE_CLOUD,
-        [XmlManagedMsg.StringValueAttribute("Kubernetes")]
+        [XmlManagedMsg.StringValue("Kubernetes")]
         KUBERNETES,
-        [XmlManagedMsg.StringValueAttribute("Azure Local")]
+        [XmlManagedMsg.StringValue("Azure Local")]
         AZURE_STACK_HCI,
-        [XmlManagedMsg.StringValueAttribute("VMware Cloud Director")]
+        [XmlManagedMsg.StringValue("VMware Cloud Director")]
         VCLOUD,
-        [XmlManagedMsg.StringValueAttribute("Proxmox VE")]
+        [XmlManagedMsg.StringValue("Proxmox VE")]
         PROXMOX,
-        [XmlManagedMsg.StringValueAttribute("Morpheus Data")]
+        [XmlManagedMsg.StringValue("Morpheus Data")]
         MORPHEUS,
-        [XmlManagedMsg.StringValueAttribute("Nutanix Prism Central")]
+        [XmlManagedMsg.StringValue("Nutanix Prism Central")]
         NUTANIX_PRISM_CENTRAL,
-        [XmlManagedMsg.StringValueAttribute("Apache CloudStack")]
+        [XmlManagedMsg.StringValue("Apache CloudStack")]
         APACHE_CLOUDSTACK,
-        [XmlManagedMsg.StringValueAttribute("VMWare Cloud Foundation")]
+        [XmlManagedMsg.StringValue("VMWare Cloud Foundation")]
         VMWARE_CLOUD_FOUNDATION,
 
     }

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(242942271)]
     [XmlRootAttribute("DM2ContentIndexing_AdvanceSearchGroupData", Namespace="", IsNullable=false)]
-    public class AdvanceSearchGroupData : XmlManagedMsg.ProcessingInfoBase
+    public class AdvanceSearchGroupData : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg {
     /// was ever assigned, so a default such as 0, false or an enum's zero value can be told apart
     /// from an explicit value.
     /// </summary>
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(251308083)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AnalyticsToolkitCrawlDetails", Namespace="", IsNullable=false)]

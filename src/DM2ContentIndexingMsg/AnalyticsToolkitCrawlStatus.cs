@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg {
     /// Status report for an analytics crawl job: job status, error and document count. It uses the
     /// same Specified-flag and field-id scheme as AnalyticsToolkitCrawlDetails.
     /// </summary>
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(244652001)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AnalyticsToolkitCrawlStatus", Namespace="", IsNullable=false)]

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
     [ProtoContract]
     [ProtoClass(248956755L)]
     [XmlRoot("DM2ContentIndexing_AppGetDataSecurityClientsWithGroupsResp",Namespace="",IsNullable=false)]
-    public class AppGetDataSecurityClientsWithGroupsResp : global::DM2ContentIndexingMsg.ProcessingInfoBase
+    public class AppGetDataSecurityClientsWithGroupsResp : global::ProcessingInfoBase
     {
     
         private System.Collections.Generic.List<global::DM2ContentIndexingMsg.DataSecurityEntityInfo> entityInfoField;

@@ -16,14 +16,14 @@ namespace DM2ContentIndexingMsg {
     /// </summary>
     [System.SerializableAttribute()]
 /// / Type : DM2ContentIndexingMsg.AppTypeInfo
-/// / baseType : XmlManagedMsg.ProcessingInfoBase
+/// / baseType : global::ProcessingInfoBase
 /// / isAbstract : False
 /// / classId : 245960745
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(245960745L)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AppTypeInfo",
 Namespace="", IsNullable=false)]
-public class AppTypeInfo : XmlManagedMsg.ProcessingInfoBase
+public class AppTypeInfo : global::ProcessingInfoBase
 {
 /// / field declarations
 private System.String groupNameField;

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)246046826L)]
     [System.SerializableAttribute()]
-    public class BrowseClientGroup : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class BrowseClientGroup : global::ProcessingInfoBase
     {
         
         /// <summary>

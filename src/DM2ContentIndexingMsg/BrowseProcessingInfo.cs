@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)249017259L)]
     [System.SerializableAttribute()]
-    public class BrowseProcessingInfo : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class BrowseProcessingInfo : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)0xEE90E3BL)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CIStateResp", Namespace="", IsNullable=false)]
-    public class CIStateResp : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class CIStateResp : global::ProcessingInfoBase {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]

@@ -44,7 +44,7 @@ namespace DM2ContentIndexingMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267763)]
-        [XmlManagedMsg.ProtoMemberAttribute(3335441)]
+        [XmlManagedMsg.ProtoMember(3335441)]
         public CVOrderingStyle resultOrdering {
             get {
                 return this.resultOrderingField;
@@ -72,7 +72,7 @@ namespace DM2ContentIndexingMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267765)]
-        [XmlManagedMsg.ProtoMemberAttribute(6120952)]
+        [XmlManagedMsg.ProtoMember(6120952)]
         public string origQueryString {
             get {
                 return this.origQueryStringField;
@@ -93,7 +93,7 @@ namespace DM2ContentIndexingMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267761)]
-        [XmlManagedMsg.ProtoMemberAttribute(2331)]
+        [XmlManagedMsg.ProtoMember(2331)]
         public string ID {
             get {
                 return this.IDField;
@@ -116,7 +116,7 @@ namespace DM2ContentIndexingMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267764)]
-        [XmlManagedMsg.ProtoMemberAttribute(14970360)]
+        [XmlManagedMsg.ProtoMember(14970360)]
         public IRBooleanOperator facetOp {
             get {
                 return this.facetOpField;
@@ -137,7 +137,7 @@ namespace DM2ContentIndexingMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267786)]
-        [XmlManagedMsg.ProtoMemberAttribute(8551133)]
+        [XmlManagedMsg.ProtoMember(8551133)]
         public string engineID {
             get {
                 return this.engineIDField;
@@ -163,7 +163,7 @@ namespace DM2ContentIndexingMsg {
         [System.Xml.Serialization.XmlElementAttribute("facets", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("DM2ContentIndexingMsg.CVQueryFacet")]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267762)]
-        [XmlManagedMsg.ProtoMemberAttribute(9683356)]
+        [XmlManagedMsg.ProtoMember(9683356)]
         public System.Collections.Generic.List<CVQueryFacet> facets {
             get {
                 return this.facetsField;

@@ -35,7 +35,7 @@ namespace DM2ContentIndexingMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267787)]
-        [XmlManagedMsg.ProtoMemberAttribute(2331)]
+        [XmlManagedMsg.ProtoMember(2331)]
         public string ID {
             get {
                 return this.IDField;
@@ -56,7 +56,7 @@ namespace DM2ContentIndexingMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267788)]
-        [XmlManagedMsg.ProtoMemberAttribute(8551133)]
+        [XmlManagedMsg.ProtoMember(8551133)]
         public string engineID {
             get {
                 return this.engineIDField;
@@ -77,7 +77,7 @@ namespace DM2ContentIndexingMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267789)]
-        [XmlManagedMsg.ProtoMemberAttribute(6221169)]
+        [XmlManagedMsg.ProtoMember(6221169)]
         public CVOrderingStyle appliedOrdering {
             get {
                 return this.appliedOrderingField;
@@ -106,7 +106,7 @@ namespace DM2ContentIndexingMsg {
         [System.Xml.Serialization.XmlElementAttribute("facets", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("DM2ContentIndexingMsg.CVResponseFacet")]
         [XmlManagedMsg.LocaleMsg(messageId = 2013267790)]
-        [XmlManagedMsg.ProtoMemberAttribute(9683356)]
+        [XmlManagedMsg.ProtoMember(9683356)]
         public System.Collections.Generic.List<CVResponseFacet> facets {
             get {
                 return this.facetsField;

@@ -6,7 +6,7 @@ namespace DM2ContentIndexingMsg {
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CheckCredentialResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(239452111)]
-    public class CheckCredentialResp : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class CheckCredentialResp : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a public flag that its property setter turns on. The

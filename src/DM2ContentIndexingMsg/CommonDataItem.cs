@@ -7,7 +7,7 @@ namespace DM2ContentIndexingMsg
 	/// </summary>
 	[global::System.Serializable, global::XmlManagedMsg.ProtoContract, global::XmlManagedMsg.ProtoClass(244791560L), global::System.Xml.Serialization.XmlRoot(ElementName = "DM2ContentIndexing_CommonDataItem", Namespace="", IsNullable=false)]
 	public  class	CommonDataItem
-											: global::DM2ContentIndexingMsg.ProcessingInfoBase
+											: global::ProcessingInfoBase
 	{
 		#region "fields"
 		

@@ -9,7 +9,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(239817912L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ContainerOperationReq", Namespace = "", IsNullable = false)]
-    public class ContainerOperationReq : XmlManagedMsg.ProcessingInfoBase
+    public class ContainerOperationReq : global::ProcessingInfoBase
     {
 
         private Container containerField;

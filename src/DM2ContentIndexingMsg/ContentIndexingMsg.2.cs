@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
     [ProtoContract]
     [ProtoClass(244950307)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EmbeddingModelDetail", Namespace = "", IsNullable = false)]
-    public class EmbeddingModelDetail : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class EmbeddingModelDetail : global::ProcessingInfoBase
     {
         private string modelNameField;
 
@@ -729,7 +729,7 @@ namespace DM2ContentIndexingMsg
     [ProtoContract]
     [ProtoClass(238605089)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_InferenceModelDetail", Namespace = "", IsNullable = false)]
-    public class InferenceModelDetail : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class InferenceModelDetail : global::ProcessingInfoBase
     {
         private int credentialAssocIdField;
 
@@ -1133,7 +1133,7 @@ namespace DM2ContentIndexingMsg
     [ProtoContract]
     [ProtoClass(245049930)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CIServers", Namespace = "", IsNullable = false)]
-    public class CIServers : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class CIServers : global::ProcessingInfoBase
     {
         private string errorStringField;
 

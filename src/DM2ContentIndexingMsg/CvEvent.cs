@@ -19,7 +19,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_CvEvent", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(245423559)]
-    public class CvEvent : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class CvEvent : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each field follows the same pattern: a backing field, a public "FieldSpecified" flag, a

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)235062989)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventQuestion", Namespace="", IsNullable=false)]
-    public class CvEventQuestion : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class CvEventQuestion : global::ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<CvEventQuestionOption> eventQuestionOptionsField;

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(249769378)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventQuestionOption", Namespace = "", IsNullable = false)]
-    public class CvEventQuestionOption : XmlManagedMsg.ProcessingInfoBase
+    public class CvEventQuestionOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// The id passed here must match the ProtoClass attribute on the class and the value

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg {
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventReq", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass((long)238139735)]
- public class CvEventReq : DM2ContentIndexingMsg.ProcessingInfoBase {
+ public class CvEventReq : global::ProcessingInfoBase {
     
         private bool participantWithRespField;
     

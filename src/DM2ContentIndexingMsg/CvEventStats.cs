@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(247298840)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_CvEventStats", Namespace = "", IsNullable = false)]
-    public class CvEventStats : XmlManagedMsg.ProcessingInfoBase
+    public class CvEventStats : global::ProcessingInfoBase
     {
         /// <summary>
         /// The id must match ProtoClass on the class and in getClassAttribute; all three hold

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(244243552L)]
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetBkpJobCycleStartTime", Namespace = "", IsNullable = false)]
-    public class IGAppMgrGetBkpJobCycleStartTime: global::DM2ContentIndexingMsg.ProcessingInfoBase
+    public class IGAppMgrGetBkpJobCycleStartTime: global::ProcessingInfoBase
     {
         private int subClientIdField;
         /// <summary>
@@ -267,7 +267,7 @@ namespace DM2ContentIndexingMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(238058576L)]
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetBkpJobCycleStartTimeResp", Namespace = "", IsNullable = false)]
-    public class IGAppMgrGetBkpJobCycleStartTimeResp: global::DM2ContentIndexingMsg.ProcessingInfoBase
+    public class IGAppMgrGetBkpJobCycleStartTimeResp: global::ProcessingInfoBase
     {
         private string errorMessageField;
         public bool errorMessageFieldSpecified = false;
@@ -529,7 +529,7 @@ namespace DM2ContentIndexingMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(244116968L)]
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetDataClassificationPlanDetails", Namespace = "", IsNullable = false)]
-    public class IGAppMgrGetDataClassificationPlanDetails: global::DM2ContentIndexingMsg.ProcessingInfoBase
+    public class IGAppMgrGetDataClassificationPlanDetails: global::ProcessingInfoBase
     {
         private int subClientIdField;
         public bool subClientIdFieldSpecified = false;

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(249095741)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PrinterSettings", Namespace="", IsNullable=false)]
-    public partial class PrinterSettings : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public partial class PrinterSettings : global::ProcessingInfoBase {
         
         private string fileNameToPrintField;
         
@@ -938,7 +938,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(245492047)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PrintStatusResp", Namespace="", IsNullable=false)]
-    public partial class PrintStatusResp : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public partial class PrintStatusResp : global::ProcessingInfoBase {
         
         private string printerNameField;
         
@@ -1388,7 +1388,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(251485678)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_PrintResponse", Namespace="", IsNullable=false)]
-    public partial class PrintResponse : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public partial class PrintResponse : global::ProcessingInfoBase {
         
         /// <summary>
         /// This field holds a reference to the nested response. Changes made to that object later

@@ -577,7 +577,7 @@ namespace DM2ContentIndexingMsg
 		/// </summary>
 		 ///        <returns>The attribute corresponding to the field with the specified attribute.</returns>
 		 ///        <param name='fieldId'>The field id.</param>
-		 ///        <param name='attributeName'>Attribute sType.This can be DataMemberAttribute, ProtoMemberAttribute or any enum attribute.</param>
+		 ///        <param name='attributeName'>Attribute sType.This can be DataMemberAttribute, ProtoMember or any enum attribute.</param>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch(fieldId % 10) {
 			case 0:
@@ -694,7 +694,7 @@ namespace DM2ContentIndexingMsg
 		/// The function gets the attribute of the class
 		/// </summary>
 		 ///        <returns>The attribute corresponding to the class with the specified attribute.</returns>
-		 ///        <param name='attributeName'>Attribute type.This can be DataContractAttribute, ProtoContractAttribute or any enum attribute.</param>
+		 ///        <param name='attributeName'>Attribute type.This can be DataContractAttribute, ProtoContract or any enum attribute.</param>
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName){
 			case AttributeEnum.ProtoContract:
@@ -992,7 +992,7 @@ namespace DM2ContentIndexingMsg
 		/// </summary>
 		 ///        <returns>The attribute corresponding to the field with the specified attribute.</returns>
 		 ///        <param name='fieldId'>The field id.</param>
-		 ///        <param name='attributeName'>Attribute sType.This can be DataMemberAttribute, ProtoMemberAttribute or any enum attribute.</param>
+		 ///        <param name='attributeName'>Attribute sType.This can be DataMemberAttribute, ProtoMember or any enum attribute.</param>
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
 			switch(fieldId % 10) {
 			case 4:
@@ -1038,7 +1038,7 @@ namespace DM2ContentIndexingMsg
 		/// The function gets the attribute of the class
 		/// </summary>
 		 ///        <returns>The attribute corresponding to the class with the specified attribute.</returns>
-		 ///        <param name='attributeName'>Attribute type.This can be DataContractAttribute, ProtoContractAttribute or any enum attribute.</param>
+		 ///        <param name='attributeName'>Attribute type.This can be DataContractAttribute, ProtoContract or any enum attribute.</param>
 		public override Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch(attributeName){
 			case AttributeEnum.ProtoContract:

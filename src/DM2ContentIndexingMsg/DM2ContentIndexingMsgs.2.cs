@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
 	[XmlRoot("DM2ContentIndexing_SEPostData", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[ProtoClass(238266588)]
-	public class SEPostData : DM2ContentIndexingMsg.ProcessingInfoBase
+	public class SEPostData : global::ProcessingInfoBase
 	{
 		private SEJSONData jsonDataField;
 
@@ -483,7 +483,7 @@ namespace DM2ContentIndexingMsg
 	[XmlRoot("DM2ContentIndexing_DM2TimeZone", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[ProtoClass(239030274)]
-	public class DM2TimeZone : DM2ContentIndexingMsg.ProcessingInfoBase
+	public class DM2TimeZone : global::ProcessingInfoBase
 	{
 		private string timezoneStdNameField;
 
@@ -843,7 +843,7 @@ namespace DM2ContentIndexingMsg
 	[XmlRoot("DM2ContentIndexing_TimeZoneList", Namespace="", IsNullable=false)]
 	[ProtoContract()]
 	[ProtoClass(247627895)]
-	public class TimeZoneList : DM2ContentIndexingMsg.ProcessingInfoBase
+	public class TimeZoneList : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// The list starts as null, not empty, so timezonesFieldSpecified stays false until a list

@@ -16,7 +16,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_AssignedUser80", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(235986833)]
+    [XmlManagedMsg.ProtoClass(235986833)]
     public class AssignedUser80 : ProcessingInfoBase
     {
         /// <summary>
@@ -256,7 +256,7 @@ namespace DM2ContentIndexingMsg
         ///xyzMessage interface
         public override Cdef getClassDef()
         {
-            // The id 235986833 must equal the ProtoClassAttribute value on the class and the one
+            // The id 235986833 must equal the ProtoClass value on the class and the one
             // returned by getClassAttribute.
             return new Cdef("AssignedUser80", "DM2ContentIndexingMsg", 235986833);
         }
@@ -666,7 +666,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ContainerItem80", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(236115212)]
+    [XmlManagedMsg.ProtoClass(236115212)]
     public class ContainerItem80 : ProcessingInfoBase
     {
         private UserComments80 UserCommentsField;
@@ -1140,7 +1140,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_ContainerItems80", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(239643415)]
+    [XmlManagedMsg.ProtoClass(239643415)]
     public class ContainerItems80 : ProcessingInfoBase
     {
         private ContainerItem80 ContainerItemField;

@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
 	 /// </summary>
 	 [System.SerializableAttribute()]
 	 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoveryGenericActionRequest", Namespace="", IsNullable=false)]
-	 [XmlManagedMsg.ProtoClass(0xe39228d)][XmlManagedMsg.ProtoContract()] public class EdiscoveryGenericActionRequest : DM2ContentIndexingMsg.ProcessingInfoBase {
+	 [XmlManagedMsg.ProtoClass(0xe39228d)][XmlManagedMsg.ProtoContract()] public class EdiscoveryGenericActionRequest : global::ProcessingInfoBase {
 		
 		 private DM2ContentIndexingMsg.SETaggingRequest taggingRequestField ;
 		

@@ -20,7 +20,7 @@ namespace DM2ContentIndexingMsg{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RecordConnectorResp", Namespace="", IsNullable=false)]
    
-    public class RecordConnectorResp : CommonMsg.ProcessingInfoBase
+    public class RecordConnectorResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// The Specified flags are public fields and are set by every property setter.
@@ -265,7 +265,7 @@ namespace DM2ContentIndexingMsg{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RecordConnectorDeleteReq", Namespace="", IsNullable=false)]
    
-    public class RecordConnectorDeleteReq : CommonMsg.ProcessingInfoBase
+    public class RecordConnectorDeleteReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// A null list and an unset list are reported the same way by getFieldValue. Assigning null
@@ -571,7 +571,7 @@ namespace DM2ContentIndexingMsg{
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RecordConnectorListReq", Namespace="", IsNullable=false)]
    
-    public class RecordConnectorListReq : CommonMsg.ProcessingInfoBase
+    public class RecordConnectorListReq : global::ProcessingInfoBase
     {
         private bool isTableOutputField;
         public bool isTableOutputFieldSpecified;

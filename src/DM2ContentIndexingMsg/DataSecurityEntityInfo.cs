@@ -12,7 +12,7 @@ namespace DM2ContentIndexingMsg
     [ProtoContract]
     [ProtoClass(249616379L)]
     [XmlRoot("DM2ContentIndexing_DataSecurityEntityInfo",Namespace="",IsNullable=false)]
-    public class DataSecurityEntityInfo : global::DM2ContentIndexingMsg.ProcessingInfoBase
+    public class DataSecurityEntityInfo : global::ProcessingInfoBase
     {
     
         private CvEntitiesMsg.EntityType entityTypeField;

@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(237837361L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_DominoLoginResp", Namespace="", IsNullable=false)]
-    public class DominoLoginResp : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class DominoLoginResp : global::ProcessingInfoBase
     {
         private string nsfFileField;
 

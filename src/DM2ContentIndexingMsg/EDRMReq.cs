@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(247417636L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EDRMReq", Namespace="", IsNullable=false)]
-    public class EDRMReq : DM2ContentIndexingMsg.ProcessingInfoBase
+    public class EDRMReq : global::ProcessingInfoBase
     {
         private ZipMode zipModeField;
 

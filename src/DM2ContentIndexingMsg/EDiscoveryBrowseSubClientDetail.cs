@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
   [global::System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="DM2ContentIndexing_EDiscoveryBrowseSubClientDetail")]
   [global::System.Serializable]  
   [ProtoContract, ProtoClass((uint)247009351)]
-  public class EDiscoveryBrowseSubClientDetail :XmlManagedMsg.ProcessingInfoBase
+  public class EDiscoveryBrowseSubClientDetail :global::ProcessingInfoBase
   {
     /// <summary>
     /// The list field starts as null, and then userMailBoxInfoFieldSpecified stays false until the

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
   [global::System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="DM2ContentIndexing_EUserMailbox")]
   [global::System.Serializable]  
   [ProtoContract, ProtoClass((uint)248816868)]
-  public class EUserMailbox :XmlManagedMsg.ProcessingInfoBase
+  public class EUserMailbox :global::ProcessingInfoBase
   {
     /// <summary>
     /// The member name is spelled smtpAdrress; the XML attribute name, the name lookup and the

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass((int)235039105)]
   [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoveryIgnoreRisksActionReq", Namespace="", IsNullable=false)]
-  public class EdiscoveryIgnoreRisksActionReq : global::DM2ContentIndexingMsg.ProcessingInfoBase
+  public class EdiscoveryIgnoreRisksActionReq : global::ProcessingInfoBase
   {
     /// <summary>
     /// The true default does not count as set: isAsyncFieldSpecified stays false until the setter

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass((int)237962945)]
   [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_EdiscoverySetRetentionActionReq", Namespace="", IsNullable=false)]
-  public class EdiscoverySetRetentionActionReq : global::DM2ContentIndexingMsg.ProcessingInfoBase
+  public class EdiscoverySetRetentionActionReq : global::ProcessingInfoBase
   {
     /// <summary>
     /// Defaults to true, matching the DefaultValue on isAsync, yet isAsyncFieldSpecified stays

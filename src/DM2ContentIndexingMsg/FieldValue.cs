@@ -5,7 +5,7 @@ namespace DM2ContentIndexingMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(246180023)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_FieldValue", Namespace="", IsNullable=false)]
-    public class FieldValue : global::DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class FieldValue : global::ProcessingInfoBase {
         
         private string fieldGuidField;
         

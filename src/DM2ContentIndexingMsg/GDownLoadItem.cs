@@ -4,7 +4,7 @@ namespace DM2ContentIndexingMsg {
   /// equal, or the binary form and the reflective metadata will name different classes.
   /// </summary>
   [System.Serializable, XmlManagedMsg.ProtoContract, XmlManagedMsg.ProtoClass(236108226), System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GDownLoadItem", Namespace="", IsNullable=false)]
-  public class GDownLoadItem : DM2ContentIndexingMsg.ProcessingInfoBase {
+  public class GDownLoadItem : global::ProcessingInfoBase {
     
     private string fileNameField;
     

@@ -23,7 +23,7 @@ namespace DM2ContentIndexingMsg
   [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GDownloadCenterResultItems", Namespace="", IsNullable=false)]
   //----------= Begin Class GDownloadCenterResultItems =-------
 
-  public class GDownloadCenterResultItems : XmlManagedMsg.ProcessingInfoBase
+  public class GDownloadCenterResultItems : global::ProcessingInfoBase
   {
     //-- Public Fields --
 

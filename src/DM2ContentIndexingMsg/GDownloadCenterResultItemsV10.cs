@@ -22,7 +22,7 @@ namespace DM2ContentIndexingMsg
   [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GDownloadCenterResultItemsV10", Namespace="", IsNullable=false)]
   //----------= Begin Class GDownloadCenterResultItemsV10 =-------
 
-  public class GDownloadCenterResultItemsV10 : XmlManagedMsg.ProcessingInfoBase
+  public class GDownloadCenterResultItemsV10 : global::ProcessingInfoBase
   {
     //-- Public Fields --
 

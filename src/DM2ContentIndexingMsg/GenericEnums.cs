@@ -120,7 +120,7 @@ namespace DM2ContentIndexingMsg
         /// </summary>
         DM2 ,
 
-        [StringValueAttribute("CommServe")]
+        [StringValue("CommServe")]
         CommServ ,
 
         SRM ,

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg {
 	[ProtoContract()]
 	[ProtoClass(242429799L)]
 	[XmlRoot("DM2ContentIndexing_GenericReq", Namespace="", IsNullable = false)]
-	public class GenericReq : XmlManagedMsg.ProcessingInfoBase {
+	public class GenericReq : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// The setter is empty on purpose: this flag changes only when messageName is assigned.

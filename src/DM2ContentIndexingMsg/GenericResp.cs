@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg {
 	[ProtoContract()]
 	[ProtoClass(250789415L)]
 	[XmlRoot("DM2ContentIndexing_GenericResp", Namespace="", IsNullable = false)]
-	public class GenericResp : XmlManagedMsg.ProcessingInfoBase {
+	public class GenericResp : global::ProcessingInfoBase {
 		
 		public  bool ismessageNameSet { get { return messageNameFieldSpecified; } set {} }
 		

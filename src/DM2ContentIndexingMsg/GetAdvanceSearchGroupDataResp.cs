@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(235731301)]
     [XmlRootAttribute("DM2ContentIndexing_GetAdvanceSearchGroupDataResp", Namespace="", IsNullable=false)]
-    public class GetAdvanceSearchGroupDataResp : XmlManagedMsg.ProcessingInfoBase
+    public class GetAdvanceSearchGroupDataResp : global::ProcessingInfoBase
     {
         
         /// <summary>

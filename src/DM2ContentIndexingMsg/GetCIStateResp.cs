@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)0xE9C7945L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetCIStateResp", Namespace="", IsNullable=false)]
-    public class GetCIStateResp : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class GetCIStateResp : global::ProcessingInfoBase {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)0xE4953CDL)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetDMSettingReq", Namespace="", IsNullable=false)]
-    public class GetDMSettingReq : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class GetDMSettingReq : global::ProcessingInfoBase {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("globalParamNames", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)0xEC3833BL)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetLogonListResp", Namespace="", IsNullable=false)]
-    public class GetLogonListResp : DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class GetLogonListResp : global::ProcessingInfoBase {
 
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(16+14971848*16+7L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrAPPGetLastActivePreviewPathReq", Namespace="", IsNullable=false)]
-    public class IGAppMgrAPPGetLastActivePreviewPathReq : XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrAPPGetLastActivePreviewPathReq : global::ProcessingInfoBase {
 
         private int subclientIdField;
 

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [Serializable]
     [ProtoClass(237466229)]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrAnalyticsGetNodeInfo", Namespace="", IsNullable=false)]
-    public class IGAppMgrAnalyticsGetNodeInfo : XmlManagedMsg.ProcessingInfoBase
+    public class IGAppMgrAnalyticsGetNodeInfo : global::ProcessingInfoBase
     {
     
         /// <summary>

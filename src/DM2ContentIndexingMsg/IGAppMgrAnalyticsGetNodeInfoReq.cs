@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [Serializable]
     [ProtoClass(243383785)]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrAnalyticsGetNodeInfoReq", Namespace="", IsNullable=false)]
-    public class IGAppMgrAnalyticsGetNodeInfoReq : XmlManagedMsg.ProcessingInfoBase
+    public class IGAppMgrAnalyticsGetNodeInfoReq : global::ProcessingInfoBase
     {
     
         /// <summary>

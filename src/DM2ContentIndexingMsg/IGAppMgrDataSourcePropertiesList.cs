@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(16+15484483*16+11L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrDataSourcePropertiesList", Namespace="", IsNullable=false)]
-    public class IGAppMgrDataSourcePropertiesList : XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrDataSourcePropertiesList : global::ProcessingInfoBase {
 
         private string errorStringField;
 

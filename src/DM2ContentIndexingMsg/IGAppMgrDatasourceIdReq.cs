@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [Serializable]
     [ProtoClass(240095369)]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrDatasourceIdReq", Namespace="", IsNullable=false)]
-    public class IGAppMgrDatasourceIdReq : XmlManagedMsg.ProcessingInfoBase
+    public class IGAppMgrDatasourceIdReq : global::ProcessingInfoBase
     {
     
         /// <summary>

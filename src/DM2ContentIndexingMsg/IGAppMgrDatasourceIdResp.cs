@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [Serializable]
     [ProtoClass(245530949)]
     [System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrDatasourceIdResp", Namespace="", IsNullable=false)]
-    public class IGAppMgrDatasourceIdResp : XmlManagedMsg.ProcessingInfoBase
+    public class IGAppMgrDatasourceIdResp : global::ProcessingInfoBase
     {
     
         /// <summary>

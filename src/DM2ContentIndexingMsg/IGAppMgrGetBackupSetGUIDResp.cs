@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(248961816)]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetBackupSetGUIDResp", Namespace="", IsNullable=false)]
-	public class IGAppMgrGetBackupSetGUIDResp : DM2ContentIndexingMsg.ProcessingInfoBase
+	public class IGAppMgrGetBackupSetGUIDResp : global::ProcessingInfoBase
 	{
 		
 		

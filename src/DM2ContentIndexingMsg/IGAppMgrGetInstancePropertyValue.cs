@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(235198566)]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetInstancePropertyValue", Namespace="", IsNullable=false)]
-	public class IGAppMgrGetInstancePropertyValue : DM2ContentIndexingMsg.ProcessingInfoBase
+	public class IGAppMgrGetInstancePropertyValue : global::ProcessingInfoBase
 	{
 		
 		

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(245171542)]
 	[System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetInstancePropertyValueResp", Namespace="", IsNullable=false)]
-	public class IGAppMgrGetInstancePropertyValueResp : DM2ContentIndexingMsg.ProcessingInfoBase
+	public class IGAppMgrGetInstancePropertyValueResp : global::ProcessingInfoBase
 	{
 		
 		

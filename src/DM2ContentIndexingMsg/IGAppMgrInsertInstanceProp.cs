@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg
 	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrInsertInstanceProp", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass ((ulong)244942534)]
-	public class IGAppMgrInsertInstanceProp : XmlManagedMsg.ProcessingInfoBase
+	public class IGAppMgrInsertInstanceProp : global::ProcessingInfoBase
 	{
 		private int componentIdField;
 

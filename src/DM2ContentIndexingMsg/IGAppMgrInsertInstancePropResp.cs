@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
 	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrInsertInstancePropResp", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass ((ulong)242451382)]
-	public class IGAppMgrInsertInstancePropResp : XmlManagedMsg.ProcessingInfoBase
+	public class IGAppMgrInsertInstancePropResp : global::ProcessingInfoBase
 	{
 		private string errorStringField;
 

@@ -13,7 +13,7 @@ namespace DM2ContentIndexingMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(16+15319635*16+3L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrMailboxDetails", Namespace="", IsNullable=false)]
-    public class IGAppMgrMailboxDetails : XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrMailboxDetails : global::ProcessingInfoBase {
 
         private string foundWhereField;
 

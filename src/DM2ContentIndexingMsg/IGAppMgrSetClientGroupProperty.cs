@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
 	[System.Xml.Serialization.XmlRoot("DM2ContentIndexing_IGAppMgrSetClientGroupProperty", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass ((ulong)238245116)]
-	public class IGAppMgrSetClientGroupProperty : XmlManagedMsg.ProcessingInfoBase
+	public class IGAppMgrSetClientGroupProperty : global::ProcessingInfoBase
 	{
 		private int clientGroupIdField;
 

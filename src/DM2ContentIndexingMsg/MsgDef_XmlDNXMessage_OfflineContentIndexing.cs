@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg {
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(237998099L)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetAdminDefaultPrefReq", Namespace="" , IsNullable=false)]
-public class GetAdminDefaultPrefReq : XmlManagedMsg.ProcessingInfoBase {
+public class GetAdminDefaultPrefReq : global::ProcessingInfoBase {
 	
 	/// <summary>
 	/// The field starts as SiteMode.Admin, matching the DefaultValue attribute, but
@@ -335,7 +335,7 @@ public class GetAdminDefaultPrefReq : XmlManagedMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(247090666L)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetAdminPrefFilterReq", Namespace="" , IsNullable=false)]
-public class GetAdminPrefFilterReq : XmlManagedMsg.ProcessingInfoBase {
+public class GetAdminPrefFilterReq : global::ProcessingInfoBase {
 	
 	private System.Collections.Generic.List<string> viewIdListField;
 	public bool viewIdListFieldSpecified;
@@ -626,7 +626,7 @@ public class GetAdminPrefFilterReq : XmlManagedMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(249275476L)]
 [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetAdminPrefOperReq", Namespace="" , IsNullable=false)]
-public class GetAdminPrefOperReq : XmlManagedMsg.ProcessingInfoBase {
+public class GetAdminPrefOperReq : global::ProcessingInfoBase {
 	
 	private System.Collections.Generic.List<AdminPreferenceValue> adminPrefListField;
 	public bool adminPrefListFieldSpecified;

@@ -23,7 +23,7 @@ namespace DM2ContentIndexingMsg
   [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_NameValueMap", Namespace="", IsNullable=false)]
   //----------= Begin Class NameValueMap =-------
 
-  public class NameValueMap : XmlManagedMsg.ProcessingInfoBase
+  public class NameValueMap : global::ProcessingInfoBase
   {
     //-- Public Fields --
 

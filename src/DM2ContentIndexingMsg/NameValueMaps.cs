@@ -21,7 +21,7 @@ namespace DM2ContentIndexingMsg
   [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_NameValueMaps", Namespace="", IsNullable=false)]
   //----------= Begin Class NameValueMaps =-------
 
-  public class NameValueMaps : XmlManagedMsg.ProcessingInfoBase
+  public class NameValueMaps : global::ProcessingInfoBase
   {
     //-- Public Fields --
 

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [global::System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_RecordCenter", Namespace="", IsNullable=false)]
     [global::XmlManagedMsg.ProtoClass(243349542)]
     [global::XmlManagedMsg.ProtoContract]
-    public class RecordCenter : global::DM2ContentIndexingMsg.ProcessingInfoBase {
+    public class RecordCenter : global::ProcessingInfoBase {
         private CommonMsg.UserPassword userPasswordField;
         public bool userPasswordFieldSpecified;
         private CommonMsg.UserAccount userAccountField;

@@ -16,7 +16,7 @@ namespace DM2ContentIndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_SEConnectionProperty", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(244291781)]
-    public class SEConnectionProperty : XmlManagedMsg.ProcessingInfoBase
+    public class SEConnectionProperty : global::ProcessingInfoBase
     {
         
         private string passwordField;

@@ -11,7 +11,7 @@ namespace DM2ContentIndexingMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((long)246689568)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetSolrCloudInfo", Namespace = "", IsNullable = false)]
-    public class IGAppMgrGetSolrCloudInfo : global::XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrGetSolrCloudInfo : global::ProcessingInfoBase {
         
         private int cloudIdField;
         
@@ -199,7 +199,7 @@ namespace DM2ContentIndexingMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((long)250507024)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetSolrCloudInfoResp", Namespace = "", IsNullable = false)]
-    public class IGAppMgrGetSolrCloudInfoResp : global::XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrGetSolrCloudInfoResp : global::ProcessingInfoBase {
         
         private string errorStringField;
         
@@ -727,7 +727,7 @@ namespace DM2ContentIndexingMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((long)243523368)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrGetBackupSetGUID", Namespace = "", IsNullable = false)]
-    public class IGAppMgrGetBackupSetGUID : global::XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrGetBackupSetGUID : global::ProcessingInfoBase {
         
         private string subclientIdListField;
         
@@ -865,7 +865,7 @@ namespace DM2ContentIndexingMsg {
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass((long)239227842)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_IGAppMgrBackupSetGuidInfo", Namespace = "", IsNullable = false)]
-    public class IGAppMgrBackupSetGuidInfo : global::XmlManagedMsg.ProcessingInfoBase {
+    public class IGAppMgrBackupSetGuidInfo : global::ProcessingInfoBase {
         
         /// <summary>
         /// backupSetId and subClientId are ints, so an unset field reads as 0. Use the is...Set

@@ -14,7 +14,7 @@ namespace DM2ContentIndexingMsg {
 	[ProtoContract()]
 	[ProtoClass(246225185L)]
 	[XmlRoot("DM2ContentIndexing_TaggingRpt", Namespace="", IsNullable = false)]
-	public class TaggingRpt : XmlManagedMsg.ProcessingInfoBase {
+	public class TaggingRpt : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Read-only view of the specified flag; the empty setter discards writes, so only

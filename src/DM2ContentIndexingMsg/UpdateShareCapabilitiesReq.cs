@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(235808178L)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_UpdateShareCapabilitiesReq", Namespace = "", IsNullable = false)]
-    public class UpdateShareCapabilitiesReq : XmlManagedMsg.ProcessingInfoBase
+    public class UpdateShareCapabilitiesReq : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -10,7 +10,7 @@ namespace DM2ContentIndexingMsg {
   [XmlManagedMsg.ProtoClass(239240317L)]
 
   [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_WebFindResp", Namespace="", IsNullable=false)]
-  public class WebFindResp : global::DM2ContentIndexingMsg.ProcessingInfoBase {
+  public class WebFindResp : global::ProcessingInfoBase {
     /// <summary>
     /// The four ids used below (10111578, 3031229, 2321627, 13136803) must match across
     /// ProtoMember, getNameToFieldId, getFieldDef, getFieldValue, setFieldValue and

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoClass(250282148)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetUserAndGroupListForSharingReq", Namespace = "", IsNullable = false)]
     public class GetUserAndGroupListForSharingReq :
-        XmlManagedMsg.ProcessingInfoBase
+        global::ProcessingInfoBase
     {
         
         /// <summary>
@@ -369,7 +369,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoClass(236716344)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_Capability", Namespace = "", IsNullable = false)]
     public class Capability :
-        XmlManagedMsg.ProcessingInfoBase
+        global::ProcessingInfoBase
     {
         
         private System.String capabilityNameField;
@@ -569,7 +569,7 @@ namespace DM2ContentIndexingMsg
     [XmlManagedMsg.ProtoClass(242553994)]
     [System.Xml.Serialization.XmlRootAttribute("DM2ContentIndexing_GetUserAndGroupListForSharingResp", Namespace = "", IsNullable = false)]
     public class GetUserAndGroupListForSharingResp :
-        XmlManagedMsg.ProcessingInfoBase
+        global::ProcessingInfoBase
     {
         
         /// <summary>

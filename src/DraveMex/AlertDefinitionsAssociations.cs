@@ -11,8 +11,8 @@ namespace DraveMex
     /// ProtoClass id 2025773270 and the root element name.
     /// </summary>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2025773270u)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2025773270u)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AlertDefinitionsAssociations", Namespace="", IsNullable=false)]
     public class AlertDefinitionsAssociations : ProcessingInfoBase
     {

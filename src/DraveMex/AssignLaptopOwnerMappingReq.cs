@@ -11,8 +11,8 @@ namespace DraveMex
     /// ProtoClass id 2022055162.
     /// </summary>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2022055162u)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2022055162u)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_AssignLaptopOwnerMappingReq", Namespace="", IsNullable=false)]
     public class AssignLaptopOwnerMappingReq : ProcessingInfoBase
     {

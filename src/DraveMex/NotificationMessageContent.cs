@@ -13,8 +13,8 @@ namespace DraveMex
     /// and getClassAttribute.
     /// </summary>
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(2025881693u)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(2025881693u)]
     [System.Xml.Serialization.XmlRootAttribute("TorlaTia_NotificationMessageContent", Namespace="", IsNullable=false)]
     [XmlManagedMsg.MandatoryFields("/TorlaTia_NotificationMessageContent/@type")]
     public class NotificationMessageContent : ProcessingInfoBase

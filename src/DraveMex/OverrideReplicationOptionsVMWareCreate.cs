@@ -18,7 +18,7 @@ namespace DraveMex {
     [XmlManagedMsg.ProtoClass(2020860206)]
     [System.Xml.Serialization.XmlRootAttribute("CVModels_OverrideReplicationOptionsVMWareCreate", Namespace="", IsNullable=false)]
     [XmlManagedMsg.MandatoryFields(new string[] {"/CVModels_OverrideReplicationOptionsVMWareCreate/sourceVM", "/CVModels_OverrideReplicationOptionsVMWareCreate/@datastore", "/CVModels_OverrideReplicationOptionsVMWareCreate/@vmDisplayName", "/CVModels_OverrideReplicationOptionsVMWareCreate/@destinationHost", "/CVModels_OverrideReplicationOptionsVMWareCreate/@resourcePool"})]
-    public class OverrideReplicationOptionsVMWareCreate : DraveMex.ProcessingInfoBase {
+    public class OverrideReplicationOptionsVMWareCreate : global::ProcessingInfoBase {
         
         // Each backing field has a matching Specified flag. That flag records whether the field
         // was assigned at all, independent of whether the value is null or empty.

@@ -14,7 +14,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoClass(2025367709)]
 	[Serializable]
 	[XmlRoot("TorlaTia_PermissionListResp", Namespace="", IsNullable=false)]
-	public class PermissionListResp : DraveMex.ProcessingInfoBase
+	public class PermissionListResp : global::ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<DraveMex.CategoryListResp> permissionsField;
 		private bool permissionsFieldSpecified;

@@ -15,7 +15,7 @@ namespace DraveMex
 	[XmlManagedMsg.ProtoClass(2016247039)]
 	[Serializable]
 	[XmlRoot("TorlaTia_UpdateRole", Namespace="", IsNullable=false)]
-	public class UpdateRole : DraveMex.ProcessingInfoBase
+	public class UpdateRole : global::ProcessingInfoBase
 	{
 		private string permissionOperationTypeField;
 		private bool permissionOperationTypeFieldSpecified;

@@ -9,7 +9,7 @@ namespace EVGuiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(225438673)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetLatestBackupSetForClient", Namespace = "", IsNullable = false)]
-    public class GetLatestBackupSetForClient: global::EVGuiMsg.ProcessingInfoBase
+    public class GetLatestBackupSetForClient: global::ProcessingInfoBase
     {
         /// <summary>
         /// Each field is paired with a Specified flag, so "never assigned" can be told apart from a
@@ -270,7 +270,7 @@ namespace EVGuiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(229803993)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_BackupSetIdForClient", Namespace = "", IsNullable = false)]
-    public class BackupSetIdForClient: global::EVGuiMsg.ProcessingInfoBase
+    public class BackupSetIdForClient: global::ProcessingInfoBase
     {
         /// <summary>
         /// Reference-typed field, so it can be null even when its Specified flag is true, for
@@ -463,7 +463,7 @@ namespace EVGuiMsg
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(227185522)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_ResourcePoolMemberInfo", Namespace = "", IsNullable = false)]
-    public class ResourcePoolMemberInfo: global::EVGuiMsg.ProcessingInfoBase
+    public class ResourcePoolMemberInfo: global::ProcessingInfoBase
     {
         /// <summary>
         /// A null string can still be marked specified if null is assigned through the property.

@@ -13,7 +13,7 @@ namespace EVGuiMsg
     [XmlRoot("EVGui_BrowseRecoveryOptionsGetReq", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(218104843)]
-    public class BrowseRecoveryOptionsGetReq : EVGuiMsg.ProcessingInfoBase
+    public class BrowseRecoveryOptionsGetReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// The id 218104843 must stay the same here, in ProtoClass and in getClassAttribute.

@@ -12,7 +12,7 @@ namespace EVGuiMsg
     [XmlRoot("EVGui_BrowseRecoveryOptionsGetResp", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(218104844)]
-    public class BrowseRecoveryOptionsGetResp : EVGuiMsg.ProcessingInfoBase
+    public class BrowseRecoveryOptionsGetResp : global::ProcessingInfoBase
     {
         private EVGuiMsg.BrowseRecoveryOptions broField;
 

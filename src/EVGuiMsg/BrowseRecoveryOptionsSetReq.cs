@@ -13,7 +13,7 @@ namespace EVGuiMsg
     [XmlRoot("EVGui_BrowseRecoveryOptionsSetReq", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(218104845)]
-    public class BrowseRecoveryOptionsSetReq : EVGuiMsg.ProcessingInfoBase
+    public class BrowseRecoveryOptionsSetReq : global::ProcessingInfoBase
     {
         private EVGuiMsg.BrowseRecoveryOptions broField;
 

@@ -15,7 +15,7 @@ namespace  EVGuiMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(218104863L)]
 [XmlRootAttribute("EVGui_CDRFanInIsAllowRPSetReq", Namespace="", IsNullable=false)]
-public class CDRFanInIsAllowRPSetReq: XmlManagedMsg.ProcessingInfoBase
+public class CDRFanInIsAllowRPSetReq: global::ProcessingInfoBase
 {
     private int clientIdField;
     public bool clientIdFieldSpecified;

@@ -14,7 +14,7 @@ namespace  EVGuiMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(218104864L)]
 [XmlRootAttribute("EVGui_CDRFanInIsAllowRPSetResp", Namespace="", IsNullable=false)]
-public class CDRFanInIsAllowRPSetResp: XmlManagedMsg.ProcessingInfoBase
+public class CDRFanInIsAllowRPSetResp: global::ProcessingInfoBase
 {
     private int isAllowRPSetField;
     public bool isAllowRPSetFieldSpecified;

@@ -14,7 +14,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(218105874)]
   [System.Xml.Serialization.XmlRoot("EVGui_CheckReadinessReq", Namespace="", IsNullable=false)]
-  public class CheckReadinessReq : XmlManagedMsg.ProcessingInfoBase {
+  public class CheckReadinessReq : global::ProcessingInfoBase {
     
     /// <remarks/>
     private bool networkOptionField = true;

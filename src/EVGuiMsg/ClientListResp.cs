@@ -11,7 +11,7 @@ namespace EVGuiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long)(218704537)))]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ClientListResp", Namespace="", IsNullable=false)]
-    public class ClientListResp : XmlManagedMsg.ProcessingInfoBase {
+    public class ClientListResp : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<ClientSummary> clientsField;
         

@@ -11,7 +11,7 @@ namespace EVGuiMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(((long)(234008891)))]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_ClientSummary", Namespace="", IsNullable=false)]
-    public class ClientSummary : XmlManagedMsg.ProcessingInfoBase {
+    public class ClientSummary : global::ProcessingInfoBase {
         
         private ulong clientIdField;
         

@@ -24,7 +24,7 @@ namespace EVGuiMsg {
         public bool errorMsgFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10268693L)]
+        [XmlManagedMsg.ProtoMember(10268693L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492460L)]
         public int errorCode {
             // Reading does not change the Specified flag. A never-set errorCode reads as 0 while
@@ -51,7 +51,7 @@ namespace EVGuiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3588185L)]
+        [XmlManagedMsg.ProtoMember(3588185L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492461L)]
         public string errorMsg {
             get {

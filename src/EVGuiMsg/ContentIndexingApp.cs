@@ -11,7 +11,7 @@ namespace EVGuiMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((uint) 218104837)]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_ContentIndexingApp", Namespace="", IsNullable=false)]
-public class ContentIndexingApp : EVGuiMsg.ProcessingInfoBase
+public class ContentIndexingApp : global::ProcessingInfoBase
 {
     
     private uint clientIdField;

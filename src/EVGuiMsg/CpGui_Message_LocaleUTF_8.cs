@@ -9,7 +9,7 @@ namespace EVGuiMsg
     [ProtoContract()]
     [ProtoClass(218104825)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CancelGuiOperationReq", Namespace="", IsNullable=false)]
-    public class CancelGuiOperationReq : EVGuiMsg.ProcessingInfoBase {
+    public class CancelGuiOperationReq : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<long> sequenceNumbersField;
         
@@ -342,7 +342,7 @@ namespace EVGuiMsg
     [ProtoContract()]
     [ProtoClass(218104826)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CancelGuiOperationResp", Namespace="", IsNullable=false)]
-    public class CancelGuiOperationResp : EVGuiMsg.ProcessingInfoBase {
+    public class CancelGuiOperationResp : global::ProcessingInfoBase {
         
         private EVGuiMsg.Header headerField;
         
@@ -558,7 +558,7 @@ namespace EVGuiMsg
     [ProtoContract()]
     [ProtoClass(218104827)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_FASTCloudListReq", Namespace="", IsNullable=false)]
-    public class FASTCloudListReq : EVGuiMsg.ProcessingInfoBase {
+    public class FASTCloudListReq : global::ProcessingInfoBase {
         
         private bool excludeCloudWithMaxNodeLimitField;
         
@@ -766,7 +766,7 @@ namespace EVGuiMsg
     [ProtoContract()]
     [ProtoClass(218104828)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_FASTCloudListResp", Namespace="", IsNullable=false)]
-    public class FASTCloudListResp : EVGuiMsg.ProcessingInfoBase {
+    public class FASTCloudListResp : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<Clouds> unityCloudsField;
         

@@ -21,7 +21,7 @@ namespace EVGuiMsg
     [ProtoClass(229116165L)]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CreateNewCloneReq", Namespace="", IsNullable=false)]
-    public class CreateNewCloneReq : XmlManagedMsg.ProcessingInfoBase {
+    public class CreateNewCloneReq : global::ProcessingInfoBase {
 
         private CvEntitiesMsg.InstanceEntity sourceInstanceField;
 

@@ -14,7 +14,7 @@ namespace EVGuiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetSnapArrayInfoListReq", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(234225337)]
-    public class GetSnapArrayInfoListReq : global::EVGuiMsg.ProcessingInfoBase
+    public class GetSnapArrayInfoListReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// The id passed here must match the ProtoClass id on this class.
@@ -91,7 +91,7 @@ namespace EVGuiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetSnapArrayInfoListResp", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(231332117)]
-    public class GetSnapArrayInfoListResp : global::EVGuiMsg.ProcessingInfoBase
+    public class GetSnapArrayInfoListResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value is paired with a public Specified flag. The property setter raises the flag
@@ -440,7 +440,7 @@ namespace EVGuiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_RemoveSnapArrayInfoReq", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(223951397)]
-    public class RemoveSnapArrayInfoReq : global::EVGuiMsg.ProcessingInfoBase
+    public class RemoveSnapArrayInfoReq : global::ProcessingInfoBase
     {
         private ulong snapArrayIdField;
         public bool snapArrayIdFieldSpecified = false;
@@ -604,7 +604,7 @@ namespace EVGuiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_ExchangeVersion", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(229916949)]
-    public class ExchangeVersion : global::EVGuiMsg.ProcessingInfoBase
+    public class ExchangeVersion : global::ProcessingInfoBase
     {
         private string nameField;
         public bool nameFieldSpecified = false;
@@ -827,7 +827,7 @@ namespace EVGuiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetExchangeVersionsReq", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(231601866)]
-    public class GetExchangeVersionsReq : global::EVGuiMsg.ProcessingInfoBase
+    public class GetExchangeVersionsReq : global::ProcessingInfoBase
     {
         public override global::XmlManagedMsg.Cdef getClassDef()
         {
@@ -900,7 +900,7 @@ namespace EVGuiMsg
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetExchangeVersionsResp", Namespace = "", IsNullable = false)]
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(233890596)]
-    public class GetExchangeVersionsResp : global::EVGuiMsg.ProcessingInfoBase
+    public class GetExchangeVersionsResp : global::ProcessingInfoBase
     {
         private global::System.Collections.Generic.List<global::EVGuiMsg.ExchangeVersion> exchangeVersionsField;
         public bool exchangeVersionsFieldSpecified = false;

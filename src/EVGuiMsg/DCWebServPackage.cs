@@ -14,7 +14,7 @@ namespace EVGuiMsg
 		[ProtoContract]
 		[ProtoClass((long) 230662587L)]
 		[XmlRoot("EVGui_DCWebServPackage", Namespace="", IsNullable=false)]
-		public class DCWebServPackage : EVGuiMsg.ProcessingInfoBase
+		public class DCWebServPackage : global::ProcessingInfoBase
 		{
 
 		/// <summary>

@@ -30,7 +30,7 @@ namespace EVGuiMsg {
         public bool platformFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11707733L)]
+        [XmlManagedMsg.ProtoMember(11707733L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492465L)]
         public string releaseInfo {
             get {
@@ -55,7 +55,7 @@ namespace EVGuiMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(1242059L)]
+        [XmlManagedMsg.ProtoMember(1242059L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492462L)]
         public CvEntitiesMsg.ClientEntity client {
             get {
@@ -78,7 +78,7 @@ namespace EVGuiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14903951L)]
+        [XmlManagedMsg.ProtoMember(14903951L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492463L)]
         public string osName {
             get {
@@ -99,7 +99,7 @@ namespace EVGuiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12413043L)]
+        [XmlManagedMsg.ProtoMember(12413043L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492464L)]
         public string platform {
             get {

@@ -13,7 +13,7 @@ namespace EVGuiMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(229898222L)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_DeleteSoftwareCacheConfirmReq", Namespace="", IsNullable=false)]
-    public class DeleteSoftwareCacheConfirmReq : XmlManagedMsg.ProcessingInfoBase {
+    public class DeleteSoftwareCacheConfirmReq : global::ProcessingInfoBase {
         
         private CvEntitiesMsg.ClientEntity clientField;
 

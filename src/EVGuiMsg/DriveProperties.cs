@@ -25,7 +25,7 @@ namespace EVGuiMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(226874941)]
 	[System.Xml.Serialization.XmlRoot("EVGui_DriveProperties", Namespace="", IsNullable=false)]
-	public class DriveProperties : EVGuiMsg.ProcessingInfoBase
+	public class DriveProperties : global::ProcessingInfoBase
 	{
         [XmlManagedMsg.LocaleMsg(messageId = 1996493137)]
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

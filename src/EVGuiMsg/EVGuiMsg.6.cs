@@ -14,7 +14,7 @@ namespace EVGuiMsg
     [ProtoContract()]
     [ProtoClass(234589913)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_MailboxPath", Namespace="", IsNullable=false)]
-    public class MailboxPath : XmlManagedMsg.ProcessingInfoBase
+    public class MailboxPath : global::ProcessingInfoBase
     {
         
         private int clientIdField;
@@ -969,7 +969,7 @@ namespace EVGuiMsg
     [ProtoContract()]
     [ProtoClass(224205063)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_CDRGetBrowseTimesReq", Namespace = "", IsNullable = false)]
-    public class CDRGetBrowseTimesReq : XmlManagedMsg.ProcessingInfoBase
+    public class CDRGetBrowseTimesReq : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace EVGuiMsg
     [XmlRoot("EVGui_EntityExtraction", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(218801226)]
-    public class EntityExtraction : EVGuiMsg.ProcessingInfoBase
+    public class EntityExtraction : global::ProcessingInfoBase
     {
         private bool isConfiguredField;
 

@@ -12,7 +12,7 @@ namespace EVGuiMsg
     [XmlRoot("EVGui_FASTCloudDeleteReq", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(218104846)]
-    public class FASTCloudDeleteReq : EVGuiMsg.ProcessingInfoBase
+    public class FASTCloudDeleteReq : global::ProcessingInfoBase
     {
         private EVGuiMsg.utf8IdName fastCloudField;
 

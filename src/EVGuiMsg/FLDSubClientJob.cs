@@ -14,7 +14,7 @@ namespace EVGuiMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(231995632L)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_FLDSubClientJob", Namespace="", IsNullable=false)]
-    public class FLDSubClientJob : XmlManagedMsg.ProcessingInfoBase {
+    public class FLDSubClientJob : global::ProcessingInfoBase {
         
         private string filterField;
 

@@ -12,7 +12,7 @@ namespace EVGuiMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(225485618L)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_FLDSubClientJobDetails", Namespace="", IsNullable=false)]
-    public class FLDSubClientJobDetails : XmlManagedMsg.ProcessingInfoBase {
+    public class FLDSubClientJobDetails : global::ProcessingInfoBase {
         
         private System.Collections.Generic.List<FLDSubClientJob> subClientJobField;
 

@@ -7,7 +7,7 @@ namespace EVGuiMsg {
 	[ProtoContract]
 	[ProtoClass(226793311)]
 	[global::System.Xml.Serialization.XmlRootAttribute("EVGui_GetClientInfoResp", Namespace="", IsNullable=false)]
-	public class GetClientInfoResp : EVGuiMsg.ProcessingInfoBase {
+	public class GetClientInfoResp : global::ProcessingInfoBase {
 		/// <summary>
 		/// Each field is paired with a public Specified flag that starts false. Only the property
 		/// setters raise it, so it records whether a value was ever assigned, including an

@@ -14,7 +14,7 @@ namespace  EVGuiMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(218104865L)]
 [XmlRootAttribute("EVGui_GetCommNetServerListReq", Namespace="", IsNullable=false)]
-public class GetCommNetServerListReq: XmlManagedMsg.ProcessingInfoBase
+public class GetCommNetServerListReq: global::ProcessingInfoBase
 {
     private uint briviLorIDField;
     public bool briviLorIDFieldSpecified;

@@ -32,7 +32,7 @@ namespace EVGuiMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("clientInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("EVGuiMsg.DatabaseClientInfo")]
-        [XmlManagedMsg.ProtoMemberAttribute(11595545L)]
+        [XmlManagedMsg.ProtoMember(11595545L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492466L)]
         public System.Collections.Generic.List<DatabaseClientInfo> clientInfo {
             get {
@@ -55,7 +55,7 @@ namespace EVGuiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10268693L)]
+        [XmlManagedMsg.ProtoMember(10268693L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492467L)]
         public int errorCode {
             get {
@@ -76,7 +76,7 @@ namespace EVGuiMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3588185L)]
+        [XmlManagedMsg.ProtoMember(3588185L)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492468L)]
         public string errorMsg {
             get {

@@ -15,7 +15,7 @@ namespace EVGuiMsg
 		[ProtoContract]
 		[ProtoClass((long) 219364231L)]
 		[XmlRoot("EVGui_GetDownloadCenterConfReq", Namespace="", IsNullable=false)]
-		public class GetDownloadCenterConfReq : EVGuiMsg.ProcessingInfoBase
+		public class GetDownloadCenterConfReq : global::ProcessingInfoBase
 		{
 
 		/// <summary>

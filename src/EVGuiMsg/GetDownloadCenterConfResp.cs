@@ -14,7 +14,7 @@ namespace EVGuiMsg
 		[ProtoContract]
 		[ProtoClass((long) 223622663L)]
 		[XmlRoot("EVGui_GetDownloadCenterConfResp", Namespace="", IsNullable=false)]
-		public class GetDownloadCenterConfResp : EVGuiMsg.ProcessingInfoBase
+		public class GetDownloadCenterConfResp : global::ProcessingInfoBase
 		{
 
 		/// <summary>

@@ -14,7 +14,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(218105861)]
   [System.Xml.Serialization.XmlRoot("EVGui_GetJobRetentionInfoResp", Namespace="", IsNullable=false)]
-  public class GetJobRetentionInfoResp : XmlManagedMsg.ProcessingInfoBase {
+  public class GetJobRetentionInfoResp : global::ProcessingInfoBase {
     
     /// <remarks/>
     private System.Collections.Generic.List<StoragePolicyRetentionInfo> storagePolicyRetentionInfoListField;

@@ -12,7 +12,7 @@ namespace EVGuiMsg
         [System.Xml.Serialization.XmlRootAttribute("EVGui_GetMetallicAIStatus", Namespace="", IsNullable=false)]
         [ProtoContract]
         [ProtoClass(224849071)]
-        public class GetMetallicAIStatus : EVGuiMsg.ProcessingInfoBase {
+        public class GetMetallicAIStatus : global::ProcessingInfoBase {
             
 
 

@@ -11,7 +11,7 @@ namespace EVGuiMsg
         [System.Xml.Serialization.XmlRootAttribute("EVGui_GetMetallicAIStatusResp", Namespace="", IsNullable=false)]
         [ProtoContract]
         [ProtoClass(232377631)]
-        public class GetMetallicAIStatusResp : EVGuiMsg.ProcessingInfoBase {
+        public class GetMetallicAIStatusResp : global::ProcessingInfoBase {
             
             /// <summary>
             /// false is also the default, so only isEnabledFieldSpecified tells a reported

@@ -10,7 +10,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(232657663)]
   [System.Xml.Serialization.XmlRootAttribute("EVGui_GetPrintConfigurationReq", Namespace="", IsNullable=false)]
-  public class GetPrintConfigurationReq : EVGuiMsg.ProcessingInfoBase {
+  public class GetPrintConfigurationReq : global::ProcessingInfoBase {
     
     /// <summary>
     /// This request has no fields of its own: asking for the settings needs nothing beyond what the

@@ -10,7 +10,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(233065871)]
   [System.Xml.Serialization.XmlRootAttribute("EVGui_GetPrintConfigurationResp", Namespace="", IsNullable=false)]
-  public class GetPrintConfigurationResp : EVGuiMsg.ProcessingInfoBase {
+  public class GetPrintConfigurationResp : global::ProcessingInfoBase {
     
     private EVGuiMsg.ErrorInfo errorField;
     

@@ -10,7 +10,7 @@ namespace EVGuiMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(218609149L)]
 	[System.Xml.Serialization.XmlRoot("EVGui_GetSVSMRelationListResp", Namespace="", IsNullable=false)]
-	public class GetSVSMRelationListResp : EVGuiMsg.ProcessingInfoBase {
+	public class GetSVSMRelationListResp : global::ProcessingInfoBase {
 
 		//Message field private data
 				private List<CvEntitiesMsg.StoragePolicyCopyEntity> spMirrorCopyListField;

@@ -25,7 +25,7 @@ namespace EVGuiMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(224926444)]
 	[System.Xml.Serialization.XmlRoot("EVGui_MediaTypeInfo", Namespace="", IsNullable=false)]
-	public class MediaTypeInfo : EVGuiMsg.ProcessingInfoBase
+	public class MediaTypeInfo : global::ProcessingInfoBase
 	{
 		[System.Xml.Serialization.XmlAttribute()]
 

@@ -9,7 +9,7 @@ namespace EVGuiMsg {
 	[ProtoContract]
 	[ProtoClass(229241676)]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_StoragePolicyCopyData", Namespace="", IsNullable=false)]
-	public class StoragePolicyCopyData : EVGuiMsg.ProcessingInfoBase {
+	public class StoragePolicyCopyData : global::ProcessingInfoBase {
         private long backedupDataSizeField;
 		
         private IdName spcopyField;
@@ -502,7 +502,7 @@ namespace EVGuiMsg {
     [ProtoContract]
     [ProtoClass(223374057)]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_StoragePolicySummaryResp", Namespace="", IsNullable=false)]
-	public class StoragePolicySummaryResp : EVGuiMsg.ProcessingInfoBase {
+	public class StoragePolicySummaryResp : global::ProcessingInfoBase {
 
         private System.Collections.Generic.List<EVGuiMsg.StoragePolicyCopyData> copydataField;
 

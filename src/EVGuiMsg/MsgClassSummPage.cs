@@ -15,7 +15,7 @@ namespace EVGuiMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(218105818L)]
   [System.Xml.Serialization.XmlRootAttribute("EVGui_SummPageGetMediaByGroup", Namespace="", IsNullable=false)]
-  public class SummPageGetMediaByGroup : EVGuiMsg.ProcessingInfoBase
+  public class SummPageGetMediaByGroup : global::ProcessingInfoBase
   {
       /// <summary>
       /// Each value has a public ...FieldSpecified flag beside it, so a 0 or null that was
@@ -603,7 +603,7 @@ namespace EVGuiMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(218105819L)]
   [System.Xml.Serialization.XmlRootAttribute("EVGui_SummPageGetIEPort", Namespace="", IsNullable=false)]
-  public class SummPageGetIEPort : EVGuiMsg.ProcessingInfoBase
+  public class SummPageGetIEPort : global::ProcessingInfoBase
   {
       private int numberOfExportsInProgressField;
       

@@ -10,7 +10,7 @@ namespace EVGuiMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(218105408)]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ArchGroupAndCopyInfo", Namespace="", IsNullable=false)]
-	public partial class ArchGroupAndCopyInfo : XmlManagedMsg.ProcessingInfoBase {
+	public partial class ArchGroupAndCopyInfo : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each field has a public ...FieldSpecified flag. The property setter raises it, and the
@@ -292,7 +292,7 @@ namespace EVGuiMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(218105409)]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_LibCopyAssociation", Namespace="", IsNullable=false)]
-	public partial class LibCopyAssociation : XmlManagedMsg.ProcessingInfoBase {
+	public partial class LibCopyAssociation : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Associates one library with its archive groups. Each entry in archGroupList pairs a
@@ -513,7 +513,7 @@ namespace EVGuiMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(218105410)]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_ArchGroupClientAssociation", Namespace="", IsNullable=false)]
-	public partial class ArchGroupClientAssociation : XmlManagedMsg.ProcessingInfoBase {
+	public partial class ArchGroupClientAssociation : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Associates one archive group with the clients tied to it.
@@ -745,7 +745,7 @@ namespace EVGuiMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(218105411)]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_DataAgingGetCopyByLibReq", Namespace="", IsNullable=false)]
-	public partial class DataAgingGetCopyByLibReq : XmlManagedMsg.ProcessingInfoBase {
+	public partial class DataAgingGetCopyByLibReq : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// A request for the copies held by the libraries whose uint ids are given in libraryList.

@@ -13,7 +13,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoClass(234020884)]
   [System.Xml.Serialization.XmlRoot("EVGui_PruneVolReconDangleVolEntry",Namespace="",IsNullable=false)]
   [Serializable]
-  public class PruneVolReconDangleVolEntry : XmlManagedMsg.ProcessingInfoBase {
+  public class PruneVolReconDangleVolEntry : global::ProcessingInfoBase {
     private System.Int32 adminJobIdField;
     /// <summary>
     /// Public so XmlSerializer can see it; the property setter is the only place in this class that

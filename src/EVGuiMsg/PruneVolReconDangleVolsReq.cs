@@ -12,7 +12,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoClass(231325481)]
   [System.Xml.Serialization.XmlRoot("EVGui_PruneVolReconDangleVolsReq",Namespace="",IsNullable=false)]
   [Serializable]
-  public class PruneVolReconDangleVolsReq : XmlManagedMsg.ProcessingInfoBase {
+  public class PruneVolReconDangleVolsReq : global::ProcessingInfoBase {
     private System.Collections.Generic.List<EVGuiMsg.PruneVolReconDangleVolEntry> listOfPruneVolReconDangleVolsField;
     /// <summary>
     /// Stays false when a null list is assigned through the field, but assigning null through the

@@ -12,7 +12,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoClass(225322661)]
   [System.Xml.Serialization.XmlRoot("EVGui_PruneVolReconDangleVolsResp",Namespace="",IsNullable=false)]
   [Serializable]
-  public class PruneVolReconDangleVolsResp : XmlManagedMsg.ProcessingInfoBase {
+  public class PruneVolReconDangleVolsResp : global::ProcessingInfoBase {
     private System.Collections.Generic.List<EVGuiMsg.PruneVolReconDangleVolEntry> listOfPruneVolReconDangleVolsField;
     /// <summary>
     /// Set only through the property setter, including when null is assigned.

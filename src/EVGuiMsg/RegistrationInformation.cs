@@ -96,7 +96,7 @@ namespace EVGuiMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492247)]
-        [XmlManagedMsg.ProtoMemberAttribute(1490486)]
+        [XmlManagedMsg.ProtoMember(1490486)]
         public CustomerAddress customerAddress {
             get {
                 return this.customerAddressField;
@@ -131,7 +131,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("BriviLor Id")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492242)]
-        [XmlManagedMsg.ProtoMemberAttribute(11270185)]
+        [XmlManagedMsg.ProtoMember(11270185)]
         public int brivilorId {
             get {
                 return this.brivilorIdField;
@@ -153,7 +153,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("Company Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492245)]
-        [XmlManagedMsg.ProtoMemberAttribute(11510952)]
+        [XmlManagedMsg.ProtoMember(11510952)]
         public string companyName {
             get {
                 return this.companyNameField;
@@ -175,7 +175,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("IP Address")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492243)]
-        [XmlManagedMsg.ProtoMemberAttribute(6642893)]
+        [XmlManagedMsg.ProtoMember(6642893)]
         public string ipAddress {
             get {
                 return this.ipAddressField;
@@ -197,7 +197,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("Brivilor Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492241)]
-        [XmlManagedMsg.ProtoMemberAttribute(9493017)]
+        [XmlManagedMsg.ProtoMember(9493017)]
         public string brivilorName {
             get {
                 return this.brivilorNameField;
@@ -219,7 +219,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("Description")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492249)]
-        [XmlManagedMsg.ProtoMemberAttribute(3507196)]
+        [XmlManagedMsg.ProtoMember(3507196)]
         public string description {
             get {
                 return this.descriptionField;
@@ -244,7 +244,7 @@ namespace EVGuiMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492244)]
-        [XmlManagedMsg.ProtoMemberAttribute(10964873)]
+        [XmlManagedMsg.ProtoMember(10964873)]
         public CustomerName customerName {
             get {
                 return this.customerNameField;
@@ -266,7 +266,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("e-Mail Address")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492248)]
-        [XmlManagedMsg.ProtoMemberAttribute(2810040)]
+        [XmlManagedMsg.ProtoMember(2810040)]
         public string emailAddress {
             get {
                 return this.emailAddressField;
@@ -292,7 +292,7 @@ namespace EVGuiMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492251)]
-        [XmlManagedMsg.ProtoMemberAttribute(14396169)]
+        [XmlManagedMsg.ProtoMember(14396169)]
         public uint majorbrandid {
             get {
                 return this.majorbrandidField;
@@ -319,7 +319,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("Password")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492254)]
-        [XmlManagedMsg.ProtoMemberAttribute(9026203)]
+        [XmlManagedMsg.ProtoMember(9026203)]
         public byte[] password {
             get {
                 return this.passwordField;
@@ -343,7 +343,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("Phone Number")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492246)]
-        [XmlManagedMsg.ProtoMemberAttribute(14989911)]
+        [XmlManagedMsg.ProtoMember(14989911)]
         public string phoneNumber {
             get {
                 return this.phoneNumberField;
@@ -364,7 +364,7 @@ namespace EVGuiMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492250)]
-        [XmlManagedMsg.ProtoMemberAttribute(7876267)]
+        [XmlManagedMsg.ProtoMember(7876267)]
         public uint minibrandid {
             get {
                 return this.minibrandidField;
@@ -385,7 +385,7 @@ namespace EVGuiMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492253)]
-        [XmlManagedMsg.ProtoMemberAttribute(3189384)]
+        [XmlManagedMsg.ProtoMember(3189384)]
         public uint ccinstalltime {
             get {
                 return this.ccinstalltimeField;
@@ -406,7 +406,7 @@ namespace EVGuiMsg {
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492252)]
-        [XmlManagedMsg.ProtoMemberAttribute(9663209)]
+        [XmlManagedMsg.ProtoMember(9663209)]
         public string ccguid {
             get {
                 return this.ccguidField;
@@ -431,7 +431,7 @@ namespace EVGuiMsg {
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492255)]
-        [XmlManagedMsg.ProtoMemberAttribute(16128844)]
+        [XmlManagedMsg.ProtoMember(16128844)]
         public bool isRegistered {
             get {
                 return this.isRegisteredField;
@@ -453,7 +453,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute("Activation Code")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996492902)]
-        [XmlManagedMsg.ProtoMemberAttribute(14166051)]
+        [XmlManagedMsg.ProtoMember(14166051)]
         public string activationCode {
             get {
                 return this.activationCodeField;
@@ -745,7 +745,7 @@ namespace EVGuiMsg {
         /// <summary>
         /// Maps a property name to its field id. The comparison is ordinal and case-sensitive, so
         /// "CompanyName" does not match and goes to the base class. Each id here must equal the one
-        /// in that property's ProtoMemberAttribute.
+        /// in that property's ProtoMember.
         /// </summary>
         public override int getNameToFieldId(string fieldName) {
             switch (fieldName) {

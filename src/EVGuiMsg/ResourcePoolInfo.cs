@@ -6,7 +6,7 @@ namespace EVGuiMsg {
 	[global::System.SerializableAttribute()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(232423736)]
-	public partial class ResourcePoolInfo : global::EVGuiMsg.ProcessingInfoBase {
+	public partial class ResourcePoolInfo : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Every property is backed by a private field paired with a public "Specified" flag. The

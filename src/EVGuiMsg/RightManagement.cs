@@ -7,7 +7,7 @@ namespace EVGuiMsg {
     /// Right Management Configurations
     /// </summary>
     [global::System.Serializable, global::XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(230935126)]
+    [XmlManagedMsg.ProtoClass(230935126)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_RightManagementService", Namespace = "", IsNullable = false)]
     public partial class RightManagementService : ProcessingInfoBase{
         private string rmsSMTPAddressField;
@@ -192,7 +192,7 @@ namespace EVGuiMsg {
     /// De-Duplication and other performance related configuration.
     /// </summary>
     [global::System.Serializable, global::XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(232855746)]
+    [XmlManagedMsg.ProtoClass(232855746)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_DeDuplicationProperty", Namespace = "", IsNullable = false)]
     public partial class DeDuplicationProperty : ProcessingInfoBase{
         private int cacheBufferSizeField = 4096;
@@ -439,7 +439,7 @@ namespace EVGuiMsg {
 
 
     [global::System.Serializable, global::XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(220188508)]
+    [XmlManagedMsg.ProtoClass(220188508)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_ContentIndexingProperties", Namespace = "", IsNullable = false)]
     public partial class ContentIndexingProperties : ProcessingInfoBase{
         private string webserviceURLField;

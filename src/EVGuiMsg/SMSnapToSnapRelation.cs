@@ -10,7 +10,7 @@ namespace EVGuiMsg {
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(223042661L)]
 	[System.Xml.Serialization.XmlRoot("EVGui_SMSnapToSnapRelation", Namespace="", IsNullable=false)]
-	public class SMSnapToSnapRelation : EVGuiMsg.ProcessingInfoBase {
+	public class SMSnapToSnapRelation : global::ProcessingInfoBase {
 
 		//Message field private data
 				private int relationTypeField;

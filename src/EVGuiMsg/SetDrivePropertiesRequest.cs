@@ -25,7 +25,7 @@ namespace EVGuiMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(223112276)]
 	[System.Xml.Serialization.XmlRoot("EVGui_SetDrivePropertiesRequest", Namespace="", IsNullable=false)]
-	public class SetDrivePropertiesRequest : EVGuiMsg.ProcessingInfoBase
+	public class SetDrivePropertiesRequest : global::ProcessingInfoBase
 	{
         [XmlManagedMsg.LocaleMsg(messageId = 1996493136)]
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

@@ -12,7 +12,7 @@ namespace EVGuiMsg
         [System.Xml.Serialization.XmlRootAttribute("EVGui_SetMetallicAIStatus", Namespace="", IsNullable=false)]
         [ProtoContract]
         [ProtoClass(224625083)]
-        public class SetMetallicAIStatus : EVGuiMsg.ProcessingInfoBase {
+        public class SetMetallicAIStatus : global::ProcessingInfoBase {
             
             /// <summary>
             /// Defaults to false, so a request whose enable was never assigned still reads false;

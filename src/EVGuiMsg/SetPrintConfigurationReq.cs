@@ -10,7 +10,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(233882995)]
   [System.Xml.Serialization.XmlRootAttribute("EVGui_SetPrintConfigurationReq", Namespace="", IsNullable=false)]
-  public class SetPrintConfigurationReq : EVGuiMsg.ProcessingInfoBase {
+  public class SetPrintConfigurationReq : global::ProcessingInfoBase {
     
     /// <summary>
     /// The nested details travel as an element and opType as an attribute; each has its own

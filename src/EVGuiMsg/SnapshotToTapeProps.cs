@@ -10,7 +10,7 @@ namespace EVGuiMsg {
 	[global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass(225299631)]
 	[global::System.Xml.Serialization.XmlRootAttribute("EVGui_SnapshotToTapeProps", Namespace="", IsNullable=false)]
-	public class SnapshotToTapeProps : global::EVGuiMsg.ProcessingInfoBase {
+	public class SnapshotToTapeProps : global::ProcessingInfoBase {
 
 		/// <summary>
 		/// Starts at 30 to match the DefaultValueAttribute below. The Specified flag stays false

@@ -9,7 +9,7 @@ namespace EVGuiMsg{
   [System.Xml.Serialization.XmlRoot("EVGui_StoragePolicyAggregationDetails", Namespace="", IsNullable=false)]
   [ProtoContract]
   [ProtoClass(226056013L)]
-  public partial class StoragePolicyAggregationDetails : XmlManagedMsg.ProcessingInfoBase{
+  public partial class StoragePolicyAggregationDetails : global::ProcessingInfoBase{
     private int totalMinorJobsField;
     /// <summary>
     /// Each public ...FieldSpecified flag starts false and becomes true on the first assignment

@@ -14,7 +14,7 @@ namespace EVGuiMsg {
     [Serializable]
     [XmlManagedMsg.ProtoClass(228181933)]
     [XmlManagedMsg.ProtoContract]
-    public class StoragePolicyJobsData : EVGuiMsg.ProcessingInfoBase {
+    public class StoragePolicyJobsData : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value has a public Specified flag alongside it, which records whether the value was

@@ -8,7 +8,7 @@ namespace EVGuiMsg {
 	[ProtoContract()]
 	[ProtoClass(231487707)]
 	[XmlRoot("EVGui_StoragePolicyJobsSummaryReq",Namespace="",IsNullable=false)]
-	public class StoragePolicyJobsSummaryReq : EVGuiMsg.ProcessingInfoBase {
+	public class StoragePolicyJobsSummaryReq : global::ProcessingInfoBase {
 		private EVGuiMsg.SPReportType reportTypeField;
 		/// <summary>
 		/// Each Specified flag starts false and is set only by the property setter. An explicit

@@ -9,7 +9,7 @@ namespace EVGuiMsg
 	[global::XmlManagedMsg.ProtoContract]
 	[global::System.Xml.Serialization.XmlRootAttribute("EVGui_StoragePoolNodeDetails", Namespace="", IsNullable=false)]
 	[global::XmlManagedMsg.ProtoClass((long)227088457)]
-	public class StoragePoolNodeDetails : global::EVGuiMsg.ProcessingInfoBase
+	public class StoragePoolNodeDetails : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Emitted as repeated child elements named ddbStoreIdList, one per int. This field and

@@ -11,7 +11,7 @@ namespace EVGuiMsg
 	[XmlManagedMsg.ProtoClass(218105815L)]
 	[Serializable ]
 	[System.Xml.Serialization.XmlRootAttribute("EVGui_SummPageGetMediaInLibrary", Namespace="", IsNullable=false)]
-	public class SummPageGetMediaInLibrary : EVGuiMsg.ProcessingInfoBase
+	public class SummPageGetMediaInLibrary : global::ProcessingInfoBase
 	{
 		 private int numOfCleaningMediaField;
 		 /// <summary>

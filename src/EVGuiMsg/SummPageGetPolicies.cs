@@ -13,7 +13,7 @@ namespace EVGuiMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(218105826)]
-    public class SummPageGetPolicies : XmlManagedMsg.ProcessingInfoBase {
+    public class SummPageGetPolicies : global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the count itself. Whether it was assigned is tracked only by

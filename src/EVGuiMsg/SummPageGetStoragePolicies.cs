@@ -13,7 +13,7 @@ namespace EVGuiMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(218105827)]
-    public class SummPageGetStoragePolicies : XmlManagedMsg.ProcessingInfoBase {
+    public class SummPageGetStoragePolicies : global::ProcessingInfoBase {
         
         private int numberOfRegularPoliciesField;
         

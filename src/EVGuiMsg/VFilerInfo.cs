@@ -6,7 +6,7 @@ namespace EVGuiMsg {
 	[global::System.SerializableAttribute()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(228690062)]
-	public partial class VFilerInfo : global::EVGuiMsg.ProcessingInfoBase {
+	public partial class VFilerInfo : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each field has a value and a public Specified flag, as in ResourcePoolInfo. The setter

@@ -13,7 +13,7 @@ namespace EVGuiMsg
         [System.Xml.Serialization.XmlRootAttribute("EVGui_VaultTrackerOperationInfo", Namespace="", IsNullable=false)]
         [ProtoContract]
         [ProtoClass(227127183)]
-        public class VaultTrackerOperationInfo : EVGuiMsg.ProcessingInfoBase {
+        public class VaultTrackerOperationInfo : global::ProcessingInfoBase {
             
             /// <summary>
             /// Kept as a backing field so the setter can mark it specified; assigning the field

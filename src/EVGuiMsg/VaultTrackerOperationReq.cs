@@ -12,7 +12,7 @@ namespace EVGuiMsg
         [System.Xml.Serialization.XmlRootAttribute("EVGui_VaultTrackerOperationReq", Namespace="", IsNullable=false)]
         [ProtoContract]
         [ProtoClass(234098077)]
-        public class VaultTrackerOperationReq : EVGuiMsg.ProcessingInfoBase {
+        public class VaultTrackerOperationReq : global::ProcessingInfoBase {
             
             /// <summary>
             /// Each entry is serialized as its own "vtActionList" element; a null list and an empty

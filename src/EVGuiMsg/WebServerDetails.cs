@@ -10,7 +10,7 @@ namespace EVGuiMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(228911787)]
   [System.Xml.Serialization.XmlRootAttribute("EVGui_WebServerDetails", Namespace="", IsNullable=false)]
-  public class WebServerDetails : EVGuiMsg.ProcessingInfoBase {
+  public class WebServerDetails : global::ProcessingInfoBase {
     
     /// <summary>
     /// Every field below pairs with a public "Specified" flag; the XmlSerializer writes the member

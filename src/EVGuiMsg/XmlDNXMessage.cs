@@ -11,7 +11,7 @@ namespace EVGuiMsg{
 [ProtoContract()]
 [ProtoClass(223490020)]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_VMStoragePolicyInfo", Namespace="", IsNullable=false)]
-public class VMStoragePolicyInfo : EVGuiMsg.ProcessingInfoBase {
+public class VMStoragePolicyInfo : global::ProcessingInfoBase {
   private bool isDefaultField;
   public bool isDefaultFieldSpecified = false;
   private String descriptionField;
@@ -348,7 +348,7 @@ namespace EVGuiMsg{
 [ProtoContract()]
 [ProtoClass(218170692)]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_VMFilters", Namespace="", IsNullable=false)]
-public class VMFilters : EVGuiMsg.ProcessingInfoBase {
+public class VMFilters : global::ProcessingInfoBase {
   private String bootModeField;
   public bool bootModeFieldSpecified = false;
   private String architectureField;
@@ -608,7 +608,7 @@ namespace EVGuiMsg{
 [ProtoContract()]
 [ProtoClass(234664850)]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_VirtualMachineDestination", Namespace="", IsNullable=false)]
-public class VirtualMachineDestination : EVGuiMsg.ProcessingInfoBase {
+public class VirtualMachineDestination : global::ProcessingInfoBase {
   /// <summary>
   /// Field id 975914 is also used by BrowseInventory for a field of the same name and type.
   /// </summary>
@@ -855,7 +855,7 @@ namespace EVGuiMsg{
 [ProtoContract()]
 [ProtoClass(225510866)]
 [System.Xml.Serialization.XmlRootAttribute("EVGui_BrowseInventory", Namespace="", IsNullable=false)]
-public class BrowseInventory : EVGuiMsg.ProcessingInfoBase {
+public class BrowseInventory : global::ProcessingInfoBase {
   /// <summary>
   /// Uses the same id 975914 as VirtualMachineDestination.inventoryInfo, so id-based lookups
   /// resolve the same way in both classes.

@@ -11,7 +11,7 @@ namespace EVGuiMsg {
 	//----------------------------class EVGui_GPUpdates
 	//
 	[Serializable, XmlRoot("EVGui_GPUpdates", Namespace="", IsNullable = false), ProtoContract, ProtoClass(228083617)]
-	public class GPUpdates : EVGuiMsg.ProcessingInfoBase {
+	public class GPUpdates : global::ProcessingInfoBase {
 		private List<string> hotfixField;
 		public bool hotfixFieldSpecified;
 		[XmlElement("hotfix", Form=System.Xml.Schema.XmlSchemaForm.Unqualified),List("String"),LocaleMsg(messageId=1996493102), ProtoMember(13269160)]
@@ -162,7 +162,7 @@ namespace EVGuiMsg {
 	//----------------------------class EVGui_GUIPatchingResp
 	//
 	[Serializable, XmlRoot("EVGui_GUIPatchingResp", Namespace="", IsNullable = false), ProtoContract, ProtoClass(221560389)]
-	public class GUIPatchingResp : EVGuiMsg.ProcessingInfoBase {
+	public class GUIPatchingResp : global::ProcessingInfoBase {
 		private List<string> filesToAddField;
 		public bool filesToAddFieldSpecified;
 		private List<string> filesToDeleteField;
@@ -412,7 +412,7 @@ namespace EVGuiMsg {
 	//----------------------------class EVGui_GPDownloadReq
 	//
 	[Serializable, XmlRoot("EVGui_GPDownloadReq", Namespace="", IsNullable = false), ProtoContract, ProtoClass(219377229)]
-	public class GPDownloadReq : EVGuiMsg.ProcessingInfoBase {
+	public class GPDownloadReq : global::ProcessingInfoBase {
 		/// <summary>
 		/// filesToAdd and version use the same ids (3761135 and 16063704) as in GUIPatchingResp, so
 		/// one id means the same field name in both messages.
@@ -599,7 +599,7 @@ namespace EVGuiMsg {
 	//----------------------------class EVGui_MMConfigurationLockUnlock
 	//
 	[Serializable, XmlRoot("EVGui_MMConfigurationLockUnlock", Namespace="", IsNullable = false), ProtoContract, ProtoClass(219665445)]
-	public class MMConfigurationLockUnlock : EVGuiMsg.ProcessingInfoBase {
+	public class MMConfigurationLockUnlock : global::ProcessingInfoBase {
 		private long sessionIdField;
 		public bool sessionIdFieldSpecified;
 		private MMConfigurationLockType lockTypeField;
@@ -778,7 +778,7 @@ namespace EVGuiMsg {
 	//----------------------------class EVGui_MMConfigurationLockUnlockReq
 	//
 	[Serializable, XmlRoot("EVGui_MMConfigurationLockUnlockReq", Namespace="", IsNullable = false), ProtoContract, ProtoClass(234470969)]
-	public class MMConfigurationLockUnlockReq : EVGuiMsg.ProcessingInfoBase {
+	public class MMConfigurationLockUnlockReq : global::ProcessingInfoBase {
 		private MMConfigurationLockUnlock configLockUnlockField;
 		public bool configLockUnlockFieldSpecified;
 		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified),LocaleMsg(messageId=1996493114), ProtoMember(227633)]

@@ -10,7 +10,7 @@ namespace EVGuiMsg {
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(218105433)]
     [System.Xml.Serialization.XmlRootAttribute("EVGui_GetCCMExportInfo", Namespace="", IsNullable=false)]
-    public class GetCCMExportInfo : EVGuiMsg.ProcessingInfoBase {
+    public class GetCCMExportInfo : global::ProcessingInfoBase {
         
         private CommonMsg.UserPassword userInfoField;
 
@@ -644,7 +644,7 @@ namespace EVGuiMsg {
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(234811725)]
     [global::System.Xml.Serialization.XmlRootAttribute("EVGui_ESXServer", Namespace="", IsNullable=false)]
-    public class ESXServer : EVGuiMsg.ProcessingInfoBase {
+    public class ESXServer : global::ProcessingInfoBase {
         
         /// <summary>
         /// Held as raw bytes and sent as an XML attribute under the Password marker. XmlSerializer

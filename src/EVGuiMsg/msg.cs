@@ -24,7 +24,7 @@ namespace EVGuiMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996490713u)]
-        [XmlManagedMsg.ProtoMemberAttribute(3465869u)]
+        [XmlManagedMsg.ProtoMember(3465869u)]
         public Header header {
             get {
                 return this.headerField;
@@ -45,7 +45,7 @@ namespace EVGuiMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996490714u)]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824u)]
+        [XmlManagedMsg.ProtoMember(12898824u)]
         public ErrorInfo error {
             get {
                 return this.errorField;
@@ -274,7 +274,7 @@ namespace EVGuiMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996490715u)]
-        [XmlManagedMsg.ProtoMemberAttribute(14553109u)]
+        [XmlManagedMsg.ProtoMember(14553109u)]
         public ClientDetail fromClient {
             get {
                 return this.fromClientField;
@@ -441,7 +441,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute(text="Connections from Group/Client")]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996490716u)]
-        [XmlManagedMsg.ProtoMemberAttribute(5498406u)]
+        [XmlManagedMsg.ProtoMember(5498406u)]
         public ClientDetail toClient {
             get {
                 return this.toClientField;
@@ -457,7 +457,7 @@ namespace EVGuiMsg {
         [XmlManagedMsg.TextAttribute(text="State")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsgAttribute(messageId=1996490717u)]
-        [XmlManagedMsg.ProtoMemberAttribute(3575610u)]
+        [XmlManagedMsg.ProtoMember(3575610u)]
         public RestrictionType type {
             get {
                 return this.typeField;

@@ -15,7 +15,7 @@ namespace EvveTix {
         [ProtoContract]
         [ProtoClass(212863461)]
         [global::System.Xml.Serialization.XmlRootAttribute("RenreNex_ActiveDirectoryComparisonOption", Namespace="", IsNullable=false)]
-        public class ActiveDirectoryComparisonOption : EvveTix.ProcessingInfoBase {
+        public class ActiveDirectoryComparisonOption : global::ProcessingInfoBase {
             /// <summary>
             /// Backing fields come in pairs: the value and a flag that only the public setter turns
             /// on. Nothing in this class clears a flag, so once set, a field stays reported as

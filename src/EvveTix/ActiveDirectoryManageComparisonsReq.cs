@@ -14,7 +14,7 @@ namespace EvveTix
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(212603904)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ActiveDirectoryManageComparisonsReq", Namespace="", IsNullable=false)]
-public class ActiveDirectoryManageComparisonsReq : XmlManagedMsg.ProcessingInfoBase{
+public class ActiveDirectoryManageComparisonsReq : global::ProcessingInfoBase{
 
     private ActiveDirectoryComparisonOption adCompareOptionsField;
 

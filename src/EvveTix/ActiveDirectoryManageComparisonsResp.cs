@@ -14,7 +14,7 @@ namespace EvveTix
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(215379118)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ActiveDirectoryManageComparisonsResp", Namespace="", IsNullable=false)]
-public class ActiveDirectoryManageComparisonsResp : XmlManagedMsg.ProcessingInfoBase{
+public class ActiveDirectoryManageComparisonsResp : global::ProcessingInfoBase{
 
     /// <summary>
     /// The int codes default to 0 when unset, so 0 cannot be read as "no error" without checking

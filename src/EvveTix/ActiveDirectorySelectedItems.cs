@@ -15,7 +15,7 @@ namespace EvveTix
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(217165630)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ActiveDirectorySelectedItems", Namespace="", IsNullable=false)]
-public class ActiveDirectorySelectedItems : XmlManagedMsg.ProcessingInfoBase{
+public class ActiveDirectorySelectedItems : global::ProcessingInfoBase{
 
     private System.Collections.Generic.List<string> sourceItemField;
 

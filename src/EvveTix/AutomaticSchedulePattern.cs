@@ -11,7 +11,7 @@ namespace EvveTix
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(210294638L)]
     [global::System.Xml.Serialization.XmlRootAttribute("TMMsg_AutomaticSchedulePattern", Namespace="", IsNullable=false)]
-    public class AutomaticSchedulePattern : global::EvveTix.ProcessingInfoBase
+    public class AutomaticSchedulePattern : global::ProcessingInfoBase
     {
         /// <summary>
         /// Starts at 4 to agree with the DefaultValue(4) on maxBackupInterval. The specified flag

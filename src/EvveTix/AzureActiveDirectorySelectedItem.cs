@@ -15,7 +15,7 @@ namespace EvveTix
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(204311558)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_AzureActiveDirectorySelectedItem", Namespace="", IsNullable=false)]
-public class AzureActiveDirectorySelectedItem : XmlManagedMsg.ProcessingInfoBase{
+public class AzureActiveDirectorySelectedItem : global::ProcessingInfoBase{
 
     private string sourceObjectTypeField;
 

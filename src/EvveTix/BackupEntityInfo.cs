@@ -14,7 +14,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(216915635)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BackupEntityInfo", Namespace="", IsNullable=false)]
-    public class BackupEntityInfo : EvveTix.ProcessingInfoBase
+    public class BackupEntityInfo : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(214790641)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_BackupEntityInfoList", Namespace="", IsNullable=false)]
-    public class BackupEntityInfoList : EvveTix.ProcessingInfoBase
+    public class BackupEntityInfoList : global::ProcessingInfoBase
     {
         
         /// <summary>

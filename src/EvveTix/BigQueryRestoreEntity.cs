@@ -9,7 +9,7 @@ namespace EvveTix {
     [Serializable]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(203089193)]
-    public class BigQueryRestoreEntity : EvveTix.ProcessingInfoBase {
+    public class BigQueryRestoreEntity : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each string field has a companion Specified flag; the flag, not a null check, records

@@ -9,7 +9,7 @@ namespace EvveTix {
     [Serializable]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(208279001)]
-    public class BigQueryRestoreItem : EvveTix.ProcessingInfoBase {
+    public class BigQueryRestoreItem : global::ProcessingInfoBase {
         
         /// <summary>
         /// The source and target tables are held as nested entities, each with its own

@@ -7,11 +7,11 @@ using XmlManagedMsg;
 namespace EvveTix
 {
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(207133351L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(207133351L)]
 [XmlManagedMsg.StoredProcedureAttribute(name="CCM_GetAnswer")]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCMAnswerFileOptionsReq", Namespace="", IsNullable=false)]
-public partial class CCMAnswerFileOptionsReq : XmlManagedMsg.ProcessingInfoBase
+public partial class CCMAnswerFileOptionsReq : global::ProcessingInfoBase
 {
     
 
@@ -116,9 +116,9 @@ switch (fieldId % 10)
     {
       switch (attributeName)
       { case AttributeEnum.ProtoContract :
-          return new ProtoContractAttribute();
+          return new ProtoContract();
         case AttributeEnum.ProtoClass :
-          return new ProtoClassAttribute(207133351);
+          return new ProtoClass(207133351);
         case AttributeEnum.SerializableAttribute :
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute :

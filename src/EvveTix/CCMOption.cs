@@ -14,7 +14,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(205984450)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCMOption", Namespace = "", IsNullable = false)]
-    public class CCMOption : XmlManagedMsg.ProcessingInfoBase
+    public class CCMOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each option field has a matching Specified flag. The flag records whether a caller

@@ -14,7 +14,7 @@ namespace EvveTix {
     [ProtoContract()]
     [ProtoClass(203234210)]
     [XmlRootAttribute("TMMsg_CapacityBasedLicUsageInfo", Namespace="", IsNullable=false)]
-    public class CapacityBasedLicUsageInfo : EvveTix.ProcessingInfoBase {
+    public class CapacityBasedLicUsageInfo : global::ProcessingInfoBase {
         /// <summary>
         /// Each xxxFieldSpecified flag is set only by the matching public setter. Nothing in this
         /// class ever clears a flag once it is set.

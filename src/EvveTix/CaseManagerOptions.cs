@@ -6,7 +6,7 @@ namespace EvveTix
 	[global::System.Xml.Serialization.XmlRootAttribute("TMMsg_CaseManagerOptions", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(210514337L)]
-	public class CaseManagerOptions : global::EvveTix.ProcessingInfoBase
+	public class CaseManagerOptions : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Each value field is paired with a Specified flag. Only the public setters raise a flag

@@ -8,10 +8,10 @@ using CvEntitiesMsg;
 namespace EvveTix
 {
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(204917789L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(204917789L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ClientAnswerPerBrivilorId", Namespace="", IsNullable=false)]
-public partial class ClientAnswerPerBrivilorId : XmlManagedMsg.ProcessingInfoBase
+public partial class ClientAnswerPerBrivilorId : global::ProcessingInfoBase
 {
     
   private System.Collections.Generic.List<ClientAnswer> clientAnswersField;
@@ -25,7 +25,7 @@ public partial class ClientAnswerPerBrivilorId : XmlManagedMsg.ProcessingInfoBas
   [System.Xml.Serialization.XmlElementAttribute("clientAnswers", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
   [XmlManagedMsg.ListAttribute("EvveTix.ClientAnswer")]
   [XmlManagedMsg.LocaleMsgAttribute(messageId=1744832135L)]
-  [XmlManagedMsg.ProtoMemberAttribute(9081386L)]
+  [XmlManagedMsg.ProtoMember(9081386L)]
   public System.Collections.Generic.List<ClientAnswer> clientAnswers {
       get { return this.clientAnswersField; }
       set { this.clientAnswersField = value; this.clientAnswersFieldSpecified = true; }
@@ -39,7 +39,7 @@ public partial class ClientAnswerPerBrivilorId : XmlManagedMsg.ProcessingInfoBas
   
   [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
   [XmlManagedMsg.LocaleMsgAttribute(messageId=1744832134L)]
-  [XmlManagedMsg.ProtoMemberAttribute(13718441L)]
+  [XmlManagedMsg.ProtoMember(13718441L)]
   public CvEntitiesMsg.BriviLorEntity sourceBrivilor {
       get { return this.sourceBrivilorField; }
       set { this.sourceBrivilorField = value; this.sourceBrivilorFieldSpecified = true; }
@@ -202,7 +202,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             { case AttributeEnum.LocaleMsgAttribute :
                 return new LocaleMsgAttribute() { messageId = 1744832134 };
               case AttributeEnum.ProtoMember :
-                return new ProtoMemberAttribute(13718441);
+                return new ProtoMember(13718441);
               case AttributeEnum.XmlElementAttribute :
                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
               default:
@@ -222,7 +222,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
               case AttributeEnum.LocaleMsgAttribute :
                 return new LocaleMsgAttribute() { messageId = 1744832135 };
               case AttributeEnum.ProtoMember :
-                return new ProtoMemberAttribute(9081386);
+                return new ProtoMember(9081386);
               default:
                 return null;
             } 
@@ -235,9 +235,9 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
       switch (attributeName)
       { case AttributeEnum.ProtoContract :
-          return new ProtoContractAttribute();
+          return new ProtoContract();
         case AttributeEnum.ProtoClass :
-          return new ProtoClassAttribute(204917789);
+          return new ProtoClass(204917789);
         case AttributeEnum.SerializableAttribute :
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute :

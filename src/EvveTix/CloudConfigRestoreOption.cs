@@ -7,7 +7,7 @@ namespace EvveTix
 /// </summary>
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract]
-[XmlManagedMsg.ProtoClassAttribute(212393004)]
+[XmlManagedMsg.ProtoClass(212393004)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_CloudConfigRestoreOption", Namespace="", IsNullable=false)]
 public class CloudConfigRestoreOption : ProcessingInfoBase
 {

@@ -13,7 +13,7 @@ namespace EvveTix
     [global::XmlManagedMsg.ProtoContract]
     [global::XmlManagedMsg.ProtoClass(215893790)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ContentIndexingOption", Namespace = "", IsNullable = false)]
-    public class ContentIndexingOption : global::EvveTix.ProcessingInfoBase
+    public class ContentIndexingOption : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -17,7 +17,7 @@ namespace EvveTix {
 [XmlManagedMsg.ProtoClass(201342007)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_DashBoardInfoOption", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
-public class DashBoardInfoOption : EvveTix.ProcessingInfoBase {
+public class DashBoardInfoOption : global::ProcessingInfoBase {
     
     /// <summary>
     /// Assigning through the creator property sets creatorFieldSpecified to true, even when the

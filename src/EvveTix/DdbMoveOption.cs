@@ -14,7 +14,7 @@ namespace EvveTix
     [ProtoContract]
     [ProtoClass(206662920L)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_DdbMoveOption", Namespace="", IsNullable=false)]
-    public class DdbMoveOption : global::EvveTix.ProcessingInfoBase
+    public class DdbMoveOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every field is paired with a Specified flag. Only the public setter raises the flag, so

@@ -12,7 +12,7 @@ namespace EvveTix
 	/// here; workloadIds is the only list field.
 	/// </summary>
 	[System.Serializable(), XmlManagedMsg.ProtoContract(), ProtoClass((int)217126157), System.Xml.Serialization.XmlRoot("TMMsg_Entitlement", Namespace = "", IsNullable = false)]
-	public class Entitlement : EvveTix.ProcessingInfoBase
+	public class Entitlement : global::ProcessingInfoBase
 	{
 
 		/// <summary>

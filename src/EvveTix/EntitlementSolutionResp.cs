@@ -12,7 +12,7 @@ namespace EvveTix
 	/// </summary>
 	[System.Serializable(), XmlManagedMsg.ProtoContract(), ProtoClass((int)213579414), System.Xml.Serialization.XmlRoot("TMMsg_EntitlementSolutionResp", Namespace = "",
 	IsNullable = false)]
-	public class EntitlementSolutionResp : EvveTix.ProcessingInfoBase
+	public class EntitlementSolutionResp : global::ProcessingInfoBase
 	{
 
 		private int solutionIdField;

@@ -14,7 +14,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(212118718)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_MountPathMap", Namespace="", IsNullable=false)]
-    public class MountPathMap : XmlManagedMsg.ProcessingInfoBase
+    public class MountPathMap : global::ProcessingInfoBase
     {
         DorreTo.MountPathEntity sourceMountPathField;
         bool sourceMountPathFieldSpecified;
@@ -466,7 +466,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(204329020)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_SetAnswerFile", Namespace="", IsNullable=false)]
-    public class SetAnswerFile : XmlManagedMsg.ProcessingInfoBase
+    public class SetAnswerFile : global::ProcessingInfoBase
     {
         System.Collections.Generic.List<MountPathPerBrivilorId> mountPathMapField;
         bool mountPathMapFieldSpecified;

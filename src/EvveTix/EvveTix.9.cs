@@ -5,7 +5,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(208204683)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCSTableRowUpdates", Namespace="", IsNullable=false)]
-    public class CCSTableRowUpdates : EvveTix.ProcessingInfoBase {
+    public class CCSTableRowUpdates : global::ProcessingInfoBase {
         private System.Collections.Generic.List<EvveTix.ClientConfigTableChangeInfo> TMMsg_ClientConfigTableChangeInfoField;
         private bool TMMsg_ClientConfigTableChangeInfoFieldSpecified;
 
@@ -219,7 +219,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(217578671)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCSTableUpdates", Namespace="", IsNullable=false)]
-    public class CCSTableUpdates : EvveTix.ProcessingInfoBase {
+    public class CCSTableUpdates : global::ProcessingInfoBase {
         /// <summary>
         /// Each value field is paired with a flag that records whether it was ever assigned, since
         /// null or a default value alone cannot tell absent from present.
@@ -539,7 +539,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(201346707)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCSTableHashData", Namespace="", IsNullable=false)]
-    public class CCSTableHashData : EvveTix.ProcessingInfoBase {
+    public class CCSTableHashData : global::ProcessingInfoBase {
         /// <summary>
         /// offset is an int, so an unset offset still reads as 0; only isoffsetSet tells an absent
         /// value from a zero.
@@ -760,7 +760,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(202291017)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CCSTableHash", Namespace="", IsNullable=false)]
-    public class CCSTableHash : EvveTix.ProcessingInfoBase {
+    public class CCSTableHash : global::ProcessingInfoBase {
         /// <summary>
         /// bytes and type are value types: when unset they read as 0 and as the enum's default, so
         /// their is...Set flags are the only sign of whether they are present.

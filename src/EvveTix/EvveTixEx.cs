@@ -10,7 +10,7 @@ namespace EvveTix
 [System.Serializable]//序列化接口
 [ProtoContract]
 [ProtoClass(216158766)]
-public class CommServDBInfo: EvveTix.ProcessingInfoBase{
+public class CommServDBInfo: global::ProcessingInfoBase{
    
    private string csNameField;
    
@@ -374,7 +374,7 @@ public class CommServDBInfo: EvveTix.ProcessingInfoBase{
 [System.Serializable]//序列化接口
 [ProtoContract]
 [ProtoClass(204509066)]
-public class SqlLinkedServer: EvveTix.ProcessingInfoBase{
+public class SqlLinkedServer: global::ProcessingInfoBase{
    
    private string sqlServerNameField;
    

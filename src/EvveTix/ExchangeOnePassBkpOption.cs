@@ -8,7 +8,7 @@ namespace EvveTix
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ExchangeOnePassBkpOption", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(205014824)]
-    public partial class ExchangeOnePassBkpOption : global::EvveTix.ProcessingInfoBase
+    public partial class ExchangeOnePassBkpOption : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -14,7 +14,7 @@ namespace EvveTix {
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_ExchangeStubRehydration", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(202898898L)]
 	[XmlManagedMsg.ProtoContract()]
-	public class ExchangeStubRehydration : CvDotNetCore.XmlDNXMessage.ProcessingInfoBase {
+	public class ExchangeStubRehydration : global::ProcessingInfoBase {
 		
 		/// <remarks/>
 		[System.Xml.Serialization.XmlAttributeAttribute()]

@@ -14,7 +14,7 @@ namespace EvveTix {
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_ExchangeStubReportOption", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(213461754L)]
 	[XmlManagedMsg.ProtoContract()]
-	public class ExchangeStubReportOption : CvDotNetCore.XmlDNXMessage.ProcessingInfoBase {
+	public class ExchangeStubReportOption : global::ProcessingInfoBase {
 		
 		/// <remarks/>
 		[System.Xml.Serialization.XmlAttributeAttribute()]

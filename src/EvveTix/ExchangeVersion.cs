@@ -13,7 +13,7 @@ namespace EvveTix {
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_ExchangeVersion", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(213139733L)]
 	[XmlManagedMsg.ProtoContract()]
-	public class ExchangeVersion : CvDotNetCore.XmlDNXMessage.ProcessingInfoBase {
+	public class ExchangeVersion : global::ProcessingInfoBase {
 		#region Elements
 
 		/// <remarks/>

@@ -7,7 +7,7 @@ namespace EvveTix;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(210447351L)]
 [global::System.Xml.Serialization.XmlRootAttribute("TMMsg_ExtendedPattern", Namespace="", IsNullable=false)]
-public class ExtendedPattern : EvveTix.ProcessingInfoBase
+public class ExtendedPattern : global::ProcessingInfoBase
 {
 
     private EvveTix.AutomaticSchedulePattern automaticSchedulePatternField;

@@ -11,7 +11,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoClass(205415538)]
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("TMMsg_FailoverNetworkMapping", Namespace="", IsNullable=false)]
-    public class FailoverNetworkMapping : EvveTix.ProcessingInfoBase
+    public class FailoverNetworkMapping : global::ProcessingInfoBase
     {
         
         private EvveTix.SourceVirtualNerworkDetails sourcenetworkField;

@@ -15,7 +15,7 @@ namespace EvveTix
     [System.SerializableAttribute]
     [ProtoContract]
     [ProtoClass(202198756)]
-    public class FileLevelVMRestoreOption : XmlManagedMsg.ProcessingInfoBase {
+    public class FileLevelVMRestoreOption : global::ProcessingInfoBase {
 
         /// <summary>
         /// Server logon account. It serializes as an unqualified XML element, not an attribute,

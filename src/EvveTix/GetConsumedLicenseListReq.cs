@@ -19,7 +19,7 @@ namespace  EvveTix
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(215714941L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_GetConsumedLicenseListReq", Namespace="", IsNullable=false)]
-public class GetConsumedLicenseListReq : EvveTix.ProcessingInfoBase
+public class GetConsumedLicenseListReq : global::ProcessingInfoBase
 {
     /// <summary>
     /// platformType reuses field id 4586061, but its LocaleMsg id is different from the one in

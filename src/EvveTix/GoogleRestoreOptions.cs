@@ -7,7 +7,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(210269929L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_GoogleRestoreOptions", Namespace = "", IsNullable = false)]
-public class GoogleRestoreOptions : EvveTix.ProcessingInfoBase {
+public class GoogleRestoreOptions : global::ProcessingInfoBase {
 
         private bool restoreToSelectedFolderField;
 

@@ -15,7 +15,7 @@ namespace EvveTix
     [System.SerializableAttribute]
     [ProtoContract]
     [ProtoClass(205146660)]
-    public class GuestCredentials : XmlManagedMsg.ProcessingInfoBase {
+    public class GuestCredentials : global::ProcessingInfoBase {
 
         private CommonMsg.UserPassword userPasswordField;
 

@@ -6,7 +6,7 @@ namespace EvveTix
 	[global::System.Xml.Serialization.XmlRootAttribute("TMMsg_IndexOperationOption", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(201860522L)]
-	public class IndexOperationOption : global::EvveTix.ProcessingInfoBase
+	public class IndexOperationOption : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// As with every field here, the Specified flag is raised by the setter, even for null, and

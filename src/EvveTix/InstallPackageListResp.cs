@@ -19,7 +19,7 @@ namespace  EvveTix
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(201713913L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_InstallPackageListResp", Namespace="", IsNullable=false)]
-public class InstallPackageListResp : EvveTix.ProcessingInfoBase
+public class InstallPackageListResp : global::ProcessingInfoBase
 {
     /// <summary>
     /// Each field is paired with a Specified flag, so "never assigned" can be told apart from a

@@ -14,7 +14,7 @@ namespace EvveTix
 [ ProtoContract]
 [ ProtoClass(204346860)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_JobMetadata", Namespace="", IsNullable=false)]
-public class JobMetadata : XmlManagedMsg.ProcessingInfoBase
+public class JobMetadata : global::ProcessingInfoBase
 {
     #region Private Fields
 

@@ -15,7 +15,7 @@ namespace EvveTix
 [ ProtoContract]
 [ ProtoClass(203363493)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_JobOptionItem", Namespace="", IsNullable=false)]
-public class JobOptionItem : XmlManagedMsg.ProcessingInfoBase
+public class JobOptionItem : global::ProcessingInfoBase
 {
     #region Private Fields
 

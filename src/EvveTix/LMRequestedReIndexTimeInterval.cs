@@ -14,7 +14,7 @@ namespace EvveTix {
     [Serializable]
     [ProtoContract, ProtoClass(207683204)]
     [XmlRootAttribute("TMMsg_LMRequestedReIndexTimeInterval", Namespace="", IsNullable=false)]
-    public class LMRequestedReIndexTimeInterval: EvveTix.ProcessingInfoBase {
+    public class LMRequestedReIndexTimeInterval: global::ProcessingInfoBase {
         
         private ulong startPeriodField;
 

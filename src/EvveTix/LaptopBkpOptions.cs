@@ -6,7 +6,7 @@ namespace EvveTix
 	[global::System.Xml.Serialization.XmlRootAttribute("TMMsg_LaptopBkpOptions", Namespace = "", IsNullable = false)]
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(213483761L)]
-	public class LaptopBkpOptions : global::EvveTix.ProcessingInfoBase
+	public class LaptopBkpOptions : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// The Specified flag is raised by the setter even for 0, so a zero refTime still counts as

@@ -17,7 +17,7 @@ namespace EvveTix
     [ProtoContract()]
     [ProtoClass((long)216174051)]
     [XmlRootAttribute("TMMsg_LibraryOperationRequest", Namespace="", IsNullable=false)]
-    public class LibraryOperationRequest : EvveTix.ProcessingInfoBase {
+    public class LibraryOperationRequest : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value has a paired Specified flag. The flag records that the property setter ran at

@@ -19,7 +19,7 @@ namespace  EvveTix
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(203186228L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_LicInfo", Namespace="", IsNullable=false)]
-public class LicInfo : EvveTix.ProcessingInfoBase
+public class LicInfo : global::ProcessingInfoBase
 {
     /// <summary>
     /// Every field here is a scalar, so getFieldValue hands back a value or reference directly,

@@ -19,7 +19,7 @@ namespace  EvveTix
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(210054151L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_LicInfoEx", Namespace="", IsNullable=false)]
-public class LicInfoEx : EvveTix.ProcessingInfoBase
+public class LicInfoEx : global::ProcessingInfoBase
 {
     /// <summary>
     /// license is a nested LicInfo message serialized as a child element, while platformType is an

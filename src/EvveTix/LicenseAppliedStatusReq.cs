@@ -13,7 +13,7 @@ namespace EvveTix
 	/// </summary>
 	[System.Serializable(), XmlManagedMsg.ProtoContract(), ProtoClass((int)209862032), System.Xml.Serialization.XmlRoot("TMMsg_LicenseAppliedStatusReq", Namespace = "",
 	IsNullable = false)]
-	public class LicenseAppliedStatusReq : EvveTix.ProcessingInfoBase
+	public class LicenseAppliedStatusReq : global::ProcessingInfoBase
 	{
 
 		/// <summary>

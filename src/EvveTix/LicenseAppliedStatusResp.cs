@@ -12,7 +12,7 @@ namespace EvveTix
 	/// </summary>
 	[System.Serializable(), XmlManagedMsg.ProtoContract(), ProtoClass((int)214267166), System.Xml.Serialization.XmlRoot("TMMsg_LicenseAppliedStatusResp", Namespace = "",
 	IsNullable = false)]
-	public class LicenseAppliedStatusResp : EvveTix.ProcessingInfoBase
+	public class LicenseAppliedStatusResp : global::ProcessingInfoBase
 	{
 
 		private bool statusField;

@@ -7,7 +7,7 @@ namespace EvveTix
 /// </summary>
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract]
-[XmlManagedMsg.ProtoClassAttribute(217398478)]
+[XmlManagedMsg.ProtoClass(217398478)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_LiveBrowseFromArchiveStorageOption", Namespace="", IsNullable=false)]
 public class LiveBrowseFromArchiveStorageOption : ProcessingInfoBase
 {

@@ -14,7 +14,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(216681056)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_MediaRefreshingOption", Namespace = "", IsNullable = false)]
-    public class MediaRefreshingOption : XmlManagedMsg.ProcessingInfoBase
+    public class MediaRefreshingOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// The value starts at 1 to match its DefaultValue attribute, but the Specified flag stays

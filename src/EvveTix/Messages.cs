@@ -19,7 +19,7 @@ namespace EvveTix {
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_VMGroup", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(215684616L)]
-	public class VMGroup:XmlManagedMsg.ProcessingInfoBase {
+	public class VMGroup:global::ProcessingInfoBase {
 		/// <summary>
 		/// List of Virtual Machines
 		/// </summary>
@@ -429,7 +429,7 @@ namespace EvveTix {
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_LiveBrowseFromTapeOption", Namespace = "", IsNullable = false)]
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(212288471L)]
-	public class LiveBrowseFromTapeOption:XmlManagedMsg.ProcessingInfoBase {
+	public class LiveBrowseFromTapeOption:global::ProcessingInfoBase {
 		/// <summary>
 		/// cycle number
 		/// </summary>

@@ -10,7 +10,7 @@ namespace EvveTix
     /// here, in getClassDef and in getClassAttribute.
     /// </summary>
     [Serializable(), ProtoContract(), ProtoClass((long)204754921), XmlRootAttribute("TMMsg_MongoDBAtlasRestoreOptions", Namespace = "", IsNullable = false)]
-    public class MongoDBAtlasRestoreOptions : EvveTix.ProcessingInfoBase
+    public class MongoDBAtlasRestoreOptions : global::ProcessingInfoBase
     {
         /// <summary>
         /// The list reference is stored as given, with no copy made. Assigning null still marks the

@@ -12,7 +12,7 @@ namespace EvveTix
     [global::System.Xml.Serialization.XmlRootAttribute("TMMsg_MonitoringCriteriaList", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(204322085)]
-    public class MonitoringCriteriaList : global::EvveTix.ProcessingInfoBase {
+    public class MonitoringCriteriaList : global::ProcessingInfoBase {
         
         /// <summary>
         /// Starts as true, matching the DefaultValue attribute on the property. The specified flag

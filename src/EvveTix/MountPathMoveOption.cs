@@ -13,7 +13,7 @@ namespace EvveTix
     [ProtoContract]
     [ProtoClass(204150276L)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_MountPathMoveOption", Namespace="", IsNullable=false)]
-    public class MountPathMoveOption : global::EvveTix.ProcessingInfoBase
+    public class MountPathMoveOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// The list and its flag are set together only through the mountPathMoveList setter.

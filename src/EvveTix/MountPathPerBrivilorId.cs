@@ -8,10 +8,10 @@ using CvEntitiesMsg;
 namespace EvveTix
 {
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(202455560L)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(202455560L)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_MountPathPerBrivilorId", Namespace="", IsNullable=false)]
-public partial class MountPathPerBrivilorId : XmlManagedMsg.ProcessingInfoBase
+public partial class MountPathPerBrivilorId : global::ProcessingInfoBase
 {
     
   /// <summary>
@@ -28,7 +28,7 @@ public partial class MountPathPerBrivilorId : XmlManagedMsg.ProcessingInfoBase
   
   [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
   [XmlManagedMsg.LocaleMsgAttribute(messageId=1744832131L)]
-  [XmlManagedMsg.ProtoMemberAttribute(13718441L)]
+  [XmlManagedMsg.ProtoMember(13718441L)]
   public CvEntitiesMsg.BriviLorEntity sourceBrivilor {
       get { return this.sourceBrivilorField; }
       // Any assignment, null included, marks the field as present, which getFieldValue then
@@ -47,7 +47,7 @@ public partial class MountPathPerBrivilorId : XmlManagedMsg.ProcessingInfoBase
   [System.Xml.Serialization.XmlElementAttribute("mountPaths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
   [XmlManagedMsg.ListAttribute("EvveTix.MountPathMap")]
   [XmlManagedMsg.LocaleMsgAttribute(messageId=1744832132L)]
-  [XmlManagedMsg.ProtoMemberAttribute(5217365L)]
+  [XmlManagedMsg.ProtoMember(5217365L)]
   public System.Collections.Generic.List<MountPathMap> mountPaths {
       get { return this.mountPathsField; }
       // Assigning a list marks it present even if the list is empty, so an empty list and an unset
@@ -210,7 +210,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
             { case AttributeEnum.LocaleMsgAttribute :
                 return new LocaleMsgAttribute() { messageId = 1744832131 };
               case AttributeEnum.ProtoMember :
-                return new ProtoMemberAttribute(13718441);
+                return new ProtoMember(13718441);
               case AttributeEnum.XmlElementAttribute :
                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
               default:
@@ -229,7 +229,7 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
               case AttributeEnum.LocaleMsgAttribute :
                 return new LocaleMsgAttribute() { messageId = 1744832132 };
               case AttributeEnum.ProtoMember :
-                return new ProtoMemberAttribute(5217365);
+                return new ProtoMember(5217365);
               default:
                 return null;
             } 
@@ -242,9 +242,9 @@ public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
       switch (attributeName)
       { case AttributeEnum.ProtoContract :
-          return new ProtoContractAttribute();
+          return new ProtoContract();
         case AttributeEnum.ProtoClass :
-          return new ProtoClassAttribute(202455560);
+          return new ProtoClass(202455560);
         case AttributeEnum.SerializableAttribute :
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute :

@@ -14,7 +14,7 @@ namespace EvveTix
 [ ProtoContract]
 [ ProtoClass(216574280)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_MoveOperationOptions", Namespace="", IsNullable=false)]
-public class MoveOperationOptions : XmlManagedMsg.ProcessingInfoBase
+public class MoveOperationOptions : global::ProcessingInfoBase
 {
     #region Private Fields
 

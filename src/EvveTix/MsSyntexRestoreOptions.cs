@@ -10,7 +10,7 @@ namespace EvveTix
     /// its default value.
     /// </summary>
     [Serializable(), ProtoContract(), ProtoClass((long)202372437), XmlRootAttribute("TMMsg_MsSyntexRestoreOptions", Namespace = "", IsNullable = false)]
-    public class MsSyntexRestoreOptions : EvveTix.ProcessingInfoBase
+    public class MsSyntexRestoreOptions : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a flag that only the property setter turns true. Nothing

@@ -8,8 +8,8 @@ namespace EvveTix {
   /// </summary>
   [System.SerializableAttribute()]
   [System.Xml.Serialization.XmlRootAttribute("TMMsg_ORABkpOption", Namespace="", IsNullable=false)]
-  [global::XmlManagedMsg.ProtoContractAttribute()]
-  [global::XmlManagedMsg.ProtoClassAttribute(207930238L)]
+  [global::XmlManagedMsg.ProtoContract()]
+  [global::XmlManagedMsg.ProtoClass(207930238L)]
   public class ORABkpOption : ProcessingInfoBase
   {
 
@@ -558,7 +558,7 @@ namespace EvveTix {
     /// </summary>
     public bool isenableRmanDiskRatioSet { get => this.enableRmanDiskRatioFieldSpecified; set { } }
     /// <summary>
-    /// The id 207930238 must equal the one in ProtoClassAttribute and in getClassAttribute.
+    /// The id 207930238 must equal the one in ProtoClass and in getClassAttribute.
     /// </summary>
     public override global::XmlManagedMsg.Cdef getClassDef() {
       return new global::XmlManagedMsg.Cdef("ORABkpOption","EvveTix",207930238);

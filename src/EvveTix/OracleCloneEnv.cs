@@ -7,7 +7,7 @@ namespace EvveTix{
     [ProtoContract()]
     [ProtoClass(205335054L)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_OracleCloneEnv", Namespace="", IsNullable=false)]
-    public class OracleCloneEnv : EvveTix.ProcessingInfoBase {
+    public class OracleCloneEnv : global::ProcessingInfoBase {
         
         /// <summary>
         /// Every value field has a companion Specified flag. That flag alone tells an explicit

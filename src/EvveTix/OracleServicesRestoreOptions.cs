@@ -91,7 +91,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835269)]
-    [XmlManagedMsg.ProtoMemberAttribute(13702608)]
+    [XmlManagedMsg.ProtoMember(13702608)]
     public string sourceInstance {
         get {
             return this.sourceInstanceField;
@@ -117,7 +117,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835279)]
-    [XmlManagedMsg.ProtoMemberAttribute(9669910)]
+    [XmlManagedMsg.ProtoMember(9669910)]
     public int backupJobId {
         get {
             return this.backupJobIdField;
@@ -138,7 +138,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835274)]
-    [XmlManagedMsg.ProtoMemberAttribute(11172003)]
+    [XmlManagedMsg.ProtoMember(11172003)]
     public string databaseSCN {
         get {
             return this.databaseSCNField;
@@ -159,7 +159,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835268)]
-    [XmlManagedMsg.ProtoMemberAttribute(10837711)]
+    [XmlManagedMsg.ProtoMember(10837711)]
     public string restoreToBackupTag {
         get {
             return this.restoreToBackupTagField;
@@ -180,7 +180,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835273)]
-    [XmlManagedMsg.ProtoMemberAttribute(14625107)]
+    [XmlManagedMsg.ProtoMember(14625107)]
     public string targetDatabaseAvailibilityDomain {
         get {
             return this.targetDatabaseAvailibilityDomainField;
@@ -201,7 +201,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835270)]
-    [XmlManagedMsg.ProtoMemberAttribute(3314717)]
+    [XmlManagedMsg.ProtoMember(3314717)]
     public string sourceIdentityDomain {
         get {
             return this.sourceIdentityDomainField;
@@ -228,7 +228,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     [XmlManagedMsg.TextAttribute(text="Restore to the Timestamp")]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835277)]
-    [XmlManagedMsg.ProtoMemberAttribute(3429595)]
+    [XmlManagedMsg.ProtoMember(3429595)]
     public bool toTimestamp {
         get {
             return this.toTimestampField;
@@ -250,7 +250,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     [XmlManagedMsg.TextAttribute(text="Restore to the System Change Number")]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835278)]
-    [XmlManagedMsg.ProtoMemberAttribute(9853859)]
+    [XmlManagedMsg.ProtoMember(9853859)]
     public bool toSCN {
         get {
             return this.toSCNField;
@@ -271,7 +271,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835280)]
-    [XmlManagedMsg.ProtoMemberAttribute(14911286)]
+    [XmlManagedMsg.ProtoMember(14911286)]
     public int backupAfileId {
         get {
             return this.backupAfileIdField;
@@ -292,7 +292,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835272)]
-    [XmlManagedMsg.ProtoMemberAttribute(9865280)]
+    [XmlManagedMsg.ProtoMember(9865280)]
     public string targetDatabaseRegion {
         get {
             return this.targetDatabaseRegionField;
@@ -317,7 +317,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835282)]
-    [XmlManagedMsg.ProtoMemberAttribute(12031136)]
+    [XmlManagedMsg.ProtoMember(12031136)]
     public AppMsg.OracleCloudInstance restoreDestination {
         get {
             return this.restoreDestinationField;
@@ -338,7 +338,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835271)]
-    [XmlManagedMsg.ProtoMemberAttribute(114203)]
+    [XmlManagedMsg.ProtoMember(114203)]
     public string targetDatabaseOCID {
         get {
             return this.targetDatabaseOCIDField;
@@ -359,7 +359,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835281)]
-    [XmlManagedMsg.ProtoMemberAttribute(8704986)]
+    [XmlManagedMsg.ProtoMember(8704986)]
     public AppMsg.OracleCloudInfrastructure oracleCloudInstanceInfo {
         get {
             return this.oracleCloudInstanceInfoField;
@@ -383,7 +383,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835275)]
-    [XmlManagedMsg.ProtoMemberAttribute(4794646)]
+    [XmlManagedMsg.ProtoMember(4794646)]
     public CvEntitiesMsg.CVDate timestamp {
         get {
             return this.timestampField;
@@ -409,7 +409,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     [XmlManagedMsg.TextAttribute(text="Restore to the latest")]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835276)]
-    [XmlManagedMsg.ProtoMemberAttribute(14192519)]
+    [XmlManagedMsg.ProtoMember(14192519)]
     public bool latest {
         get {
             return this.latestField;

@@ -16,7 +16,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(202474352L)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_Pattern", Namespace="", IsNullable=false)]
-    public class Pattern : XmlManagedMsg.ProcessingInfoBase
+    public class Pattern : global::ProcessingInfoBase
     {
         
         private uint active_end_occurenceField;

@@ -15,7 +15,7 @@ namespace EvveTix
   [ProtoContract]
   [ProtoClass(210161650)]
   [System.Xml.Serialization.XmlRootAttribute("TMMsg_PointInTimeRestoreOptions", Namespace = "", IsNullable = false)]
-  public class PointInTimeRestoreOptions : EvveTix.ProcessingInfoBase
+  public class PointInTimeRestoreOptions : global::ProcessingInfoBase
   {
     /// <summary>
     /// A field counts as set only when its property setter has run. The flag is never cleared once

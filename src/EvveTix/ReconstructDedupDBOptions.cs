@@ -15,7 +15,7 @@ namespace EvveTix {
     [Serializable]
     [ProtoContract, ProtoClass(217087014)]
     [XmlRootAttribute("TMMsg_ReconstructDedupDBOptions", Namespace="", IsNullable=false)]
-    public class ReconstructDedupDBOptions: EvveTix.ProcessingInfoBase {
+    public class ReconstructDedupDBOptions: global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the list form of the source MediaAgents; it is separate from the single mediaAgent

@@ -41,11 +41,11 @@ using auto = System.UInt64;
 using SerializableAttribute = System.SerializableAttribute;
 using XmlElementAttribute = System.Xml.Serialization.XmlElementAttribute;
 using XmlArrayItemAttribute = System.Xml.Serialization.XmlArrayItemAttribute;
-using ProtoContractAttribute = XmlManagedMsg.ProtoContract;
+using ProtoContract = XmlManagedMsg.ProtoContract;
 using XmlIgnoreAttribute = System.Xml.Serialization.XmlIgnoreAttribute;
 using XmlAttributeAttribute = System.Xml.Serialization.XmlAttributeAttribute;
 using TypeConverterAttribute = System.ComponentModel.TypeConverterAttribute;
-using ProtoMemberAttribute = XmlManagedMsg.ProtoMember;
+using ProtoMember = XmlManagedMsg.ProtoMember;
 using CategoryAttribute = System.ComponentModel.CategoryAttribute;
 using XmlTypeAttribute = System.Xml.Serialization.XmlTypeAttribute;
 using LocationAttribute = XmlManagedMsg.LocationAttribute;
@@ -75,7 +75,7 @@ using DocDescAttribute = XmlManagedMsg.DocDescAttribute;
 using CliIndexRangesAttribute = XmlManagedMsg.CliIndexRangesAttribute;
 using CliIndexRangeDescriptionAttribute = XmlManagedMsg.CliIndexRangeDescriptionAttribute;
 using ListAttribute = XmlManagedMsg.ListAttribute;
-using ProtoClassAttribute = XmlManagedMsg.ProtoClass;
+using ProtoClass = XmlManagedMsg.ProtoClass;
 using XmlCData = System.Xml.XmlNode;
 using global::System.Xml.Serialization;
 using global::System.Collections;
@@ -89,8 +89,8 @@ namespace EvveTix {
 	/// "replicationGroups".
 	/// </summary>
 	[SerializableAttribute]
-	[ProtoContractAttribute()]
-	[ProtoClassAttribute(202228961)]
+	[ProtoContract()]
+	[ProtoClass(202228961)]
 	[XmlRootAttribute("TMMsg_ReplicationGroupListResp", Namespace="", IsNullable=false)]
 	public class ReplicationGroupListResp : ProcessingInfoBase {
 	/// <summary>
@@ -102,7 +102,7 @@ namespace EvveTix {
 		/// AUTO: /EvveTix/MsgDef/MessageDef/ResponseMessageDef/ReplicationGroupListResp/replicationGroups
 		[XmlElement("replicationGroups", Form=XmlSchemaForm.Unqualified)]
 		[ListAttribute("EvveTix.ReplicationGroupDetails")]
-		[ProtoMemberAttribute(6603968)]
+		[ProtoMember(6603968)]
 		public List<ReplicationGroupDetails> replicationGroups {
 			get {
 				return this.replicationGroupsField;
@@ -223,7 +223,7 @@ namespace EvveTix {
 						case AttributeEnum.ListAttribute:
 							return new ListAttribute("EvveTix.ReplicationGroupDetails");
 						case AttributeEnum.ProtoMember:
-							return new ProtoMemberAttribute(6603968);
+							return new ProtoMember(6603968);
 						case AttributeEnum.XmlElementAttribute:
 							return new System.Xml.Serialization.XmlElementAttribute("replicationGroups") {
 									Form = XmlSchemaForm.Unqualified
@@ -239,9 +239,9 @@ namespace EvveTix {
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
 				case AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(202228961);
+					return new ProtoClass(202228961);
 				case AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case AttributeEnum.XmlRootAttribute:

@@ -15,7 +15,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(213976318)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ReplicationMonitorResp", Namespace="", IsNullable=false)]
-    public class ReplicationMonitorResp : EvveTix.ProcessingInfoBase
+    public class ReplicationMonitorResp : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -40,11 +40,11 @@ using auto = System.UInt64;
 using SerializableAttribute = System.SerializableAttribute;
 using XmlElementAttribute = System.Xml.Serialization.XmlElementAttribute;
 using XmlArrayItemAttribute = System.Xml.Serialization.XmlArrayItemAttribute;
-using ProtoContractAttribute = XmlManagedMsg.ProtoContract;
+using ProtoContract = XmlManagedMsg.ProtoContract;
 using XmlIgnoreAttribute = System.Xml.Serialization.XmlIgnoreAttribute;
 using XmlAttributeAttribute = System.Xml.Serialization.XmlAttributeAttribute;
 using TypeConverterAttribute = System.ComponentModel.TypeConverterAttribute;
-using ProtoMemberAttribute = XmlManagedMsg.ProtoMember;
+using ProtoMember = XmlManagedMsg.ProtoMember;
 using CategoryAttribute = System.ComponentModel.CategoryAttribute;
 using XmlTypeAttribute = System.Xml.Serialization.XmlTypeAttribute;
 using LocationAttribute = XmlManagedMsg.LocationAttribute;
@@ -74,7 +74,7 @@ using DocDescAttribute = XmlManagedMsg.DocDescAttribute;
 using CliIndexRangesAttribute = XmlManagedMsg.CliIndexRangesAttribute;
 using CliIndexRangeDescriptionAttribute = XmlManagedMsg.CliIndexRangeDescriptionAttribute;
 using ListAttribute = XmlManagedMsg.ListAttribute;
-using ProtoClassAttribute = XmlManagedMsg.ProtoClass;
+using ProtoClass = XmlManagedMsg.ProtoClass;
 using XmlCData = System.Xml.XmlNode;
 using global::System.Xml.Serialization;
 using global::System.Collections;
@@ -87,8 +87,8 @@ namespace EvveTix {
 	/// as enums. Each is written as an XML attribute and carried with its own proto member id.
 	/// </summary>
 	[SerializableAttribute]
-	[ProtoContractAttribute()]
-	[ProtoClassAttribute(212138040)]
+	[ProtoContract()]
+	[ProtoClass(212138040)]
 	[XmlRootAttribute("TMMsg_ReplicationPairStatus", Namespace="", IsNullable=false)]
 	public class ReplicationPairStatus : ProcessingInfoBase {
 	// Replication status
@@ -99,7 +99,7 @@ namespace EvveTix {
 		/// <remarks/>
 		/// AUTO: /EvveTix/MsgDef/MessageDef/ReplicationPairStatus/periodicStatus
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(13447789)]
+		[ProtoMember(13447789)]
 		public AppMsg.VSAReplicationStatus periodicStatus {
 			get {
 				return this.periodicStatusField;
@@ -123,7 +123,7 @@ namespace EvveTix {
 		/// <remarks/>
 		/// AUTO: /EvveTix/MsgDef/MessageDef/ReplicationPairStatus/continuousStatus
 		[XmlAttributeAttribute()]
-		[ProtoMemberAttribute(2017249)]
+		[ProtoMember(2017249)]
 		public BlockReplicationMsg.BlockReplicationStatus continuousStatus {
 			get {
 				return this.continuousStatusField;
@@ -240,7 +240,7 @@ namespace EvveTix {
 				case 13447789: // /EvveTix/MsgDef/MessageDef/ReplicationPairStatus/periodicStatus
 					switch (attributeName) {
 						case AttributeEnum.ProtoMember:
-							return new ProtoMemberAttribute(13447789);
+							return new ProtoMember(13447789);
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 					}
@@ -249,7 +249,7 @@ namespace EvveTix {
 				case 2017249: // /EvveTix/MsgDef/MessageDef/ReplicationPairStatus/continuousStatus
 					switch (attributeName) {
 						case AttributeEnum.ProtoMember:
-							return new ProtoMemberAttribute(2017249);
+							return new ProtoMember(2017249);
 						case AttributeEnum.XmlAttributeAttribute:
 							return new System.Xml.Serialization.XmlAttributeAttribute();
 					}
@@ -261,9 +261,9 @@ namespace EvveTix {
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName) {
 			switch (attributeName) {
 				case AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(212138040);
+					return new ProtoClass(212138040);
 				case AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case AttributeEnum.XmlRootAttribute:

@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ResourceOrchestrationOptions", Namespace="", IsNullable=false)]
 [ProtoContract()]
                 [ProtoClass(214807147)]
-public class ResourceOrchestrationOptions : EvveTix.ProcessingInfoBase {
+public class ResourceOrchestrationOptions : global::ProcessingInfoBase {
     
     private int resourceIdField;
 

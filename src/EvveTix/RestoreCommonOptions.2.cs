@@ -8,7 +8,7 @@ namespace EvveTix{
 [ProtoClass((uint)203992677)]
 
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="TMMsg_RestoreCommonOptions")]
-public partial class RestoreCommonOptions : EvveTix.ProcessingInfoBase
+public partial class RestoreCommonOptions : global::ProcessingInfoBase
 {
   // DisplayName: "", DisplayFalse: "", DisplayTrue: ""
 

@@ -11,7 +11,7 @@ namespace EvveTix {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(203603947)]
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_RptDM2Options", Namespace="", IsNullable=false)]
-	public class RptDM2Options : CvDotNetCoreStub.ProcessingInfoBase {
+	public class RptDM2Options : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each value has a companion Specified flag. Only the property setter sets it to true, and

@@ -13,7 +13,7 @@ namespace EvveTix {
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_SANRstOption", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(211778760L)]
 	[XmlManagedMsg.ProtoContract()]
-	public class SANRstOption : CvDotNetCore.XmlDNXMessage.ProcessingInfoBase {
+	public class SANRstOption : global::ProcessingInfoBase {
 		
 		/// <remarks/>
 		[System.Xml.Serialization.XmlAttributeAttribute()]

@@ -14,7 +14,7 @@ namespace EvveTix
 [ ProtoContract]
 [ ProtoClass(206717460)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_ScaleOptions", Namespace="", IsNullable=false)]
-public class ScaleOptions : XmlManagedMsg.ProcessingInfoBase
+public class ScaleOptions : global::ProcessingInfoBase
 {
     #region Private Fields
 

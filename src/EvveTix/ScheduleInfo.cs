@@ -16,7 +16,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(202087429)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ScheduleInfo", Namespace="", IsNullable=false)]
-    public class ScheduleInfo : EvveTix.ProcessingInfoBase
+    public class ScheduleInfo : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -4,7 +4,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(209261469L)]
     [System.Serializable()]
-    public class SchedulerUpdateMsg : global::EvveTix.ProcessingInfoBase {
+    public class SchedulerUpdateMsg : global::ProcessingInfoBase {
         /// <summary>
         /// Each field has a companion specified flag. Only the property setters raise the flags and
         /// nothing in this class clears them, so a field once assigned, even to null, stays

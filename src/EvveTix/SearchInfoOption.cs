@@ -16,7 +16,7 @@ namespace EvveTix {
 [XmlManagedMsg.ProtoClass(216904363)]
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_SearchInfoOption", Namespace="", IsNullable=false)]
 [System.SerializableAttribute()]
-public class SearchInfoOption : EvveTix.ProcessingInfoBase {
+public class SearchInfoOption : global::ProcessingInfoBase {
     
     /// <summary>
     /// As with the other fields, the setter marks the field as set even when the value is null, and

@@ -10,7 +10,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoClass(203780577)]
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("TMMsg_SecurityScanOptions", Namespace="", IsNullable=false)]
-    public class SecurityScanOptions : EvveTix.ProcessingInfoBase
+    public class SecurityScanOptions : global::ProcessingInfoBase
     {
         
         private EvveTix.SecurityScanVMCleanupPolicy vmCleanupPolicyField;

@@ -1,5 +1,5 @@
 namespace EvveTix {
-    public partial class SendLogFilesOption : EvveTix.ProcessingInfoBase {
+    public partial class SendLogFilesOption : global::ProcessingInfoBase {
         /// <summary>
         /// Reports whether searchContentSelectedField has been assigned, but no property in this
         /// part assigns it. The setter ignores the assigned value, so writing to this property

@@ -56,7 +56,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_CreateScriptParams", Namespace = "", IsNullable = false)]
-    public class CreateScriptParams : XmlManagedMsg.ProcessingInfoBase
+    public class CreateScriptParams : global::ProcessingInfoBase
     {
 
         /// <summary>
@@ -817,7 +817,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_AppManageFolderParams", Namespace = "", IsNullable = false)]
-    public class AppManageFolderParams : XmlManagedMsg.ProcessingInfoBase
+    public class AppManageFolderParams : global::ProcessingInfoBase
     {
 
         /// <summary>
@@ -1177,7 +1177,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract]
     [System.Serializable]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_ProcessClientSetupMsg", Namespace = "", IsNullable = false)]
-    public class ProcessClientSetupMsg : XmlManagedMsg.ProcessingInfoBase
+    public class ProcessClientSetupMsg : global::ProcessingInfoBase
     {
 
         /// <summary>

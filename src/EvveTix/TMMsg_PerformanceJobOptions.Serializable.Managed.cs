@@ -11,7 +11,7 @@ namespace EvveTix{
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(214631505L)]
   [System.Xml.Serialization.XmlRootAttribute("TMMsg_PerformanceJobOptions", Namespace="", IsNullable=false)]
-  public class PerformanceJobOptions : EvveTix.ProcessingInfoBase {
+  public class PerformanceJobOptions : global::ProcessingInfoBase {
         private bool isPerformanceJobField;
         
         private bool isPerformanceJobFieldSpecified;

@@ -11,7 +11,7 @@ namespace EvveTix{
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(204820662L)]
   [System.Xml.Serialization.XmlRootAttribute("TMMsg_PrePostImpersonate", Namespace="", IsNullable=false)]
-  public class PrePostImpersonate : EvveTix.ProcessingInfoBase {
+  public class PrePostImpersonate : global::ProcessingInfoBase {
         private ImpersonateLevel levelField;
         
         private bool levelFieldSpecified;

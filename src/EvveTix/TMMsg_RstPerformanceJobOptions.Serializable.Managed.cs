@@ -12,7 +12,7 @@ namespace EvveTix{
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(204156926L)]
   [System.Xml.Serialization.XmlRootAttribute("TMMsg_RstPerformanceJobOptions", Namespace="", IsNullable=false)]
-  public class RstPerformanceJobOptions : EvveTix.ProcessingInfoBase {
+  public class RstPerformanceJobOptions : global::ProcessingInfoBase {
         private bool clientDataWriteSpeedField;
         
         private bool clientDataWriteSpeedFieldSpecified;

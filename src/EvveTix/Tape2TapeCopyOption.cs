@@ -13,7 +13,7 @@ namespace EvveTix
     [ProtoContract]
     [ProtoClass(212827740L)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_Tape2TapeCopyOption", Namespace="", IsNullable=false)]
-    public class Tape2TapeCopyOption : global::EvveTix.ProcessingInfoBase
+    public class Tape2TapeCopyOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// Both LibraryEntity fields share a type but have separate ids and separate Specified

@@ -15,7 +15,7 @@ namespace EvveTix
     [ProtoContract]
     [ProtoClass(215600124)]
     [XmlRoot("TMMsg_TaskOperationReq", Namespace="", IsNullable=false)]
-    public class TaskOperationReq: EvveTix.ProcessingInfoBase {
+    public class TaskOperationReq: global::ProcessingInfoBase {
         /// <summary>
         /// Each field has a companion Specified flag. Only the property setters raise it and
         /// nothing here clears it, so once a value is assigned, even null or a default, the field

@@ -10,7 +10,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoClass(208180240)]
     [System.Serializable]
     [System.Xml.Serialization.XmlRoot("TMMsg_VMModifierOptions", Namespace="", IsNullable=false)]
-    public class VMModifierOptions : EvveTix.ProcessingInfoBase
+    public class VMModifierOptions : global::ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<EvveTix.VMModifierInfo> modifiersField;

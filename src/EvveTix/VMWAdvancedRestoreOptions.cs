@@ -14,7 +14,7 @@ namespace EvveTix {
     [ProtoClass(203217298)]
     [DescriptionField(functionName="GetIdForVMWAdvancedRestoreOptions")]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_VMWAdvancedRestoreOptions", Namespace="", IsNullable=false)]
-    public class VMWAdvancedRestoreOptions : EvveTix.ProcessingInfoBase
+    public class VMWAdvancedRestoreOptions : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each option is stored as a value plus a companion "Specified" flag. Only that option's

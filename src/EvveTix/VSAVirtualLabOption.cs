@@ -18,7 +18,7 @@ namespace EvveTix
     [ProtoContract()]
     [ProtoClass(211123931L)]
     [XmlRoot("TMMsg_VSAVirtualLabOption", Namespace="", IsNullable=false)]
-    public class VSAVirtualLabOption : EvveTix.ProcessingInfoBase
+    public class VSAVirtualLabOption : global::ProcessingInfoBase
     {
 
 

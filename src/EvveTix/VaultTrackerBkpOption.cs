@@ -11,7 +11,7 @@ namespace EvveTix;
 [System.Xml.Serialization.XmlRootAttribute("TMMsg_VaultTrackerBkpOption", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(205073014)]
-public class VaultTrackerBkpOption : EvveTix.ProcessingInfoBase {
+public class VaultTrackerBkpOption : global::ProcessingInfoBase {
     
     /// <summary>
     /// Every value field has a paired Specified flag. The flag starts false and becomes true on the

@@ -16,7 +16,7 @@ namespace EvveTix
     [ProtoContract()]
     [ProtoClass(214730731L)]
     [XmlRoot("TMMsg_VirtualServerVolumeRestorePath", Namespace="", IsNullable=false)]
-    public class VirtualServerVolumeRestorePath : EvveTix.ProcessingInfoBase
+    public class VirtualServerVolumeRestorePath : global::ProcessingInfoBase
     {
 
 

@@ -12,7 +12,7 @@ namespace EvveTix
     [global::System.Xml.Serialization.XmlRootAttribute("TMMsg_WebReportOption", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(217156637)]
-    public class WebReportOption : global::EvveTix.ProcessingInfoBase {
+    public class WebReportOption : global::ProcessingInfoBase {
         
         /// <summary>
         /// Value types such as the long ids default to 0, and reference fields default to null.

@@ -8,7 +8,7 @@ namespace EvveTix {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(204657176)]
 	[System.Xml.Serialization.XmlRootAttribute("TMMsg_WindowsDownloadPackages", Namespace="", IsNullable=false)]
-	public class WindowsDownloadPackages : CvDotNetCoreStub.ProcessingInfoBase {
+	public class WindowsDownloadPackages : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each flag has a Specified companion, so a package left unset can be told apart from one

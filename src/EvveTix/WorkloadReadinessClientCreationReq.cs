@@ -11,7 +11,7 @@ namespace EvveTix;
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(211018785)]
 [XmlRoot("TMMsg_WorkloadReadinessClientCreationReq", Namespace = "", IsNullable = false)]
-public class WorkloadReadinessClientCreationReq : EvveTix.ProcessingInfoBase
+public class WorkloadReadinessClientCreationReq : global::ProcessingInfoBase
 {
 	public bool iscommonOptionsSet
 	{

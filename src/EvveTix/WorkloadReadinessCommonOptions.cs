@@ -12,7 +12,7 @@ namespace EvveTix;
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(212164704)]
 [XmlRoot("TMMsg_WorkloadReadinessCommonOptions", Namespace = "", IsNullable = false)]
-public class WorkloadReadinessCommonOptions : EvveTix.ProcessingInfoBase
+public class WorkloadReadinessCommonOptions : global::ProcessingInfoBase
 {
 	/// <summary>
 	/// Reports whether isAdvancedCheck was ever assigned. The setter does nothing, so the flag can

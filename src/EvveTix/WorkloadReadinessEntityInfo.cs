@@ -12,7 +12,7 @@ namespace EvveTix;
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(208515108)]
 [XmlRoot("TMMsg_WorkloadReadinessEntityInfo", Namespace = "", IsNullable = false)]
-public class WorkloadReadinessEntityInfo : EvveTix.ProcessingInfoBase
+public class WorkloadReadinessEntityInfo : global::ProcessingInfoBase
 {
 	public bool isentityTypeSet
 	{

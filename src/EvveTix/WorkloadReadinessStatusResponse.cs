@@ -4,7 +4,7 @@ namespace EvveTix {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(215687622)]
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_WorkloadReadinessStatusResponse", Namespace="", IsNullable=false)]
-    public class WorkloadReadinessStatusResponse : EvveTix.ProcessingInfoBase {
+    public class WorkloadReadinessStatusResponse : global::ProcessingInfoBase {
         
         /// <summary>
         /// Every field has a companion Specified flag, set only by the property setter, which

@@ -14,7 +14,7 @@ namespace EvveTix {
 	[ProtoContract()]
 	[ProtoClass(207137310)]
 	[XmlRoot("TMMsg_AnalyticsRequestOption", Namespace="", IsNullable=false)]
-	public class AnalyticsRequestOption : EvveTix.ProcessingInfoBase {
+	public class AnalyticsRequestOption : global::ProcessingInfoBase {
 		private EvveTix.AnalyticsDBCollectionOption analyticsDbOptionsField;
 		/// <summary>
 		/// Each value field is paired with a flag that records whether the field was ever assigned.
@@ -429,7 +429,7 @@ namespace EvveTix {
 	[ProtoContract()]
 	[ProtoClass(210136706)]
 	[XmlRoot("TMMsg_CloudResourceDiscoveryOption", Namespace="", IsNullable=false)]
-	public class CloudResourceDiscoveryOption : EvveTix.ProcessingInfoBase {
+	public class CloudResourceDiscoveryOption : global::ProcessingInfoBase {
 		private AppMsg.CloudResourceDiscoveryTarget discoveryTargetsField;
 		private bool discoveryTargetsFieldSpecified;
 		[XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]

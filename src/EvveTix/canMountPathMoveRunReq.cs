@@ -13,7 +13,7 @@ namespace EvveTix
   [ProtoContract]
   [ProtoClass(214127058)]
   [System.Xml.Serialization.XmlRootAttribute("TMMsg_canMountPathMoveRunReq", Namespace = "", IsNullable = false)]
-  public class canMountPathMoveRunReq : EvveTix.ProcessingInfoBase
+  public class canMountPathMoveRunReq : global::ProcessingInfoBase
   {
     /// <summary>
     /// A reference-typed field. It can hold null even after being set, because assigning null

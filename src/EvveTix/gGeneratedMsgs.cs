@@ -17,7 +17,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(204666395L)]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_VMRoleInfo", Namespace="", IsNullable=false)]
-    public class VMRoleInfo : EvveTix.ProcessingInfoBase
+    public class VMRoleInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a flag that only its property setter turns on; nothing
@@ -1027,7 +1027,7 @@ namespace EvveTix
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(211937624L)]
     [System.Xml.Serialization.XmlRootAttribute("RenreNex_VMLicenseInfo", Namespace="", IsNullable=false)]
-    public class VMLicenseInfo : EvveTix.ProcessingInfoBase
+    public class VMLicenseInfo : global::ProcessingInfoBase
     {
         private string licenseArnField;
 

@@ -252,7 +252,7 @@ namespace EvveTix {
 		}
 
 		/// <summary>
-		/// Supports extraction of attribute annotations for this class and its inherited classes include any attributes, e.g. ProtoMemberAttribute etc. 
+		/// Supports extraction of attribute annotations for this class and its inherited classes include any attributes, e.g. ProtoMember etc. 
 		/// Each language defines its own attributes and their usage.
 		/// </summary>
 		public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
@@ -289,7 +289,7 @@ namespace EvveTix {
 		}
 
 		/// <summary>
-		/// Supports extraction of attribute annotations for this class and its inherited classes include any attributes, e.g. ProtoMemberAttribute etc. 
+		/// Supports extraction of attribute annotations for this class and its inherited classes include any attributes, e.g. ProtoMember etc. 
 		/// Each language defines its own attributes and their usage.
 		/// </summary>
 		public override System.Attribute getClassAttribute(AttributeEnum attributeName)

@@ -16,7 +16,7 @@ namespace ExchangeVirtualAgentMsg
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_EVCConfig", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(1845292948)]
-    public class EVCConfig : ExchangeVirtualAgentMsg.ProcessingInfoBase
+    public class EVCConfig : global::ProcessingInfoBase
     
     {
         

@@ -11,7 +11,7 @@ namespace ExchangeVirtualAgentMsg{
     ]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_EVCAgentStartup", Namespace="", IsNullable=false)
     ]
-    public class EVCAgentStartup : XmlManagedMsg.ProcessingInfoBase {
+    public class EVCAgentStartup : global::ProcessingInfoBase {
         
         private int workerLimitField;
         private bool workerLimitFieldSpecified;
@@ -834,7 +834,7 @@ namespace ExchangeVirtualAgentMsg{
     ]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_EVCAgentStartupAck", Namespace="", IsNullable=false)
     ]
-    public class EVCAgentStartupAck : XmlManagedMsg.ProcessingInfoBase {
+    public class EVCAgentStartupAck : global::ProcessingInfoBase {
         
         private EVCNameValue agentDetailsField;
         private bool agentDetailsFieldSpecified;
@@ -1122,7 +1122,7 @@ namespace ExchangeVirtualAgentMsg{
     ]
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_EVCNameValue", Namespace="", IsNullable=false)
     ]
-    public class EVCNameValue : XmlManagedMsg.ProcessingInfoBase {
+    public class EVCNameValue : global::ProcessingInfoBase {
         
         private string nameField;
         private bool nameFieldSpecified;

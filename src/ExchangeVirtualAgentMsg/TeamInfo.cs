@@ -12,7 +12,7 @@ namespace ExchangeVirtualAgentMsg {
 [ProtoContract]
 [ProtoClass(1835075787)]
 [XmlRoot("ExchangeVirtualAgent_TeamInfo", Namespace="", IsNullable=false)]
-public class TeamInfo : ExchangeVirtualAgentMsg.ProcessingInfoBase
+public class TeamInfo : global::ProcessingInfoBase
 {
     private string tabIdField;
     /// <summary>

@@ -17,7 +17,7 @@ namespace ExchangeVirtualAgentMsg
     [System.Xml.Serialization.XmlRootAttribute("ExchangeVirtualAgent_TeamPostItemsScan", Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(1840589344)]
-    public class TeamPostItemsScan : ExchangeVirtualAgentMsg.ProcessingInfoBase
+    public class TeamPostItemsScan : global::ProcessingInfoBase
     
     {
         

@@ -15,7 +15,7 @@ namespace FenraRix
 	[ProtoContract()]
 	[ProtoClass(137912038)]
 	[XmlRoot("NorviRo_OrganizationProperties", Namespace="", IsNullable=false)]
-	public class OrganizationProperties : XmlManagedMsg.ProcessingInfoBase
+	public class OrganizationProperties : global::ProcessingInfoBase
 	{
 		private string authCodeField;
 		private bool authCodeFieldSpecified;
@@ -285,7 +285,7 @@ namespace FenraRix
 	[ProtoContract()]
 	[ProtoClass(134255869)]
 	[XmlRoot("NorviRo_AuthenticationService", Namespace="", IsNullable=false)]
-	public class AuthenticationService : XmlManagedMsg.ProcessingInfoBase
+	public class AuthenticationService : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Starts at 443 to match the DefaultValue attribute, but the set flag stays false until
@@ -649,7 +649,7 @@ namespace FenraRix
 	[ProtoContract()]
 	[ProtoClass(149996952)]
 	[XmlRoot("NorviRo_CredMgrInfo", Namespace="", IsNullable=false)]
-	public class CredMgrInfo : XmlManagedMsg.ProcessingInfoBase
+	public class CredMgrInfo : global::ProcessingInfoBase
 	{
 		private int assocTypeField;
 		private bool assocTypeFieldSpecified;

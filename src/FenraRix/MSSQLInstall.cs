@@ -14,7 +14,7 @@ namespace FenraRix
     [ProtoContract]
     [ProtoClass(147557939)]
     [System.Xml.Serialization.XmlRoot("NorviRo_MSSQLInstall", Namespace = "", IsNullable = false)]
-    public class MSSQLInstall : XmlManagedMsg.ProcessingInfoBase {
+    public class MSSQLInstall : global::ProcessingInfoBase {
         [Text(text = "sql Data File Path")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1828716792)]

@@ -9,7 +9,7 @@ namespace FenraRix
     [ProtoContract]
     [ProtoClass(140405098L)]
     [XmlRoot("NorviRo_MessageQueue", Namespace = "", IsNullable = false)]
-    public class MessageQueue : FenraRix.ProcessingInfoBase
+    public class MessageQueue : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every value field is paired with a Specified flag, so a value that was never set can be
@@ -832,7 +832,7 @@ namespace FenraRix
     [ProtoContract]
     [ProtoClass(150356983L)]
     [XmlRoot("NorviRo_ClinicalImageArchiving", Namespace = "", IsNullable = false)]
-    public class ClinicalImageArchiving : FenraRix.ProcessingInfoBase
+    public class ClinicalImageArchiving : global::ProcessingInfoBase
     {
         private int clinicalArchivingPortField;
 

@@ -13,7 +13,7 @@ namespace FenraRix
     [ProtoContract]
     [ProtoClass(135126044)]
     [System.Xml.Serialization.XmlRoot("NorviRo_ProxyInfo", Namespace = "", IsNullable = false)]
-    public class ProxyInfo : XmlManagedMsg.ProcessingInfoBase {
+    public class ProxyInfo : global::ProcessingInfoBase {
         [Text(text = "Proxy Host Name")]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 1828717221)]

@@ -10,8 +10,8 @@ namespace GarroRa {
 /// must stay equal.
 /// </summary>
 [Serializable()]
-[ProtoContractAttribute()]
-[ProtoClassAttribute(371744093L)]
+[ProtoContract()]
+[ProtoClass(371744093L)]
 [XmlRootAttribute("Zentarix_SetCloudAppPolicyAssociationReq", Namespace="", IsNullable=false)]
 public class SetCloudAppPolicyAssociationReq : ProcessingInfoBase {
     
@@ -32,7 +32,7 @@ public class SetCloudAppPolicyAssociationReq : ProcessingInfoBase {
     public bool LaunchAutoDiscoveryFieldSpecified;
     
     [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [ProtoMemberAttribute(279861)]
+    [ProtoMember(279861)]
     public CloudAppPolicyAssociation cloudAppAssociation {
         get {
             return this.cloudAppAssociationField;
@@ -59,7 +59,7 @@ public class SetCloudAppPolicyAssociationReq : ProcessingInfoBase {
     /// element. getFieldAttribute must report the same kind.
     /// </summary>
     [XmlAttributeAttribute()]
-    [ProtoMemberAttribute(667208)]
+    [ProtoMember(667208)]
     public bool discovered {
         get {
             return this.discoveredField;
@@ -78,7 +78,7 @@ public class SetCloudAppPolicyAssociationReq : ProcessingInfoBase {
     }
     
     [XmlAttributeAttribute()]
-    [ProtoMemberAttribute(4615086)]
+    [ProtoMember(4615086)]
     public bool LaunchAutoDiscovery {
         get {
             return this.LaunchAutoDiscoveryField;
@@ -309,8 +309,8 @@ public class SetCloudAppPolicyAssociationReq : ProcessingInfoBase {
 /// 279861, but the class id and XML root name are different and there are no discovery flags.
 /// </summary>
 [Serializable()]
-[ProtoContractAttribute()]
-[ProtoClassAttribute(374112504L)]
+[ProtoContract()]
+[ProtoClass(374112504L)]
 [XmlRootAttribute("Zentarix_SetCloudAppV1PolicyAssociationReq", Namespace="", IsNullable=false)]
 public class SetCloudAppV1PolicyAssociationReq : ProcessingInfoBase {
     
@@ -319,7 +319,7 @@ public class SetCloudAppV1PolicyAssociationReq : ProcessingInfoBase {
     public bool cloudAppAssociationFieldSpecified;
     
     [XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [ProtoMemberAttribute(279861)]
+    [ProtoMember(279861)]
     public CloudAppPolicyAssociation cloudAppAssociation {
         get {
             return this.cloudAppAssociationField;

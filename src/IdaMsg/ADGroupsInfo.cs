@@ -8,7 +8,7 @@ namespace IdaMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(371457317L)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_ADGroupsInfo", Namespace="", IsNullable=false)]
-public class ADGroupsInfo : IdaMsg.ProcessingInfoBase
+public class ADGroupsInfo : global::ProcessingInfoBase
 {
     
     /// <summary>

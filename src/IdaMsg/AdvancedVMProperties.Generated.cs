@@ -11,7 +11,7 @@ namespace IdaMsg
 	[ProtoContract()]
 	[ProtoClass(378418316)]
 	[System.Xml.Serialization.XmlRootAttribute("Ida_AdvancedVMProperties", Namespace="", IsNullable=false)]
-	public class AdvancedVMProperties : IdaMsg.ProcessingInfoBase
+	public class AdvancedVMProperties : global::ProcessingInfoBase
 	{
 		private string connectionStringField;
 		/// <summary>

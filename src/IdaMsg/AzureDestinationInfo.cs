@@ -13,7 +13,7 @@ namespace IdaMsg
     [Serializable]
     [XmlRoot("Ida_AzureDestinationInfo", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract]
-    public class AzureDestinationInfo : IdaMsg.ProcessingInfoBase
+    public class AzureDestinationInfo : global::ProcessingInfoBase
     {
         private string resourceGroupField;
 

@@ -16,7 +16,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(378422498)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_AzureResourceGroup", Namespace="", IsNullable=false)]
-    public class AzureResourceGroup : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureResourceGroup : global::ProcessingInfoBase {
         
         /// <summary>
         /// Stays null until assigned. The Specified flag beside it, not a null check, is what tells

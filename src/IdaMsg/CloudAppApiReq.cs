@@ -13,7 +13,7 @@ namespace IdaMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(376642320L)]
 	[XmlRoot("Ida_CloudAppApiReq", Namespace="", IsNullable=false)]
-	public class CloudAppApiReq : IdaMsg.ProcessingInfoBase {
+	public class CloudAppApiReq : global::ProcessingInfoBase {
 
 		private int clientIdField;
 

@@ -11,7 +11,7 @@ namespace IdaMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(384845726L)]
 	[XmlRoot("Ida_CloudAppApiResp", Namespace="", IsNullable=false)]
-	public class CloudAppApiResp : IdaMsg.ProcessingInfoBase {
+	public class CloudAppApiResp : global::ProcessingInfoBase {
 
 		private System.Collections.Generic.List<CloudAppItem> failureListField;
 

@@ -15,7 +15,7 @@ namespace IdaMsg
     [ProtoContract]
     [ProtoClass(374193143)]
     [System.Xml.Serialization.XmlRoot("Ida_ContentIndexingFilePolicy", Namespace = "", IsNullable = false)]
-    public class ContentIndexingFilePolicy : IdaMsg.ProcessingInfoBase
+    public class ContentIndexingFilePolicy : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(372190810L)]
     [XmlRootAttribute("Ida_ContentStoreMailboxInfo", Namespace="", IsNullable = false)]
-    public class ContentStoreMailboxInfo: IdaMsg.ProcessingInfoBase
+    public class ContentStoreMailboxInfo: global::ProcessingInfoBase
     {
         #pragma warning disable 1591
 

@@ -13,7 +13,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(374622222)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGClientStartEnd", Namespace="", IsNullable=false)]
-    public class DAGClientStartEnd: IdaMsg.ProcessingInfoBase 
+    public class DAGClientStartEnd: global::ProcessingInfoBase 
     {
         
         private bool isStartField;

@@ -16,7 +16,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass(369539416L)]
     [XmlRootAttribute("Ida_DAGDBResp", Namespace="", IsNullable=false)]
-    public class DAGDBResp : XmlManagedMsg.ProcessingInfoBase
+    public class DAGDBResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// The set marker rises only through the dagDBs setter. Writing this field directly leaves

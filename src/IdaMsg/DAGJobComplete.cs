@@ -14,7 +14,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(381214284)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGJobComplete", Namespace="", IsNullable=false)]
-    public class DAGJobComplete: IdaMsg.ProcessingInfoBase 
+    public class DAGJobComplete: global::ProcessingInfoBase 
     {
         
         private bool isPhaseField;

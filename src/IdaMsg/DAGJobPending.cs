@@ -14,7 +14,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(385445412)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DAGJobPending", Namespace="", IsNullable=false)]
-    public class DAGJobPending: IdaMsg.ProcessingInfoBase 
+    public class DAGJobPending: global::ProcessingInfoBase 
     {
         
         private int pendingCauseField;

@@ -15,7 +15,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass(374246591L)]
     [XmlRootAttribute("Ida_DAGServerSelection", Namespace="", IsNullable=false)]
-    public class DAGServerSelection : XmlManagedMsg.ProcessingInfoBase
+    public class DAGServerSelection : global::ProcessingInfoBase
     {
         private List<DAGDB> detectedDBServersField;
         

@@ -18,7 +18,7 @@ using XmlManagedMsg;
 [System.Xml.Serialization.XmlRootAttribute("Ida_DB2StorageGroupsReq", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(380535171)]
-public class DB2StorageGroupsReq : IdaMsg.ProcessingInfoBase {
+public class DB2StorageGroupsReq : global::ProcessingInfoBase {
     
     private CvEntitiesMsg.CVDate pointInTimeField;
 

@@ -19,7 +19,7 @@ using XmlManagedMsg;
 [System.Xml.Serialization.XmlRootAttribute("Ida_DB2StorageGroupsResp", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(371306379)]
-public class DB2StorageGroupsResp : IdaMsg.ProcessingInfoBase {
+public class DB2StorageGroupsResp : global::ProcessingInfoBase {
     
     private Db2StorageGroupInfo groupInfoField;
 

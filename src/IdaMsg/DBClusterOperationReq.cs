@@ -10,7 +10,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(375431027L)]
 [global::System.Xml.Serialization.XmlRoot("Ida_DBClusterOperationReq", Namespace = "", IsNullable = false)]
-public class DBClusterOperationReq : global::IdaMsg.ProcessingInfoBase
+public class DBClusterOperationReq : global::ProcessingInfoBase
 {
 	private global::CvEntitiesMsg.InstanceEntity instanceField;
 

@@ -9,7 +9,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(369233298L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DBGetLogArchFileByTimeResp", Namespace="", IsNullable=false)]
-    public class DBGetLogArchFileByTimeResp : XmlManagedMsg.ProcessingInfoBase {
+    public class DBGetLogArchFileByTimeResp : global::ProcessingInfoBase {
         /// <summary>
         /// The list stays null until it is assigned; it is never created up front.
         /// </summary>

@@ -9,7 +9,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(375236344L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DBLogArchFile", Namespace="", IsNullable=false)]
-    public class DBLogArchFile : XmlManagedMsg.ProcessingInfoBase {
+    public class DBLogArchFile : global::ProcessingInfoBase {
         /// <summary>
         /// Each value field pairs with a public Specified flag; the flag records whether the field
         /// was ever assigned, so a value of zero can still count as present.

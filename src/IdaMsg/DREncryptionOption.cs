@@ -12,7 +12,7 @@ namespace IdaMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoClass(385681030L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DREncryptionOption", Namespace="", IsNullable=false)]
-    public class DREncryptionOption : IdaMsg.ProcessingInfoBase {
+    public class DREncryptionOption : global::ProcessingInfoBase {
         
         private string diskEncryptionSetTypeIdField;
         

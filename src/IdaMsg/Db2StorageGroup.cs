@@ -20,7 +20,7 @@ using XmlManagedMsg;
 [System.Xml.Serialization.XmlRootAttribute("Ida_Db2StorageGroup", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(381491768)]
-public class Db2StorageGroup : IdaMsg.ProcessingInfoBase {
+public class Db2StorageGroup : global::ProcessingInfoBase {
     
     private string groupNameField;
 

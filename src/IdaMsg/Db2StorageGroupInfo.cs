@@ -18,7 +18,7 @@ using XmlManagedMsg;
 [System.Xml.Serialization.XmlRootAttribute("Ida_Db2StorageGroupInfo", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(383260422)]
-public class Db2StorageGroupInfo : IdaMsg.ProcessingInfoBase {
+public class Db2StorageGroupInfo : global::ProcessingInfoBase {
     
     private System.Collections.Generic.List<IdaMsg.Db2StorageGroup> storageGroupField;
 

@@ -11,7 +11,7 @@ namespace IdaMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoClass(379203912L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_DeployCleanroomResources", Namespace="", IsNullable=false)]
-    public class DeployCleanroomResources : IdaMsg.ProcessingInfoBase {
+    public class DeployCleanroomResources : global::ProcessingInfoBase {
         
         private bool isEnabledField;
         

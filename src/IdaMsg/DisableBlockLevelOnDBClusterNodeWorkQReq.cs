@@ -9,7 +9,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(369836926L)]
 [global::System.Xml.Serialization.XmlRoot("Ida_DisableBlockLevelOnDbClusterNodeWorkQReq", Namespace = "", IsNullable = false)]
-public class DisableBlockLevelOnDbClusterNodeWorkQReq : global::IdaMsg.ProcessingInfoBase
+public class DisableBlockLevelOnDbClusterNodeWorkQReq : global::ProcessingInfoBase
 {
 	private global::CvEntitiesMsg.SubClientEntity subclientField;
 

@@ -11,7 +11,7 @@ namespace IdaMsg {
 	[ProtoContract]
 	[ProtoClass(373017164L)]
 	[XmlRootAttribute("Ida_EntepriseSubclient", Namespace="", IsNullable=false)]
-	public class EntepriseSubclient : IdaMsg.ProcessingInfoBase {
+	public class EntepriseSubclient : global::ProcessingInfoBase {
 
 		private System.Collections.Generic.List<AppMetaData> contentField;
 

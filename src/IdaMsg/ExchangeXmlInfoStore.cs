@@ -4,7 +4,7 @@ namespace IdaMsg {
     [global::System.SerializableAttribute()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(369284191)]
-    public class ExchangeXmlInfoStore : global::IdaMsg.ProcessingInfoBase {
+    public class ExchangeXmlInfoStore : global::ProcessingInfoBase {
         
         private global::System.Collections.Generic.List<global::IdaMsg.ExchangeServiceAccountInfo> serviceAccountInfoField;
 

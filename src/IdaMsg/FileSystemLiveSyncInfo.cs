@@ -12,7 +12,7 @@ namespace IdaMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(371393920)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_FileSystemLiveSyncInfo", Namespace="", IsNullable=false)]
-public class FileSystemLiveSyncInfo : IdaMsg.ProcessingInfoBase
+public class FileSystemLiveSyncInfo : global::ProcessingInfoBase
 {
     
     /// <summary>

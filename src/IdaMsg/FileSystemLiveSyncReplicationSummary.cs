@@ -14,7 +14,7 @@ namespace IdaMsg {
 	[XmlRootAttribute("Ida_FileSystemLiveSyncReplicationSummary", Namespace = "", IsNullable = false)]
 	[ProtoContract]
 	[ProtoClass(378790796)]
-	public class FileSystemLiveSyncReplicationSummary : IdaMsg.ProcessingInfoBase {
+	public class FileSystemLiveSyncReplicationSummary : global::ProcessingInfoBase {
 
 		private System.Int64 totalItemsFailedField;
 

@@ -17,7 +17,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetAmazonVMInstanceTypeListReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(382200288)]
-    public class GetAmazonVMInstanceTypeListReq : IdaMsg.ProcessingInfoBase {
+    public class GetAmazonVMInstanceTypeListReq : global::ProcessingInfoBase {
         private System.Collections.Generic.List<CvEntitiesMsg.AmazonVMInstanceTypeEntity> entitiesField;
         
         /// <summary>

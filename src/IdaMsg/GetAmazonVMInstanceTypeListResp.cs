@@ -17,7 +17,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetAmazonVMInstanceTypeListResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(372593358)]
-    public class GetAmazonVMInstanceTypeListResp : IdaMsg.ProcessingInfoBase {
+    public class GetAmazonVMInstanceTypeListResp : global::ProcessingInfoBase {
         private System.Collections.Generic.List<InstanceTypeDetails> instanceTypeField;
         
         /// <summary>

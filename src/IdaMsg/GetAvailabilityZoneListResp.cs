@@ -18,7 +18,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetAvailabilityZoneListResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(374394795)]
-    public class GetAvailabilityZoneListResp : IdaMsg.ProcessingInfoBase {
+    public class GetAvailabilityZoneListResp : global::ProcessingInfoBase {
         private System.Collections.Generic.List<CvEntitiesMsg.AvailabilityZoneEntity> availabilityZoneField;
         
         /// <summary>

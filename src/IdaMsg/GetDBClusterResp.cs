@@ -8,7 +8,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(377301526L)]
 [global::System.Xml.Serialization.XmlRoot("Ida_GetDBClusterResp", Namespace = "", IsNullable = false)]
-public class GetDBClusterResp : global::IdaMsg.ProcessingInfoBase
+public class GetDBClusterResp : global::ProcessingInfoBase
 {
 	private global::System.Collections.Generic.List<global::IdaMsg.DBClusterNode> nodesField;
 

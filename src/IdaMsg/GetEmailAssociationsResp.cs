@@ -4,7 +4,7 @@ namespace IdaMsg {
     [global::System.SerializableAttribute()]
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(378206504)]
-    public class GetEmailAssociationsResp : global::IdaMsg.ProcessingInfoBase {
+    public class GetEmailAssociationsResp : global::ProcessingInfoBase {
         
         private global::System.Collections.Generic.List<global::IdaMsg.EmailAssociation> associationsField;
 

@@ -8,7 +8,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(380365908)]
 [global::System.Xml.Serialization.XmlRootAttribute("Ida_GetLiveBrowseRecoveryPointsResp", Namespace="", IsNullable=false)]
-public class GetLiveBrowseRecoveryPointsResp : global::IdaMsg.ProcessingInfoBase
+public class GetLiveBrowseRecoveryPointsResp : global::ProcessingInfoBase
 {
     
     /// <summary>

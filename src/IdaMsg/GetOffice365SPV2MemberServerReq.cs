@@ -12,7 +12,7 @@ namespace IdaMsg {
   [ProtoContract()]
   [ProtoClass(385189512L)]
   [System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2MemberServerReq", Namespace="", IsNullable=false)]
-  public class GetOffice365SPV2MemberServerReq : IdaMsg.ProcessingInfoBase {
+  public class GetOffice365SPV2MemberServerReq : global::ProcessingInfoBase {
     
     private int clientIdField;
     

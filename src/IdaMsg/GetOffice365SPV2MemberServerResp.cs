@@ -13,7 +13,7 @@ namespace IdaMsg {
   [ProtoContract()]
   [ProtoClass(381373222L)]
   [System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2MemberServerResp", Namespace="", IsNullable=false)]
-  public class GetOffice365SPV2MemberServerResp : IdaMsg.ProcessingInfoBase {
+  public class GetOffice365SPV2MemberServerResp : global::ProcessingInfoBase {
     
     private string errorMessageField;
     

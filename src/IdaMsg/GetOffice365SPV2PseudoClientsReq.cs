@@ -14,7 +14,7 @@ namespace IdaMsg {
   [ProtoContract()]
   [ProtoClass(376839437L)]
   [System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2PseudoClientsReq", Namespace="", IsNullable=false)]
-  public class GetOffice365SPV2PseudoClientsReq : IdaMsg.ProcessingInfoBase {
+  public class GetOffice365SPV2PseudoClientsReq : global::ProcessingInfoBase {
     
     private int forLicensingField;
     

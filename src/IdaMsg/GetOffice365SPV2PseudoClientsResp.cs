@@ -12,7 +12,7 @@ namespace IdaMsg {
   [ProtoContract()]
   [ProtoClass(374179137L)]
   [System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365SPV2PseudoClientsResp", Namespace="", IsNullable=false)]
-  public class GetOffice365SPV2PseudoClientsResp : IdaMsg.ProcessingInfoBase {
+  public class GetOffice365SPV2PseudoClientsResp : global::ProcessingInfoBase {
     
     private List<CvEntitiesMsg.ClientEntity> pseudoClientsField;
     

@@ -16,7 +16,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetSecurityGroupListReq", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(381814615)]
-    public class GetSecurityGroupListReq : IdaMsg.ProcessingInfoBase {
+    public class GetSecurityGroupListReq : global::ProcessingInfoBase {
         private CvEntitiesMsg.RegionEntity regionField;
         
         /// <summary>

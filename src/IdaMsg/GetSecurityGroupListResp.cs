@@ -16,7 +16,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetSecurityGroupListResp", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(377414711)]
-    public class GetSecurityGroupListResp : IdaMsg.ProcessingInfoBase {
+    public class GetSecurityGroupListResp : global::ProcessingInfoBase {
         private System.Collections.Generic.List<CvEntitiesMsg.SecurityGroupEntity> securityGroupField;
         
         /// <summary>

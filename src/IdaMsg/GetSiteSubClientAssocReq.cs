@@ -11,7 +11,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass((long)371934583)]
     [XmlRootAttribute("Ida_GetSiteSubClientAssocReq", Namespace = "", IsNullable = false)]
-    public class GetSiteSubClientAssocReq : IdaMsg.ProcessingInfoBase
+    public class GetSiteSubClientAssocReq : global::ProcessingInfoBase
     {
         
         private int clientIdField;

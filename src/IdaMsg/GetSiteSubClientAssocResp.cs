@@ -10,7 +10,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass((long)373123607)]
     [XmlRootAttribute("Ida_GetSiteSubClientAssocResp", Namespace = "", IsNullable = false)]
-    public class GetSiteSubClientAssocResp : IdaMsg.ProcessingInfoBase
+    public class GetSiteSubClientAssocResp : global::ProcessingInfoBase
     {
         
         private System.Collections.Generic.List<SiteSubClientAssoc> associationsField;

@@ -12,7 +12,7 @@ namespace IdaMsg
 [XmlManagedMsg.ProtoContract]
 [ProtoClass(8996087L)]
 [System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="Ida_GetVMFilter")]
-public partial class GetVMFilter : XmlManagedMsg.ProcessingInfoBase {
+public partial class GetVMFilter : global::ProcessingInfoBase {
     /// <summary>
     /// Describes a filter for selecting virtual machines by id, name or internal name, with each
     /// value carried in XML and in tagged form.

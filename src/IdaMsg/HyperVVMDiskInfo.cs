@@ -13,7 +13,7 @@ namespace IdaMsg
     [System.Xml.Serialization.XmlRootAttribute("Ida_HyperVVMDiskInfo", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(371764940)]
 	[XmlManagedMsg.ProtoContract()]
-	public class HyperVVMDiskInfo: IdaMsg.ProcessingInfoBase
+	public class HyperVVMDiskInfo: global::ProcessingInfoBase
     {
         private string diskNameField;
         

@@ -12,7 +12,7 @@ namespace IdaMsg
     [System.Xml.Serialization.XmlRootAttribute("Ida_HyperVVMNicInfo", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(370638805)]
 	[XmlManagedMsg.ProtoContract()]
-	public class HyperVVMNicInfo: IdaMsg.ProcessingInfoBase
+	public class HyperVVMNicInfo: global::ProcessingInfoBase
     {
         private string networkNameField;
         

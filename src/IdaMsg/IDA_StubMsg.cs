@@ -15,7 +15,7 @@ namespace IdaMsg {
 	[ProtoContract]
 	[ProtoClass(378777567)]
 	[XmlRoot("Ida_FilePolicyDetail", Namespace="", IsNullable=false)]
-	public class FilePolicyDetail : IdaMsg.ProcessingInfoBase {
+	public class FilePolicyDetail : global::ProcessingInfoBase {
 		
 		private List<CvEntitiesMsg.GenericEntity> associationsField;
 		
@@ -460,7 +460,7 @@ namespace IdaMsg {
 	[ProtoContract]
 	[ProtoClass(381014463)]
 	[XmlRoot("Ida_EmailPolicyDetail", Namespace="", IsNullable=false)]
-	public class EmailPolicyDetail : IdaMsg.ProcessingInfoBase {
+	public class EmailPolicyDetail : global::ProcessingInfoBase {
 		
 		private EmailPolicyType emailPolicyTypeField;
 		

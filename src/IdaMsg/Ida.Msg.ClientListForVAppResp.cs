@@ -6,7 +6,7 @@ namespace IdaMsg
   [XmlManagedMsg.ProtoClass(380591419L)]
   [global::System.Xml.Serialization.XmlRoot("Ida_ClientListForVAppResp", Namespace="", IsNullable=false)]
   public class ClientListForVAppResp
-    : global::IdaMsg.ProcessingInfoBase
+    : global::ProcessingInfoBase
   {
     #region Codegen: Field: resp (3496912)
 

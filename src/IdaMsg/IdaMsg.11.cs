@@ -15,7 +15,7 @@ namespace IdaMsg {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((UInt32)370095329u)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_GetJuornalRecipientsInfoReq", Namespace="", IsNullable=false)]
-public class GetJuornalRecipientsInfoReq: IdaMsg.ProcessingInfoBase
+public class GetJuornalRecipientsInfoReq: global::ProcessingInfoBase
 {
     private ListPropertyLevels levelField;
 
@@ -266,7 +266,7 @@ public class GetJuornalRecipientsInfoReq: IdaMsg.ProcessingInfoBase
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((UInt32)377057045u)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_JuornalRecipientsResp", Namespace="", IsNullable=false)]
-public class JuornalRecipientsResp: IdaMsg.ProcessingInfoBase
+public class JuornalRecipientsResp: global::ProcessingInfoBase
 {
     private GenericResp respField;
 
@@ -496,7 +496,7 @@ public class JuornalRecipientsResp: IdaMsg.ProcessingInfoBase
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((UInt32)382653277u)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_RemoveJuornalRecipientsReq", Namespace="", IsNullable=false)]
-public class RemoveJuornalRecipientsReq: IdaMsg.ProcessingInfoBase
+public class RemoveJuornalRecipientsReq: global::ProcessingInfoBase
 {
     private JournalRecipientsInfo journalInfoField;
 
@@ -656,7 +656,7 @@ public class RemoveJuornalRecipientsReq: IdaMsg.ProcessingInfoBase
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((UInt32)378262958u)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_GetOffice365PoliciesReq", Namespace="", IsNullable=false)]
-public class GetOffice365PoliciesReq: IdaMsg.ProcessingInfoBase
+public class GetOffice365PoliciesReq: global::ProcessingInfoBase
 {
     private List<ConfigurationPolicyType> configurationPolicyTypeField;
 

@@ -16,7 +16,7 @@ namespace IdaMsg {
 [ProtoContract]
 [ProtoClass(384981002)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_GetCaseManagerClientPropertiesRequest", Namespace="", IsNullable=false)]
-public class GetCaseManagerClientPropertiesRequest : IdaMsg.ProcessingInfoBase {
+public class GetCaseManagerClientPropertiesRequest : global::ProcessingInfoBase {
     
     private PagingInfo pagingInfoField;
     
@@ -413,7 +413,7 @@ public class GetCaseManagerClientPropertiesRequest : IdaMsg.ProcessingInfoBase {
 [ProtoContract]
 [ProtoClass(382770393)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_DumpSweepPITCheckReq", Namespace="", IsNullable=false)]
-public class DumpSweepPITCheckReq : IdaMsg.ProcessingInfoBase {
+public class DumpSweepPITCheckReq : global::ProcessingInfoBase {
     
     private CvEntitiesMsg.GenericEntity sourceEntityField;
     
@@ -618,7 +618,7 @@ public class DumpSweepPITCheckReq : IdaMsg.ProcessingInfoBase {
 [ProtoContract]
 [ProtoClass(373489397)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_DumpSweepPITCheckResp", Namespace="", IsNullable=false)]
-public class DumpSweepPITCheckResp : IdaMsg.ProcessingInfoBase {
+public class DumpSweepPITCheckResp : global::ProcessingInfoBase {
     
     private string errorStringField;
     

@@ -9,7 +9,7 @@ namespace IdaMsg {
     [ProtoContract()]
     [ProtoClass(385237992L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_TableConfiguration", Namespace="", IsNullable=false)]
-    public class TableConfiguration : IdaMsg.ProcessingInfoBase  {
+    public class TableConfiguration : global::ProcessingInfoBase  {
 
         /// <summary>
         /// Each field comes with a public Specified flag. It separates "never assigned" from
@@ -581,7 +581,7 @@ namespace IdaMsg {
     [ProtoContract()]
     [ProtoClass(373423392L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_GetDrivingTableSchemaReq", Namespace="", IsNullable=false)]
-    public class GetDrivingTableSchemaReq : IdaMsg.ProcessingInfoBase  {
+    public class GetDrivingTableSchemaReq : global::ProcessingInfoBase  {
 
         private string drivingTableNameField;
 

@@ -13,8 +13,8 @@ namespace IdaMsg
     /// identical in all three places.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(372528677L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(372528677L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_OracleInstanceStatus", Namespace="", IsNullable=false)]
     public class OracleInstanceStatus : ProcessingInfoBase
     {
@@ -87,7 +87,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8076735L)]
+        [XmlManagedMsg.ProtoMember(8076735L)]
         public bool archiveLogEnabled
         {
             get {
@@ -118,7 +118,7 @@ namespace IdaMsg
         /// they are class-typed.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10009181L)]
+        [XmlManagedMsg.ProtoMember(10009181L)]
         public CheckCatalogConnect catalogStatusCheck
         {
             get {
@@ -143,7 +143,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9839870L)]
+        [XmlManagedMsg.ProtoMember(9839870L)]
         public string serviceOwner
         {
             get {
@@ -164,7 +164,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(14759369L)]
+        [XmlManagedMsg.ProtoMember(14759369L)]
         public CheckDBUserGroup groupCheck
         {
             get {
@@ -185,7 +185,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9225029L)]
+        [XmlManagedMsg.ProtoMember(9225029L)]
         public CheckDBUserPerms permsCheck
         {
             get {
@@ -206,7 +206,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10268693L)]
+        [XmlManagedMsg.ProtoMember(10268693L)]
         public uint errorCode
         {
             get {
@@ -227,7 +227,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16063704L)]
+        [XmlManagedMsg.ProtoMember(16063704L)]
         public string version
         {
             get {
@@ -248,7 +248,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(113870L)]
+        [XmlManagedMsg.ProtoMember(113870L)]
         public string sid
         {
             get {
@@ -269,7 +269,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2885245L)]
+        [XmlManagedMsg.ProtoMember(2885245L)]
         public string dbHome
         {
             get {
@@ -290,7 +290,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(13929031L)]
+        [XmlManagedMsg.ProtoMember(13929031L)]
         public CheckDBMode dbModeCheck
         {
             get {
@@ -311,7 +311,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3408738L)]
+        [XmlManagedMsg.ProtoMember(3408738L)]
         public CheckSBTLoadLibrary sbtLibLoadCheck
         {
             get {
@@ -332,7 +332,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15979716L)]
+        [XmlManagedMsg.ProtoMember(15979716L)]
         public string domain
         {
             get {
@@ -353,7 +353,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3276137L)]
+        [XmlManagedMsg.ProtoMember(3276137L)]
         public string dbUser
         {
             get {
@@ -379,7 +379,7 @@ namespace IdaMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("errorArgs", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
-        [XmlManagedMsg.ProtoMemberAttribute(10212101L)]
+        [XmlManagedMsg.ProtoMember(10212101L)]
         public List<string> errorArgs
         {
             get {
@@ -401,7 +401,7 @@ namespace IdaMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12626175L)]
+        [XmlManagedMsg.ProtoMember(12626175L)]
         public uint statusCode
         {
             get {
@@ -444,7 +444,7 @@ namespace IdaMsg
             switch (fieldId % 10)
             {
                 case 0:
-                    // Each id here must equal the ProtoMemberAttribute id on the matching
+                    // Each id here must equal the ProtoMember id on the matching
                     // property, the value in getNameToFieldId and the one in getFieldDef. If they
                     // drift apart, lookups by id and by name stop agreeing.
                     if ((fieldId == 9839870))
@@ -924,7 +924,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9839870L);
+                                return new XmlManagedMsg.ProtoMember(9839870L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -936,7 +936,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(113870L);
+                                return new XmlManagedMsg.ProtoMember(113870L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -950,7 +950,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10009181L);
+                                return new XmlManagedMsg.ProtoMember(10009181L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -962,7 +962,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(13929031L);
+                                return new XmlManagedMsg.ProtoMember(13929031L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -978,7 +978,7 @@ namespace IdaMsg
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
                                 return new XmlManagedMsg.ListAttribute("String");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10212101L);
+                                return new XmlManagedMsg.ProtoMember(10212101L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("errorArgs") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -992,7 +992,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(10268693L);
+                                return new XmlManagedMsg.ProtoMember(10268693L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1006,7 +1006,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(16063704L);
+                                return new XmlManagedMsg.ProtoMember(16063704L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1020,7 +1020,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(8076735L);
+                                return new XmlManagedMsg.ProtoMember(8076735L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1032,7 +1032,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(2885245L);
+                                return new XmlManagedMsg.ProtoMember(2885245L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1044,7 +1044,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(12626175L);
+                                return new XmlManagedMsg.ProtoMember(12626175L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1058,7 +1058,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(15979716L);
+                                return new XmlManagedMsg.ProtoMember(15979716L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1072,7 +1072,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3276137L);
+                                return new XmlManagedMsg.ProtoMember(3276137L);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             default:
@@ -1086,7 +1086,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(3408738L);
+                                return new XmlManagedMsg.ProtoMember(3408738L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1100,7 +1100,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(14759369L);
+                                return new XmlManagedMsg.ProtoMember(14759369L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1112,7 +1112,7 @@ namespace IdaMsg
                         switch(attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new XmlManagedMsg.ProtoMemberAttribute(9225029L);
+                                return new XmlManagedMsg.ProtoMember(9225029L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default:
@@ -1133,9 +1133,9 @@ namespace IdaMsg
             switch(attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute(372528677L);
+                    return new XmlManagedMsg.ProtoClass(372528677L);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

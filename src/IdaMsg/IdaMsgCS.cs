@@ -13,7 +13,7 @@ namespace IdaMsg {
     [ProtoClass(374528302L)]
     [Serializable()]
     [ProtoContract()]
-    public class ThreatDetectionPolicyDetail : IdaMsg.ProcessingInfoBase {
+    public class ThreatDetectionPolicyDetail : global::ProcessingInfoBase {
         
         private bool backupSizeField;
         
@@ -557,7 +557,7 @@ namespace IdaMsg {
     [ProtoClass(377048474L)]
     [Serializable()]
     [ProtoContract()]
-    public class ThreatScanPolicyDetail : IdaMsg.ProcessingInfoBase {
+    public class ThreatScanPolicyDetail : global::ProcessingInfoBase {
         
         private List<DM2ContentIndexingMsg.EntityDetails> yaraRulesField;
         

@@ -11,7 +11,7 @@ namespace IdaMsg
 	[ProtoContract]
 	[ProtoClass(370671631)]
 	[SerializableAttribute()]
-	public class MachineConfiguration : IdaMsg.ProcessingInfoBase
+	public class MachineConfiguration : global::ProcessingInfoBase
 	{
 
 		private VirtualMachine vmTemplateField;
@@ -588,7 +588,7 @@ namespace IdaMsg
 	[ProtoContract]
 	[ProtoClass(370984048)]
 	[SerializableAttribute()]
-	public class AppMetaData : IdaMsg.ProcessingInfoBase
+	public class AppMetaData : global::ProcessingInfoBase
 	{
 
 		private string nameField;
@@ -903,7 +903,7 @@ namespace IdaMsg
 	[ProtoContract]
 	[ProtoClass(376579588)]
 	[SerializableAttribute()]
-	public class CloneSoftware : IdaMsg.ProcessingInfoBase
+	public class CloneSoftware : global::ProcessingInfoBase
 	{
 
 		private IdaMsg.CloneSoftwareType cloneSoftTypeField;

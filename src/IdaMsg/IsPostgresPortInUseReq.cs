@@ -13,7 +13,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(379968832L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_IsPostgresPortInUseReq", Namespace="", IsNullable=false)]
-    public class IsPostgresPortInUseReq : XmlManagedMsg.ProcessingInfoBase {
+    public class IsPostgresPortInUseReq : global::ProcessingInfoBase {
         private ulong clientIdField;
         public bool clientIdFieldSpecified;
         /// <summary>

@@ -9,7 +9,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(370527086L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_IsPostgresPortInUseResp", Namespace="", IsNullable=false)]
-    public class IsPostgresPortInUseResp : XmlManagedMsg.ProcessingInfoBase {
+    public class IsPostgresPortInUseResp : global::ProcessingInfoBase {
         /// <summary>
         /// Both flags start out true even before any assignment, while their Specified flags stay
         /// false. An unset response therefore reads as port in use and as a cluster instance.

@@ -4,7 +4,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(371852245)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_Location", Namespace="", IsNullable=false)]
-    public class Location: IdaMsg.ProcessingInfoBase {
+    public class Location: global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a public flag that records whether it was ever assigned.

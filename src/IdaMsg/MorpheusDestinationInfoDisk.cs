@@ -8,7 +8,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass(376743358L)]
     [Serializable()]
-    public class MorpheusDestinationInfoDisk : IdaMsg.ProcessingInfoBase {
+    public class MorpheusDestinationInfoDisk : global::ProcessingInfoBase {
  		
 		private string nameField;
 		

@@ -8,7 +8,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass(378014151L)]
     [Serializable()]
-    public class MorpheusDestinationInfoNic : IdaMsg.ProcessingInfoBase {
+    public class MorpheusDestinationInfoNic : global::ProcessingInfoBase {
  		
 		private string sourceNetworkField;
 		

@@ -11,7 +11,7 @@ using XmlManagedMsg;
 [System.Xml.Serialization.XmlRootAttribute("Ida_MountConfigList", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(375356377L)]
-public class MountConfigList: IdaMsg.ProcessingInfoBase
+public class MountConfigList: global::ProcessingInfoBase
 {
 ///<summary>
 ///constructor 

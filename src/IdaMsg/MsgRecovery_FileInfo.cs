@@ -14,7 +14,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_DumpSweepCacheFileAttrInfo", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(370891301)]
-    public class DumpSweepCacheFileAttrInfo : IdaMsg.ProcessingInfoBase {
+    public class DumpSweepCacheFileAttrInfo : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a public Specified flag. Assigning through the property
@@ -595,7 +595,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_DumpSweepCacheFileListResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(374278516)]
-    public class DumpSweepCacheFileListResp : IdaMsg.ProcessingInfoBase {
+    public class DumpSweepCacheFileListResp : global::ProcessingInfoBase {
         
         private string errorMessageField;
 
@@ -895,7 +895,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_DumpSweepCacheFileExistReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(378856973)]
-    public class DumpSweepCacheFileExistReq : IdaMsg.ProcessingInfoBase {
+    public class DumpSweepCacheFileExistReq : global::ProcessingInfoBase {
         
         private ulong subclientIdField;
 

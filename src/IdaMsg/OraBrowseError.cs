@@ -11,7 +11,7 @@ using XmlManagedMsg;
 [System.Xml.Serialization.XmlRootAttribute("Ida_OraBrowseError", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(384053248L)]
-public class OraBrowseError: IdaMsg.ProcessingInfoBase
+public class OraBrowseError: global::ProcessingInfoBase
 {
 ///<summary>
 ///constructor 

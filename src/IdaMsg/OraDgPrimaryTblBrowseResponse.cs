@@ -14,7 +14,7 @@ using System.Xml.Serialization;
 [System.Xml.Serialization.XmlRootAttribute("Ida_OraDgPrimaryTblBrowseResponse", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((Int64) 383789928)]
-public class OraDgPrimaryTblBrowseResponse: XmlManagedMsg.ProcessingInfoBase {
+public class OraDgPrimaryTblBrowseResponse: global::ProcessingInfoBase {
     
     
     /// <summary>

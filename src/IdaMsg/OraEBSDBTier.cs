@@ -11,7 +11,7 @@ namespace IdaMsg;
 [ProtoClass(376803672)]
 [ProtoContract()]
 [XmlRoot("Ida_OraEBSDBTier", Namespace = "",IsNullable = false)]
-public class OraEBSDBTier : IdaMsg.ProcessingInfoBase
+public class OraEBSDBTier : global::ProcessingInfoBase
 {
 	private System.String dbPortField;
 		public Boolean dbPortFieldSpecified;

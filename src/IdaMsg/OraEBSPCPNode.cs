@@ -15,7 +15,7 @@ namespace IdaMsg
     [Serializable]
     [XmlManagedMsg.ProtoClass(376945031L)]
     [ProtoContract]
-    public class OraEBSPCPNode : IdaMsg.ProcessingInfoBase
+    public class OraEBSPCPNode : global::ProcessingInfoBase
     {
 
 

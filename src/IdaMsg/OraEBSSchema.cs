@@ -15,7 +15,7 @@ namespace IdaMsg
     [Serializable]
     [XmlManagedMsg.ProtoClass(384324505L)]
     [ProtoContract]
-    public class OraEBSSchema : IdaMsg.ProcessingInfoBase
+    public class OraEBSSchema : global::ProcessingInfoBase
     {
 
 

@@ -15,7 +15,7 @@ namespace IdaMsg
     [Serializable]
     [XmlManagedMsg.ProtoClass(372790518L)]
     [ProtoContract]
-    public class OraEBSWFClone : IdaMsg.ProcessingInfoBase
+    public class OraEBSWFClone : global::ProcessingInfoBase
     {
 
 

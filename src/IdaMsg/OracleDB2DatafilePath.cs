@@ -10,7 +10,7 @@ namespace IdaMsg
 	[global::System.Xml.Serialization.XmlRoot(@"Ida_OracleDB2DatafilePath", Namespace="", IsNullable=false)]
 	[global::XmlManagedMsg.ProtoClass((long)381028769)]
 	[global::XmlManagedMsg.ProtoContract]
-	public class OracleDB2DatafilePath : global::IdaMsg.ProcessingInfoBase
+	public class OracleDB2DatafilePath : global::ProcessingInfoBase
 	{
 		[global::System.Xml.Serialization.XmlAttribute]
 		[global::XmlManagedMsg.ProtoMember((long)7054762)]

@@ -11,7 +11,7 @@ namespace IdaMsg {
 	[ProtoContract]
 	[ProtoClass(370158170L)]
 	[XmlRootAttribute("Ida_OracleEBSConfig", Namespace="", IsNullable=false)]
-	public class OracleEBSConfig : IdaMsg.ProcessingInfoBase {
+	public class OracleEBSConfig : global::ProcessingInfoBase {
 
 		private string sourceIDField;
 

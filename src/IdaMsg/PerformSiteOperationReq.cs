@@ -11,7 +11,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass((long)385138687)]
     [XmlRootAttribute("Ida_PerformSiteOperationReq", Namespace = "", IsNullable = false)]
-    public class PerformSiteOperationReq : IdaMsg.ProcessingInfoBase
+    public class PerformSiteOperationReq : global::ProcessingInfoBase
     {
         
         private int clientIdField;

@@ -8,7 +8,7 @@ namespace IdaMsg
 	[global::System.Serializable, global::XmlManagedMsg.ProtoContract]
 	[global::XmlManagedMsg.ProtoClass((long)378868401)]
 	[global::System.Xml.Serialization.XmlRoot("Ida_ProxmoxDestinationInfo", Namespace = "", IsNullable = false)]
-	public class ProxmoxDestinationInfo : global::IdaMsg.ProcessingInfoBase
+	public class ProxmoxDestinationInfo : global::ProcessingInfoBase
 	{
 		public override global::XmlManagedMsg.Cdef getClassDef()
 		{

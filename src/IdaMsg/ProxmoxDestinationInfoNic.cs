@@ -12,7 +12,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass(382424471L)]
     [Serializable()]
-    public class ProxmoxDestinationInfoNic : IdaMsg.ProcessingInfoBase {
+    public class ProxmoxDestinationInfoNic : global::ProcessingInfoBase {
  		
 		private string sourceNetworkField;
 		

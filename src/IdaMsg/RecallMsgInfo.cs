@@ -15,7 +15,7 @@ namespace IdaMsg {
     [Serializable()]
     [XmlManagedMsg.ProtoClass(377258846L)]
     [XmlRootAttribute("Ida_RecallMsgInfo", Namespace="", IsNullable=false)]
-    public class RecallMsgInfo : IdaMsg.ProcessingInfoBase {
+    public class RecallMsgInfo : global::ProcessingInfoBase {
         /// <summary>
         /// Each private value is paired with a public Specified flag. The flag starts false and is
         /// set to true only by the property setter. Nothing in this class resets it.
@@ -766,7 +766,7 @@ namespace IdaMsg {
     [Serializable()]
     [XmlManagedMsg.ProtoClass(385047281L)]
     [XmlRootAttribute("Ida_RecallMsgResponse", Namespace="", IsNullable=false)]
-    public class RecallMsgResponse : IdaMsg.ProcessingInfoBase {
+    public class RecallMsgResponse : global::ProcessingInfoBase {
         private string stagingFileNameField;
         public bool stagingFileNameFieldSpecified;
         private long jobIDField;

@@ -9,7 +9,7 @@ namespace IdaMsg
 		[ProtoContract]
 		[ProtoClass(378895141)]
 		[XmlRootAttribute("Ida_RouteTable", Namespace="", IsNullable=false)]
-		public class RouteTable: IdaMsg.ProcessingInfoBase
+		public class RouteTable: global::ProcessingInfoBase
 		{
 
 			#region Child class member properties

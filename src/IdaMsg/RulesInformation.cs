@@ -18,7 +18,7 @@ namespace IdaMsg {
     [System.Xml.Serialization.XmlRootAttribute("Ida_RulesInformation", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(382773205L)]
     [System.SerializableAttribute()]
-    public class RulesInformation : global::IdaMsg.ProcessingInfoBase {
+    public class RulesInformation : global::ProcessingInfoBase {
         /// <summary>
         /// Each backing field below is paired with a public Specified flag. The flag starts false
         /// and only the property setters turn it on. Nothing in this class turns it back off.

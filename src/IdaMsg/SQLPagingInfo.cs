@@ -8,7 +8,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(369206952)]
 [global::System.Xml.Serialization.XmlRootAttribute("Ida_SQLPagingInfo", Namespace="", IsNullable=false)]
-public class SQLPagingInfo : global::IdaMsg.ProcessingInfoBase
+public class SQLPagingInfo : global::ProcessingInfoBase
 {
     
     /// <summary>

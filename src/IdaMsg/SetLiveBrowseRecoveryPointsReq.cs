@@ -8,7 +8,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(369955598)]
 [global::System.Xml.Serialization.XmlRootAttribute("Ida_SetLiveBrowseRecoveryPointsReq", Namespace="", IsNullable=false)]
-public class SetLiveBrowseRecoveryPointsReq : global::IdaMsg.ProcessingInfoBase
+public class SetLiveBrowseRecoveryPointsReq : global::ProcessingInfoBase
 {
     
     /// <summary>

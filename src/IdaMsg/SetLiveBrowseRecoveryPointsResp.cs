@@ -8,7 +8,7 @@ namespace IdaMsg;
 [global::XmlManagedMsg.ProtoContract]
 [global::XmlManagedMsg.ProtoClass(378883936)]
 [global::System.Xml.Serialization.XmlRootAttribute("Ida_SetLiveBrowseRecoveryPointsResp", Namespace="", IsNullable=false)]
-public class SetLiveBrowseRecoveryPointsResp : global::IdaMsg.ProcessingInfoBase
+public class SetLiveBrowseRecoveryPointsResp : global::ProcessingInfoBase
 {
     
     /// <summary>

@@ -13,7 +13,7 @@ namespace IdaMsg
     [System.SerializableAttribute()]
     [ProtoClass(384959428)]
     [ProtoContract()]
-    public class SharePointItem : IdaMsg.ProcessingInfoBase
+    public class SharePointItem : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each backing field is paired with a public Specified flag. Under XmlSerializer's

@@ -12,7 +12,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(380257411)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SimpleString", Namespace="", IsNullable=false)]
-    public class SimpleString: IdaMsg.ProcessingInfoBase 
+    public class SimpleString: global::ProcessingInfoBase 
     {
         
         private string messageField;

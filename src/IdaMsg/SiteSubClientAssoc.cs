@@ -11,7 +11,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass((long)383111153)]
     [XmlRootAttribute("Ida_SiteSubClientAssoc", Namespace = "", IsNullable = false)]
-    public class SiteSubClientAssoc : IdaMsg.ProcessingInfoBase
+    public class SiteSubClientAssoc : global::ProcessingInfoBase
     {
         
         private string siteURLField;

@@ -15,7 +15,7 @@ namespace IdaMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(385633941)]
-    public class SqlDumpBackupDetail : IdaMsg.ProcessingInfoBase
+    public class SqlDumpBackupDetail : global::ProcessingInfoBase
     {
 
         private string lastLSNField;

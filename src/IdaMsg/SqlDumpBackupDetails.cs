@@ -12,7 +12,7 @@ namespace IdaMsg
     [System.SerializableAttribute()]
     [ProtoContract()]
     [ProtoClass(378373246)]
-    public class SqlDumpBackupDetails : IdaMsg.ProcessingInfoBase
+    public class SqlDumpBackupDetails : global::ProcessingInfoBase
     {
 
         private List<SqlDumpBackupDetail> dumpInfoField;

@@ -15,7 +15,7 @@ namespace IdaMsg
     [ProtoContract()]
     [ProtoClass(369547813L)]
     [XmlRootAttribute("Ida_SubClientProps", Namespace="", IsNullable=false)]
-    public class SubClientProps : XmlManagedMsg.ProcessingInfoBase
+    public class SubClientProps : global::ProcessingInfoBase
     {
         private EDCSubClient edcSubClientField;
         

@@ -5,7 +5,7 @@ namespace IdaMsg {
     
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute((long)380966727)]
+    [XmlManagedMsg.ProtoClass((long)380966727)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_SybaseBackupInfo", Namespace="", IsNullable=false)]
     public class SybaseBackupInfo : ProcessingInfoBase {
         
@@ -347,7 +347,7 @@ namespace IdaMsg {
             backupStartTimeFieldSpecified;
 
         /// <summary>
-        /// 380966727 must match the ProtoClassAttribute id on the class.
+        /// 380966727 must match the ProtoClass id on the class.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
 			return new XmlManagedMsg.Cdef("SybaseBackupInfo", "IdaMsg", 380966727);

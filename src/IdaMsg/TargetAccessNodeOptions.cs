@@ -15,7 +15,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(384127111)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_TargetAccessNodeOptions", Namespace="", IsNullable=false)]
-    public class TargetAccessNodeOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class TargetAccessNodeOptions : global::ProcessingInfoBase {
         
         private CvEntitiesMsg.ClientEntity proxyClientEntityField;
 

@@ -15,7 +15,7 @@ namespace IdaMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(372396799)]
 [System.Xml.Serialization.XmlRootAttribute("Ida_TargetAffixOptions", Namespace="", IsNullable=false)]
-    public class TargetAffixOptions : XmlManagedMsg.ProcessingInfoBase {
+    public class TargetAffixOptions : global::ProcessingInfoBase {
         
         private string affixStringField;
 

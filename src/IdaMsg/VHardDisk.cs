@@ -69,7 +69,7 @@ namespace IdaMsg
         private string diskUniqueIDField;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7720308L)]
+        [XmlManagedMsg.ProtoMember(7720308L)]
         public string volumeType {
             get {
                 return this.volumeTypeField;
@@ -105,7 +105,7 @@ namespace IdaMsg
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=SourceHardDiskType.EmptyHardDisk)]
-        [XmlManagedMsg.ProtoMemberAttribute(9625946L)]
+        [XmlManagedMsg.ProtoMember(9625946L)]
         public SourceHardDiskType srcHdType {
             get {
                 return this.srcHdTypeField;
@@ -125,7 +125,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2064116L)]
+        [XmlManagedMsg.ProtoMember(2064116L)]
         public string label {
             get {
                 return this.labelField;
@@ -145,7 +145,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1640594L)]
+        [XmlManagedMsg.ProtoMember(1640594L)]
         public string parentDiskName {
             get {
                 return this.parentDiskNameField;
@@ -169,7 +169,7 @@ namespace IdaMsg
         /// Changing either to int would break the (long) unboxing casts in setFieldValue.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13545666L)]
+        [XmlManagedMsg.ProtoMember(13545666L)]
         public long maxDiskSize {
             get {
                 return this.maxDiskSizeField;
@@ -189,7 +189,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8533998L)]
+        [XmlManagedMsg.ProtoMember(8533998L)]
         public string diskNewName {
             get {
                 return this.diskNewNameField;
@@ -209,7 +209,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(16677875L)]
+        [XmlManagedMsg.ProtoMember(16677875L)]
         public string diskControllerType {
             get {
                 return this.diskControllerTypeField;
@@ -233,7 +233,7 @@ namespace IdaMsg
         /// its value is a whole VHardDisk. getFieldDef and getAllFields describe it as class_.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(10670892L)]
+        [XmlManagedMsg.ProtoMember(10670892L)]
         public VHardDisk srcHardDisk {
             get {
                 return this.srcHardDiskField;
@@ -253,7 +253,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6438130L)]
+        [XmlManagedMsg.ProtoMember(6438130L)]
         public string pathInHost {
             get {
                 return this.pathInHostField;
@@ -277,7 +277,7 @@ namespace IdaMsg
         /// with (int), so a boxed long or short passed in will throw rather than convert.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7678725L)]
+        [XmlManagedMsg.ProtoMember(7678725L)]
         public int diskUnitNum {
             get {
                 return this.diskUnitNumField;
@@ -297,7 +297,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10273709L)]
+        [XmlManagedMsg.ProtoMember(10273709L)]
         public int diskControllerNum {
             get {
                 return this.diskControllerNumField;
@@ -317,7 +317,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11291454L)]
+        [XmlManagedMsg.ProtoMember(11291454L)]
         public long diskSize {
             get {
                 return this.diskSizeField;
@@ -337,7 +337,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9335993L)]
+        [XmlManagedMsg.ProtoMember(9335993L)]
         public string uniqueDiskName {
             get {
                 return this.uniqueDiskNameField;
@@ -357,7 +357,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7815791L)]
+        [XmlManagedMsg.ProtoMember(7815791L)]
         public string snapshotName {
             get {
                 return this.snapshotNameField;
@@ -378,7 +378,7 @@ namespace IdaMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=VHardDiskType.ThinProvisioned)]
-        [XmlManagedMsg.ProtoMemberAttribute(11336311L)]
+        [XmlManagedMsg.ProtoMember(11336311L)]
         public VHardDiskType diskType {
             get {
                 return this.diskTypeField;
@@ -398,7 +398,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4916087L)]
+        [XmlManagedMsg.ProtoMember(4916087L)]
         public string pathInContainer {
             get {
                 return this.pathInContainerField;
@@ -418,7 +418,7 @@ namespace IdaMsg
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1534313L)]
+        [XmlManagedMsg.ProtoMember(1534313L)]
         public string diskUniqueID {
             get {
                 return this.diskUniqueIDField;

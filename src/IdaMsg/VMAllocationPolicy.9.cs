@@ -1,6 +1,6 @@
 namespace IdaMsg;
 
-public partial class VMAllocationPolicy : IdaMsg.ProcessingInfoBase
+public partial class VMAllocationPolicy : global::ProcessingInfoBase
 {
 	/// <summary>
 	/// Returns the serialization or display attribute for one field of this message, built new on

@@ -11,7 +11,7 @@ namespace IdaMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoClass(373725954L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_VMIPRangeSettings", Namespace="", IsNullable=false)]
-    public class VMIPRangeSettings : IdaMsg.ProcessingInfoBase {
+    public class VMIPRangeSettings : global::ProcessingInfoBase {
         
         private string ipAddressRangeField;
         

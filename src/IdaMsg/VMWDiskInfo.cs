@@ -13,7 +13,7 @@ namespace IdaMsg
     [System.Xml.Serialization.XmlRootAttribute("Ida_VMWDiskInfo", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(380567691)]
 	[XmlManagedMsg.ProtoContract()]
-	public class VMWDiskInfo: IdaMsg.ProcessingInfoBase
+	public class VMWDiskInfo: global::ProcessingInfoBase
     {
         /// <summary>
         /// Defaults to false. Read filterFieldSpecified to tell an explicit false from an absent

@@ -69,7 +69,7 @@ namespace IdaMsg
 
         [XmlManagedMsg.TextAttribute(text = "Subclient")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977709u)]
-        [XmlManagedMsg.ProtoMemberAttribute(8052174u)]
+        [XmlManagedMsg.ProtoMember(8052174u)]
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.SubClientEntity subclientEntity
         {
@@ -117,7 +117,7 @@ namespace IdaMsg
         /// </summary>
         [XmlManagedMsg.TextAttribute(text = "Custom Category Number")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977712u)]
-        [XmlManagedMsg.ProtoMemberAttribute(3296743u)]
+        [XmlManagedMsg.ProtoMember(3296743u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int categoryNumber
         {
@@ -155,7 +155,7 @@ namespace IdaMsg
         
         [XmlManagedMsg.TextAttribute(text = "Custom Category Query")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977714u)]
-        [XmlManagedMsg.ProtoMemberAttribute(7199338u)]
+        [XmlManagedMsg.ProtoMember(7199338u)]
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CloudAppCategoryQuery categoryQuery
         {
@@ -198,7 +198,7 @@ namespace IdaMsg
         [XmlManagedMsg.TextAttribute(text = "Custom Category Numbers for Update")]
         [XmlManagedMsg.ListAttribute("int")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977715u)]
-        [XmlManagedMsg.ProtoMemberAttribute(12198755u)]
+        [XmlManagedMsg.ProtoMember(12198755u)]
         [System.Xml.Serialization.XmlElement("updateCategoryNumbers", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public System.Collections.Generic.List<int> updateCategoryNumbers
         {
@@ -236,7 +236,7 @@ namespace IdaMsg
         
         [XmlManagedMsg.TextAttribute(text = "Custom Category Name")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977713u)]
-        [XmlManagedMsg.ProtoMemberAttribute(6618281u)]
+        [XmlManagedMsg.ProtoMember(6618281u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string categoryName
         {
@@ -274,7 +274,7 @@ namespace IdaMsg
         
         [XmlManagedMsg.TextAttribute(text = "Launch Office365 Auto Discover")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977716u)]
-        [XmlManagedMsg.ProtoMemberAttribute(6784746u)]
+        [XmlManagedMsg.ProtoMember(6784746u)]
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public LaunchOffice365V2AutoDiscoverReq office365V2AutoDiscover
         {
@@ -312,7 +312,7 @@ namespace IdaMsg
         
         [XmlManagedMsg.TextAttribute(text = "Plan")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977710u)]
-        [XmlManagedMsg.ProtoMemberAttribute(4364396u)]
+        [XmlManagedMsg.ProtoMember(4364396u)]
         [System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.PlanEntity planEntity
         {
@@ -354,7 +354,7 @@ namespace IdaMsg
         /// </summary>
         [XmlManagedMsg.TextAttribute(text = "Status")]
         [XmlManagedMsg.LocaleMsgAttribute(messageId = 39977711u)]
-        [XmlManagedMsg.ProtoMemberAttribute(13488114u)]
+        [XmlManagedMsg.ProtoMember(13488114u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public CloudAppAccountStatusType status
         {
@@ -926,7 +926,7 @@ namespace IdaMsg
 
         public bool warningMessageFieldSpecified = false;
 
-        [XmlManagedMsg.ProtoMemberAttribute(5022633u)]
+        [XmlManagedMsg.ProtoMember(5022633u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int warningCode
         {
@@ -966,7 +966,7 @@ namespace IdaMsg
         /// This field is tagged wstring_ in its Fdef, while warningMessage is tagged string_. Keep
         /// the tags as they are when editing.
         /// </summary>
-        [XmlManagedMsg.ProtoMemberAttribute(12053727u)]
+        [XmlManagedMsg.ProtoMember(12053727u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string errorMessage
         {
@@ -1002,7 +1002,7 @@ namespace IdaMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(10268693u)]
+        [XmlManagedMsg.ProtoMember(10268693u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int errorCode
         {
@@ -1038,7 +1038,7 @@ namespace IdaMsg
             }
         }
         
-        [XmlManagedMsg.ProtoMemberAttribute(6447307u)]
+        [XmlManagedMsg.ProtoMember(6447307u)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string warningMessage
         {

@@ -9,7 +9,7 @@ namespace IdaMsg
     [Serializable()]
     [XmlManagedMsg.ProtoClass(370675243)]
     [XmlManagedMsg.ProtoContract()]
-    public class DAGDiscoverReq : IdaMsg.ProcessingInfoBase
+    public class DAGDiscoverReq : global::ProcessingInfoBase
     {
         //Field tag: 10043822 field full name: IdaMsg.DAGDiscoverReq.nameServer
         
@@ -537,7 +537,7 @@ namespace IdaMsg
     [Serializable()]
     [XmlManagedMsg.ProtoClass(383014663)]
     [XmlManagedMsg.ProtoContract()]
-    public class DAGMemberServer : IdaMsg.ProcessingInfoBase
+    public class DAGMemberServer : global::ProcessingInfoBase
     {
         //Field tag: 14342474 field full name: IdaMsg.DAGMemberServer.exchDBiDAInstalled
         
@@ -839,7 +839,7 @@ namespace IdaMsg
     [Serializable()]
     [XmlManagedMsg.ProtoClass(372135219)]
     [XmlManagedMsg.ProtoContract()]
-    public class DAGSetup : IdaMsg.ProcessingInfoBase
+    public class DAGSetup : global::ProcessingInfoBase
     {
         //Field tag: 4562229 field full name: IdaMsg.DAGSetup.dagName
         

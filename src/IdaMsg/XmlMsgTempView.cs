@@ -10,7 +10,7 @@ namespace IdaMsg
 [ProtoContract()]
 [ProtoClass(379268441)]
 [XmlRootAttribute("Ida_SnapMetaData", Namespace = "", IsNullable = false)]
-public class SnapMetaData : IdaMsg.ProcessingInfoBase
+public class SnapMetaData : global::ProcessingInfoBase
 {
 	private long startModifiedTimeField;
 	public bool startModifiedTimeFieldSpecified;
@@ -321,7 +321,7 @@ public class SnapMetaData : IdaMsg.ProcessingInfoBase
 [ProtoContract()]
 [ProtoClass(383818277)]
 [XmlRootAttribute("Ida_SweepSnapMetaData", Namespace = "", IsNullable = false)]
-public class SweepSnapMetaData : IdaMsg.ProcessingInfoBase
+public class SweepSnapMetaData : global::ProcessingInfoBase
 {
 	private long lastSeenFileTimeStampField;
 	public bool lastSeenFileTimeStampFieldSpecified;
@@ -674,7 +674,7 @@ public class SweepSnapMetaData : IdaMsg.ProcessingInfoBase
 [ProtoContract()]
 [ProtoClass(380034936)]
 [XmlRootAttribute("Ida_TLDumpEntryReq", Namespace = "", IsNullable = false)]
-public class TLDumpEntryReq : IdaMsg.ProcessingInfoBase
+public class TLDumpEntryReq : global::ProcessingInfoBase
 {
 	/// <summary>
 	/// Unsigned ids; setFieldValue needs a boxed ulong, so a boxed long throws on unboxing.
@@ -954,7 +954,7 @@ public class TLDumpEntryReq : IdaMsg.ProcessingInfoBase
 [ProtoContract()]
 [ProtoClass(375198940)]
 [XmlRootAttribute("Ida_TLDumpRestoreReq", Namespace = "", IsNullable = false)]
-public class TLDumpRestoreReq : IdaMsg.ProcessingInfoBase
+public class TLDumpRestoreReq : global::ProcessingInfoBase
 {
 	private ulong subClientIdField;
 	public bool subClientIdFieldSpecified;

@@ -11,7 +11,7 @@ namespace IdaMsg {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoClass(371890124L)]
     [System.Xml.Serialization.XmlRootAttribute("Ida_Zone", Namespace="", IsNullable=false)]
-    public class Zone : IdaMsg.ProcessingInfoBase {
+    public class Zone : global::ProcessingInfoBase {
         
         private string primaryZoneNameField;
         

@@ -17,7 +17,7 @@ namespace IdaMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(381529243L)]
 	[XmlRoot("Ida_AutoScaleConfigInfoResp", Namespace = "", IsNullable = false)]
-	public class AutoScaleConfigInfoResp : IdaMsg.ProcessingInfoBase
+	public class AutoScaleConfigInfoResp : global::ProcessingInfoBase
 	{
 
 		private int vmSizeCpuCountField;

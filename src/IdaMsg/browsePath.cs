@@ -15,7 +15,7 @@ using System.Collections.Generic;
 [System.Xml.Serialization.XmlRootAttribute("Ida_browsePath", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((Int64) 372320719)]
-public class browsePath: XmlManagedMsg.ProcessingInfoBase {
+public class browsePath: global::ProcessingInfoBase {
     
     /// <summary>
     /// Backing fields are private and written through the properties, which also raise the

@@ -12,7 +12,7 @@ namespace IdaMsg
     [System.Xml.Serialization.XmlRootAttribute("Ida_vCloudDestinationInfoNic", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass(379304011)]
 	[XmlManagedMsg.ProtoContract()]
-	public class vCloudDestinationInfoNic: IdaMsg.ProcessingInfoBase
+	public class vCloudDestinationInfoNic: global::ProcessingInfoBase
     {
         private string sourceNetworkField;
         

@@ -16,7 +16,7 @@ namespace IdaMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(379370709L)]
 	[XmlRoot("Ida_VMAllocationPolicyReq", Namespace = "", IsNullable = false)]
-	public class VMAllocationPolicyReq : IdaMsg.ProcessingInfoBase
+	public class VMAllocationPolicyReq : global::ProcessingInfoBase
 	{
 
 		private VMPolicyAction actionField;

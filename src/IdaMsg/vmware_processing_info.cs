@@ -10,7 +10,7 @@ namespace IdaMsg
 	/// </summary>
 	[Serializable, ProtoContract, ProtoClass(372744086L)]
 	[XmlRoot("Ida_VMWorkflow", Namespace = "", IsNullable = false)]
-	public class VMWorkflow : IdaMsg.ProcessingInfoBase
+	public class VMWorkflow : global::ProcessingInfoBase
 	{
 
 		private System.Boolean waitForJobToCompleteField;
@@ -408,7 +408,7 @@ namespace IdaMsg
 	/// </summary>
 	[Serializable, ProtoContract, ProtoClass(380677255L)]
 	[XmlRoot("Ida_VMWorkflowActions", Namespace = "", IsNullable = false)]
-	public class VMWorkflowActions : IdaMsg.ProcessingInfoBase
+	public class VMWorkflowActions : global::ProcessingInfoBase
 	{
 
 		private IdaMsg.VMWorkflow postWorkflowField;
@@ -790,7 +790,7 @@ namespace IdaMsg
 	/// </summary>
 	[Serializable, ProtoContract, ProtoClass(371408563L)]
 	[XmlRoot("Ida_IsoInfo", Namespace = "", IsNullable = false)]
-	public class IsoInfo : IdaMsg.ProcessingInfoBase
+	public class IsoInfo : global::ProcessingInfoBase
 	{
 
 		private System.String isoPathField;
@@ -1075,7 +1075,7 @@ namespace IdaMsg
 	/// </summary>
 	[Serializable, ProtoContract, ProtoClass(381688965L)]
 	[XmlRoot("Ida_RouteEntryDestination", Namespace = "", IsNullable = false)]
-	public class RouteEntryDestination : IdaMsg.ProcessingInfoBase
+	public class RouteEntryDestination : global::ProcessingInfoBase
 	{
 
 		private System.String addressPrefixField;

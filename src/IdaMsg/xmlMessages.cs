@@ -10,7 +10,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_LogBackupToDiskStreamMetadata", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(384486093L)]
-    public class LogBackupToDiskStreamMetadata : IdaMsg.ProcessingInfoBase {
+    public class LogBackupToDiskStreamMetadata : global::ProcessingInfoBase {
         private string mediaAgentField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(15937921L)]
@@ -427,7 +427,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_LogBackupToDiskFileMetadata", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(371235913L)]
-    public class LogBackupToDiskFileMetadata : IdaMsg.ProcessingInfoBase {
+    public class LogBackupToDiskFileMetadata : global::ProcessingInfoBase {
         private string fileField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(3143036L)]
@@ -674,7 +674,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_MADataPaths", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(375199792L)]
-    public class MADataPaths : IdaMsg.ProcessingInfoBase {
+    public class MADataPaths : global::ProcessingInfoBase {
         private string datapathField;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(11497167L)]
@@ -1008,7 +1008,7 @@ namespace IdaMsg {
     [XmlManagedMsg.ProtoContract()]
     [System.Xml.Serialization.XmlRootAttribute("Ida_MADataPathsListCache", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoClass(378273588L)]
-    public class MADataPathsListCache : IdaMsg.ProcessingInfoBase {
+    public class MADataPathsListCache : global::ProcessingInfoBase {
         private System.Collections.Generic.List<MADataPaths> pathListField;
         [System.Xml.Serialization.XmlElementAttribute("pathList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("IdaMsg.MADataPaths")]

@@ -10,7 +10,7 @@ namespace IdxMetadataMsg {
         [global::XmlManagedMsg.ProtoContract()]
         [global::XmlManagedMsg.ProtoClass((long)1705736775L)]
         [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2CalendarMetadata", Namespace="", IsNullable=false)]
-        public class GmailV2CalendarMetadata : global::IdxData.ProcessingInfoBase {
+        public class GmailV2CalendarMetadata : global::ProcessingInfoBase {
             
             private string calendarIdField;
     
@@ -362,7 +362,7 @@ namespace IdxMetadataMsg {
         [global::XmlManagedMsg.ProtoContract()]
         [global::XmlManagedMsg.ProtoClass((long)1710736495L)]
         [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2EventMetadata", Namespace="", IsNullable=false)]
-        public class GmailV2EventMetadata : global::IdxData.ProcessingInfoBase {
+        public class GmailV2EventMetadata : global::ProcessingInfoBase {
             
             private string summaryField;
     
@@ -839,7 +839,7 @@ namespace IdxMetadataMsg {
         [global::XmlManagedMsg.ProtoContract()]
         [global::XmlManagedMsg.ProtoClass((long)1700067144L)]
         [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GmailV2ContactGroupMetadata", Namespace="", IsNullable=false)]
-        public class GmailV2ContactGroupMetadata : global::IdxData.ProcessingInfoBase {
+        public class GmailV2ContactGroupMetadata : global::ProcessingInfoBase {
             
             private string displayNameField;
     

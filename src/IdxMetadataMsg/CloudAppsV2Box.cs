@@ -12,8 +12,8 @@ namespace IdxMetadataMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2Box", Namespace="", IsNullable=false)]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1698548680L)]
+    [ProtoContract()]
+    [ProtoClass(1698548680L)]
     public class CloudAppsV2Box : ProcessingInfoBase
     {
         public override XmlManagedMsg.Cdef getClassDef()

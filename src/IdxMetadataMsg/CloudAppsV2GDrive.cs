@@ -12,8 +12,8 @@ namespace IdxMetadataMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2GDrive", Namespace="", IsNullable=false)]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1701733958L)]
+    [ProtoContract()]
+    [ProtoClass(1701733958L)]
     public class CloudAppsV2GDrive : ProcessingInfoBase
     {
         private GDriveItemType itemTypeField;
@@ -37,7 +37,7 @@ namespace IdxMetadataMsg
         private bool createdTimeFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3128557L)]
+        [ProtoMember(3128557L)]
         public GDriveItemType itemType
         {
             get
@@ -67,7 +67,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(8199231L)]
+        [ProtoMember(8199231L)]
         public string @extension
         {
             get
@@ -97,7 +97,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(12641781L)]
+        [ProtoMember(12641781L)]
         public GDriveSourceType sourceType
         {
             get
@@ -127,7 +127,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(13406677L)]
+        [ProtoMember(13406677L)]
         public long createdTime
         {
             get

@@ -13,8 +13,8 @@ namespace IdxMetadataMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2GMail", Namespace="", IsNullable=false)]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1697689979L)]
+    [ProtoContract()]
+    [ProtoClass(1697689979L)]
     public class CloudAppsV2GMail : ProcessingInfoBase
     {
         /// <summary>
@@ -37,7 +37,7 @@ namespace IdxMetadataMsg
         private bool messageFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(6224702L)]
+        [ProtoMember(6224702L)]
         public GmailV2CalendarMetadata calendar
         {
             get
@@ -71,7 +71,7 @@ namespace IdxMetadataMsg
         /// its enum type is different.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(3128557L)]
+        [ProtoMember(3128557L)]
         public GmailItemType itemType
         {
             get
@@ -101,7 +101,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(14186047L)]
+        [ProtoMember(14186047L)]
         public GmailV2ContactGroupMetadata contactGroup
         {
             get
@@ -131,7 +131,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(12002336L)]
+        [ProtoMember(12002336L)]
         public GmailV2ContactMetadata contact
         {
             get
@@ -161,7 +161,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(9821692L)]
+        [ProtoMember(9821692L)]
         public GmailV2EventMetadata calendarEvent
         {
             get
@@ -191,7 +191,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(2064116L)]
+        [ProtoMember(2064116L)]
         public GmailV2LabelMetadata label
         {
             get
@@ -221,7 +221,7 @@ namespace IdxMetadataMsg
         }
 
         [System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [ProtoMemberAttribute(15400967L)]
+        [ProtoMember(15400967L)]
         public GmailV2MessageMetadata message
         {
             get

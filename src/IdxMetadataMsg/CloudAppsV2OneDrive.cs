@@ -13,8 +13,8 @@ namespace IdxMetadataMsg
     /// </summary>
     [Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudAppsV2OneDrive", Namespace="", IsNullable=false)]
-    [ProtoContractAttribute()]
-    [ProtoClassAttribute(1694692071L)]
+    [ProtoContract()]
+    [ProtoClass(1694692071L)]
     public class CloudAppsV2OneDrive : ProcessingInfoBase
     {
         private string driveIdField;
@@ -26,7 +26,7 @@ namespace IdxMetadataMsg
         private bool driveIdFieldSpecified;
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [ProtoMemberAttribute(7759941L)]
+        [ProtoMember(7759941L)]
         public string driveId
         {
             get

@@ -18,7 +18,7 @@ using IdxMetadataMsg;
         [XmlManagedMsg.ProtoContract()]
         [XmlManagedMsg.ProtoClass(1699798959L)]
         [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_CloudCommonMetadata", Namespace="", IsNullable=false)]
-        public class CloudCommonMetadata : IdxMetadataMsg.ProcessingInfoBase {
+        public class CloudCommonMetadata : global::ProcessingInfoBase {
 
             private string contentMD5Field;
 

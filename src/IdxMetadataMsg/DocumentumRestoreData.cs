@@ -7,8 +7,8 @@ namespace IdxMetadataMsg {
 /// Top-level restore job message. It holds the document list wrapper as a single child element.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(1704373317)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(1704373317)]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentumRestoreData", Namespace="", IsNullable=false)]
 public class DocumentumRestoreData : ProcessingInfoBase {
     
@@ -20,7 +20,7 @@ public class DocumentumRestoreData : ProcessingInfoBase {
     
     private bool restoreDocsFieldSpecified;
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]    
-    [XmlManagedMsg.ProtoMemberAttribute(10711529)]
+    [XmlManagedMsg.ProtoMember(10711529)]
     
     public  ListDocumentumRestoreElement restoreDocs {
         get {
@@ -180,7 +180,7 @@ public class DocumentumRestoreData : ProcessingInfoBase {
                          switch (attributeName)
                          {
                              case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                 return new XmlManagedMsg.ProtoMemberAttribute(10711529);
+                                 return new XmlManagedMsg.ProtoMember(10711529);
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  // No element name is given, so the XML element takes the property
                                  // name, restoreDocs, with no namespace prefix.
@@ -196,9 +196,9 @@ public class DocumentumRestoreData : ProcessingInfoBase {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
     		switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-						return new XmlManagedMsg.ProtoContractAttribute();
+						return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-						return new XmlManagedMsg.ProtoClassAttribute(1704373317);
+						return new XmlManagedMsg.ProtoClass(1704373317);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 						return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -9,8 +9,8 @@ namespace IdxMetadataMsg {
 /// places.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(1708677249)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(1708677249)]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_DocumentumRestoreElement", Namespace="", IsNullable=false)]
 public class DocumentumRestoreElement : ProcessingInfoBase {
     
@@ -33,7 +33,7 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
     
     private bool recentVersionFieldSpecified;
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]    
-    [XmlManagedMsg.ProtoMemberAttribute(10372414)]
+    [XmlManagedMsg.ProtoMember(10372414)]
     
     public  ListAllVersions docVersionList {
         get {
@@ -61,7 +61,7 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
     /// elements.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]    
-    [XmlManagedMsg.ProtoMemberAttribute(15800291)]
+    [XmlManagedMsg.ProtoMember(15800291)]
     
     public  string docName {
         get {
@@ -81,7 +81,7 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
         }
     }
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]    
-    [XmlManagedMsg.ProtoMemberAttribute(7840253)]
+    [XmlManagedMsg.ProtoMember(7840253)]
     
     public  DocumentAttributes recentVersion {
         get {
@@ -295,7 +295,7 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
                          switch (attributeName)
                          {
                              case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                 return new XmlManagedMsg.ProtoMemberAttribute(15800291);
+                                 return new XmlManagedMsg.ProtoMember(15800291);
                              case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                  return new System.Xml.Serialization.XmlAttributeAttribute();
                          }
@@ -308,7 +308,7 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
                          switch (attributeName)
                          {
                              case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                 return new XmlManagedMsg.ProtoMemberAttribute(7840253);
+                                 return new XmlManagedMsg.ProtoMember(7840253);
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                          }
@@ -321,7 +321,7 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
                          switch (attributeName)
                          {
                              case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                 return new XmlManagedMsg.ProtoMemberAttribute(10372414);
+                                 return new XmlManagedMsg.ProtoMember(10372414);
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  return new System.Xml.Serialization.XmlElementAttribute { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                          }
@@ -335,9 +335,9 @@ public class DocumentumRestoreElement : ProcessingInfoBase {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
     		switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-						return new XmlManagedMsg.ProtoContractAttribute();
+						return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-						return new XmlManagedMsg.ProtoClassAttribute(1708677249);
+						return new XmlManagedMsg.ProtoClass(1708677249);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 						return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

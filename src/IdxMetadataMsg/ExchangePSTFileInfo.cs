@@ -13,7 +13,7 @@ using System.Collections.Generic;
 [ProtoContract]
 [ProtoClass(1698242552)]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ExchangePSTFileInfo", Namespace = "", IsNullable = false)]
-public class ExchangePSTFileInfo : IdxMetadataMsg.ProcessingInfoBase
+public class ExchangePSTFileInfo : global::ProcessingInfoBase
 {
     /// <summary>
     /// The reserved ints default to 0 and the strings to null. Use the is…Set flags to tell an

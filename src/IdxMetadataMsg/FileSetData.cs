@@ -15,7 +15,7 @@ namespace IdxMetadataMsg
 	[XmlManagedMsg.ProtoContract]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_FileSetData", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass((System.UInt32) 1709147632)]
-	public class FileSetData: IdxMetadataMsg.ProcessingInfoBase
+	public class FileSetData: global::ProcessingInfoBase
 	{
 		private System.Int64 ReservedOption1Field;
 		

@@ -12,7 +12,7 @@ namespace IdxMetadataMsg
     [ProtoContract]
     [ProtoClass(1710231192)]
     [XmlRoot("IdxMetadata_SRMData", Namespace = "", IsNullable = false)]
-    public class SRMData : IdxMetadataMsg.ProcessingInfoBase {
+    public class SRMData : global::ProcessingInfoBase {
         /// <summary>
         /// Each member is paired with a Specified flag that records an explicit assignment, which
         /// lets a null or default value be told apart from one never supplied.
@@ -224,7 +224,7 @@ namespace IdxMetadataMsg
     [ProtoContract]
     [ProtoClass(1708152859)]
     [XmlRoot("IdxMetadata_OpenBackupMetadata", Namespace = "", IsNullable = false)]
-    public class OpenBackupMetadata : IdxMetadataMsg.ProcessingInfoBase {
+    public class OpenBackupMetadata : global::ProcessingInfoBase {
         private IdxMetadataMsg.OpenBackupFileData OBFileDataField;
         private bool OBFileDataFieldSpecified;
         [XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -352,7 +352,7 @@ namespace IdxMetadataMsg
     [ProtoContract]
     [ProtoClass(1707350066)]
     [XmlRoot("IdxMetadata_OpenBackupFileData", Namespace = "", IsNullable = false)]
-    public class OpenBackupFileData : IdxMetadataMsg.ProcessingInfoBase {
+    public class OpenBackupFileData : global::ProcessingInfoBase {
         private long bufferSizeField;
         private bool bufferSizeFieldSpecified;
         /// <summary>
@@ -482,7 +482,7 @@ namespace IdxMetadataMsg
     [ProtoContract]
     [ProtoClass(1696881615)]
     [XmlRoot("IdxMetadata_PostGresDepObjInfo", Namespace = "", IsNullable = false)]
-    public class PostGresDepObjInfo : IdxMetadataMsg.ProcessingInfoBase {
+    public class PostGresDepObjInfo : global::ProcessingInfoBase {
         private int TypeField;
         private bool TypeFieldSpecified;
         [XmlAttribute]
@@ -684,7 +684,7 @@ namespace IdxMetadataMsg
     [ProtoContract]
     [ProtoClass(1702628621)]
     [XmlRoot("IdxMetadata_ListPostGresDepObjInfo", Namespace = "", IsNullable = false)]
-    public class ListPostGresDepObjInfo : IdxMetadataMsg.ProcessingInfoBase {
+    public class ListPostGresDepObjInfo : global::ProcessingInfoBase {
         /// <summary>
         /// The list starts null; nothing here creates it, so callers must assign a list before
         /// adding entries.

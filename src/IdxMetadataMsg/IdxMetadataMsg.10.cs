@@ -9,7 +9,7 @@ namespace IdxMetadataMsg {
     [XmlManagedMsg.ProtoClass(1705048231u)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_AzureADCommonData", Namespace="", IsNullable=false)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
-    public class AzureADCommonData : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureADCommonData : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag that records whether the field was ever
@@ -485,7 +485,7 @@ namespace IdxMetadataMsg {
     [XmlManagedMsg.ProtoClass(1702763627u)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_AzureADCommonData2", Namespace="", IsNullable=false)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
-    public class AzureADCommonData2 : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureADCommonData2 : global::ProcessingInfoBase {
         
         private int createdDateTimeField;
         
@@ -681,7 +681,7 @@ namespace IdxMetadataMsg {
     [XmlManagedMsg.ProtoClass(1699841631u)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_AzureADDeviceCompliancePolicyData", Namespace="", IsNullable=false)]
     [System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Performance", "CA1812:AvoidUninstantiatedInternalClasses")]
-    public class AzureADDeviceCompliancePolicyData : XmlManagedMsg.ProcessingInfoBase {
+    public class AzureADDeviceCompliancePolicyData : global::ProcessingInfoBase {
         
         private string objectDataTypeField;
         

@@ -7,7 +7,7 @@ namespace IdxMetadataMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1698043970L)]
     [XmlRootAttribute("IdxMetadata_PowerPlatformData", Namespace = "", IsNullable = false)]
-    public class PowerPlatformData : IdxMetadataMsg.ProcessingInfoBase {
+    public class PowerPlatformData : global::ProcessingInfoBase {
         private string createdByUserField;
         private bool createdByUserFieldSpecified;
         private PowerBIReportExportType reportExportTypeField;
@@ -370,7 +370,7 @@ namespace IdxMetadataMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1705837975L)]
     [XmlRootAttribute("IdxMetadata_CosmosDBMetadata", Namespace = "", IsNullable = false)]
-    public class CosmosDBMetadata : IdxMetadataMsg.ProcessingInfoBase {
+    public class CosmosDBMetadata : global::ProcessingInfoBase {
         private string metadataField;
         private bool metadataFieldSpecified;
         private long numRowsField;

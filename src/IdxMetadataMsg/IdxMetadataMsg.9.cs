@@ -13,7 +13,7 @@ namespace IdxMetadataMsg
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_OktaTenantData", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoClass(1705663933L)]
-public class OktaTenantData : XmlManagedMsg.ProcessingInfoBase
+public class OktaTenantData : global::ProcessingInfoBase
 {
     /// <summary>
     /// Each value has a companion "Specified" flag. It separates "never assigned" from "assigned
@@ -701,7 +701,7 @@ namespace IdxMetadataMsg
 [XmlManagedMsg.ProtoContract()]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_OktaUserData", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoClass(1703863966L)]
-public class OktaUserData : XmlManagedMsg.ProcessingInfoBase
+public class OktaUserData : global::ProcessingInfoBase
 {
     /// <summary>
     /// This is an int, so an unassigned value reads as 0. Use isuserTypeIdSet to tell it apart from

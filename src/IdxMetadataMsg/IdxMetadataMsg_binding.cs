@@ -22,7 +22,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1701365050)]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_SharePoint_DBInfo", Namespace = "", IsNullable = false)]
-    public class SharePoint_DBInfo : XmlManagedMsg.ProcessingInfoBase
+    public class SharePoint_DBInfo : global::ProcessingInfoBase
     {
         private Int32 dbIdField;
         private Boolean dbIdFieldSpecified;
@@ -499,7 +499,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1698990217)]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_SharePoint_WebAppInfo", Namespace = "", IsNullable = false)]
-    public class SharePoint_WebAppInfo : XmlManagedMsg.ProcessingInfoBase
+    public class SharePoint_WebAppInfo : global::ProcessingInfoBase
     {
         private String WebApplicationNameField;
         private Boolean WebApplicationNameFieldSpecified;
@@ -736,7 +736,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1703755079)]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_SharePoint_DatabaseList", Namespace = "", IsNullable = false)]
-    public class SharePoint_DatabaseList : XmlManagedMsg.ProcessingInfoBase
+    public class SharePoint_DatabaseList : global::ProcessingInfoBase
     {
         private List<global::IdxMetadataMsg.SharePoint_DBInfo> listSPDatabasesField;
         private Boolean listSPDatabasesFieldSpecified;
@@ -923,7 +923,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1704867509)]
     [System.Xml.Serialization.XmlRoot("IdxMetadata_SharePoint_ServiceInfo", Namespace = "", IsNullable = false)]
-    public class SharePoint_ServiceInfo : XmlManagedMsg.ProcessingInfoBase
+    public class SharePoint_ServiceInfo : global::ProcessingInfoBase
     {
         private SPUserPassword credentialsField;
         private Boolean credentialsFieldSpecified;

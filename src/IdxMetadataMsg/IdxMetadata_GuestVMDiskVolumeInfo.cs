@@ -15,7 +15,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1706475113)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GuestVMVolume", Namespace="", IsNullable=false)]
-    public class GuestVMVolume : XmlManagedMsg.ProcessingInfoBase
+    public class GuestVMVolume : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a Specified flag. The flag tells "never assigned" apart
@@ -980,7 +980,7 @@ namespace IdxMetadataMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1701446836)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_GuestVMDiskVolumeInfo", Namespace = "", IsNullable = false)]
-    public class GuestVMDiskVolumeInfo : XmlManagedMsg.ProcessingInfoBase
+    public class GuestVMDiskVolumeInfo : global::ProcessingInfoBase
     {
 
 

@@ -13,7 +13,7 @@ namespace IdxMetadataMsg
     [global::XmlManagedMsg.ProtoClass(1700702138L)]
 #endregion
     [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_JiraProjectMetadata", Namespace="", IsNullable=false)]
-    public partial class JiraProjectMetadata : global::XmlManagedMsg.ProcessingInfoBase
+    public partial class JiraProjectMetadata : global::ProcessingInfoBase
     {
 #region Message Fields
     /// <summary>
@@ -613,7 +613,7 @@ public override System.Attribute getClassAttribute(global::XmlManagedMsg.Attribu
 [global::XmlManagedMsg.ProtoClass(1696409114L)]
 #endregion
 [global::System.Xml.Serialization.XmlRootAttribute("IdxMetadata_JiraIssueMetaData", Namespace="", IsNullable=false)]
-public partial class JiraIssueMetaData : global::XmlManagedMsg.ProcessingInfoBase
+public partial class JiraIssueMetaData : global::ProcessingInfoBase
     {
 #region Message Fields
     private string summaryField;

@@ -7,8 +7,8 @@ namespace IdxMetadataMsg {
 /// Wrapper holding the list of documents in a restore job.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.ProtoContractAttribute()]
-[XmlManagedMsg.ProtoClassAttribute(1705616191)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(1705616191)]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_ListDocumentumRestoreElement", Namespace="", IsNullable=false)]
 public class ListDocumentumRestoreElement : ProcessingInfoBase {
     
@@ -21,7 +21,7 @@ public class ListDocumentumRestoreElement : ProcessingInfoBase {
     /// element around them.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("restoreList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]    [XmlManagedMsg.ListAttribute("IdxMetadataMsg.DocumentumRestoreElement")]    
-    [XmlManagedMsg.ProtoMemberAttribute(10944588)]
+    [XmlManagedMsg.ProtoMember(10944588)]
     
     public  System.Collections.Generic.List<DocumentumRestoreElement> restoreList {
         get {
@@ -193,7 +193,7 @@ public class ListDocumentumRestoreElement : ProcessingInfoBase {
                                  // element class.
                                  return new XmlManagedMsg.ListAttribute("IdxMetadataMsg.DocumentumRestoreElement");
                              case XmlManagedMsg.AttributeEnum.ProtoMember:
-                                 return new XmlManagedMsg.ProtoMemberAttribute(10944588);
+                                 return new XmlManagedMsg.ProtoMember(10944588);
                              case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                  return new System.Xml.Serialization.XmlElementAttribute("restoreList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                          }
@@ -207,9 +207,9 @@ public class ListDocumentumRestoreElement : ProcessingInfoBase {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
     		switch (attributeName) {
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-						return new XmlManagedMsg.ProtoContractAttribute();
+						return new XmlManagedMsg.ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-						return new XmlManagedMsg.ProtoClassAttribute(1705616191);
+						return new XmlManagedMsg.ProtoClass(1705616191);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 						return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -14,7 +14,7 @@ using System.Collections.Generic;
 [ProtoContract]
 [ProtoClass(1707567438)]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_MySqlDbInfo", Namespace = "", IsNullable = false)]
-public class MySqlDbInfo : IdxMetadataMsg.ProcessingInfoBase
+public class MySqlDbInfo : global::ProcessingInfoBase
 {
     /// <summary>
     /// Each Specified flag turns true only through the matching property setter. Nothing in this

@@ -4,7 +4,7 @@ namespace IdxMetadataMsg
 
 	[System.Serializable()]
 	[XmlManagedMsg.ProtoContract()]
-	[XmlManagedMsg.ProtoClassAttribute((long)1706388837)]
+	[XmlManagedMsg.ProtoClass((long)1706388837)]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_SRMFSData", Namespace="", IsNullable=false)]
 	public class SRMFSData : ProcessingInfoBase
 	{

@@ -15,7 +15,7 @@ namespace IdxMetadataMsg
 	[XmlManagedMsg.ProtoContract]
 	[System.Xml.Serialization.XmlRootAttribute("IdxMetadata_TdfsIdxMetadata", Namespace="", IsNullable=false)]
 	[XmlManagedMsg.ProtoClass((System.UInt32) 1705415023)]
-	public class TdfsIdxMetadata: IdxMetadataMsg.ProcessingInfoBase
+	public class TdfsIdxMetadata: global::ProcessingInfoBase
 	{
 		private System.UInt32 modeField;
 		

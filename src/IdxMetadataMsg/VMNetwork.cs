@@ -12,7 +12,7 @@ namespace IdxMetadataMsg {
     [ProtoContract()]
     [ProtoClass(1708243831L)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_VMNetwork", Namespace="", IsNullable=false)]
-    public class VMNetwork : IdxMetadataMsg.ProcessingInfoBase {
+    public class VMNetwork : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag that records whether the value was ever

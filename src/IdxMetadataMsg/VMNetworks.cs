@@ -12,7 +12,7 @@ namespace IdxMetadataMsg {
     [ProtoContract()]
     [ProtoClass(1701163996L)]
     [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_VMNetworks", Namespace="", IsNullable=false)]
-    public class VMNetworks : IdxMetadataMsg.ProcessingInfoBase {
+    public class VMNetworks : global::ProcessingInfoBase {
         
         /// <summary>
         /// The list and its Specified flag change together: assigning through nic raises the flag,

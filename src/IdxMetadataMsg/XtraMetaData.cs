@@ -13,7 +13,7 @@ using System.Collections.Generic;
 [ProtoContract]
 [ProtoClass(1699584698)]
 [System.Xml.Serialization.XmlRootAttribute("IdxMetadata_XtraMetaData", Namespace = "", IsNullable = false)]
-public class XtraMetaData : IdxMetadataMsg.ProcessingInfoBase
+public class XtraMetaData : global::ProcessingInfoBase
 {
     private bool useTarField;
     private bool useTarFieldSpecified;

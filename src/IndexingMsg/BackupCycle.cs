@@ -10,7 +10,7 @@ namespace IndexingMsg  {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(815735844L)]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_BackupCycle", Namespace="", IsNullable=false)]
-public class BackupCycle : IndexingMsg.ProcessingInfoBase {
+public class BackupCycle : global::ProcessingInfoBase {
     
     private string backupSetGuidField;
     

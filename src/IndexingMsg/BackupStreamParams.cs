@@ -19,7 +19,7 @@ namespace IndexingMsg
     [ProtoContract()]
     [ProtoClass((int) 807307304u)]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_BackupStreamParams", Namespace="", IsNullable=false)]
-    public class BackupStreamParams : IndexingMsg.ProcessingInfoBase
+    public class BackupStreamParams : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -20,7 +20,7 @@ using System.Xml;
 [ProtoContract()]
 [ProtoClass(814163115)]
 [System.Xml.Serialization.XmlRootAttribute("Indexing_CloudPaaSItem", Namespace="", IsNullable=false)]
-public class CloudPaaSItem: IndexingMsg.ProcessingInfoBase {
+public class CloudPaaSItem: global::ProcessingInfoBase {
 
     /// <summary>
     /// Each value has a companion flag that starts false and becomes true on the first assignment.

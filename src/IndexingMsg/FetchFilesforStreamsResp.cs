@@ -13,7 +13,7 @@ namespace IndexingMsg {
     [ProtoContract]
     [ProtoClass(812627991L)]
     [XmlRoot("Indexing_FetchFilesforStreamsResp", Namespace="", IsNullable=false)]
-    public partial class FetchFilesforStreamsResp : IndexingMsg.ProcessingInfoBase {
+    public partial class FetchFilesforStreamsResp : global::ProcessingInfoBase {
         
         /// <summary>
         /// Holds the handle value; read it together with handleFieldSpecified, since a default of

@@ -15,7 +15,7 @@ namespace IndexingMsg {
     [ProtoContract]
     [ProtoClass(811886456L)]
     [XmlRoot("Indexing_HandleLogFile", Namespace="", IsNullable=false)]
-    public partial class HandleLogFile : IndexingMsg.ProcessingInfoBase {
+    public partial class HandleLogFile : global::ProcessingInfoBase {
         
         /// <summary>
         /// Read logFile together with logFileFieldSpecified. A null string and an unassigned one

@@ -13,7 +13,7 @@ namespace IndexingMsg {
     [ProtoContract]
     [ProtoClass(807781873L)]
     [XmlRoot("Indexing_HandleLogFileAck", Namespace="", IsNullable=false)]
-    public partial class HandleLogFileAck : IndexingMsg.ProcessingInfoBase {
+    public partial class HandleLogFileAck : global::ProcessingInfoBase {
         
         /// <summary>
         /// Read error with errorFieldSpecified; null alone does not show whether error was

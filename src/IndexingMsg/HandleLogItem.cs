@@ -14,7 +14,7 @@ namespace IndexingMsg {
     [ProtoContract]
     [ProtoClass(811986191L)]
     [XmlRoot("Indexing_HandleLogItem", Namespace="", IsNullable=false)]
-    public partial class HandleLogItem : IndexingMsg.ProcessingInfoBase {
+    public partial class HandleLogItem : global::ProcessingInfoBase {
         
         /// <summary>
         /// jobId defaults to 0, so use jobIdFieldSpecified to tell an assigned zero from an unset

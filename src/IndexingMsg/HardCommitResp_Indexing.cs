@@ -9,7 +9,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [ProtoClass(821691666)]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_HardCommitResp", Namespace="", IsNullable=false)]
-    public partial class HardCommitResp : XmlManagedMsg.ProcessingInfoBase
+    public partial class HardCommitResp : global::ProcessingInfoBase
     {
         /// <summary>
         /// The ...FieldSpecified flags record whether a field was assigned, separately from its

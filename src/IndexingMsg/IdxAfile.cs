@@ -25,7 +25,7 @@ namespace IndexingMsg
         private long afileIdField;
         private bool afileIdFieldSpecified;
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(210628)]
+        [XmlManagedMsg.ProtoMember(210628)]
         public long archGroupId {
             get {
                 return this.archGroupIdField;
@@ -43,7 +43,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1107017)]
+        [XmlManagedMsg.ProtoMember(1107017)]
         public long briviLorId {
             get {
                 return this.briviLorIdField;
@@ -61,7 +61,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14133277)]
+        [XmlManagedMsg.ProtoMember(14133277)]
         public bool isOnline {
             get {
                 return this.isOnlineField;
@@ -80,7 +80,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(4522840)]
+        [XmlManagedMsg.ProtoMember(4522840)]
         public long afileId {
             get {
                 return this.afileIdField;

@@ -21,7 +21,7 @@ namespace IndexingMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(820962463L)]
     [XmlRoot("Indexing_IdxBkpTaskPayLoad", Namespace="", IsNullable=false)]
-    public class IdxBkpTaskPayLoad : XmlManagedMsg.ProcessingInfoBase {
+    public class IdxBkpTaskPayLoad : global::ProcessingInfoBase {
         
         private bool storagePolicyHasTapeCopyField;
         /// <summary>

@@ -9,7 +9,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [ProtoClass(815961230)]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_IdxDataValidationInfo", Namespace="", IsNullable=false)]
-    public partial class IdxDataValidationInfo : XmlManagedMsg.ProcessingInfoBase
+    public partial class IdxDataValidationInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each field has a matching ...FieldSpecified flag that only the property setter turns on.

@@ -11,7 +11,7 @@ namespace IndexingMsg
 	[global::XmlManagedMsg.ProtoContract()]
 	[global::XmlManagedMsg.ProtoClass(805926736L)]
 	[global::System.Xml.Serialization.XmlRootAttribute("Indexing_IdxItem", Namespace="", IsNullable=false)]
-	public class IdxItem : global::IndexingMsg.ProcessingInfoBase
+	public class IdxItem : global::ProcessingInfoBase
 	{
 		private global::IdxMetadataMsg.IdxMetaData metaDataField;
 		/// <summary>

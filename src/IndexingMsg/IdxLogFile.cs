@@ -19,7 +19,7 @@ namespace IndexingMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(818547075L)]
     [XmlRoot("Indexing_IdxLogFile", Namespace="", IsNullable=false)]
-    public class IdxLogFile : XmlManagedMsg.ProcessingInfoBase {
+    public class IdxLogFile : global::ProcessingInfoBase {
         
         /// <summary>
         /// The parts are declared footer first, then header, then command list. XmlSerializer

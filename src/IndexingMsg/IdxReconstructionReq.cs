@@ -23,7 +23,7 @@ namespace IndexingMsg
         private bool infoFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(3237038)]
+        [XmlManagedMsg.ProtoMember(3237038)]
         public IdxReconstructionInfo info {
             get {
                 return this.infoField;

@@ -23,7 +23,7 @@ namespace IndexingMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(808240506L)]
     [XmlRoot("Indexing_IdxServerToDbOwner", Namespace="", IsNullable=false)]
-    public class IdxServerToDbOwner : XmlManagedMsg.ProcessingInfoBase {
+    public class IdxServerToDbOwner : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value has a companion "Specified" flag, so an explicitly set zero, false or null

@@ -9,7 +9,7 @@ namespace IndexingMsg
 [XmlRoot("Indexing_BackupDoneAck", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(819186021)]
-public class BackupDoneAck : XmlManagedMsg.ProcessingInfoBase {
+public class BackupDoneAck : global::ProcessingInfoBase {
 
 	bool indexClosedField;
 	bool indexClosedFieldSpecified;
@@ -227,7 +227,7 @@ public class BackupDoneAck : XmlManagedMsg.ProcessingInfoBase {
 [XmlRoot("Indexing_SyncTagsResp", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(806639460)]
-public class SyncTagsResp : XmlManagedMsg.ProcessingInfoBase {
+public class SyncTagsResp : global::ProcessingInfoBase {
 
 	int errorCodeField;
 	bool errorCodeFieldSpecified;
@@ -363,7 +363,7 @@ public class SyncTagsResp : XmlManagedMsg.ProcessingInfoBase {
 [XmlRoot("Indexing_registryStruct", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(806274674)]
-public class registryStruct : XmlManagedMsg.ProcessingInfoBase {
+public class registryStruct : global::ProcessingInfoBase {
 
 	string tagGUIDField;
 	bool tagGUIDFieldSpecified;
@@ -708,7 +708,7 @@ public class registryStruct : XmlManagedMsg.ProcessingInfoBase {
 [XmlRoot("Indexing_SyncTagsReq", Namespace="", IsNullable=false)]
 [ProtoContract]
 [ProtoClass(810220170)]
-public class SyncTagsReq : XmlManagedMsg.ProcessingInfoBase {
+public class SyncTagsReq : global::ProcessingInfoBase {
 
 	ulong userIDField;
 	bool userIDFieldSpecified;

@@ -8,7 +8,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_PruningDetails", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(810482299L)]
-    public class PruningDetails : IndexingMsg.ProcessingInfoBase
+    public class PruningDetails : global::ProcessingInfoBase
     {
         
         private int retentionCycleField;
@@ -332,7 +332,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_DbCheckPointDetails", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(809076412L)]
-    public class DbCheckPointDetails : IndexingMsg.ProcessingInfoBase
+    public class DbCheckPointDetails : global::ProcessingInfoBase
     {
         
         private int retentionCycleField;
@@ -681,7 +681,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_IdxPruningDetailsResp", Namespace = "", IsNullable = false)]
     [ProtoContract()]
     [ProtoClass(820094536L)]
-    public class IdxPruningDetailsResp : IndexingMsg.ProcessingInfoBase
+    public class IdxPruningDetailsResp : global::ProcessingInfoBase
     {
         
         private int retentionCycleField;

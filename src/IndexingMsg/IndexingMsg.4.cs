@@ -7,7 +7,7 @@ namespace IndexingMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(813622861L)]
 	[System.Xml.Serialization.XmlRootAttribute("Indexing_JobInit", Namespace="", IsNullable=false)]
-	public class JobInit : IndexingMsg.ProcessingInfoBase {
+	public class JobInit : global::ProcessingInfoBase {
 		
 		private long jobIdField;
 		
@@ -608,7 +608,7 @@ namespace IndexingMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(811030299L)]
 	[System.Xml.Serialization.XmlRootAttribute("Indexing_StreamDirInfo", Namespace="", IsNullable=false)]
-	public class StreamDirInfo : IndexingMsg.ProcessingInfoBase {
+	public class StreamDirInfo : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Each value field has a paired bool that records whether it was ever assigned. The pair

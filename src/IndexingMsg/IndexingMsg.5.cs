@@ -13,7 +13,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_BeginStream",Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(821786985)]
-    public class BeginStream : XmlManagedMsg.ProcessingInfoBase {
+    public class BeginStream : global::ProcessingInfoBase {
         /// <summary>
         /// This flag becomes true on any assignment through logInline, even when the assigned value
         /// equals the default, and nothing in this class ever resets it.
@@ -300,7 +300,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_BeginStreamAck",Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(810984032)]
-    public class BeginStreamAck : XmlManagedMsg.ProcessingInfoBase {
+    public class BeginStreamAck : global::ProcessingInfoBase {
         private string errorField;
         
         private bool errorFieldSpecified;
@@ -457,7 +457,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_LogFileInfo",Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(809753486)]
-    public class LogFileInfo : XmlManagedMsg.ProcessingInfoBase {
+    public class LogFileInfo : global::ProcessingInfoBase {
         private string logFileField;
         
         private bool logFileFieldSpecified;
@@ -679,7 +679,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_EndStream",Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(811373595)]
-    public class EndStream : XmlManagedMsg.ProcessingInfoBase {
+    public class EndStream : global::ProcessingInfoBase {
         private StreamInfo streamInfoField;
         
         private bool streamInfoFieldSpecified;
@@ -845,7 +845,7 @@ namespace IndexingMsg
     [System.Xml.Serialization.XmlRootAttribute("Indexing_EndStreamAck",Namespace="", IsNullable=false)]
     [ProtoContract()]
     [ProtoClass(813183598)]
-    public class EndStreamAck : XmlManagedMsg.ProcessingInfoBase {
+    public class EndStreamAck : global::ProcessingInfoBase {
         private string errorField;
         
         private bool errorFieldSpecified;

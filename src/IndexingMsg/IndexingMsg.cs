@@ -10,7 +10,7 @@ namespace IndexingMsg
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)815888546)]
-    public class Archive : IndexingMsg.ProcessingInfoBase
+    public class Archive : global::ProcessingInfoBase
     {
         private long jobIdField;
         private bool jobIdFieldSpecified;
@@ -532,7 +532,7 @@ namespace IndexingMsg
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass((long)817025219)]
-    public class BackupCycleFlags : IndexingMsg.ProcessingInfoBase
+    public class BackupCycleFlags : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every flag starts as false and unspecified. Reading an unset flag returns false, the

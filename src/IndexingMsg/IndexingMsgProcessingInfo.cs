@@ -11,7 +11,7 @@ using System.ComponentModel;
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", ElementName = "Indexing_RFCCollectFile", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(0x303671b7)]
-public class RFCCollectFile : IndexingMsg.ProcessingInfoBase
+public class RFCCollectFile : global::ProcessingInfoBase
 {
     
 
@@ -297,7 +297,7 @@ public class RFCCollectFile : IndexingMsg.ProcessingInfoBase
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", ElementName = "Indexing_RFCStateFile", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(0x30c011de)]
-public class RFCStateFile : IndexingMsg.ProcessingInfoBase
+public class RFCStateFile : global::ProcessingInfoBase
 {
     
 

@@ -16,7 +16,7 @@ namespace IndexingMsg
     [XmlRoot("Indexing_JobArchFileInfo", Namespace = "", IsNullable = false)]
     [ProtoClass(820257533)]
     [ProtoContract]
-    public class JobArchFileInfo : IndexingMsg.ProcessingInfoBase
+    public class JobArchFileInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every value field has a matching "Specified" flag. The flag tells a field that was never

@@ -34,7 +34,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13334585)]
+        [XmlManagedMsg.ProtoMember(13334585)]
         public string errorString {
             get {
                 return this.errorStringField;
@@ -55,7 +55,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15394076)]
+        [XmlManagedMsg.ProtoMember(15394076)]
         public bool heartBeat {
             get {
                 return this.heartBeatField;
@@ -76,7 +76,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         public ulong errorCode {
             get {
                 return this.errorCodeField;
@@ -289,7 +289,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(14329912)]
+        [XmlManagedMsg.ProtoMember(14329912)]
         public string subDirectoryName {
             get {
                 return this.subDirectoryNameField;
@@ -311,7 +311,7 @@ namespace IndexingMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("fileList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("String")]
-        [XmlManagedMsg.ProtoMemberAttribute(2423866)]
+        [XmlManagedMsg.ProtoMember(2423866)]
         public System.Collections.Generic.List<string> fileList {
             get {
                 return this.fileListField;
@@ -512,7 +512,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(633272)]
+        [XmlManagedMsg.ProtoMember(633272)]
         public ulong jobId {
             get {
                 return this.jobIdField;
@@ -533,7 +533,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13476520)]
+        [XmlManagedMsg.ProtoMember(13476520)]
         public string dirchangeName {
             get {
                 return this.dirchangeNameField;
@@ -554,7 +554,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(8816286)]
+        [XmlManagedMsg.ProtoMember(8816286)]
         public ulong options {
             get {
                 return this.optionsField;
@@ -576,7 +576,7 @@ namespace IndexingMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlElementAttribute("optionalFiles", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IndexingMsg.FileList")]
-        [XmlManagedMsg.ProtoMemberAttribute(4823799)]
+        [XmlManagedMsg.ProtoMember(4823799)]
         public System.Collections.Generic.List<FileList> optionalFiles {
             get {
                 return this.optionalFilesField;
@@ -841,7 +841,7 @@ namespace IndexingMsg {
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValueAttribute(defaultValue=true)]
-        [XmlManagedMsg.ProtoMemberAttribute(15417473)]
+        [XmlManagedMsg.ProtoMember(15417473)]
         public bool started {
             get {
                 return this.startedField;
@@ -862,7 +862,7 @@ namespace IndexingMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(12898824)]
+        [XmlManagedMsg.ProtoMember(12898824)]
         public string error {
             get {
                 return this.errorField;

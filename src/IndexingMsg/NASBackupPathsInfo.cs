@@ -38,7 +38,7 @@ namespace IndexingMsg
         private bool archfileidFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11271177)]
+        [XmlManagedMsg.ProtoMember(11271177)]
         public int brivilorid {
             get {
                 return this.briviloridField;
@@ -60,7 +60,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9143036)]
+        [XmlManagedMsg.ProtoMember(9143036)]
         public int appid {
             get {
                 return this.appidField;
@@ -81,7 +81,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6301927)]
+        [XmlManagedMsg.ProtoMember(6301927)]
         public string backuppath {
             get {
                 return this.backuppathField;
@@ -102,7 +102,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13478742)]
+        [XmlManagedMsg.ProtoMember(13478742)]
         public int simosid {
             get {
                 return this.simosidField;
@@ -123,7 +123,7 @@ namespace IndexingMsg
             }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(15879021)]
+        [XmlManagedMsg.ProtoMember(15879021)]
         public int archfileid {
             get {
                 return this.archfileidField;

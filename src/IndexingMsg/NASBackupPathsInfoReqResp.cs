@@ -26,7 +26,7 @@ namespace IndexingMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("pathinfolist", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("IndexingMsg.NASBackupPathsInfo")]
-        [XmlManagedMsg.ProtoMemberAttribute(1736049)]
+        [XmlManagedMsg.ProtoMember(1736049)]
         public System.Collections.Generic.List<NASBackupPathsInfo> pathinfolist {
             get {
                 return this.pathinfolistField;

@@ -11,7 +11,7 @@ namespace IndexingMsg {
 	[ProtoContract]
 	[ProtoClass(818101258L)]
 	[XmlRootAttribute("Indexing_OptionalAFilesForJob", Namespace="", IsNullable=false)]
-	public class OptionalAFilesForJob : IndexingMsg.ProcessingInfoBase {
+	public class OptionalAFilesForJob : global::ProcessingInfoBase {
 
 		/// <summary>
 		/// brivilorId

@@ -18,7 +18,7 @@ namespace IndexingMsg
     [ProtoContract()]
     [ProtoClass((int) 813510821u)]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_RFCInitParams", Namespace="", IsNullable=false)]
-    public class RFCInitParams : IndexingMsg.ProcessingInfoBase
+    public class RFCInitParams : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -7,7 +7,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(806483359L)]
     [XmlRoot("Indexing_RestoreVectorInfo", Namespace="", IsNullable=false)]
-    public partial class RestoreVectorInfo : IndexingMsg.ProcessingInfoBase 
+    public partial class RestoreVectorInfo : global::ProcessingInfoBase 
     {
         /// <summary>
         /// Each value field is paired with a Specified flag that records whether the value was ever

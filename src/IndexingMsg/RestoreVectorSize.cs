@@ -7,7 +7,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(806777074L)]
     [XmlRoot("Indexing_RestoreVectorSize", Namespace="", IsNullable=false)]
-    public partial class RestoreVectorSize : IndexingMsg.ProcessingInfoBase 
+    public partial class RestoreVectorSize : global::ProcessingInfoBase 
     {
         /// <summary>
         /// Like RestoreVectorInfo, each field has a Specified flag that only its setter turns on.

@@ -8,8 +8,8 @@ namespace IndexingMsg {
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("Indexing_SetIdxReconSuccessStatus", Namespace="", IsNullable=false)]
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(809520673L)]
-    [XmlManagedMsg.ProtoContractAttribute()]
+    [XmlManagedMsg.ProtoClass(809520673L)]
+    [XmlManagedMsg.ProtoContract()]
     public class SetIdxReconSuccessStatus : ProcessingInfoBase {
         
         private string idxSrvrCNField;
@@ -37,7 +37,7 @@ namespace IndexingMsg {
         private bool lastAutomaticIndexReconFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(1237027L)]
+        [XmlManagedMsg.ProtoMember(1237027L)]
         public string idxSrvrCN {
             get {
                 return this.idxSrvrCNField;
@@ -65,7 +65,7 @@ namespace IndexingMsg {
         /// unqualified, so it takes no namespace prefix.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMemberAttribute(9094303L)]
+        [XmlManagedMsg.ProtoMember(9094303L)]
         public Stats stats {
             get {
                 return this.statsField;
@@ -85,7 +85,7 @@ namespace IndexingMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3935450L)]
+        [XmlManagedMsg.ProtoMember(3935450L)]
         public long lastPlayedBkpJobId {
             get {
                 return this.lastPlayedBkpJobIdField;
@@ -105,7 +105,7 @@ namespace IndexingMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3050537L)]
+        [XmlManagedMsg.ProtoMember(3050537L)]
         public string dbName {
             get {
                 return this.dbNameField;
@@ -125,7 +125,7 @@ namespace IndexingMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(7317271L)]
+        [XmlManagedMsg.ProtoMember(7317271L)]
         public AppMsg.IdxDbEngineType idxDbEngineType {
             get {
                 return this.idxDbEngineTypeField;
@@ -145,7 +145,7 @@ namespace IndexingMsg {
         }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(9020114L)]
+        [XmlManagedMsg.ProtoMember(9020114L)]
         public long lastAutomaticIndexRecon {
             get {
                 return this.lastAutomaticIndexReconField;
@@ -166,7 +166,7 @@ namespace IndexingMsg {
         
         /// <summary>
         /// Names this type and carries its class id. 809520673 is the same value used in
-        /// ProtoClassAttribute.
+        /// ProtoClass.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef () {
             return new XmlManagedMsg.Cdef ("SetIdxReconSuccessStatus", "IndexingMsg", 809520673);        
@@ -389,7 +389,7 @@ namespace IndexingMsg {
                 case 0: 
                     if (3935450 == fieldId) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                            return new XmlManagedMsg.ProtoMemberAttribute(3935450L);
+                            return new XmlManagedMsg.ProtoMember(3935450L);
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -400,7 +400,7 @@ namespace IndexingMsg {
                 case 1: 
                     if (7317271 == fieldId) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                            return new XmlManagedMsg.ProtoMemberAttribute(7317271L);
+                            return new XmlManagedMsg.ProtoMember(7317271L);
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -411,7 +411,7 @@ namespace IndexingMsg {
                 case 3: 
                     if (9094303 == fieldId) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                            return new XmlManagedMsg.ProtoMemberAttribute(9094303L);
+                            return new XmlManagedMsg.ProtoMember(9094303L);
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute)) {
                             return new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -422,7 +422,7 @@ namespace IndexingMsg {
                 case 4: 
                     if (9020114 == fieldId) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                            return new XmlManagedMsg.ProtoMemberAttribute(9020114L);
+                            return new XmlManagedMsg.ProtoMember(9020114L);
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -433,7 +433,7 @@ namespace IndexingMsg {
                 case 7: 
                     if (1237027 == fieldId) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                            return new XmlManagedMsg.ProtoMemberAttribute(1237027L);
+                            return new XmlManagedMsg.ProtoMember(1237027L);
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -442,7 +442,7 @@ namespace IndexingMsg {
                     }
                     if (3050537 == fieldId) {
                         if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember)) {
-                            return new XmlManagedMsg.ProtoMemberAttribute(3050537L);
+                            return new XmlManagedMsg.ProtoMember(3050537L);
                         }
                         if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -461,10 +461,10 @@ namespace IndexingMsg {
         public override System.Attribute getClassAttribute (XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContract: {
-                    return new XmlManagedMsg.ProtoContractAttribute();
+                    return new XmlManagedMsg.ProtoContract();
                 }
                 case XmlManagedMsg.AttributeEnum.ProtoClass: {
-                    return new XmlManagedMsg.ProtoClassAttribute(809520673L);
+                    return new XmlManagedMsg.ProtoClass(809520673L);
                 }
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute: {
                     return new System.SerializableAttribute();

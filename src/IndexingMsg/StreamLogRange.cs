@@ -11,7 +11,7 @@ namespace IndexingMsg {
 	[ProtoContract]
 	[ProtoClass(817238041L)]
 	[XmlRootAttribute("Indexing_StreamLogRange", Namespace="", IsNullable=false)]
-	public class StreamLogRange : IndexingMsg.ProcessingInfoBase {
+	public class StreamLogRange : global::ProcessingInfoBase {
 
 		/// <summary>
 		/// stream

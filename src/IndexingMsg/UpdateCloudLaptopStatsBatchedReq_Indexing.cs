@@ -9,7 +9,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [ProtoClass(815736286)]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_UpdateCloudLaptopStatsBatchedReq", Namespace="", IsNullable=false)]
-    public partial class UpdateCloudLaptopStatsBatchedReq : XmlManagedMsg.ProcessingInfoBase
+    public partial class UpdateCloudLaptopStatsBatchedReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Holds the batched single-update messages. Null and an unset field are both reported as

@@ -9,7 +9,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]
     [ProtoClass(807964005)]
     [System.Xml.Serialization.XmlRootAttribute("Indexing_UpdateCloudLaptopStatsReq", Namespace="", IsNullable=false)]
-    public partial class UpdateCloudLaptopStatsReq : XmlManagedMsg.ProcessingInfoBase
+    public partial class UpdateCloudLaptopStatsReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Every field pairs with a ...FieldSpecified flag that only its setter sets. An unset

@@ -13,7 +13,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]    
     [XmlManagedMsg.ProtoClass(817617722)]    
     [System.Xml.Serialization.XmlRootAttribute("Indexing_SyncEndUserTagsReq", Namespace="", IsNullable=false)]
-    public class SyncEndUserTagsReq: XmlManagedMsg.ProcessingInfoBase {
+    public class SyncEndUserTagsReq: global::ProcessingInfoBase {
     
         /// <summary>
         /// Each value field is paired with a Specified flag, so that an unset field can be told
@@ -446,7 +446,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]    
     [XmlManagedMsg.ProtoClass(807697612)]    
     [System.Xml.Serialization.XmlRootAttribute("Indexing_ICJobRequest", Namespace="", IsNullable=false)]    
-    public class ICJobRequest: XmlManagedMsg.ProcessingInfoBase {
+    public class ICJobRequest: global::ProcessingInfoBase {
     
         private long jobIdField;
         
@@ -670,7 +670,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]    
     [XmlManagedMsg.ProtoClass(814928292)]    
     [System.Xml.Serialization.XmlRootAttribute("Indexing_ICJobResponse", Namespace="", IsNullable=false)]    
-    public class ICJobResponse: XmlManagedMsg.ProcessingInfoBase {
+    public class ICJobResponse: global::ProcessingInfoBase {
     
         private long appIdField;
         
@@ -1016,7 +1016,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]    
     [XmlManagedMsg.ProtoClass(808054552)]    
     [System.Xml.Serialization.XmlRootAttribute("Indexing_AppIdDetailsReq", Namespace="", IsNullable=false)]    
-    public class AppIdDetailsReq: XmlManagedMsg.ProcessingInfoBase {
+    public class AppIdDetailsReq: global::ProcessingInfoBase {
     
         private List<ulong> appIdField;
         
@@ -1248,7 +1248,7 @@ namespace IndexingMsg
     [XmlManagedMsg.ProtoContract()]    
     [XmlManagedMsg.ProtoClass(811689739)]    
     [System.Xml.Serialization.XmlRootAttribute("Indexing_ICBase", Namespace="", IsNullable=false)]    
-    public class ICBase: XmlManagedMsg.ProcessingInfoBase {
+    public class ICBase: global::ProcessingInfoBase {
     
 
         public override XmlManagedMsg.Cdef getClassDef()

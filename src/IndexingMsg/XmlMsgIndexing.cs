@@ -12,7 +12,7 @@ namespace IndexingMsg{
   [ProtoContract]
   [ProtoClass(813974636)]
   [XmlRoot("Indexing_GetIndexingVersionReq", Namespace="", IsNullable=false)]
-  public class GetIndexingVersionReq: IndexingMsg.ProcessingInfoBase{
+  public class GetIndexingVersionReq: global::ProcessingInfoBase{
     /// <summary>
     /// Each value field is paired with a flag that only its property setter turns on. Nothing in
     /// this class clears the flag again.
@@ -408,7 +408,7 @@ namespace IndexingMsg{
   [ProtoContract]
   [ProtoClass(805587394)]
   [XmlRoot("Indexing_GetIndexingVersionResp", Namespace="", IsNullable=false)]
-  public class GetIndexingVersionResp: IndexingMsg.ProcessingInfoBase{
+  public class GetIndexingVersionResp: global::ProcessingInfoBase{
     /// <summary>
     /// errorString is the only reference-typed field. Setting it to null still marks it as
     /// specified.

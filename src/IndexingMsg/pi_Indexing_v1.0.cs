@@ -66,7 +66,7 @@ namespace IndexingMsg {
 	[XmlManagedMsg.ProtoClass(807034060)]
 	[System.Xml.Serialization.XmlRoot("Indexing_LaunchIndexingServiceReq", Namespace = "", IsNullable = false)]
 	
-	public class LaunchIndexingServiceReq : XmlManagedMsg.ProcessingInfoBase
+	public class LaunchIndexingServiceReq : global::ProcessingInfoBase
 	{
 	
     ///<summary>This field is the job number that identifies the service location by grid-position. Indexing_Service gets this from its processes command line arguments.</summary>
@@ -558,7 +558,7 @@ namespace IndexingMsg {
 	[XmlManagedMsg.ProtoClass(808533346)]
 	[System.Xml.Serialization.XmlRoot("Indexing_LaunchIndexingServiceResp", Namespace = "", IsNullable = false)]
 	
-	public class LaunchIndexingServiceResp : XmlManagedMsg.ProcessingInfoBase
+	public class LaunchIndexingServiceResp : global::ProcessingInfoBase
 	{
 	
     ///<summary>This ia an enumerated field indicating either of these states

@@ -15,7 +15,7 @@ namespace JobManagerMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(352410776L)]
 	[System.Xml.Serialization.XmlRoot("JobManager_CleanupTaskMsg", Namespace="", IsNullable=false)]
-	public class CleanupTaskMsg: JobManagerMsg.ProcessingInfoBase {
+	public class CleanupTaskMsg: global::ProcessingInfoBase {
 		private JobManagerMsg.CleanupTaskType taskTypeField;
 		private bool taskTypeFieldSpecified;
 		private string cleanupInfoField;
@@ -193,7 +193,7 @@ namespace JobManagerMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(353285673L)]
 	[System.Xml.Serialization.XmlRoot("JobManager_CleanupTask", Namespace="", IsNullable=false)]
-	public class CleanupTask: JobManagerMsg.ProcessingInfoBase {
+	public class CleanupTask: global::ProcessingInfoBase {
 		private JobManagerMsg.CleanupTaskMsg taskMsgField;
 		private bool taskMsgFieldSpecified;
 		private CvEntitiesMsg.ClientEntity clientField;
@@ -340,7 +340,7 @@ namespace JobManagerMsg {
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(367433541L)]
 	[System.Xml.Serialization.XmlRoot("JobManager_CleanupJobReq", Namespace="", IsNullable=false)]
-	public class CleanupJobReq: JobManagerMsg.ProcessingInfoBase {
+	public class CleanupJobReq: global::ProcessingInfoBase {
 		private long JobIdField;
 		private bool JobIdFieldSpecified;
 		private List<JobManagerMsg.CleanupTask> tasksField;

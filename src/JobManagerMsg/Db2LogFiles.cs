@@ -12,7 +12,7 @@ namespace JobManagerMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(364276999)]
   [System.Xml.Serialization.XmlRootAttribute("JobManager_Db2LogFiles", Namespace="", IsNullable=false)]
-  public class Db2LogFiles : JobManagerMsg.ProcessingInfoBase
+  public class Db2LogFiles : global::ProcessingInfoBase
   {
     /// <summary>
     /// Each value field is paired with a Specified flag. Only the property setters set the flag,

@@ -9,7 +9,7 @@ namespace JobManagerMsg{
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(364702229L)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ExchDbJobInfo", Namespace="", IsNullable=false)]
-    public class ExchDbJobInfo : JobManagerMsg.ProcessingInfoBase {
+    public class ExchDbJobInfo : global::ProcessingInfoBase {
         
         private long jobIdField;
         

@@ -9,7 +9,7 @@ namespace JobManagerMsg{
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(354734366L)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ExchMbJobInfo", Namespace="", IsNullable=false)]
-    public class ExchMbJobInfo : JobManagerMsg.ProcessingInfoBase {
+    public class ExchMbJobInfo : global::ProcessingInfoBase {
         
         private long jobIdField;
         

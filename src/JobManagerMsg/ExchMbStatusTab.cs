@@ -12,7 +12,7 @@ namespace JobManagerMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(367338646)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_ExchMbStatusTab", Namespace="", IsNullable=false)]
-    public class ExchMbStatusTab : JobManagerMsg.ProcessingInfoBase {
+    public class ExchMbStatusTab : global::ProcessingInfoBase {
         /// <summary>
         /// Each value field is followed by a Specified flag. The flag starts out false and becomes
         /// true on the first assignment through the property setter.

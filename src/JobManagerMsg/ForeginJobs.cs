@@ -16,7 +16,7 @@ namespace JobManagerMsg
     [ProtoContract]
 	[ProtoClass(363932134)]
     [System.Xml.Serialization.XmlRoot("JobManager_ForeginJobs", Namespace="", IsNullable=false)]
-    public class ForeginJobs : JobManagerMsg.ProcessingInfoBase {
+    public class ForeginJobs : global::ProcessingInfoBase {
 
         private int minableAppIdField;
 

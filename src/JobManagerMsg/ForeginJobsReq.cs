@@ -16,7 +16,7 @@ namespace JobManagerMsg
     [ProtoContract]
 	[ProtoClass(364643544)]
     [System.Xml.Serialization.XmlRoot("JobManager_ForeginJobsReq", Namespace="", IsNullable=false)]
-    public class ForeginJobsReq : JobManagerMsg.ProcessingInfoBase {
+    public class ForeginJobsReq : global::ProcessingInfoBase {
 
         private long miningJobIdField;
 

@@ -10,7 +10,7 @@ namespace JobManagerMsg
 [ProtoContract()]
 [ProtoClass(365911906L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_GetActivityEnabledInSubClientPolicyReq", Namespace="", IsNullable=false)]
-public class GetActivityEnabledInSubClientPolicyReq : JobManagerMsg.ProcessingInfoBase { 
+public class GetActivityEnabledInSubClientPolicyReq : global::ProcessingInfoBase { 
 
 /// Subclient where the storage policy is associated.
 private CvEntitiesMsg.SubClientEntity subclientField;

@@ -10,7 +10,7 @@ namespace JobManagerMsg
 [ProtoContract()]
 [ProtoClass(354192780L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_GetActivityEnabledInSubClientPolicyResp", Namespace="", IsNullable=false)]
-public class GetActivityEnabledInSubClientPolicyResp : JobManagerMsg.ProcessingInfoBase { 
+public class GetActivityEnabledInSubClientPolicyResp : global::ProcessingInfoBase { 
 
 /// Flag to represent if the activity is enabled.
 private bool activityEnabledField;

@@ -10,7 +10,7 @@ namespace JobManagerMsg
 [ProtoContract()]
 [ProtoClass(369064149L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_GetClientPriorityResp", Namespace="", IsNullable=false)]
-public class GetClientPriorityResp : JobManagerMsg.ProcessingInfoBase { 
+public class GetClientPriorityResp : global::ProcessingInfoBase { 
 
 /// This represents the priority of the client.
 private int priorityField;

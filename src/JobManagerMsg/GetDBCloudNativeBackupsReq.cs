@@ -10,7 +10,7 @@ namespace JobManagerMsg {
     [ProtoContract()]
     [ProtoClass(352841189)]
     [XmlRootAttribute("JobManager_GetDBCloudNativeBackupsReq", Namespace="", IsNullable=false)]
-    public class GetDBCloudNativeBackupsReq : XmlManagedMsg.ProcessingInfoBase {
+    public class GetDBCloudNativeBackupsReq : global::ProcessingInfoBase {
         
         private bool getDateListResponseField;
         

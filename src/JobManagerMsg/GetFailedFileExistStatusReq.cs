@@ -10,7 +10,7 @@ namespace JobManagerMsg
 [ProtoContract()]
 [ProtoClass(367508260L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_GetFailedFileExistStatusReq", Namespace="", IsNullable=false)]
-public class GetFailedFileExistStatusReq : JobManagerMsg.ProcessingInfoBase { 
+public class GetFailedFileExistStatusReq : global::ProcessingInfoBase { 
 
 ///  Subclient for which the failed file status should be listed. Only Subclient id is to be passed . 
 private CvEntitiesMsg.SubClientEntity subclientField;

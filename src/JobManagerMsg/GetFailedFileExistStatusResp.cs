@@ -10,7 +10,7 @@ namespace JobManagerMsg
 [ProtoContract()]
 [ProtoClass(353348106L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_GetFailedFileExistStatusResp", Namespace="", IsNullable=false)]
-public class GetFailedFileExistStatusResp : JobManagerMsg.ProcessingInfoBase { 
+public class GetFailedFileExistStatusResp : global::ProcessingInfoBase { 
 
 ///  Failed files count
 private int backupFailedFileCountField;

@@ -7,7 +7,7 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlRootAttribute("JobManager_GetJobControlSettingReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(356535172L)]
-    public class GetJobControlSettingReq : JobManagerMsg.ProcessingInfoBase
+    public class GetJobControlSettingReq : global::ProcessingInfoBase
     {
          [System.Xml.Serialization.XmlElementAttribute( Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [XmlManagedMsg.ProtoMember(1632025L)]

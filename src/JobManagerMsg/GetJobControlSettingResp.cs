@@ -8,7 +8,7 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlRootAttribute("JobManager_GetJobControlSettingResp", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(365503914L)]
-    public class GetJobControlSettingResp : JobManagerMsg.ProcessingInfoBase
+    public class GetJobControlSettingResp : global::ProcessingInfoBase
     {
          [System.Xml.Serialization.XmlElementAttribute( Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [XmlManagedMsg.ProtoMember(16089862L)]

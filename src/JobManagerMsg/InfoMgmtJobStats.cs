@@ -16,7 +16,7 @@ namespace JobManagerMsg
     [ProtoContract]
 	[ProtoClass(352322436)]
     [System.Xml.Serialization.XmlRoot("JobManager_InfoMgmtJobStats", Namespace="", IsNullable=false)]
-    public class InfoMgmtJobStats : JobManagerMsg.ProcessingInfoBase {
+    public class InfoMgmtJobStats : global::ProcessingInfoBase {
 
         private System.Collections.Generic.List<System.Int64> bkpjobIdsField;
 

@@ -9,7 +9,7 @@ namespace JobManagerMsg {
   [ProtoContract]
   [ProtoClass(352418632)]
   [Serializable()]
-  public class JMJobInfo : JobManagerMsg.ProcessingInfoBase 
+  public class JMJobInfo : global::ProcessingInfoBase 
   {
 
     /// <item defmsgtype="field_i8_attr" name="compBytes" id="" desc="Bytes of data after compression" isoptional="true" defaultval="">

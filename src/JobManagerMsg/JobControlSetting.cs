@@ -9,7 +9,7 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobControlSetting", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(354469680L)]
-    public class JobControlSetting : JobManagerMsg.ProcessingInfoBase
+    public class JobControlSetting : global::ProcessingInfoBase
     {
          /// <summary>
          /// Serialized as an XML attribute rather than an element, so the value must be text; the

@@ -7,7 +7,7 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobControlUserPreference", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(358354470L)]
-    public class JobControlUserPreference : JobManagerMsg.ProcessingInfoBase
+    public class JobControlUserPreference : global::ProcessingInfoBase
     {
          /// <summary>
          /// Each list item is written as its own unqualified "settings" element, with no wrapping

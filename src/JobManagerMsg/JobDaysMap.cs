@@ -10,7 +10,7 @@ namespace JobManagerMsg {
     [ProtoContract()]
     [ProtoClass(363225896)]
     [XmlRootAttribute("JobManager_JobDaysMap", Namespace="", IsNullable=false)]
-    public class JobDaysMap : XmlManagedMsg.ProcessingInfoBase {
+    public class JobDaysMap : global::ProcessingInfoBase {
         
         /// <summary>
         /// Like the other fields, date has a presence flag, so an unset date is distinguishable

@@ -8,7 +8,7 @@ namespace JobManagerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(366511896)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_JobDetailThroughput", Namespace = "", IsNullable = false)]
-    public class JobDetailThroughput : JobManagerMsg.ProcessingInfoBase
+    public class JobDetailThroughput : global::ProcessingInfoBase
     {
         
         private ThroughputInfo writeThroughPutField;

@@ -10,7 +10,7 @@ namespace JobManagerMsg
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(355784944L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_SRMOptions", Namespace="", IsNullable=false)]
-public class SRMOptions : JobManagerMsg.ProcessingInfoBase {
+public class SRMOptions : global::ProcessingInfoBase {
     
     private DataCollectionOptions modeField;
     
@@ -292,7 +292,7 @@ public class SRMOptions : JobManagerMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(356882810L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_PerformanceBkJobOptions", Namespace="", IsNullable=false)]
-public class PerformanceBkJobOptions : JobManagerMsg.ProcessingInfoBase {
+public class PerformanceBkJobOptions : global::ProcessingInfoBase {
     
     private OnOffOption mediaWriteSpeedField;
     
@@ -596,7 +596,7 @@ public class PerformanceBkJobOptions : JobManagerMsg.ProcessingInfoBase {
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(358244516L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_PerformanceRstJobOptions", Namespace="", IsNullable=false)]
-public class PerformanceRstJobOptions : JobManagerMsg.ProcessingInfoBase {
+public class PerformanceRstJobOptions : global::ProcessingInfoBase {
     
     private OnOffOption clientDataWriteSpeedField;
     

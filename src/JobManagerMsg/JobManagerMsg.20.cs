@@ -2,9 +2,9 @@ namespace JobManagerMsg
 {
     using System;
     using XmlManagedMsg = global::XmlManagedMsg;
-    using ProtoClassAttribute = global::XmlManagedMsg.ProtoClass;
-    using ProtoContractAttribute = global::XmlManagedMsg.ProtoContract;
-    using ProtoMemberAttribute = global::XmlManagedMsg.ProtoMember;
+    using ProtoClass = global::XmlManagedMsg.ProtoClass;
+    using ProtoContract = global::XmlManagedMsg.ProtoContract;
+    using ProtoMember = global::XmlManagedMsg.ProtoMember;
     using SerializableAttribute = global::System.SerializableAttribute;
     using ListAttribute = global::XmlManagedMsg.ListAttribute;
 
@@ -355,7 +355,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(10347491);
+									return new ProtoMember(10347491);
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new global::System.Xml.Serialization.XmlElementAttribute() { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
@@ -374,7 +374,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(633272);
+									return new ProtoMember(633272);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -390,7 +390,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(4284543);
+									return new ProtoMember(4284543);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -411,9 +411,9 @@ namespace JobManagerMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(363907493);
+					return new ProtoClass(363907493);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -806,7 +806,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(13282181);
+									return new ProtoMember(13282181);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -822,7 +822,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(8005675);
+									return new ProtoMember(8005675);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -838,7 +838,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(13028147);
+									return new ProtoMember(13028147);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -854,7 +854,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(5421428);
+									return new ProtoMember(5421428);
 								case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 									return new global::System.Xml.Serialization.XmlElementAttribute() { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };
 							}
@@ -875,9 +875,9 @@ namespace JobManagerMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(359164841);
+					return new ProtoClass(359164841);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -1159,7 +1159,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(633272);
+									return new ProtoMember(633272);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -1175,7 +1175,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(3493676);
+									return new ProtoMember(3493676);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -1196,9 +1196,9 @@ namespace JobManagerMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(367897641);
+					return new ProtoClass(367897641);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -1480,7 +1480,7 @@ namespace JobManagerMsg
 							switch (attributeName)
 							{
 								case XmlManagedMsg.AttributeEnum.ProtoMember:
-									return new ProtoMemberAttribute(633272);
+									return new ProtoMember(633272);
 								case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
 									return new global::System.Xml.Serialization.XmlAttributeAttribute();
 							}
@@ -1500,7 +1500,7 @@ namespace JobManagerMsg
 									case XmlManagedMsg.AttributeEnum.ListAttribute:
 										return new ListAttribute("int");
 									case XmlManagedMsg.AttributeEnum.ProtoMember:
-										return new ProtoMemberAttribute(8256947);
+										return new ProtoMember(8256947);
 									case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
 										return new global::System.Xml.Serialization.XmlElementAttribute("secondaryRcIds") { Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified };
 								}
@@ -1521,9 +1521,9 @@ namespace JobManagerMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.ProtoContract:
-					return new ProtoContractAttribute();
+					return new ProtoContract();
 				case XmlManagedMsg.AttributeEnum.ProtoClass:
-					return new ProtoClassAttribute(365418917);
+					return new ProtoClass(365418917);
 				case XmlManagedMsg.AttributeEnum.SerializableAttribute:
 					return new System.SerializableAttribute();
 				case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

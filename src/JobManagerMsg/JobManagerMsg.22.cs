@@ -8,10 +8,10 @@ namespace JobManagerMsg
     /// and the numeric-id methods below must agree with the ProtoMember ids on the properties.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(368097281L)]
     [global::System.Xml.Serialization.XmlRootAttribute("JobManager_GetSubClientPropertyWithTimeReq", Namespace="", IsNullable=false)]
-    public class GetSubClientPropertyWithTimeReq : JobManagerMsg.ProcessingInfoBase {
+    public class GetSubClientPropertyWithTimeReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each field is paired with a Specified flag. The flag records whether the field was ever
@@ -299,10 +299,10 @@ namespace JobManagerMsg
     /// request, so one id maps to the same member in both.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(354830541L)]
     [global::System.Xml.Serialization.XmlRootAttribute("JobManager_GetSubClientPropertyWithTimeResp", Namespace="", IsNullable=false)]
-    public class GetSubClientPropertyWithTimeResp : JobManagerMsg.ProcessingInfoBase {
+    public class GetSubClientPropertyWithTimeResp : global::ProcessingInfoBase {
         
         private CvEntitiesMsg.SubClientEntity subclientField;
 
@@ -558,10 +558,10 @@ namespace JobManagerMsg
     /// Request for a client's network throttle settings, optionally tied to a job id.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(353691082L)]
     [global::System.Xml.Serialization.XmlRootAttribute("JobManager_GetNetworkThrottleSetForClientReq", Namespace="", IsNullable=false)]
-    public class GetNetworkThrottleSetForClientReq : JobManagerMsg.ProcessingInfoBase {
+    public class GetNetworkThrottleSetForClientReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// jobId is a value type, so it defaults to 0 when unset. Only jobIdFieldSpecified
@@ -803,10 +803,10 @@ namespace JobManagerMsg
     /// Carries a job's network throttle settings as a single nested NetworkThrottle.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(365155689L)]
     [global::System.Xml.Serialization.XmlRootAttribute("JobManager_JobNetworkThrottleInfo", Namespace="", IsNullable=false)]
-    public class JobNetworkThrottleInfo : JobManagerMsg.ProcessingInfoBase {
+    public class JobNetworkThrottleInfo : global::ProcessingInfoBase {
         
         /// <summary>
         /// Null and never-assigned both read as unset through getFieldValue, although the Specified
@@ -979,10 +979,10 @@ namespace JobManagerMsg
     /// XML attributes.
     /// </summary>
     [global::System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoContractAttribute()]
+    [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(354807433L)]
     [global::System.Xml.Serialization.XmlRootAttribute("JobManager_PGDBClusterNodeProps", Namespace="", IsNullable=false)]
-    public class PGDBClusterNodeProps : JobManagerMsg.ProcessingInfoBase {
+    public class PGDBClusterNodeProps : global::ProcessingInfoBase {
         
         /// <summary>
         /// For a string field, null and unassigned differ only through the Specified flag.

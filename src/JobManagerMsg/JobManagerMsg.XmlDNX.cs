@@ -1,5 +1,5 @@
 namespace JobManagerMsg{
-public partial class JobSummary : JobManagerMsg.ProcessingInfoBase{
+public partial class JobSummary : global::ProcessingInfoBase{
 
 /// <summary>
 /// Maps a numeric field code of this job record to its wire description: field name, primitive

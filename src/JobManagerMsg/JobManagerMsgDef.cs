@@ -12,7 +12,7 @@ namespace JobManagerMsg
     [System.Serializable]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(359172992)]
-    public class ErrorFilter : JobManagerMsg.ProcessingInfoBase
+    public class ErrorFilter : global::ProcessingInfoBase
     {
         /// <summary>
         /// Field ids are the ProtoMember numbers. getFieldValue, setFieldValue, getFieldDef,
@@ -305,7 +305,7 @@ namespace JobManagerMsg
     [System.Serializable]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(356672622)]
-    public class TopMostJobErrorsReq : JobManagerMsg.ProcessingInfoBase
+    public class TopMostJobErrorsReq : global::ProcessingInfoBase
     {
         private ErrorFilter filterField;
         private bool filterFieldSpecified;
@@ -776,7 +776,7 @@ namespace JobManagerMsg
     [System.Serializable]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(364331164)]
-    public class JobErrorDetail : JobManagerMsg.ProcessingInfoBase
+    public class JobErrorDetail : global::ProcessingInfoBase
     {
         /// <summary>
         /// For string fields, getFieldValue returns the value as stored, null included. No

@@ -15,7 +15,7 @@ namespace JobManagerMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(356142319)]
 	[System.Xml.Serialization.XmlRootAttribute("JobManager_RetentionDetail", Namespace = "", IsNullable = false)]
-	public class RetentionDetail : JobManagerMsg.ProcessingInfoBase
+	public class RetentionDetail : global::ProcessingInfoBase
 	{
 
 		private string retainUntilField;
@@ -431,7 +431,7 @@ namespace JobManagerMsg
 	[XmlManagedMsg.ProtoContract()]
 	[XmlManagedMsg.ProtoClass(362608752)]
 	[System.Xml.Serialization.XmlRootAttribute("JobManager_JobDetailRetention", Namespace = "", IsNullable = false)]
-	public class JobDetailRetention : JobManagerMsg.ProcessingInfoBase
+	public class JobDetailRetention : global::ProcessingInfoBase
 	{
 
 		private CvEntitiesMsg.StoragePolicyEntity storagePolicyField;

@@ -6,7 +6,7 @@ namespace JobManagerMsg
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(365649133)]
   [global::System.Xml.Serialization.XmlRootAttribute("JobManager_RefCoySourceSubClientCounters", Namespace="", IsNullable=false)]
-  public class RefCoySourceSubClientCounters : JobManagerMsg.ProcessingInfoBase
+  public class RefCoySourceSubClientCounters : global::ProcessingInfoBase
   {
     /// <summary>
     /// Each counter is paired with a flag that records whether it was assigned, so an explicit zero
@@ -762,7 +762,7 @@ namespace JobManagerMsg
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(353129866)]
   [global::System.Xml.Serialization.XmlRootAttribute("JobManager_RefCopyJobStats", Namespace="", IsNullable=false)]
-  public class RefCopyJobStats : JobManagerMsg.ProcessingInfoBase
+  public class RefCopyJobStats : global::ProcessingInfoBase
   {
     private JobManagerMsg.RefCoySourceSubClientCounters SourceSubClientCountersField;
     private bool SourceSubClientCountersFieldSpecified;

@@ -16,7 +16,7 @@ namespace JobManagerMsg
 	[ProtoContract]
 	[ProtoClass(358736840)]
 	[XmlRoot("JobManager_JobsToBeProcessedInfo", Namespace="", IsNullable=false)]
-	public class JobsToBeProcessedInfo : JobManagerMsg.ProcessingInfoBase
+	public class JobsToBeProcessedInfo : global::ProcessingInfoBase
 	{
 		/// <summary>
 		/// Every field pairs with a Specified flag. The flag records whether the value was ever

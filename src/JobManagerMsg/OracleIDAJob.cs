@@ -9,7 +9,7 @@ namespace JobManagerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(355954293)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_OracleIDAJob", Namespace = "", IsNullable = false)]
-    public class OracleIDAJob : XmlManagedMsg.ProcessingInfoBase
+    public class OracleIDAJob : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field below is paired with a ...Specified flag that records whether the value

@@ -15,7 +15,7 @@ namespace JobManagerMsg
     [XmlManagedMsg.ProtoClass(364539254)]
     [System.Serializable()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_QueryInfo", Namespace="", IsNullable=false)]
-    public class QueryInfo : JobManagerMsg.ProcessingInfoBase
+    public class QueryInfo : global::ProcessingInfoBase
     {
         
         private int totalItemsField;

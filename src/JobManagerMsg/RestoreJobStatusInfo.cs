@@ -8,7 +8,7 @@ namespace JobManagerMsg{
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(353220495L)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_RestoreJobStatusInfo", Namespace="", IsNullable=false)]
-    public class RestoreJobStatusInfo : JobManagerMsg.ProcessingInfoBase {
+    public class RestoreJobStatusInfo : global::ProcessingInfoBase {
         
         private JobManagerMsg.SQLRestoreJobInfo sqlInfoField;
         

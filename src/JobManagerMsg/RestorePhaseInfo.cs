@@ -9,7 +9,7 @@ namespace JobManagerMsg {
 [XmlManagedMsg.ProtoContract()]
 [ProtoClass(352321539L)]
 [System.Xml.Serialization.XmlRootAttribute("JobManager_RestorePhaseInfo", Namespace="", IsNullable=false)]
-public class RestorePhaseInfo : JobManagerMsg.ProcessingInfoBase {
+public class RestorePhaseInfo : global::ProcessingInfoBase {
     
     private long noOfItemsForRestoreField;
 

@@ -13,7 +13,7 @@ namespace JobManagerMsg
     [ProtoContract()]
     [ProtoClass(359037721L)]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SapLogAttributes", Namespace = "", IsNullable = false)]
-    public class SapLogAttributes : JobManagerMsg.ProcessingInfoBase
+    public class SapLogAttributes : global::ProcessingInfoBase
     {
         private SapBackupDevice backupdeviceField;
 

@@ -8,7 +8,7 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SetJobControlSettingReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(361986704L)]
-    public class SetJobControlSettingReq : JobManagerMsg.ProcessingInfoBase
+    public class SetJobControlSettingReq : global::ProcessingInfoBase
     {
          /// <summary>
          /// Tag 1632025 is also used for userInfo in GetJobControlSettingReq, so both requests

@@ -7,7 +7,7 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlRootAttribute("JobManager_SetJobControlSettingResp", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(366729246L)]
-    public class SetJobControlSettingResp : JobManagerMsg.ProcessingInfoBase
+    public class SetJobControlSettingResp : global::ProcessingInfoBase
     {
          [System.Xml.Serialization.XmlElementAttribute( Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
          [XmlManagedMsg.ProtoMember(12898824L)]

@@ -15,7 +15,7 @@ namespace MediaManagerMsg
     [ProtoContract]
 	[ProtoClass( 173126690 )]
 	[XmlRootAttribute( "MediaManager_AFTimestamps", Namespace="", IsNullable=false )]
-	public  class AFTimestamps : MediaManagerMsg.ProcessingInfoBase
+	public  class AFTimestamps : global::ProcessingInfoBase
 	{
 	    private long lockTimeStampField;
 	    private long AFIdField;

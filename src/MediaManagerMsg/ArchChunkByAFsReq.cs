@@ -13,7 +13,7 @@ namespace MediaManagerMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(168380574)]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchChunkByAFsReq", Namespace = "", IsNullable = false)]
-    public class ArchChunkByAFsReq : MediaManagerMsg.ProcessingInfoBase {
+    public class ArchChunkByAFsReq : global::ProcessingInfoBase {
         
         private int includeAgedDataField;
 

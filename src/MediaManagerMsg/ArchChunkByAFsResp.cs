@@ -12,7 +12,7 @@ namespace MediaManagerMsg {
     [Serializable]
     [ProtoContract]
     [ProtoClass(169855952)]
-    public class ArchChunkByAFsResp : MediaManagerMsg.ProcessingInfoBase
+    public class ArchChunkByAFsResp : global::ProcessingInfoBase
     {
         
         private string errorStringField;

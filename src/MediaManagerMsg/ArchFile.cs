@@ -13,7 +13,7 @@ namespace MediaManagerMsg {
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(175997714)]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_ArchFile", Namespace = "", IsNullable = false)]
-    public class ArchFile : MediaManagerMsg.ProcessingInfoBase {
+    public class ArchFile : global::ProcessingInfoBase {
         
         private long briviLorIdField;
 

@@ -13,7 +13,7 @@ namespace MediaManagerMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(176812021)]
     [System.Serializable()]
-    public class ArchGetNativeStorageForRestoreReq : MediaManagerMsg.ProcessingInfoBase
+    public class ArchGetNativeStorageForRestoreReq : global::ProcessingInfoBase
     {
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace MediaManagerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(179572569)]
     [System.Serializable()]
-    public  class ArchGetNativeStorageForRestoreResp : MediaManagerMsg.ProcessingInfoBase
+    public  class ArchGetNativeStorageForRestoreResp : global::ProcessingInfoBase
     {
 
         /// <summary>

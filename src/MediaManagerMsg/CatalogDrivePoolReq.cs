@@ -17,7 +17,7 @@ namespace MediaManagerMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(167772209)]
   [System.Xml.Serialization.XmlRootAttribute("MediaManager_CatalogDrivePoolReq", Namespace="", IsNullable=false)]
-  public class CatalogDrivePoolReq : XmlManagedMsg.ProcessingInfoBase
+  public class CatalogDrivePoolReq : global::ProcessingInfoBase
   {
     
     

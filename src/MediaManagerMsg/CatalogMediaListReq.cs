@@ -17,7 +17,7 @@ namespace MediaManagerMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(167772207)]
   [System.Xml.Serialization.XmlRootAttribute("MediaManager_CatalogMediaListReq", Namespace="", IsNullable=false)]
-  public class CatalogMediaListReq : XmlManagedMsg.ProcessingInfoBase
+  public class CatalogMediaListReq : global::ProcessingInfoBase
   {
     
     

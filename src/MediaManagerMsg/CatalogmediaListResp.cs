@@ -17,7 +17,7 @@ namespace MediaManagerMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(167772208)]
   [System.Xml.Serialization.XmlRootAttribute("MediaManager_CatalogmediaListResp", Namespace="", IsNullable=false)]
-  public class CatalogmediaListResp : XmlManagedMsg.ProcessingInfoBase
+  public class CatalogmediaListResp : global::ProcessingInfoBase
   {
     
     

@@ -10,7 +10,7 @@ namespace MediaManagerMsg
     [ProtoContract]
     [ProtoClass(182477106L)]
     [XmlRootAttribute("MediaManager_ChunkMapTrailerInfo", Namespace="", IsNullable=false)]
-    public class ChunkMapTrailerInfo : MediaManagerMsg.ProcessingInfoBase
+    public class ChunkMapTrailerInfo : global::ProcessingInfoBase
     {
         private string streamIdField;
         public Boolean streamIdFieldSpecified;

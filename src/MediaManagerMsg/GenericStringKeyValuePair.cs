@@ -14,7 +14,7 @@ namespace MediaManagerMsg
 	[ProtoContract]
 	[ProtoClass(175940884L)]
 	[XmlRoot("MediaManager_GenericStringKeyValuePair", Namespace="", IsNullable=false)]
-	public class GenericStringKeyValuePair : MediaManagerMsg.ProcessingInfoBase{
+	public class GenericStringKeyValuePair : global::ProcessingInfoBase{
 		
 		private String valueField;
 		

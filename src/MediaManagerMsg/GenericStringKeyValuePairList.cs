@@ -15,7 +15,7 @@ namespace MediaManagerMsg
 	[ProtoContract]
 	[ProtoClass(182460370L)]
 	[XmlRoot("MediaManager_GenericStringKeyValuePairList", Namespace="", IsNullable=false)]
-	public class GenericStringKeyValuePairList : MediaManagerMsg.ProcessingInfoBase{
+	public class GenericStringKeyValuePairList : global::ProcessingInfoBase{
 		
 		private List<GenericStringKeyValuePair> keyValuePairListField;
 		

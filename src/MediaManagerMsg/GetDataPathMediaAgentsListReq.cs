@@ -19,7 +19,7 @@ namespace MediaManagerMsg {
 [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetDataPathMediaAgentsListReq", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((int)182001875)]
-public class GetDataPathMediaAgentsListReq : MediaManagerMsg.ProcessingInfoBase {
+public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
     
     private DorreTo.SubClientEntity appField;
     

@@ -19,7 +19,7 @@ namespace MediaManagerMsg {
 [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetDistributedStorageMountPathInfoReq", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((int)169715616)]
-public class GetDistributedStorageMountPathInfoReq : MediaManagerMsg.ProcessingInfoBase {
+public class GetDistributedStorageMountPathInfoReq : global::ProcessingInfoBase {
     
     private int copyIdField;
     

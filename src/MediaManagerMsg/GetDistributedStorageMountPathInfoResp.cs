@@ -19,7 +19,7 @@ namespace MediaManagerMsg {
 [System.Xml.Serialization.XmlRootAttribute("MediaManager_GetDistributedStorageMountPathInfoResp", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((int)177687822)]
-public class GetDistributedStorageMountPathInfoResp : MediaManagerMsg.ProcessingInfoBase {
+public class GetDistributedStorageMountPathInfoResp : global::ProcessingInfoBase {
     
     private string errorStringField;
     

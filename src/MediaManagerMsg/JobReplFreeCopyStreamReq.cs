@@ -18,7 +18,7 @@ namespace MediaManagerMsg
     [ProtoContract()]
     [ProtoClass(172326577)]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_JobReplFreeCopyStreamReq", Namespace="", IsNullable=false)]
-    public class JobReplFreeCopyStreamReq : MediaManagerMsg.ProcessingInfoBase {
+    public class JobReplFreeCopyStreamReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value has a public Specified flag that records whether it was assigned, so an unset

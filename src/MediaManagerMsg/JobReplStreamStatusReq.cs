@@ -19,7 +19,7 @@ namespace MediaManagerMsg
     [ProtoContract()]
     [ProtoClass(183943520)]
     [System.Xml.Serialization.XmlRootAttribute("MediaManager_JobReplStreamStatusReq", Namespace="", IsNullable=false)]
-    public class JobReplStreamStatusReq : MediaManagerMsg.ProcessingInfoBase {
+    public class JobReplStreamStatusReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field has a public companion flag that records whether the value was ever

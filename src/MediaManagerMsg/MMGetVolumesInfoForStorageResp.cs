@@ -15,7 +15,7 @@ namespace MediaManagerMsg
 	[XmlManagedMsg.ProtoClass(173631539L)]
 	[Serializable()]
 	[XmlRootAttribute("MediaManager_MMGetVolumesInfoForStorageResp", Namespace="", IsNullable=false)]
-	public class MMGetVolumesInfoForStorageResp : XmlManagedMsg.ProcessingInfoBase
+	public class MMGetVolumesInfoForStorageResp : global::ProcessingInfoBase
 	{
 				private string errorStringField;
 

@@ -13,7 +13,7 @@ namespace MediaManagerMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass( 167772215 )]
 [XmlRootAttribute(@"MediaManager_MMMsgToRemoteCSReq",Namespace = "",IsNullable=false)]
-public class MMMsgToRemoteCSReq : XmlManagedMsg.ProcessingInfoBase
+public class MMMsgToRemoteCSReq : global::ProcessingInfoBase
 {
 	/// <summary>
 	/// Every data field has a public Specified flag beside it. The flag records whether the field

@@ -12,7 +12,7 @@ namespace MediaManagerMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass( 167772216 )]
 [XmlRootAttribute(@"MediaManager_MMMsgToRemoteCSResp",Namespace = "",IsNullable=false)]
-public class MMMsgToRemoteCSResp : XmlManagedMsg.ProcessingInfoBase
+public class MMMsgToRemoteCSResp : global::ProcessingInfoBase
 {
 	/// <summary>
 	/// Error text paired with errorNum. Each carries its own Specified flag, so either one can be

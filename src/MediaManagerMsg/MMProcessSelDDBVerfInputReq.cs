@@ -14,7 +14,7 @@ namespace MediaManagerMsg
 	[XmlManagedMsg.ProtoClass(183881486L)]
 	[Serializable()]
 	[XmlRootAttribute("MediaManager_MMProcessSelDDBVerfInputReq", Namespace="", IsNullable=false)]
-	public class MMProcessSelDDBVerfInputReq : XmlManagedMsg.ProcessingInfoBase
+	public class MMProcessSelDDBVerfInputReq : global::ProcessingInfoBase
 	{
 				/// <summary>
 				/// Value-type fields default to 0. Only the specified flags tell an unsent 0 apart

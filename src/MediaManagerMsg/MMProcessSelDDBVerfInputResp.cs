@@ -14,7 +14,7 @@ namespace MediaManagerMsg
 	[XmlManagedMsg.ProtoClass(180622176L)]
 	[Serializable()]
 	[XmlRootAttribute("MediaManager_MMProcessSelDDBVerfInputResp", Namespace="", IsNullable=false)]
-	public class MMProcessSelDDBVerfInputResp : XmlManagedMsg.ProcessingInfoBase
+	public class MMProcessSelDDBVerfInputResp : global::ProcessingInfoBase
 	{
 				private string errorStringField;
 

@@ -14,7 +14,7 @@ namespace MediaManagerMsg
 	[ProtoContract]
 	[ProtoClass(179628554L)]
 	[XmlRoot("MediaManager_MMSetChunkWormTimeExtensionReq", Namespace="", IsNullable=false)]
-	public class MMSetChunkWormTimeExtensionReq : MediaManagerMsg.ProcessingInfoBase{
+	public class MMSetChunkWormTimeExtensionReq : global::ProcessingInfoBase{
 		
 		/// <summary>
 		/// Holds the raw store id; read and write it through SIDBStoreId so the Specified flag

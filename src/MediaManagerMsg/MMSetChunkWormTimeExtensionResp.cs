@@ -14,7 +14,7 @@ namespace MediaManagerMsg
 	[ProtoContract]
 	[ProtoClass(182999012L)]
 	[XmlRoot("MediaManager_MMSetChunkWormTimeExtensionResp", Namespace="", IsNullable=false)]
-	public class MMSetChunkWormTimeExtensionResp : MediaManagerMsg.ProcessingInfoBase{
+	public class MMSetChunkWormTimeExtensionResp : global::ProcessingInfoBase{
 		
 		private Int32 errorCodeField;
 		

@@ -12,7 +12,7 @@ namespace MediaManagerMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass( 167772217 )]
 [XmlRootAttribute(@"MediaManager_MMXMLRequestHdr",Namespace = "",IsNullable=false)]
-public class MMXMLRequestHdr : XmlManagedMsg.ProcessingInfoBase
+public class MMXMLRequestHdr : global::ProcessingInfoBase
 {
 	/// <summary>
 	/// All the int fields default to 0 until assigned. Read their Specified flags to tell an unset

@@ -19,7 +19,7 @@ namespace MediaManagerMsg {
 [System.Xml.Serialization.XmlRootAttribute("MediaManager_MPDistributedStorageList", Namespace="", IsNullable=false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass((int)176871577)]
-public class MPDistributedStorageList : MediaManagerMsg.ProcessingInfoBase {
+public class MPDistributedStorageList : global::ProcessingInfoBase {
     
     /// <summary>
     /// Null until assigned; the getter never creates the list, so callers must handle null.

@@ -13,7 +13,7 @@ namespace MediaManagerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(180082953)]
     [System.Serializable()]
-    public  class MountPathInfoForNativeJob : MediaManagerMsg.ProcessingInfoBase
+    public  class MountPathInfoForNativeJob : global::ProcessingInfoBase
     {
 
         /// <summary>

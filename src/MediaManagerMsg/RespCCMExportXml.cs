@@ -17,7 +17,7 @@ namespace MediaManagerMsg
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(167772206)]
   [System.Xml.Serialization.XmlRootAttribute("MediaManager_RespCCMExportXml", Namespace="", IsNullable=false)]
-  public class RespCCMExportXml : XmlManagedMsg.ProcessingInfoBase
+  public class RespCCMExportXml : global::ProcessingInfoBase
   {
     
     

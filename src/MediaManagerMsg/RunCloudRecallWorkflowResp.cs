@@ -16,7 +16,7 @@ namespace MediaManagerMsg
     [ProtoContract]
 	[ProtoClass( 176786954 )]
 	[XmlRootAttribute( "MediaManager_RunCloudRecallWorkflowResp", Namespace="", IsNullable=false )]
-	public  class RunCloudRecallWorkflowResp : MediaManagerMsg.ProcessingInfoBase
+	public  class RunCloudRecallWorkflowResp : global::ProcessingInfoBase
 	{
 	    private string errorMessageField;
 	    private int errorCodeField;

@@ -8,7 +8,7 @@ namespace MediaManagerMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(170768397)]
     [System.Xml.Serialization.XmlRoot("MediaManager_SPMJob", Namespace="", IsNullable=false)]
-    public class SPMJob : MediaManagerMsg.ProcessingInfoBase
+    public class SPMJob : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -10,7 +10,7 @@ namespace MediaManagerMsg {
     [ProtoClass(179489729)]
     [XmlRootAttribute("MediaManager_SetMountPathDataCountersReq", Namespace="", IsNullable=false)]
     [Serializable()]
-    public class SetMountPathDataCountersReq : global::XmlManagedMsg.ProcessingInfoBase {
+    public class SetMountPathDataCountersReq : global::ProcessingInfoBase {
         private List<MountPathDataCounters> countersField;
 
         /// <summary>

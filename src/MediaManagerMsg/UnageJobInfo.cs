@@ -11,7 +11,7 @@ namespace MediaManagerMsg
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_UnageJobInfo", Namespace="", IsNullable=false)]
 	[ProtoContract]
 	[ProtoClass(183687045)]
-	public class UnageJobInfo : XmlManagedMsg.ProcessingInfoBase {
+	public class UnageJobInfo : global::ProcessingInfoBase {
 		private uint copyIdField;
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]

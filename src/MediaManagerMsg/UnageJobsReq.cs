@@ -11,7 +11,7 @@ namespace MediaManagerMsg
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_UnageJobsReq", Namespace="", IsNullable=false)]
 	[ProtoContract]
 	[ProtoClass(168134114)]
-	public class UnageJobsReq : XmlManagedMsg.ProcessingInfoBase {
+	public class UnageJobsReq : global::ProcessingInfoBase {
 		private long retainUntilField;
 
 		[System.Xml.Serialization.XmlAttributeAttribute()]

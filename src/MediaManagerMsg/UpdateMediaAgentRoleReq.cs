@@ -15,7 +15,7 @@ namespace MediaManagerMsg
     [ProtoContract]
 	[ProtoClass( 177713566 )]
 	[XmlRootAttribute( "MediaManager_UpdateMediaAgentRoleReq", Namespace="", IsNullable=false )]
-	public  class UpdateMediaAgentRoleReq : MediaManagerMsg.ProcessingInfoBase
+	public  class UpdateMediaAgentRoleReq : global::ProcessingInfoBase
 	{
 	    private int setRoleBitMaskField;
 	    private CvEntitiesMsg.MediaAgentEntity mediaAgentField;

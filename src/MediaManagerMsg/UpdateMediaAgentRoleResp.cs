@@ -15,7 +15,7 @@ namespace MediaManagerMsg
     [ProtoContract]
 	[ProtoClass( 173966032 )]
 	[XmlRootAttribute( "MediaManager_UpdateMediaAgentRoleResp", Namespace="", IsNullable=false )]
-	public  class UpdateMediaAgentRoleResp : MediaManagerMsg.ProcessingInfoBase
+	public  class UpdateMediaAgentRoleResp : global::ProcessingInfoBase
 	{
 	    private string errorMessageField;
 	    private int errorCodeField;

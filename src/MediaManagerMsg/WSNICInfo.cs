@@ -17,7 +17,7 @@ namespace MediaManagerMsg
 	[XmlManagedMsg.ProtoContract]
 	[XmlManagedMsg.ProtoClass(181278810)]
 	[System.Xml.Serialization.XmlRootAttribute("MediaManager_WSNICInfo", Namespace = "", IsNullable = false)]
-	public class WSNICInfo : MediaManagerMsg.ProcessingInfoBase {
+	public class WSNICInfo : global::ProcessingInfoBase {
 		/// <summary>
 		/// Each value has a matching Specified flag. The flag, not the value, tells whether the
 		/// value was set, so an unset double reads as 0 and an unset string reads as null.

@@ -6,7 +6,7 @@ namespace MediaManagerMsg {
 
   // WSSystem
   // Parent class(es):
-  // * MediaManagerMsg.ProcessingInfoBase
+  // * global::ProcessingInfoBase
 
   [System.Serializable()]
   [XmlManagedMsg.ProtoContract]

@@ -53,7 +53,7 @@ namespace MediaManagerMsg {
         public bool brivilorNumFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2445397)]
+        [XmlManagedMsg.ProtoMember(2445397)]
         public int accessNodeMAId {
             get {
                 return this.accessNodeMAIdField;
@@ -71,7 +71,7 @@ namespace MediaManagerMsg {
         public bool isaccessNodeMAIdSet { get { return this.accessNodeMAIdFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2731305)]
+        [XmlManagedMsg.ProtoMember(2731305)]
         public long oldestSnapTimeUTCForCleanup {
             get {
                 return this.oldestSnapTimeUTCForCleanupField;
@@ -85,7 +85,7 @@ namespace MediaManagerMsg {
         public bool isoldestSnapTimeUTCForCleanupSet { get { return this.oldestSnapTimeUTCForCleanupFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13245048)]
+        [XmlManagedMsg.ProtoMember(13245048)]
         public int companyId {
             get {
                 return this.companyIdField;
@@ -99,7 +99,7 @@ namespace MediaManagerMsg {
         public bool iscompanyIdSet { get { return this.companyIdFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(2438726)]
+        [XmlManagedMsg.ProtoMember(2438726)]
         public int clientId {
             get {
                 return this.clientIdField;
@@ -113,7 +113,7 @@ namespace MediaManagerMsg {
         public bool isclientIdSet { get { return this.clientIdFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(3368167)]
+        [XmlManagedMsg.ProtoMember(3368167)]
         public int snapEngineId {
             get {
                 return this.snapEngineIdField;
@@ -127,7 +127,7 @@ namespace MediaManagerMsg {
         public bool issnapEngineIdSet { get { return this.snapEngineIdFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(655410)]
+        [XmlManagedMsg.ProtoMember(655410)]
         public int arrayDbId {
             get {
                 return this.arrayDbIdField;
@@ -141,7 +141,7 @@ namespace MediaManagerMsg {
         public bool isarrayDbIdSet { get { return this.arrayDbIdFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015)]
+        [XmlManagedMsg.ProtoMember(13627015)]
         public int flags {
             get {
                 return this.flagsField;
@@ -155,7 +155,7 @@ namespace MediaManagerMsg {
         public bool isflagsSet { get { return this.flagsFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13836856)]
+        [XmlManagedMsg.ProtoMember(13836856)]
         public int brivilorNum {
             get {
                 return this.brivilorNumField;
@@ -630,7 +630,7 @@ namespace MediaManagerMsg {
         public bool batchSizeFieldSpecified;
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11794387)]
+        [XmlManagedMsg.ProtoMember(11794387)]
         public int coolOffWindowHrs {
             get {
                 return this.coolOffWindowHrsField;
@@ -644,7 +644,7 @@ namespace MediaManagerMsg {
         public bool iscoolOffWindowHrsSet { get { return this.coolOffWindowHrsFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(6067210)]
+        [XmlManagedMsg.ProtoMember(6067210)]
         public string requestId {
             get {
                 return this.requestIdField;
@@ -658,7 +658,7 @@ namespace MediaManagerMsg {
         public bool isrequestIdSet { get { return this.requestIdFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(13627015)]
+        [XmlManagedMsg.ProtoMember(13627015)]
         public int flags {
             get {
                 return this.flagsField;
@@ -677,7 +677,7 @@ namespace MediaManagerMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("arrayList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("MediaManagerMsg.MM_SMOrphanSnapReconArrayElement")]
-        [XmlManagedMsg.ProtoMemberAttribute(901783)]
+        [XmlManagedMsg.ProtoMember(901783)]
         public System.Collections.Generic.List<MM_SMOrphanSnapReconArrayElement> arrayList {
             get {
                 return this.arrayListField;
@@ -691,7 +691,7 @@ namespace MediaManagerMsg {
         public bool isarrayListSet { get { return this.arrayListFieldSpecified; } set { } }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMemberAttribute(11009627)]
+        [XmlManagedMsg.ProtoMember(11009627)]
         public int batchSize {
             get {
                 return this.batchSizeField;

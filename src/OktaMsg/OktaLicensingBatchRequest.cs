@@ -14,7 +14,7 @@ namespace OktaMsg {
 	[ProtoContract]
 	[ProtoClass((-810898454))]
 	[XmlRootAttribute ("Okta_OktaLicensingBatchRequest", Namespace="", IsNullable=false)]
-	public class OktaLicensingBatchRequest : OktaMsg.ProcessingInfoBase {
+	public class OktaLicensingBatchRequest : global::ProcessingInfoBase {
 		/// <summary>
 		/// subclientId uses the same field id, 10794118, as in RestoreServiceBusReq.
 		/// </summary>

@@ -14,7 +14,7 @@ namespace OktaMsg {
 	[ProtoContract]
 	[ProtoClass((-813043387))]
 	[XmlRootAttribute ("Okta_RestoreServiceBusReq", Namespace="", IsNullable=false)]
-	public class RestoreServiceBusReq : OktaMsg.ProcessingInfoBase {
+	public class RestoreServiceBusReq : global::ProcessingInfoBase {
 		/// <summary>
 		/// Each value field is paired with a flag that only the public property setter turns on.
 		/// Nothing shown turns a flag back off.

@@ -18,7 +18,7 @@ namespace ResponseFileMsg {
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(562219833L)]
     [System.Xml.Serialization.XmlRoot("ResponseFile_ClientInfo", Namespace="", IsNullable=false)]
-    public class ClientInfo : ResponseFileMsg.ProcessingInfoBase
+    public class ClientInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Starts as true to match the DefaultValue(true) attribute on isIndexCacheInUSB.

@@ -10,7 +10,7 @@ namespace SRMReportsMsg
     [XmlManagedMsg.ProtoContract]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ComputerLabResourceNode", Namespace = "", IsNullable = false)]
-    public class ComputerLabResourceNode : global::SRMReportsMsg.ProcessingInfoBase
+    public class ComputerLabResourceNode : global::ProcessingInfoBase
     {
         
         private SystemRoleNode SystemRoleInfoField;

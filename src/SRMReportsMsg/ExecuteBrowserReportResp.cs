@@ -3,7 +3,7 @@ namespace SRMReportsMsg
 {
     [System.Xml.Serialization.XmlRootAttribute("SRMReports_ExecuteBrowserReportResp", Namespace = "", IsNullable = false)]
     [System.SerializableAttribute()]
-    [global::XmlManagedMsg.ProtoClassAttribute(50546071), global::XmlManagedMsg.ProtoContract()]
+    [global::XmlManagedMsg.ProtoClass(50546071), global::XmlManagedMsg.ProtoContract()]
     public class ExecuteBrowserReportResp : ProcessingInfoBase
     {
 

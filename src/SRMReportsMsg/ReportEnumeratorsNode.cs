@@ -9,7 +9,7 @@ namespace SRMReportsMsg {
   [ProtoContract()]
   [ProtoClass(50332755)]
   [XmlRoot("SRMReports_ReportEnumeratorsNode", Namespace="", IsNullable=false)]
-  public class ReportEnumeratorsNode : SRMReportsMsg.ProcessingInfoBase {
+  public class ReportEnumeratorsNode : global::ProcessingInfoBase {
     /// <summary>
     /// The field starts as an empty string rather than null, matching the DefaultValue of "" on the
     /// property, while enumTypeNameFieldSpecified stays false until the setter runs.

@@ -13,7 +13,7 @@ namespace SRMReportsMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(50332649)]
 [System.SerializableAttribute()]
-public partial class ReportSCCellNode : XmlManagedMsg.ProcessingInfoBase {
+public partial class ReportSCCellNode : global::ProcessingInfoBase {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.ProtoMember(15402184)]

@@ -9,7 +9,7 @@ namespace SRMReportsMsg {
   #pragma warning disable 0219
   [ProtoContract()]
   [ProtoClass(59087366L)]
-  public class OSNode : SRMReportsMsg.ProcessingInfoBase {
+  public class OSNode : global::ProcessingInfoBase {
     
     private string spNameField;
     
@@ -585,7 +585,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName) 
   #pragma warning disable 0219
   [ProtoContract()]
   [ProtoClass(57264956L)]
-  public class SystemModelNode : SRMReportsMsg.ProcessingInfoBase {
+  public class SystemModelNode : global::ProcessingInfoBase {
     
     private string serviceTagField;
     
@@ -860,7 +860,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName) 
   #pragma warning disable 0219
   [ProtoContract()]
   [ProtoClass(59926591L)]
-  public class CircuitBoardNode : SRMReportsMsg.ProcessingInfoBase {
+  public class CircuitBoardNode : global::ProcessingInfoBase {
     
     /// <summary>
     /// This is the only non-string field in these messages. Its Fdef uses PrimitiveType.longlong_

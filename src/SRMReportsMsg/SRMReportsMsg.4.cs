@@ -11,7 +11,7 @@ namespace SRMReportsMsg
 	[ProtoContract]
 	[ProtoClass(50332764)]
 	[XmlRoot("SRMReports_ReportColumnsNode", Namespace="", IsNullable=false)]
-	public class ReportColumnsNode : SRMReportsMsg.ProcessingInfoBase
+	public class ReportColumnsNode : global::ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<SRMReportsMsg.ReportColumnCellNode> CellField;
 		public bool CellFieldSpecified;
@@ -179,7 +179,7 @@ namespace SRMReportsMsg
 	[ProtoContract]
 	[ProtoClass(50332765)]
 	[XmlRoot("SRMReports_ReportSubsystemsNode", Namespace="", IsNullable=false)]
-	public class ReportSubsystemsNode : SRMReportsMsg.ProcessingInfoBase
+	public class ReportSubsystemsNode : global::ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<SRMReportsMsg.ReportSubsystemNode> SubsystemField;
 		public bool SubsystemFieldSpecified;
@@ -328,7 +328,7 @@ namespace SRMReportsMsg
 	[ProtoContract]
 	[ProtoClass(50332766)]
 	[XmlRoot("SRMReports_ReportTemplateListNode", Namespace="", IsNullable=false)]
-	public class ReportTemplateListNode : SRMReportsMsg.ProcessingInfoBase
+	public class ReportTemplateListNode : global::ProcessingInfoBase
 	{
 		private System.Collections.Generic.List<SRMReportsMsg.ReportTemplateDataNode> TemplateField;
 		public bool TemplateFieldSpecified;

@@ -12,7 +12,7 @@ namespace SRMReportsMsg
     [System.Xml.Serialization.XmlRoot("SRMReports_IdTypeName", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(53760832)]
-    public class IdTypeName : XmlManagedMsg.ProcessingInfoBase
+    public class IdTypeName : global::ProcessingInfoBase
     {
         private string nameField;
         [ProtoMember(3373707)]
@@ -377,7 +377,7 @@ namespace SRMReportsMsg
     [System.Xml.Serialization.XmlRoot("SRMReports_Header", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(50331649)]
-    public class Header : XmlManagedMsg.ProcessingInfoBase
+    public class Header : global::ProcessingInfoBase
     {
         private uint userIdField;
         /// <summary>
@@ -653,7 +653,7 @@ namespace SRMReportsMsg
     [System.Xml.Serialization.XmlRoot("SRMReports_RSReportPermission", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(50331650)]
-    public class RSReportPermission : XmlManagedMsg.ProcessingInfoBase
+    public class RSReportPermission : global::ProcessingInfoBase
     {
         private string securityXMLField;
         [ProtoMember(6591671)]

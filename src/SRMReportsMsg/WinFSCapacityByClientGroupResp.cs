@@ -13,7 +13,7 @@ namespace SRMReportsMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(50331726)]
 [System.SerializableAttribute()]
-public partial class WinFSCapacityByClientGroupResp : XmlManagedMsg.ProcessingInfoBase {
+public partial class WinFSCapacityByClientGroupResp : global::ProcessingInfoBase {
     /// <remarks/>
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(1967711)]

@@ -12,7 +12,7 @@ namespace SRMReportsMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(50331727)]
 [System.SerializableAttribute()]
-public partial class WinFSCapacityByClientReq : XmlManagedMsg.ProcessingInfoBase {
+public partial class WinFSCapacityByClientReq : global::ProcessingInfoBase {
     /// <remarks/>
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [XmlManagedMsg.ProtoMember(2438726)]

@@ -12,7 +12,7 @@ namespace SRMReportsMsg
 [XmlManagedMsg.ProtoContract]
 [XmlManagedMsg.ProtoClass(50331728)]
 [System.SerializableAttribute()]
-public partial class WinFSCapacityByClientResp : XmlManagedMsg.ProcessingInfoBase {
+public partial class WinFSCapacityByClientResp : global::ProcessingInfoBase {
     /// <remarks/>
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(7856107)]

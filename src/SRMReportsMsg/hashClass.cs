@@ -6,7 +6,7 @@ namespace SRMReportsMsg
     using XmlManagedMsg;
 
     // General Purpose
-    public class hashClass : XmlManagedMsg.ProcessingInfoBase
+    public class hashClass : global::ProcessingInfoBase
     {
         /// <summary>
         /// Maps a numeric message type ID to its class description (class name, namespace, ID).

@@ -13,7 +13,7 @@ namespace SRMReportsMsg {
 	/// <remarks/>
 	[System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(50333649)]
+    [XmlManagedMsg.ProtoClass(50333649)]
 	[System.Xml.Serialization.XmlRootAttribute("SRMReports_TriggerDaily", Namespace="", IsNullable=false)]
 	public class TriggerDaily : ProcessingInfoBase {
 		
@@ -229,7 +229,7 @@ namespace SRMReportsMsg {
 	/// <remarks/>
 	[System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(50333650)]
+    [XmlManagedMsg.ProtoClass(50333650)]
 	[System.Xml.Serialization.XmlRootAttribute("SRMReports_TriggerWeekly", Namespace="", IsNullable=false)]
 	public class TriggerWeekly : ProcessingInfoBase {
 		
@@ -508,7 +508,7 @@ namespace SRMReportsMsg {
 	/// <remarks/>
 	[System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(50333651)]
+    [XmlManagedMsg.ProtoClass(50333651)]
 	[System.Xml.Serialization.XmlRootAttribute("SRMReports_TriggerMonthlyDate", Namespace="", IsNullable=false)]
 	public class TriggerMonthlyDate : ProcessingInfoBase {
 		
@@ -787,7 +787,7 @@ namespace SRMReportsMsg {
 	/// <remarks/>
 	[System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(50333652)]
+    [XmlManagedMsg.ProtoClass(50333652)]
 	[System.Xml.Serialization.XmlRootAttribute("SRMReports_TriggerMonthlyDOW", Namespace="", IsNullable=false)]
 	public class TriggerMonthlyDOW : ProcessingInfoBase {
 		

@@ -16,7 +16,7 @@ namespace TBLMsg
 	[System.Xml.Serialization.XmlRootAttribute("TBL_ComponentPropTableRow", Namespace = @"", IsNullable = false)]
 	[XmlManagedMsg.ProtoClass(-1815941844L)]
 	[XmlManagedMsg.ProtoContract()]
-	public class ComponentPropTableRow : global::TBLMsg.ProcessingInfoBase
+	public class ComponentPropTableRow : global::ProcessingInfoBase
 	{
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.ProtoMember(11950551L)]

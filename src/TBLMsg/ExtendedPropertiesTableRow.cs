@@ -15,7 +15,7 @@ namespace TBLMsg {
 [ProtoContract]
 [ProtoClass(-1813175624)]
 [System.Xml.Serialization.XmlRootAttribute("TBL_ExtendedPropertiesTableRow", Namespace="", IsNullable=false)]
-public class ExtendedPropertiesTableRow : TBLMsg.ProcessingInfoBase 
+public class ExtendedPropertiesTableRow : global::ProcessingInfoBase 
 {
     #region XmlManagedMsgFieldDefinition
     

@@ -16,7 +16,7 @@ namespace TBLMsg
 	[System.Xml.Serialization.XmlRootAttribute("TBL_FileTypeAndExtensionsTableRow", Namespace = @"", IsNullable = false)]
 	[XmlManagedMsg.ProtoClass(-1827570623L)]
 	[XmlManagedMsg.ProtoContract()]
-	public class FileTypeAndExtensionsTableRow : global::TBLMsg.ProcessingInfoBase
+	public class FileTypeAndExtensionsTableRow : global::ProcessingInfoBase
 	{
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.ProtoMember(8199231L)]

@@ -1,8 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using BasicCS;
-using CvDotNetCore.DataStructure;
-using Hydra.Asn1;
 using System;
 using CsBoolean = System.Boolean;
 using CsSByte = System.SByte;

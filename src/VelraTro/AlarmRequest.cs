@@ -4,8 +4,8 @@ namespace VelraTro
     
     
     [System.Serializable()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(21714718)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(21714718)]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_AlarmRequest", Namespace="", IsNullable=false)]
     public class AlarmRequest : ProcessingInfoBase
     {
@@ -45,7 +45,7 @@ namespace VelraTro
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1962935182)]
-        [XmlManagedMsg.ProtoMemberAttribute(7786496)]
+        [XmlManagedMsg.ProtoMember(7786496)]
         public int customReportId
         {
             get
@@ -78,7 +78,7 @@ namespace VelraTro
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=1962935179)]
-        [XmlManagedMsg.ProtoMemberAttribute(2632095)]
+        [XmlManagedMsg.ProtoMember(2632095)]
         public AlarmProps alarmProps
         {
             get
@@ -105,7 +105,7 @@ namespace VelraTro
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1962935177)]
-        [XmlManagedMsg.ProtoMemberAttribute(3112502)]
+        [XmlManagedMsg.ProtoMember(3112502)]
         public AlarmAction action
         {
             get
@@ -132,7 +132,7 @@ namespace VelraTro
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1962935180)]
-        [XmlManagedMsg.ProtoMemberAttribute(1313565)]
+        [XmlManagedMsg.ProtoMember(1313565)]
         public long webServerClientId
         {
             get
@@ -159,7 +159,7 @@ namespace VelraTro
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1962935181)]
-        [XmlManagedMsg.ProtoMemberAttribute(146047)]
+        [XmlManagedMsg.ProtoMember(146047)]
         public int commUniId
         {
             get
@@ -187,7 +187,7 @@ namespace VelraTro
         [System.Xml.Serialization.XmlElementAttribute("alarmIdList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ListAttribute("int")]
         [XmlManagedMsg.LocaleMsg(messageId=1962935178)]
-        [XmlManagedMsg.ProtoMemberAttribute(1430026)]
+        [XmlManagedMsg.ProtoMember(1430026)]
         public System.Collections.Generic.List<int> alarmIdList
         {
             get
@@ -501,7 +501,7 @@ namespace VelraTro
                     switch(attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute ( 3112502);
+                            return new XmlManagedMsg.ProtoMember ( 3112502);
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute () ;
                         default:
@@ -518,7 +518,7 @@ namespace VelraTro
                     switch(attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute ( 2632095);
+                            return new XmlManagedMsg.ProtoMember ( 2632095);
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             return new System.Xml.Serialization.XmlElementAttribute () {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         default:
@@ -532,7 +532,7 @@ namespace VelraTro
                     switch(attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute ( 1313565);
+                            return new XmlManagedMsg.ProtoMember ( 1313565);
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute () ;
                         default:
@@ -549,7 +549,7 @@ namespace VelraTro
                     switch(attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute ( 7786496);
+                            return new XmlManagedMsg.ProtoMember ( 7786496);
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute () ;
                         default:
@@ -565,7 +565,7 @@ namespace VelraTro
                         case XmlManagedMsg.AttributeEnum.ListAttribute:
                             return new XmlManagedMsg.ListAttribute ( "int");
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute ( 1430026);
+                            return new XmlManagedMsg.ProtoMember ( 1430026);
                         case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                             // The element name is given explicitly here, as it is on the property,
                             // so the reflected attribute matches the serializer's view of the
@@ -585,7 +585,7 @@ namespace VelraTro
                     switch(attributeName)
                     {
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
-                            return new XmlManagedMsg.ProtoMemberAttribute ( 146047);
+                            return new XmlManagedMsg.ProtoMember ( 146047);
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                             return new System.Xml.Serialization.XmlAttributeAttribute () ;
                         default:
@@ -610,9 +610,9 @@ namespace VelraTro
             switch(attributeName)
             {
                 case XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new XmlManagedMsg.ProtoContractAttribute ();
+                    return new XmlManagedMsg.ProtoContract ();
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new XmlManagedMsg.ProtoClassAttribute ( 21714718);
+                    return new XmlManagedMsg.ProtoClass ( 21714718);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new System.SerializableAttribute ();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

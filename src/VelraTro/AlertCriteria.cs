@@ -14,7 +14,7 @@ namespace VelraTro
     [ProtoContract()]
     [ProtoClass(16777231)]
     [XmlRootAttribute("CVGui_AlertCriteria", Namespace = "", IsNullable = false)]
-    public class AlertCriteria : VelraTro.ProcessingInfoBase
+    public class AlertCriteria : global::ProcessingInfoBase
     {
 
         private List<VelraTro.AlertCriteriaParam> criteriaParamsField;

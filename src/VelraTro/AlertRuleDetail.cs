@@ -8,7 +8,7 @@ namespace VelraTro {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(19237065)]
-    public class AlertRuleDetail : VelraTro.ProcessingInfoBase {
+    public class AlertRuleDetail : global::ProcessingInfoBase {
         
         private VelraTro.AlertStatus alertStatusField;
         

@@ -14,7 +14,7 @@ namespace VelraTro
     [ProtoContract()]
     [ProtoClass(16777233)]
     [System.Xml.Serialization.XmlRootAttribute("LorroTro_AlertSRMReportItem", Namespace="", IsNullable=false)]
-    public class AlertSRMReportItem : VelraTro.ProcessingInfoBase
+    public class AlertSRMReportItem : global::ProcessingInfoBase
     {
 
         private uint alertTypeIdField;

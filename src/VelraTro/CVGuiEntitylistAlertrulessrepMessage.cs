@@ -14,7 +14,7 @@ namespace VelraTro {
 [System.Xml.Serialization.XmlRootAttribute("CVGui_EntityListForAlertRule", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(23404944)]
-public class EntityListForAlertRule : VelraTro.ProcessingInfoBase {
+public class EntityListForAlertRule : global::ProcessingInfoBase {
         private System.Collections.Generic.List<CvEntitiesMsg.GenericEntity> associationsField;
         /// <summary>
         /// Tracks whether associations was assigned. It is public so it can be read or cleared
@@ -266,7 +266,7 @@ public class EntityListForAlertRule : VelraTro.ProcessingInfoBase {
 [System.Xml.Serialization.XmlRootAttribute("CVGui_AlertRuleCreateResp", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(28968804)]
-public class AlertRuleCreateResp : VelraTro.ProcessingInfoBase {
+public class AlertRuleCreateResp : global::ProcessingInfoBase {
         private CvEntitiesMsg.GenericEntity alertEntityField;
         public bool alertEntityFieldSpecified;
         private VelraTro.GenericResp errorRespField;

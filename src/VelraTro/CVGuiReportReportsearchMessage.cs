@@ -13,7 +13,7 @@ namespace VelraTro {
 [System.Xml.Serialization.XmlRootAttribute("CVGui_ReportSearchRequest", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(21802707)]
-public class ReportSearchRequest : VelraTro.ProcessingInfoBase {
+public class ReportSearchRequest : global::ProcessingInfoBase {
         /// <summary>
         /// The field name is capitalized, so the element name, the lookup name and the setter all
         /// use "QueryParameters".
@@ -174,7 +174,7 @@ public class ReportSearchRequest : VelraTro.ProcessingInfoBase {
 [System.Xml.Serialization.XmlRootAttribute("CVGui_ReportSearchResp", Namespace = "", IsNullable = false)]
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(22455820)]
-public class ReportSearchResp : VelraTro.ProcessingInfoBase {
+public class ReportSearchResp : global::ProcessingInfoBase {
         private string resultField;
         public bool resultFieldSpecified;
         /// <summary>

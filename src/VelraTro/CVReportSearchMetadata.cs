@@ -11,7 +11,7 @@ namespace VelraTro
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(21600350)]
    [System.Xml.Serialization.XmlRoot("CVGui_CVReportSearchMetadata", Namespace = "", IsNullable = false)]
-   public partial class CVReportSearchMetadata : XmlManagedMsg.ProcessingInfoBase
+   public partial class CVReportSearchMetadata : global::ProcessingInfoBase
    {
       
       /// <summary>

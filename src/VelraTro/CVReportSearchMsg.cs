@@ -11,7 +11,7 @@ namespace VelraTro
    [XmlManagedMsg.ProtoContract()]
    [XmlManagedMsg.ProtoClass(19253490)]
    [System.Xml.Serialization.XmlRoot("CVGui_CVReportSearchMsg", Namespace = "", IsNullable = false)]
-   public partial class CVReportSearchMsg : XmlManagedMsg.ProcessingInfoBase
+   public partial class CVReportSearchMsg : global::ProcessingInfoBase
    {
       
       /// <summary>

@@ -4,7 +4,7 @@ namespace VelraTro
   [global::XmlManagedMsg.ProtoContract()]
   [global::XmlManagedMsg.ProtoClass(16777229L)]
   [global::System.Xml.Serialization.XmlRootAttribute("LorroTro_CmdBrowseInfo", Namespace = "", IsNullable = false)]
-  public class CmdBrowseInfo : VelraTro.ProcessingInfoBase
+  public class CmdBrowseInfo : global::ProcessingInfoBase
   {
 
     private uint esclationLevelField;

@@ -16,7 +16,7 @@ namespace VelraTro
     [System.Xml.Serialization.XmlRoot("CVGui_DeleteResponseFileReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(22743222)]
-    public class DeleteResponseFileReq : VelraTro.ProcessingInfoBase
+    public class DeleteResponseFileReq : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value has a public Specified flag that its setter sets. The flag stays false until

@@ -8,7 +8,7 @@ namespace VelraTro {
    [ProtoContract()]
    [ProtoClass(16779254)]
    [XmlRootAttribute("LorroTro_GetAdminLegalHoldFromBackuSetReq", Namespace="", IsNullable=false)]
-   public class GetAdminLegalHoldFromBackuSetReq : XmlManagedMsg.ProcessingInfoBase {
+   public class GetAdminLegalHoldFromBackuSetReq : global::ProcessingInfoBase {
 
       /// <summary>
       /// Zero is a valid id, so the Specified flag is the only sign that the id was sent.

@@ -8,7 +8,7 @@ namespace VelraTro {
    [ProtoContract()]
    [ProtoClass(16779253)]
    [XmlRootAttribute("LorroTro_GetLegalHoldUGroupsFromBackupSetReq", Namespace="", IsNullable=false)]
-   public class GetLegalHoldUGroupsFromBackupSetReq : XmlManagedMsg.ProcessingInfoBase {
+   public class GetLegalHoldUGroupsFromBackupSetReq : global::ProcessingInfoBase {
 
       /// <summary>
       /// Backing store for backupSetId; zero is both the default and a valid value, so the

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(23335833L)]
 [System.Xml.Serialization.XmlRoot("CVGui_GetNetworkConfigToCSReq", Namespace="", IsNullable=false)]
-public class GetNetworkConfigToCSReq : VelraTro.ProcessingInfoBase
+public class GetNetworkConfigToCSReq : global::ProcessingInfoBase
 {
     private CvEntitiesMsg.ClientGroupEntity clientGroupEntityField;
 

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(18767925L)]
 [System.Xml.Serialization.XmlRoot("CVGui_GetNetworkConfigToCSResp", Namespace="", IsNullable=false)]
-public class GetNetworkConfigToCSResp : VelraTro.ProcessingInfoBase
+public class GetNetworkConfigToCSResp : global::ProcessingInfoBase
 {
     private AppMsg.FWConfigToCS fwconfigtocsField;
 

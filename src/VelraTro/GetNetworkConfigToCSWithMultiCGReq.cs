@@ -14,7 +14,7 @@ using System.Collections.Generic;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(26905484L)]
 [System.Xml.Serialization.XmlRoot("CVGui_GetNetworkConfigToCSWithMultiCGReq", Namespace="", IsNullable=false)]
-public class GetNetworkConfigToCSWithMultiCGReq : VelraTro.ProcessingInfoBase
+public class GetNetworkConfigToCSWithMultiCGReq : global::ProcessingInfoBase
 {
     private List<CvEntitiesMsg.ClientGroupEntity> clientGroupEntitiesField;
 

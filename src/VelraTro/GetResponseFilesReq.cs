@@ -16,7 +16,7 @@ namespace VelraTro
     [System.Xml.Serialization.XmlRoot("CVGui_GetResponseFilesReq", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(23082334)]
-    public class GetResponseFilesReq : VelraTro.ProcessingInfoBase
+    public class GetResponseFilesReq : global::ProcessingInfoBase
     {
         private bool virtualizeMEField;
         /// <summary>

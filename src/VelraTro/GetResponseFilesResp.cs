@@ -16,7 +16,7 @@ namespace VelraTro
     [System.Xml.Serialization.XmlRoot("CVGui_GetResponseFilesResp", Namespace="", IsNullable=false)]
     [ProtoContract]
     [ProtoClass(27686672)]
-    public class GetResponseFilesResp : VelraTro.ProcessingInfoBase
+    public class GetResponseFilesResp : global::ProcessingInfoBase
     {
         private List<long> datesField;
         public bool datesFieldSpecified;

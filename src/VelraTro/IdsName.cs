@@ -12,16 +12,16 @@ namespace VelraTro {
 
 
 [System.SerializableAttribute()]
-[ProtoContractAttribute()]
-[ProtoClassAttribute(16777236L)]
+[ProtoContract()]
+[ProtoClass(16777236L)]
 [System.Xml.Serialization.XmlRootAttribute("CVGui_IdsName", Namespace="", IsNullable=false)]
-public class IdsName : XmlManagedMsg.ProcessingInfoBase {
+public class IdsName : global::ProcessingInfoBase {
   
     private string nameField;
     public bool nameFieldSpecified;
           [System.Xml.Serialization.XmlAttributeAttribute()]
       [XmlManagedMsg.LocaleMsg(messageId = 1962934574L)]
-          [XmlManagedMsg.ProtoMemberAttribute(3373707L)]
+          [XmlManagedMsg.ProtoMember(3373707L)]
     public string name
     {
             // Every assignment marks the field as set, even assigning null or the same value
@@ -40,7 +40,7 @@ public class IdsName : XmlManagedMsg.ProcessingInfoBase {
     public bool idFieldSpecified;
           [System.Xml.Serialization.XmlAttributeAttribute()]
       [XmlManagedMsg.LocaleMsg(messageId = 1962934573L)]
-          [XmlManagedMsg.ProtoMemberAttribute(3355L)]
+          [XmlManagedMsg.ProtoMember(3355L)]
     public uint id
     {
             // Without this flag a default id of 0 could not be told apart from an id that was
@@ -168,7 +168,7 @@ public class IdsName : XmlManagedMsg.ProcessingInfoBase {
             case 7:
                 if (3373707 == fieldId) {
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(3373707L);
+                        case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3373707L);
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     // Known field, but an attribute kind it does not carry, so the base class is
@@ -179,7 +179,7 @@ public class IdsName : XmlManagedMsg.ProcessingInfoBase {
             case 5:
                 if (3355 == fieldId) {
                     switch (attributeName) {
-                        case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMemberAttribute(3355L);
+                        case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(3355L);
                         case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     return null;
@@ -192,8 +192,8 @@ public class IdsName : XmlManagedMsg.ProcessingInfoBase {
         // Returns the given Attribute of the class if any, otherwise returns null.
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
         switch (attributeName) {
-            case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContractAttribute();
-            case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClassAttribute(16777236L);
+            case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
+            case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(16777236L);
             case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
             // The namespace and nullability must match the XmlRoot attribute on the class so that
             // reflection-based and lookup-based callers agree.

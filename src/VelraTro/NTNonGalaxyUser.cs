@@ -15,7 +15,7 @@ namespace VelraTro
     [ProtoContract()]
     [ProtoClass(32955778)]
     [System.Xml.Serialization.XmlRootAttribute("LorroTro_NTNonGalaxyUser", Namespace="", IsNullable=false)]
-    public class NTNonGalaxyUser : VelraTro.ProcessingInfoBase
+    public class NTNonGalaxyUser : global::ProcessingInfoBase
     {
 
         private RecipientType recipientTypeField;

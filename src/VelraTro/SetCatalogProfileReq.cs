@@ -12,8 +12,8 @@ namespace VelraTro {
   /// as set.
   /// </summary>
   [Serializable]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(16780232)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(16780232)]
   [System.Xml.Serialization.XmlRootAttribute("LorroTro_SetCatalogProfileReq", Namespace="", IsNullable=false)]
 	public class SetCatalogProfileReq : ProcessingInfoBase {
 		public override XmlManagedMsg.Cdef getClassDef(){return new XmlManagedMsg.Cdef("SetCatalogProfileReq", "VelraTro", 16780232);}
@@ -52,7 +52,7 @@ namespace VelraTro {
 
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(9731028)]
+    [XmlManagedMsg.ProtoMember(9731028)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934960)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string profileName {
@@ -77,7 +77,7 @@ namespace VelraTro {
 		}
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(8147801)]
+    [XmlManagedMsg.ProtoMember(8147801)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934962)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public int indexRetentionTime {
@@ -100,7 +100,7 @@ namespace VelraTro {
 		}
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(14611752)]
+    [XmlManagedMsg.ProtoMember(14611752)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934961)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.Text(text="Profile MediaAgent Name")]
@@ -124,7 +124,7 @@ namespace VelraTro {
 		}
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(13890868)]
+    [XmlManagedMsg.ProtoMember(13890868)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934965)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public int indexFreeSpaceWarning {
@@ -147,7 +147,7 @@ namespace VelraTro {
 		}
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(7854287)]
+    [XmlManagedMsg.ProtoMember(7854287)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934964)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public int indexMinFreeSpaceMB {
@@ -170,7 +170,7 @@ namespace VelraTro {
 		}
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(1758567)]
+    [XmlManagedMsg.ProtoMember(1758567)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934959)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public string operation {
@@ -193,7 +193,7 @@ namespace VelraTro {
 		}
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(8176243)]
+    [XmlManagedMsg.ProtoMember(8176243)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934963)]
     [System.Xml.Serialization.XmlAttributeAttribute()]
     public int indexCleanupPercent {

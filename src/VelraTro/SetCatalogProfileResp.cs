@@ -11,8 +11,8 @@ namespace VelraTro {
   /// SetCatalogProfileReq.
   /// </summary>
   [Serializable]
-	[XmlManagedMsg.ProtoContractAttribute()]
-	[XmlManagedMsg.ProtoClassAttribute(16780233)]
+	[XmlManagedMsg.ProtoContract()]
+	[XmlManagedMsg.ProtoClass(16780233)]
   [System.Xml.Serialization.XmlRootAttribute("LorroTro_SetCatalogProfileResp", Namespace="", IsNullable=false)]
 	public class SetCatalogProfileResp : ProcessingInfoBase {
 		public override XmlManagedMsg.Cdef getClassDef(){return new XmlManagedMsg.Cdef("SetCatalogProfileResp", "VelraTro", 16780233);}
@@ -26,7 +26,7 @@ namespace VelraTro {
 
 
     /// <remarks/>
-    [XmlManagedMsg.ProtoMemberAttribute(11399862)]
+    [XmlManagedMsg.ProtoMember(11399862)]
 		[XmlManagedMsg.LocaleMsg(messageId = 1962934966)]
     [System.Xml.Serialization.XmlElement( Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     public ErrorInfo errorinfo {

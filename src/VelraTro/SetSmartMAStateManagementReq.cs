@@ -14,7 +14,7 @@ using System.Collections.Generic;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(24200741L)]
 [System.Xml.Serialization.XmlRoot("CVGui_SetSmartMAStateManagementReq", Namespace="", IsNullable=false)]
-public class SetSmartMAStateManagementReq : VelraTro.ProcessingInfoBase
+public class SetSmartMAStateManagementReq : global::ProcessingInfoBase
 {
     private VelraTro.ListOperationType listOpTypeField;
 

@@ -13,7 +13,7 @@ using System.Collections.Generic;
 [XmlManagedMsg.ProtoContract()]
 [XmlManagedMsg.ProtoClass(27060583L)]
 [System.Xml.Serialization.XmlRoot("CVGui_SmartMAStateManagementResp", Namespace="", IsNullable=false)]
-public class SmartMAStateManagementResp : VelraTro.ProcessingInfoBase
+public class SmartMAStateManagementResp : global::ProcessingInfoBase
 {
     private VelraTro.BriviLorTreeNode entitiesField;
 

@@ -21,7 +21,7 @@ namespace VirtualServerMsg
     [ProtoClass(447734279L)]
     [ProtoContract]
 
-	 public class AmazonConnectParam : XmlManagedMsg.ProcessingInfoBase {
+	 public class AmazonConnectParam : global::ProcessingInfoBase {
 		
 		/// <summary>
 		/// Held as raw bytes rather than a string; the field is flagged as a password both by

@@ -20,7 +20,7 @@ namespace VirtualServerMsg
     [ProtoClass(452109845L)]
     [ProtoContract]
 
-	 public class AmazonVolSnapMapping : XmlManagedMsg.ProcessingInfoBase {
+	 public class AmazonVolSnapMapping : global::ProcessingInfoBase {
 		
 		private string snapshotIdField;
 

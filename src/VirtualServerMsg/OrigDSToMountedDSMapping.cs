@@ -12,7 +12,7 @@ namespace VirtualServerMsg {
     [ProtoContract]
     [ProtoClass(438295858L)]
     [XmlRootAttribute("VirtualServer_OrigDSToMountedDSMapping", Namespace="", IsNullable=false)]
-    public class OrigDSToMountedDSMapping : VirtualServerMsg.ProcessingInfoBase {
+    public class OrigDSToMountedDSMapping : global::ProcessingInfoBase {
         
         private string strOrigDSField;
         

@@ -7,8 +7,8 @@ namespace VirtualServerMsg {
     /// its default or null value.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(447928279L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(447928279L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiscClient", Namespace="", IsNullable=false)]
     public class VMDiscClient : ProcessingInfoBase {
         
@@ -306,7 +306,7 @@ namespace VirtualServerMsg {
         public bool osNameFieldSpecified;
         
         /// <summary>
-        /// The class id here must match the number in ProtoClassAttribute (447928279), or lookups
+        /// The class id here must match the number in ProtoClass (447928279), or lookups
         /// by class id and by attribute will disagree.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
@@ -669,10 +669,10 @@ namespace VirtualServerMsg {
         /// </summary>
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoContract)) {
-                return new XmlManagedMsg.ProtoContractAttribute();
+                return new XmlManagedMsg.ProtoContract();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoClass)) {
-                return new XmlManagedMsg.ProtoClassAttribute(447928279L);
+                return new XmlManagedMsg.ProtoClass(447928279L);
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute)) {
                 return new System.SerializableAttribute();

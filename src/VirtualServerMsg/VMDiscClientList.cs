@@ -6,8 +6,8 @@ namespace VirtualServerMsg
     /// The result of one discovery job: the job id plus the machines it found.
     /// </summary>
     [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContractAttribute()]
-    [XmlManagedMsg.ProtoClassAttribute(443103509L)]
+    [XmlManagedMsg.ProtoContract()]
+    [XmlManagedMsg.ProtoClass(443103509L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMDiscClientList", Namespace="", IsNullable=false)]
     public class VMDiscClientList : ProcessingInfoBase {
         
@@ -66,7 +66,7 @@ namespace VirtualServerMsg
         public bool vmListFieldSpecified;
         
         /// <summary>
-        /// Must match ProtoClassAttribute (443103509).
+        /// Must match ProtoClass (443103509).
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
             return new XmlManagedMsg.Cdef("VMDiscClientList", "VirtualServerMsg", 443103509);
@@ -195,10 +195,10 @@ namespace VirtualServerMsg
         
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoContract)) {
-                return new XmlManagedMsg.ProtoContractAttribute();
+                return new XmlManagedMsg.ProtoContract();
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoClass)) {
-                return new XmlManagedMsg.ProtoClassAttribute(443103509L);
+                return new XmlManagedMsg.ProtoClass(443103509L);
             }
             if ((attributeName == XmlManagedMsg.AttributeEnum.SerializableAttribute)) {
                 return new System.SerializableAttribute();

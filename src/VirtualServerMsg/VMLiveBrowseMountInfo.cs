@@ -12,7 +12,7 @@ namespace VirtualServerMsg
     [ProtoContract]
     [ProtoClass(443408954)]
     [XmlRootAttribute(Namespace="", IsNullable=false, ElementName="VirtualServer_VMLiveBrowseMountInfo")]
-    public class VMLiveBrowseMountInfo : VirtualServerMsg.ProcessingInfoBase
+    public class VMLiveBrowseMountInfo : global::ProcessingInfoBase
     {
         /// <summary>
         /// Each value field is paired with a public flag that only its property setter raises. The

@@ -9,7 +9,7 @@ namespace VirtualServerMsg
     [global::XmlManagedMsg.ProtoContract()]
     [global::XmlManagedMsg.ProtoClass(439427811L)]
     [global::System.Xml.Serialization.XmlRootAttribute("VirtualServer_VMReplicationInfo", Namespace="", IsNullable=false)]
-    public class VMReplicationInfo : VirtualServerMsg.ProcessingInfoBase
+    public class VMReplicationInfo : global::ProcessingInfoBase
     {
         
         /// <summary>

@@ -13,7 +13,7 @@ namespace VirtualServerMsg {
     [ProtoContract]
     [ProtoClass(452731010L)]
     [XmlRootAttribute("VirtualServer_VMWareMountSnapDSInfoMapping", Namespace="", IsNullable=false)]
-    public class VMWareMountSnapDSInfoMapping : VirtualServerMsg.ProcessingInfoBase {
+    public class VMWareMountSnapDSInfoMapping : global::ProcessingInfoBase {
         
         private string strMountDeviceUUIDField;
         

@@ -20,7 +20,7 @@ namespace VirtualServerMsg
     [ProtoClass(446412125L)]
     [ProtoContract]
 
-	 public class VMWareMountSnapInfo : XmlManagedMsg.ProcessingInfoBase {
+	 public class VMWareMountSnapInfo : global::ProcessingInfoBase {
 		
 		private System.Collections.Generic.List<VMWareMountSnapLunMapping> listLunMappingField;
 

@@ -13,7 +13,7 @@ namespace VirtualServerMsg {
     [ProtoContract]
     [ProtoClass(452542072L)]
     [XmlRootAttribute("VirtualServer_VMWareMountSnapLunMapping", Namespace="", IsNullable=false)]
-    public class VMWareMountSnapLunMapping : VirtualServerMsg.ProcessingInfoBase {
+    public class VMWareMountSnapLunMapping : global::ProcessingInfoBase {
         
         /// <summary>
         /// Stays null until assigned; the paired Specified flag, not a null check, tells whether

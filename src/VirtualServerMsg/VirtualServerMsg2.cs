@@ -19,7 +19,7 @@ namespace VirtualServerMsg {
         [global::XmlManagedMsg.ProtoContract()]
         [global::XmlManagedMsg.ProtoClass(440116059L)]
         [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSCloudConnectParam", Namespace="", IsNullable=false)]
-        public class VSCloudConnectParam : global::VirtualServerMsg.ProcessingInfoBase {
+        public class VSCloudConnectParam : global::ProcessingInfoBase {
             
             /// <summary>
             /// This holds the password bytes. The encryption type is kept in a separate field
@@ -357,7 +357,7 @@ namespace VirtualServerMsg {
         [global::XmlManagedMsg.ProtoContract()]
         [global::XmlManagedMsg.ProtoClass(450753556L)]
         [System.Xml.Serialization.XmlRootAttribute("VirtualServer_HostCredentials", Namespace="", IsNullable=false)]
-        public class HostCredentials : global::VirtualServerMsg.ProcessingInfoBase {
+        public class HostCredentials : global::ProcessingInfoBase {
             
             /// <summary>
             /// credentialType is a raw Int32, and its allowed values are not checked here. Its
@@ -625,7 +625,7 @@ namespace VirtualServerMsg {
         [global::XmlManagedMsg.ProtoContract()]
         [global::XmlManagedMsg.ProtoClass(445866601L)]
         [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSCloudVolSnapMapping", Namespace="", IsNullable=false)]
-        public class VSCloudVolSnapMapping : global::VirtualServerMsg.ProcessingInfoBase {
+        public class VSCloudVolSnapMapping : global::ProcessingInfoBase {
             
             private string managedDiskIdField;
             

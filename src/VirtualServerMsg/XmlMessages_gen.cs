@@ -2,7 +2,7 @@ namespace VirtualServerMsg
 {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(450094096L)]
+    [XmlManagedMsg.ProtoClass(450094096L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSCloudFSFlushRsp", Namespace="", IsNullable=false)]
     public class VSCloudFSFlushRsp : ProcessingInfoBase
     {
@@ -178,7 +178,7 @@ namespace VirtualServerMsg
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            // The class id 450094096 must equal the ProtoClassAttribute on the type and the
+            // The class id 450094096 must equal the ProtoClass on the type and the
             // ProtoClass returned by getClassAttribute. All three are written separately, so they
             // have to be changed together.
             return new XmlManagedMsg.Cdef("VSCloudFSFlushRsp", "VirtualServerMsg", 450094096);
@@ -376,7 +376,7 @@ namespace VirtualServerMsg
 {
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClassAttribute(444668950L)]
+    [XmlManagedMsg.ProtoClass(444668950L)]
     [System.Xml.Serialization.XmlRootAttribute("VirtualServer_VSCleanupProcessInfo", Namespace="", IsNullable=false)]
     public class VSCleanupProcessInfo : ProcessingInfoBase
     {
@@ -600,7 +600,7 @@ namespace VirtualServerMsg
         }
         
         public override XmlManagedMsg.Cdef getClassDef() {
-            // 444668950 must stay the same as the ProtoClassAttribute and the ProtoClass in
+            // 444668950 must stay the same as the ProtoClass and the ProtoClass in
             // getClassAttribute.
             return new XmlManagedMsg.Cdef("VSCleanupProcessInfo", "VirtualServerMsg", 444668950);
         }

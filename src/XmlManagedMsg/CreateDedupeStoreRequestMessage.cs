@@ -1,6 +1,5 @@
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ClientUtils;
 
 namespace XmlManagedMsg 
   {

@@ -24,26 +24,8 @@ public class Cdef
 		this.packageName = packageName_;
 		this.typeId = typeId_;
 	}
-}
-
-/// <summary>
-/// Primitive kind of a field, carried in Fdef. unsetType is 0, so a default PrimitiveType means no
-/// kind was given.
-/// </summary>
-public enum PrimitiveType
-{
-	unsetType = 0,
-	string_ = 1,
-	int_ = 2,
-	uint_ = 3,
-	int64_ = 4,
-	uint64_ = 5,
-	enum_ = 6,
-	byteArray_ = 7,
-	dateTime_ = 8,
-	bool_ = 9,
-	real_ = 10,
-	class_ = 11
+	public string ClassName { get { return name; } }
+	public string Namespace { get { return packageName; } }
 }
 
 //--------------------------------
@@ -56,12 +38,14 @@ public class Fdef
 	public uint id;
 	public bool elementFlag;
 	public bool mapFlag;
+	public bool mapTypeFlag;
+	public PrimitiveType mapValueType;
 	/// <summary>
 	/// Describes one field: its name, kind and numeric ID. elementFlag marks a repeated element
-	/// field, such as a list of class instances, and mapFlag marks a keyed map field. The messages
-	/// here always set mapFlag false.
+	/// field, such as a list of class instances. The messages pass mapFlag true for every enum
+	/// field; a keyed map field is marked by mapTypeFlag, with mapValueType the kind of its values.
 	/// </summary>
-	public Fdef( string fieldName_, PrimitiveType primitiveType_, uint id_, bool elementFlag_, bool mapFlag_ )
+	public Fdef( string fieldName_, PrimitiveType primitiveType_, uint id_, bool elementFlag_ = false, bool mapFlag_ = false )
 		{
 		this.fieldName = fieldName_;
 		this.primitiveType = primitiveType_;
@@ -69,6 +53,18 @@ public class Fdef
 		this.elementFlag = elementFlag_;
 		this.mapFlag = mapFlag_;
 		} // Fdef
+	public Fdef( string fieldName_, PrimitiveType primitiveType_, uint id_, bool elementFlag_, bool mapFlag_, bool mapTypeFlag_, PrimitiveType mapValueType_ )
+		: this(fieldName_, primitiveType_, id_, elementFlag_, mapFlag_)
+		{
+		this.mapTypeFlag = mapTypeFlag_;
+		this.mapValueType = mapValueType_;
+		}
+	public string Name { get { return fieldName; } }
+	public PrimitiveType PrimitiveType { get { return primitiveType; } }
+	public uint HashId { get { return id; } }
+	public bool isList { get { return elementFlag; } }
+	public bool isMap { get { return mapTypeFlag; } }
+	public PrimitiveType MapValueType { get { return mapValueType; } }
 } // Fdef
 
 //--------------------------------
@@ -172,6 +168,8 @@ public class CreateIfNullAttribute : Attribute
 public class ProtoMember : Attribute
 {
 	public long id {get; set;}
+	public bool IsRequired {get; set;}
+	public bool IsPacked {get; set;}
 	/// <summary>
 	/// Numeric field ID. The message classes repeat the same number in their getFieldValue,
 	/// setFieldValue, getFieldDef and getNameToFieldId switches, so a change here must be made in
@@ -196,6 +194,9 @@ public class ProtoClass : Attribute
 	public ProtoClass(long id)
 	{
 		this.id = id;
+	}
+	public ProtoClass(ulong id) : this((long)id)
+	{
 	}
 }
 

@@ -36,7 +36,7 @@ namespace XmlManagedMsg {
         HideInReportsAttribute,
         Suppress1Attribute,
         DefaultValueAttribute,
-        StringValueAttribute,
+        StringValue,
         ListAttribute,
         CommentAttribute,
         ApplicationAttribute,

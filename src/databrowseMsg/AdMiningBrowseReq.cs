@@ -16,7 +16,7 @@ namespace databrowseMsg
 [ProtoContract]
 [ProtoClass(1684035713)]
 [XmlRoot("databrowse_AdMiningBrowseReq", Namespace="", IsNullable=false)]
-public class AdMiningBrowseReq: databrowseMsg.ProcessingInfoBase
+public class AdMiningBrowseReq: global::ProcessingInfoBase
 {
 
 

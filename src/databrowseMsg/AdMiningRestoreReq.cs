@@ -16,7 +16,7 @@ namespace databrowseMsg
 [ProtoContract]
 [ProtoClass(1686524419)]
 [XmlRoot("databrowse_AdMiningRestoreReq", Namespace="", IsNullable=false)]
-public class AdMiningRestoreReq: databrowseMsg.ProcessingInfoBase
+public class AdMiningRestoreReq: global::ProcessingInfoBase
 {
 
 

@@ -10,7 +10,7 @@ namespace databrowseMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1683313541)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_AfileToAfileMapElement", Namespace = "", IsNullable = false)]
-    public class AfileToAfileMapElement : XmlManagedMsg.ProcessingInfoBase
+    public class AfileToAfileMapElement : global::ProcessingInfoBase
     {
 
         private AFileFilterEntry fromAfileField;

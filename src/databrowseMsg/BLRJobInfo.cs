@@ -9,7 +9,7 @@ namespace databrowseMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1692361635)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_BLRJobInfo", Namespace = "", IsNullable = false)]
-    public class BLRJobInfo : XmlManagedMsg.ProcessingInfoBase
+    public class BLRJobInfo : global::ProcessingInfoBase
     {
 
         private string backupSetGuidField;

@@ -13,7 +13,7 @@ namespace databrowseMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(1691047774L)]
   [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseAdvancedConfigInitByDummy1", Namespace="", IsNullable=false)]
-  public class BrowseAdvancedConfigInitByDummy1 : databrowseMsg.ProcessingInfoBase {
+  public class BrowseAdvancedConfigInitByDummy1 : global::ProcessingInfoBase {
     
     
     /// <summary>

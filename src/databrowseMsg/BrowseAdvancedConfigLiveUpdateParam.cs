@@ -15,7 +15,7 @@ namespace databrowseMsg {
   [XmlManagedMsg.ProtoContract]
   [XmlManagedMsg.ProtoClass(1683832714L)]
   [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseAdvancedConfigLiveUpdateParam", Namespace="", IsNullable=false)]
-  public class BrowseAdvancedConfigLiveUpdateParam : databrowseMsg.ProcessingInfoBase {
+  public class BrowseAdvancedConfigLiveUpdateParam : global::ProcessingInfoBase {
     
     
     /// <summary>

@@ -1,6 +1,6 @@
 namespace databrowseMsg
 {
-public partial class BrowseOptions : XmlManagedMsg.ProcessingInfoBase
+public partial class BrowseOptions : global::ProcessingInfoBase
 {
 /// <summary>
 /// Assigns one option of this browse request from a numeric field id. Each recognised id writes its

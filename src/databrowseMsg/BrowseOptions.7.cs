@@ -8,7 +8,7 @@ using Managed_array_wrapper_stringMsg;
 using Wrapped_stringMsg;
 
 namespace databrowseMsg {
-	public partial class BrowseOptions : databrowseMsg.ProcessingInfoBase {
+	public partial class BrowseOptions : global::ProcessingInfoBase {
 		/// <summary>
 		/// Returns one piece of serialization metadata for one field of this message. The field is
 		/// named by its numeric id and the metadata by attributeName. A known field gets a new

@@ -11,7 +11,7 @@ namespace databrowseMsg{
 	    /// </summary>
 	    [Serializable]
     [XmlRoot("databrowse_ExMiningRestoreReq", Namespace="", IsNullable=false)][ProtoClass(1678979731)][XmlManagedMsg.ProtoContract]
-    public class ExMiningRestoreReq : global::databrowseMsg.ProcessingInfoBase {
+    public class ExMiningRestoreReq : global::ProcessingInfoBase {
         
         /// <summary>
         /// Each value field is paired with a Specified flag that its setter raises; the flag is
@@ -586,7 +586,7 @@ return null;}
     /// </summary>
     [Serializable]
     [XmlRoot("databrowse_ExMiningRestoreRsp", Namespace="", IsNullable=false)][ProtoClass(1678980164)][XmlManagedMsg.ProtoContract]
-    public class ExMiningRestoreRsp : global::databrowseMsg.ProcessingInfoBase {
+    public class ExMiningRestoreRsp : global::ProcessingInfoBase {
         
         private long restoreJobIdField;
         

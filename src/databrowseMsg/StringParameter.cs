@@ -13,7 +13,7 @@ namespace databrowseMsg
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1687858808L)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_StringParameter", Namespace="", IsNullable=false)]
-    public class StringParameter : databrowseMsg.ProcessingInfoBase
+    public class StringParameter : global::ProcessingInfoBase
     {
         
         private string displayNameField;

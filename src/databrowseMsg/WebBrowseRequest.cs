@@ -16,7 +16,7 @@ namespace databrowseMsg
 	[ProtoContract()]
 	[ProtoClass((Int32)1683424721)]
 	[XmlRootAttribute("databrowse_WebBrowseRequest", Namespace = "", IsNullable = false)]
-	public class WebBrowseRequest : databrowseMsg.ProcessingInfoBase {
+	public class WebBrowseRequest : global::ProcessingInfoBase {
 
 		/// <summary>
 		/// Each value field is followed by its Specified flag. Only the public setters of the

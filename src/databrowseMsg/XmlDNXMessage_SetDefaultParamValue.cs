@@ -11,7 +11,7 @@ namespace databrowseMsg
     [System.Xml.Serialization.XmlRootAttribute("databrowse_WebServiceBrowseReq", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1679514067)]
-    public class WebServiceBrowseReq : blang.runtime.ProcessingInfoBase
+    public class WebServiceBrowseReq : global::ProcessingInfoBase
     {
         
         private WebServiceBrowseAdvanced advancedField;
@@ -563,7 +563,7 @@ namespace databrowseMsg
     [System.Xml.Serialization.XmlRootAttribute("databrowse_WebServiceFindFilesOption", Namespace = "", IsNullable = false)]
     [XmlManagedMsg.ProtoContract()]
     [XmlManagedMsg.ProtoClass(1678262066)]
-    public class WebServiceFindFilesOption : blang.runtime.ProcessingInfoBase
+    public class WebServiceFindFilesOption : global::ProcessingInfoBase
     {
         /// <summary>
         /// No initial value and no DefaultValue, so this stays null until assigned.

@@ -13,7 +13,7 @@ namespace databrowseMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(1683004134L)]
   [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseTimeRange", Namespace = "", IsNullable = false)]
-  public class BrowseTimeRange : XmlManagedMsg.ProcessingInfoBase {
+  public class BrowseTimeRange : global::ProcessingInfoBase {
     
     private int fromTimeField;
     
@@ -252,7 +252,7 @@ namespace databrowseMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(1689710442L)]
   [System.Xml.Serialization.XmlRootAttribute("databrowse_ApplicationMiningBrowseInitResp", Namespace = "", IsNullable = false)]
-  public class ApplicationMiningBrowseInitResp : XmlManagedMsg.ProcessingInfoBase {
+  public class ApplicationMiningBrowseInitResp : global::ProcessingInfoBase {
     
     private ulong recoveryPointJobIDField;
     
@@ -613,7 +613,7 @@ namespace databrowseMsg {
   [XmlManagedMsg.ProtoContract()]
   [XmlManagedMsg.ProtoClass(1682875111L)]
   [System.Xml.Serialization.XmlRootAttribute("databrowse_ADApplicationMiningBrowseInitResp", Namespace = "", IsNullable = false)]
-  public class ADApplicationMiningBrowseInitResp : XmlManagedMsg.ProcessingInfoBase {
+  public class ADApplicationMiningBrowseInitResp : global::ProcessingInfoBase {
     
     private string ditPathField;
     

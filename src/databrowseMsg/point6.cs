@@ -17,7 +17,7 @@ namespace databrowseMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1679368783)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_SelectItem", Namespace="", IsNullable=false)]
-    public class SelectItem : XmlManagedMsg.ProcessingInfoBase
+    public class SelectItem : global::ProcessingInfoBase
     {
         
         private TopBottomParam topBottomParamField;
@@ -582,7 +582,7 @@ namespace databrowseMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1679709462)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_WhereClause", Namespace="", IsNullable=false)]
-    public class WhereClause : XmlManagedMsg.ProcessingInfoBase
+    public class WhereClause : global::ProcessingInfoBase
     {
         
         private List<Criteria> criteriaListField;
@@ -831,7 +831,7 @@ namespace databrowseMsg
     [XmlManagedMsg.ProtoContract]
     [XmlManagedMsg.ProtoClass(1694011234)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_MailboxInfo", Namespace="", IsNullable=false)]
-    public class MailboxInfo : XmlManagedMsg.ProcessingInfoBase
+    public class MailboxInfo : global::ProcessingInfoBase
     {
         
         private int appIdField;

@@ -1,0 +1,97 @@
+using System;
+
+namespace XmlManagedMsg
+{
+    //--------------------------------
+    // Attributes the messages put on their classes and members and hand back from
+    // getClassAttribute and getFieldAttribute. Each carries only what its users pass.
+    //--------------------------------
+
+    public class LocaleMsgAttribute : Attribute
+    {
+        public ulong messageId { get; set; }
+        public LocaleMsgAttribute() { }
+        public LocaleMsgAttribute(ulong messageId) { this.messageId = messageId; }
+    }
+
+    public class TextAttribute : Attribute
+    {
+        public string text { get; set; }
+        public string comment { get; set; }
+        public string falseText { get; set; }
+        public TextAttribute() { }
+        public TextAttribute(string text) { this.text = text; }
+    }
+
+    public class DefaultValueAttribute : Attribute
+    {
+        public object defaultValue { get; set; }
+        public DefaultValueAttribute() { }
+        public DefaultValueAttribute(object defaultValue) { this.defaultValue = defaultValue; }
+    }
+
+    public class UIAttribute : Attribute
+    {
+        public bool visible { get; set; }
+        public bool enable { get; set; }
+        public bool do_Not_Add { get; set; }
+        public bool dirBrowse { get; set; }
+        public string group { get; set; }
+        public string packageGroup { get; set; }
+        public HideType hide { get; set; }
+        public ComponentType compType { get; set; }
+    }
+
+    public class ValidateAttribute : Attribute
+    {
+        public int min { get; set; }
+        public int max { get; set; }
+        public bool validatePath { get; set; }
+    }
+
+    public class CommandParamAttribute : Attribute
+    {
+        public string name { get; set; }
+        public bool ignoreReplace { get; set; }
+        public bool useDefault { get; set; }
+        public CommandParamAttribute() { }
+        public CommandParamAttribute(string name) { this.name = name; }
+    }
+
+    public class StoredProcedureAttribute : Attribute
+    {
+        public string name { get; set; }
+    }
+
+    public class CustomComparerAttribute : Attribute
+    {
+        public string functionName { get; set; }
+    }
+
+    public class DescriptionFieldAttribute : Attribute
+    {
+        public string functionName { get; set; }
+    }
+
+    public class IndexAttrAttribute : Attribute
+    {
+        public bool indexedMetadata { get; set; }
+    }
+
+    public class SensitiveAttribute : Attribute { }
+    public class PasswordAttribute : Attribute { }
+    public class SuppressAttribute : Attribute { }
+    public class Suppress1Attribute : Attribute { }
+    public class DoNotAuditAttribute : Attribute { }
+    public class XDateAttribute : Attribute { }
+    public class CVTimeAttribute : Attribute { }
+    public class ReadOnlyAttribute : Attribute { }
+    public class HideInReportsAttribute : Attribute { }
+    public class BitwiseAttribute : Attribute { }
+    public class SummaryHeaderAttribute : Attribute { }
+    public class SingleInstancedAttribute : Attribute { }
+    public class SuppressMetadataAttribute : Attribute { }
+    public class ToStringFieldAttribute : Attribute { }
+    public class MarkAsCDATAAttribute : Attribute { }
+    public class RequiredAttribute : Attribute { }
+}
