@@ -247,19 +247,19 @@ namespace MediaManagerMsg
 			case 3:
 				if (fieldId == 10268693)
 				{
-					return new Fdef("errorCode", PrimitiveType.ulong_, 10268693u, isList: false, isMap: false);
+					return new Fdef("errorCode", PrimitiveType.ulong_, 10268693u, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 13334585)
 				{
-					return new Fdef("errorString", PrimitiveType.string_, 13334585u, isList: false, isMap: false);
+					return new Fdef("errorString", PrimitiveType.string_, 13334585u, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 15157419)
 				{
-					return new Fdef("chunkList", PrimitiveType.class_, 15157419u, isList: true, isMap: false);
+					return new Fdef("chunkList", PrimitiveType.class_, 15157419u, true, false);
 				}
 				break;
 			}
@@ -272,9 +272,9 @@ namespace MediaManagerMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("errorString", PrimitiveType.string_, 13334585u, isList: false, isMap: false));
-			allFields.Add(new Fdef("errorCode", PrimitiveType.ulong_, 10268693u, isList: false, isMap: false));
-			allFields.Add(new Fdef("chunkList", PrimitiveType.class_, 15157419u, isList: true, isMap: false));
+			allFields.Add(new Fdef("errorString", PrimitiveType.string_, 13334585u, false, false));
+			allFields.Add(new Fdef("errorCode", PrimitiveType.ulong_, 10268693u, false, false));
+			allFields.Add(new Fdef("chunkList", PrimitiveType.class_, 15157419u, true, false));
 			return allFields;
 		}
 

@@ -370,7 +370,7 @@ namespace MediaManagerMsg
                 {
                     if (fieldId == (int) 14764661)
                     {
-                        return new Fdef("storagePoolList", PrimitiveType.@class, (uint) 14764661, isRepeated: true, isMap: false);
+                        return new Fdef("storagePoolList", PrimitiveType.class_, (uint) 14764661, true, false);
                     }
                     break;
                 }
@@ -378,7 +378,7 @@ namespace MediaManagerMsg
                 {
                     if (fieldId == (int) 5747122)
                     {
-                        return new Fdef("regionList", PrimitiveType.@class, (uint) 5747122, isRepeated: true, isMap: false);
+                        return new Fdef("regionList", PrimitiveType.class_, (uint) 5747122, true, false);
                     }
                     break;
                 }
@@ -386,7 +386,7 @@ namespace MediaManagerMsg
                 {
                     if (fieldId == (int) 11044696)
                     {
-                        return new Fdef("tagList", PrimitiveType.@class, (uint) 11044696, isRepeated: true, isMap: false);
+                        return new Fdef("tagList", PrimitiveType.class_, (uint) 11044696, true, false);
                     }
                     break;
                 }
@@ -394,7 +394,7 @@ namespace MediaManagerMsg
                 {
                     if (fieldId == (int) 5929648)
                     {
-                        return new Fdef("archFileList", PrimitiveType.@class, (uint) 5929648, isRepeated: true, isMap: false);
+                        return new Fdef("archFileList", PrimitiveType.class_, (uint) 5929648, true, false);
                     }
                     break;
                 }
@@ -408,10 +408,10 @@ namespace MediaManagerMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> thisFieldVar = base.getAllFields();
-            thisFieldVar.Add(new Fdef("tagList", PrimitiveType.@class, (uint)11044696, isRepeated:true, isMap:false));
-            thisFieldVar.Add(new Fdef("storagePoolList", PrimitiveType.@class, (uint)14764661, isRepeated:true, isMap:false));
-            thisFieldVar.Add(new Fdef("regionList", PrimitiveType.@class, (uint)5747122, isRepeated:true, isMap:false));
-            thisFieldVar.Add(new Fdef("archFileList", PrimitiveType.@class, (uint)5929648, isRepeated:true, isMap:false));
+            thisFieldVar.Add(new Fdef("tagList", PrimitiveType.class_, (uint)11044696, true, false));
+            thisFieldVar.Add(new Fdef("storagePoolList", PrimitiveType.class_, (uint)14764661, true, false));
+            thisFieldVar.Add(new Fdef("regionList", PrimitiveType.class_, (uint)5747122, true, false));
+            thisFieldVar.Add(new Fdef("archFileList", PrimitiveType.class_, (uint)5929648, true, false));
             return thisFieldVar;
         }
         /// <summary>

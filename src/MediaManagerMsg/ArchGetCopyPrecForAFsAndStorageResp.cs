@@ -141,7 +141,7 @@ namespace MediaManagerMsg
             {
                 if (fieldId == (int) 5929648)
                 {
-                    return new Fdef("archFileList", PrimitiveType.@class, (uint) 5929648, isRepeated: true, isMap: false);
+                    return new Fdef("archFileList", PrimitiveType.class_, (uint) 5929648, true, false);
                 }
                 return base.getFieldDef(fieldId);
             }
@@ -154,7 +154,7 @@ namespace MediaManagerMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> thisFieldVar = base.getAllFields();
-            thisFieldVar.Add(new Fdef("archFileList", PrimitiveType.@class, (uint)5929648, isRepeated:true, isMap:false));
+            thisFieldVar.Add(new Fdef("archFileList", PrimitiveType.class_, (uint)5929648, true, false));
             return thisFieldVar;
         }
         /// <summary>

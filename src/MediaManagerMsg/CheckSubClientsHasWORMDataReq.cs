@@ -51,7 +51,7 @@ namespace MediaManagerMsg
 
         public override Cdef getClassDef()
         {
-            return new Cdef(className: "CheckSubClientsHasWORMDataReq", nameSpace: "MediaManagerMsg", msgType: 182988279);
+            return new Cdef("CheckSubClientsHasWORMDataReq", "MediaManagerMsg", 182988279);
         }
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
@@ -187,7 +187,7 @@ namespace MediaManagerMsg
                     {
                         case 10347491:
                             {
-                                return new Fdef(fieldName: "entity", fieldType: PrimitiveType.class_, fieldId: 10347491, fieldRepeated: false, fieldIsMap: false);
+                                return new Fdef("entity", PrimitiveType.class_, 10347491, false, false);
                             }
                         default: break;
                     }
@@ -197,7 +197,7 @@ namespace MediaManagerMsg
                     {
                         case 16504744:
                             {
-                                return new Fdef(fieldName: "subClients", fieldType: PrimitiveType.int_, fieldId: 16504744, fieldRepeated: true, fieldIsMap: false);
+                                return new Fdef("subClients", PrimitiveType.int_, 16504744, true, false);
                             }
                         default: break;
                     }
@@ -214,8 +214,8 @@ namespace MediaManagerMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> __ret = base.getAllFields();
-            __ret.Add(new Fdef(fieldName: "subClients", fieldType: PrimitiveType.int_, fieldId: 16504744, fieldRepeated: true, fieldIsMap: false));
-            __ret.Add(new Fdef(fieldName: "entity", fieldType: PrimitiveType.class_, fieldId: 10347491, fieldRepeated: false, fieldIsMap: false));
+            __ret.Add(new Fdef("subClients", PrimitiveType.int_, 16504744, true, false));
+            __ret.Add(new Fdef("entity", PrimitiveType.class_, 10347491, false, false));
             return __ret;
         }
 
@@ -232,7 +232,7 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 10347491); }
+                                        { return new ProtoMember(10347491); }
                                     case AttributeEnum.XmlElementAttribute:
                                         { return new XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
                                     default: break;
@@ -250,9 +250,9 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ListAttribute:
-                                        { return new ListAttribute(elemType: "int"); }
+                                        { return new ListAttribute("int"); }
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 16504744); }
+                                        { return new ProtoMember(16504744); }
                                     case AttributeEnum.XmlElementAttribute:
                                         { return new XmlElementAttribute(elementName: "subClients") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
                                     default: break;
@@ -274,7 +274,7 @@ namespace MediaManagerMsg
                 case AttributeEnum.ProtoContract:
                     { return new XmlManagedMsg.ProtoContract(); }
                 case AttributeEnum.ProtoClass:
-                    { return new XmlManagedMsg.ProtoClass(cacheData: 182988279); }
+                    { return new XmlManagedMsg.ProtoClass(182988279); }
                 case AttributeEnum.SerializableAttribute:
                     { return new SerializableAttribute(); }
                 case AttributeEnum.XmlRootAttribute:

@@ -16,45 +16,27 @@ namespace MediaManagerMsg
 
 	using System.Collections.Generic; 
 
-	using AdminMgmtMsg; 
 
-	using AdvancedClientPropFlags; 
 
 	using CvEntitiesMsg; 
 
-	using EntityCacheReplicationMsg; 
 
-	using JobAdminMsg; 
 
-	using ListingFilterMsg; 
 
-	using LogMsg; 
 
-	using MediaAgentODSelectionForIndxOpsMsg; 
 
-	using MediaEntities; 
 
 	using MediaManagerMsg; 
 
-	using MetaDataMsg; 
 
-	using Misc; 
 
-	using RestoreMsg; 
 
-	using Scheduler; 
 
-	using SchedulerMsg; 
 
-	using SearchMgmtMsg; 
 
-	using SidbMgmt; 
 
-	using SIDBMsg; 
 
-	using Summit; 
 
-	using Version11; 
 
 	using System.Xml; 
 
@@ -62,9 +44,7 @@ namespace MediaManagerMsg
 
 	using XmlManagedMsg; 
 
-	using Summit; 
 
-	using Version11; 
 
 	using XmlManagedMsg;
 

@@ -127,7 +127,7 @@ namespace MediaManagerMsg
 		{
 			if (fieldId % 10 == 0 && fieldId == 5017160)
 			{
-				return new Fdef("EventInfo", PrimitiveType.class_, 5017160u, isArray: false, isMap: false);
+				return new Fdef("EventInfo", PrimitiveType.class_, 5017160u, false, false);
 			}
 
 			return base.getFieldDef(fieldId);
@@ -139,7 +139,7 @@ namespace MediaManagerMsg
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef("EventInfo", PrimitiveType.class_, 5017160u, isArray: false, isMap: false));
+			list.Add(new Fdef("EventInfo", PrimitiveType.class_, 5017160u, false, false));
 			return list;
 		}
 

@@ -209,13 +209,13 @@ namespace MediaManagerMsg
 				case 4:
 					if (fieldId == 5639784)
 					{
-						return new Fdef("INParam", PrimitiveType.class_, 5639784u, isArray: false, isMap: false);
+						return new Fdef("INParam", PrimitiveType.class_, 5639784u, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 2283726)
 					{
-						return new Fdef("Info", PrimitiveType.class_, 2283726u, isArray: false, isMap: false);
+						return new Fdef("Info", PrimitiveType.class_, 2283726u, false, false);
 					}
 					break;
 			}
@@ -229,8 +229,8 @@ namespace MediaManagerMsg
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef("Info", PrimitiveType.class_, 2283726u, isArray: false, isMap: false));
-			list.Add(new Fdef("INParam", PrimitiveType.class_, 5639784u, isArray: false, isMap: false));
+			list.Add(new Fdef("Info", PrimitiveType.class_, 2283726u, false, false));
+			list.Add(new Fdef("INParam", PrimitiveType.class_, 5639784u, false, false));
 			return list;
 		}
 

@@ -210,13 +210,13 @@ namespace MediaManagerMsg
 				case 3:
 					if (fieldId == 9775213)
 					{
-						return new Fdef("Param", PrimitiveType.class_, 9775213u, isArray: false, isMap: false);
+						return new Fdef("Param", PrimitiveType.class_, 9775213u, false, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 2283726)
 					{
-						return new Fdef("Info", PrimitiveType.class_, 2283726u, isArray: false, isMap: false);
+						return new Fdef("Info", PrimitiveType.class_, 2283726u, false, false);
 					}
 					break;
 			}
@@ -230,8 +230,8 @@ namespace MediaManagerMsg
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef("Param", PrimitiveType.class_, 9775213u, isArray: false, isMap: false));
-			list.Add(new Fdef("Info", PrimitiveType.class_, 2283726u, isArray: false, isMap: false));
+			list.Add(new Fdef("Param", PrimitiveType.class_, 9775213u, false, false));
+			list.Add(new Fdef("Info", PrimitiveType.class_, 2283726u, false, false));
 			return list;
 		}
 

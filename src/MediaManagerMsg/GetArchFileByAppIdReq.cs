@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CVVector = System.Collections.Generic.List<CvDotNetCoreStub.MsgClasses.ClassBase>;
 using Type = System.Type;
 using Exception = System.Exception;
 using NotImplementedException = System.NotImplementedException;

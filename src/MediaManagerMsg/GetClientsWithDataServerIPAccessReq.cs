@@ -165,11 +165,11 @@ namespace MediaManagerMsg
 			{
 				if (fieldId == 1232979)
 				{
-					return new Fdef("hostName", PrimitiveType.string_, 1232979u, isList: false, isMap: false);
+					return new Fdef("hostName", PrimitiveType.string_, 1232979u, false, false);
 				}
 				if (fieldId == 3433509)
 				{
-					return new Fdef("path", PrimitiveType.string_, 3433509u, isList: false, isMap: false);
+					return new Fdef("path", PrimitiveType.string_, 3433509u, false, false);
 				}
 			}
 			return base.getFieldDef(fieldId);
@@ -178,8 +178,8 @@ namespace MediaManagerMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("hostName", PrimitiveType.string_, 1232979u, isList: false, isMap: false));
-			allFields.Add(new Fdef("path", PrimitiveType.string_, 3433509u, isList: false, isMap: false));
+			allFields.Add(new Fdef("hostName", PrimitiveType.string_, 1232979u, false, false));
+			allFields.Add(new Fdef("path", PrimitiveType.string_, 3433509u, false, false));
 			return allFields;
 		}
 

@@ -74,7 +74,7 @@ namespace MediaManagerMsg
 
         public override Cdef getClassDef()
         {
-            return new Cdef(className: "GetDataPathMediaAgentsListResp", nameSpace: "MediaManagerMsg", msgType: 172685883);
+            return new Cdef("GetDataPathMediaAgentsListResp", "MediaManagerMsg", 172685883);
         }
 
         /// <summary>
@@ -251,7 +251,7 @@ namespace MediaManagerMsg
                     {
                         case 16599760:
                             {
-                                return new Fdef(fieldName: "mediaAgentsList", fieldType: PrimitiveType.class_, fieldId: 16599760, fieldRepeated: true, fieldIsMap: false);
+                                return new Fdef("mediaAgentsList", PrimitiveType.class_, 16599760, true, false);
                             }
                         default: break;
                     }
@@ -261,7 +261,7 @@ namespace MediaManagerMsg
                     {
                         case 10268693:
                             {
-                                return new Fdef(fieldName: "errorCode", fieldType: PrimitiveType.ulong_, fieldId: 10268693, fieldRepeated: false, fieldIsMap: false);
+                                return new Fdef("errorCode", PrimitiveType.ulong_, 10268693, false, false);
                             }
                         default: break;
                     }
@@ -271,7 +271,7 @@ namespace MediaManagerMsg
                     {
                         case 13334585:
                             {
-                                return new Fdef(fieldName: "errorString", fieldType: PrimitiveType.string_, fieldId: 13334585, fieldRepeated: false, fieldIsMap: false);
+                                return new Fdef("errorString", PrimitiveType.string_, 13334585, false, false);
                             }
                         default: break;
                     }
@@ -288,9 +288,9 @@ namespace MediaManagerMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> __ret = base.getAllFields();
-            __ret.Add(new Fdef(fieldName: "errorString", fieldType: PrimitiveType.string_, fieldId: 13334585, fieldRepeated: false, fieldIsMap: false));
-            __ret.Add(new Fdef(fieldName: "errorCode", fieldType: PrimitiveType.ulong_, fieldId: 10268693, fieldRepeated: false, fieldIsMap: false));
-            __ret.Add(new Fdef(fieldName: "mediaAgentsList", fieldType: PrimitiveType.class_, fieldId: 16599760, fieldRepeated: true, fieldIsMap: false));
+            __ret.Add(new Fdef("errorString", PrimitiveType.string_, 13334585, false, false));
+            __ret.Add(new Fdef("errorCode", PrimitiveType.ulong_, 10268693, false, false));
+            __ret.Add(new Fdef("mediaAgentsList", PrimitiveType.class_, 16599760, true, false));
             return __ret;
         }
 
@@ -311,9 +311,9 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ListAttribute:
-                                        { return new ListAttribute(elemType: "CvEntitiesMsg.MediaAgentEntity"); }
+                                        { return new ListAttribute("CvEntitiesMsg.MediaAgentEntity"); }
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 16599760); }
+                                        { return new ProtoMember(16599760); }
                                     case AttributeEnum.XmlElementAttribute:
                                         { return new XmlElementAttribute(elementName: "mediaAgentsList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; }
                                     default: break;
@@ -331,7 +331,7 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 10268693); }
+                                        { return new ProtoMember(10268693); }
                                     case AttributeEnum.XmlAttributeAttribute:
                                         { return new XmlAttributeAttribute(); }
                                     default: break;
@@ -349,7 +349,7 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 13334585); }
+                                        { return new ProtoMember(13334585); }
                                     case AttributeEnum.XmlAttributeAttribute:
                                         { return new XmlAttributeAttribute(); }
                                     default: break;
@@ -371,7 +371,7 @@ namespace MediaManagerMsg
                 case AttributeEnum.ProtoContract:
                     { return new XmlManagedMsg.ProtoContract(); }
                 case AttributeEnum.ProtoClass:
-                    { return new XmlManagedMsg.ProtoClass(cacheData: 172685883); }
+                    { return new XmlManagedMsg.ProtoClass(172685883); }
                 case AttributeEnum.SerializableAttribute:
                     { return new SerializableAttribute(); }
                 case AttributeEnum.XmlRootAttribute:

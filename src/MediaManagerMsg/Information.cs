@@ -202,13 +202,13 @@ namespace MediaManagerMsg
 				case 6:
 					if (fieldId == 10564176)
 					{
-						return new Fdef("English", PrimitiveType.string_, 10564176u, isArray: false, isMap: false);
+						return new Fdef("English", PrimitiveType.string_, 10564176u, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 2105869)
 					{
-						return new Fdef("Code", PrimitiveType.ulong_, 2105869u, isArray: false, isMap: false);
+						return new Fdef("Code", PrimitiveType.ulong_, 2105869u, false, false);
 					}
 					break;
 			}
@@ -222,8 +222,8 @@ namespace MediaManagerMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef("English", PrimitiveType.string_, 10564176u, isArray: false, isMap: false));
-			list.Add(new Fdef("Code", PrimitiveType.ulong_, 2105869u, isArray: false, isMap: false));
+			list.Add(new Fdef("English", PrimitiveType.string_, 10564176u, false, false));
+			list.Add(new Fdef("Code", PrimitiveType.ulong_, 2105869u, false, false));
 			return list;
 		}
 

@@ -289,7 +289,7 @@ namespace MediaManagerMsg
 				if (fieldId == 6306156)
 				{
 					// multi: true marks driveConfig as a repeated field, matching its List type.
-					return new Fdef("driveConfig", PrimitiveType.class_, 6306156u, multi: true);
+					return new Fdef("driveConfig", PrimitiveType.class_, 6306156u, true);
 				}
 				break;
 			}
@@ -304,7 +304,7 @@ namespace MediaManagerMsg
 			List<Fdef> allFields = base.getAllFields();
 			allFields.Add(new Fdef("slotConfig", PrimitiveType.string_, 7758560u));
 			allFields.Add(new Fdef("reserveStruct", PrimitiveType.class_, 7931825u));
-			allFields.Add(new Fdef("driveConfig", PrimitiveType.class_, 6306156u, multi: true));
+			allFields.Add(new Fdef("driveConfig", PrimitiveType.class_, 6306156u, true));
 			return allFields;
 		}
 

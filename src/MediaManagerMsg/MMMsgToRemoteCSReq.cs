@@ -212,7 +212,7 @@ public class MMMsgToRemoteCSReq : global::ProcessingInfoBase
 	/// </summary>
 	override public void addMapEntryInField( int fieldId, Object fieldKeyContent, Object fieldValueContent  )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
 	}
 
@@ -221,19 +221,19 @@ public class MMMsgToRemoteCSReq : global::ProcessingInfoBase
 	/// </summary>
 	override public System.Object getElementInstance( int fieldId )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		return null;
 	}
 
 	override public System.Object getMapKeyInstance( int fieldId )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		return null;
 	}
 
 	override public System.Object getMapValueInstance( int fieldId )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		return null;
 	}
 

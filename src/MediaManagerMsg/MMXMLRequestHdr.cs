@@ -290,25 +290,25 @@ public class MMXMLRequestHdr : global::ProcessingInfoBase
 
 	override public void addMapEntryInField( int fieldId, Object fieldKeyContent, Object fieldValueContent  )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		base.addMapEntryInField( fieldId, fieldKeyContent, fieldValueContent );
 	}
 
 	override public System.Object getElementInstance( int fieldId )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		return null;
 	}
 
 	override public System.Object getMapKeyInstance( int fieldId )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		return null;
 	}
 
 	override public System.Object getMapValueInstance( int fieldId )
 	{
-		{ int ____peg3 = fieldId % FIELD_MODULUS;}
+		{ int ____peg3 = fieldId % ManagedMsg.FIELD_MODULUS;}
 		return null;
 	}
 

@@ -5,8 +5,6 @@ using System.Xml;
 using System.Web;
 
 using System.Xml.Serialization;
-using ZensaRa.Diagnostics;
-using ZensaRa.Settings;
 using XmlManagedMsg;
 
 namespace MediaManagerMsg

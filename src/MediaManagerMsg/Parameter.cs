@@ -130,7 +130,7 @@ namespace MediaManagerMsg
 		{
 			if (fieldId % 10 == 9 && fieldId == 1545429)
 			{
-				return new Fdef("EventCodeInfo", PrimitiveType.class_, 1545429u, isArray: false, isMap: false);
+				return new Fdef("EventCodeInfo", PrimitiveType.class_, 1545429u, false, false);
 			}
 
 			return base.getFieldDef(fieldId);
@@ -139,7 +139,7 @@ namespace MediaManagerMsg
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> list = base.getAllFields();
-			list.Add(new Fdef("EventCodeInfo", PrimitiveType.class_, 1545429u, isArray: false, isMap: false));
+			list.Add(new Fdef("EventCodeInfo", PrimitiveType.class_, 1545429u, false, false));
 			return list;
 		}
 

@@ -704,76 +704,76 @@ namespace MediaManagerMsg
 			switch (fieldId % 10) {
 			case 0:
 				if (fieldId == (int) 2509580) {
-					return new Fdef("RCID", PrimitiveType.int_, (UInt32? ) 2509580, false, false);
+					return new Fdef("RCID", PrimitiveType.int_, (UInt32) 2509580, false, false);
 				}
 				if (fieldId == (int) 3670530) {
-					return new Fdef("InUse", PrimitiveType.int_, (UInt32? ) 3670530, false, false);
+					return new Fdef("InUse", PrimitiveType.int_, (UInt32) 3670530, false, false);
 				}
 				break;
 			case 1:
 				if (fieldId == (int) 3324391) {
-					return new Fdef("ReservationId", PrimitiveType.int_, (UInt32? ) 3324391, false, false);
+					return new Fdef("ReservationId", PrimitiveType.int_, (UInt32) 3324391, false, false);
 				}
 				if (fieldId == (int) 11839311) {
-					return new Fdef("RegionId", PrimitiveType.int_, (UInt32? ) 11839311, false, false);
+					return new Fdef("RegionId", PrimitiveType.int_, (UInt32) 11839311, false, false);
 				}
 				break;
 			case 2:
 				if (fieldId == (int) 4078192) {
-					return new Fdef("LibraryTypeId", PrimitiveType.int_, (UInt32? ) 4078192, false, false);
+					return new Fdef("LibraryTypeId", PrimitiveType.int_, (UInt32) 4078192, false, false);
 				}
 				break;
 			case 3:
 				if (fieldId == (int) 6813173) {
-					return new Fdef("VolumeId", PrimitiveType.int_, (UInt32? ) 6813173, false, false);
+					return new Fdef("VolumeId", PrimitiveType.int_, (UInt32) 6813173, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == (int) 4600064) {
-					return new Fdef("DrivePoolType", PrimitiveType.int_, (UInt32? ) 4600064, false, false);
+					return new Fdef("DrivePoolType", PrimitiveType.int_, (UInt32) 4600064, false, false);
 				}
 				if (fieldId == (int) 10853264) {
-					return new Fdef("CopyId", PrimitiveType.int_, (UInt32? ) 10853264, false, false);
+					return new Fdef("CopyId", PrimitiveType.int_, (UInt32) 10853264, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == (int) 2774975) {
 					// This is the only descriptor with PrimitiveType.wstring_. All the others are
 					// int_.
-					return new Fdef("RegionName", PrimitiveType.wstring_, (UInt32? ) 2774975, false, false);
+					return new Fdef("RegionName", PrimitiveType.wstring_, (UInt32) 2774975, false, false);
 				}
 				if (fieldId == (int) 16345185) {
-					return new Fdef("DrivePoolId", PrimitiveType.int_, (UInt32? ) 16345185, false, false);
+					return new Fdef("DrivePoolId", PrimitiveType.int_, (UInt32) 16345185, false, false);
 				}
 				if (fieldId == (int) 14036205) {
-					return new Fdef("IsPrimaryCopy", PrimitiveType.int_, (UInt32? ) 14036205, false, false);
+					return new Fdef("IsPrimaryCopy", PrimitiveType.int_, (UInt32) 14036205, false, false);
 				}
 				if (fieldId == (int) 4694905) {
-					return new Fdef("MasterPoolId", PrimitiveType.int_, (UInt32? ) 4694905, false, false);
+					return new Fdef("MasterPoolId", PrimitiveType.int_, (UInt32) 4694905, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == (int) 14945046) {
-					return new Fdef("LibraryId", PrimitiveType.int_, (UInt32? ) 14945046, false, false);
+					return new Fdef("LibraryId", PrimitiveType.int_, (UInt32) 14945046, false, false);
 				}
 				if (fieldId == (int) 16751206) {
-					return new Fdef("ClientId", PrimitiveType.int_, (UInt32? ) 16751206, false, false);
+					return new Fdef("ClientId", PrimitiveType.int_, (UInt32) 16751206, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == (int) 10083547) {
-					return new Fdef("StreamId", PrimitiveType.int_, (UInt32? ) 10083547, false, false);
+					return new Fdef("StreamId", PrimitiveType.int_, (UInt32) 10083547, false, false);
 				}
 				if (fieldId == (int) 11468837) {
-					return new Fdef("DriveId", PrimitiveType.int_, (UInt32? ) 11468837, false, false);
+					return new Fdef("DriveId", PrimitiveType.int_, (UInt32) 11468837, false, false);
 				}
 				if (fieldId == (int) 4958207) {
-					return new Fdef("MediaId", PrimitiveType.int_, (UInt32? ) 4958207, false, false);
+					return new Fdef("MediaId", PrimitiveType.int_, (UInt32) 4958207, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == (int) 7532438) {
-					return new Fdef("MediaGroupId", PrimitiveType.int_, (UInt32? ) 7532438, false, false);
+					return new Fdef("MediaGroupId", PrimitiveType.int_, (UInt32) 7532438, false, false);
 				}
 				break;
 			}
@@ -787,24 +787,24 @@ namespace MediaManagerMsg
 		public override System.Collections.Generic.List<Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<Fdef> retVal = base.getAllFields();
-			retVal.Add(new Fdef("StreamId", PrimitiveType.int_, (UInt32? ) 10083547, false, false));
-			retVal.Add(new Fdef("MediaGroupId", PrimitiveType.int_, (UInt32? ) 7532438, false, false));
-			retVal.Add(new Fdef("DrivePoolType", PrimitiveType.int_, (UInt32? ) 4600064, false, false));
-			retVal.Add(new Fdef("RCID", PrimitiveType.int_, (UInt32? ) 2509580, false, false));
-			retVal.Add(new Fdef("DriveId", PrimitiveType.int_, (UInt32? ) 11468837, false, false));
-			retVal.Add(new Fdef("LibraryTypeId", PrimitiveType.int_, (UInt32? ) 4078192, false, false));
-			retVal.Add(new Fdef("VolumeId", PrimitiveType.int_, (UInt32? ) 6813173, false, false));
-			retVal.Add(new Fdef("LibraryId", PrimitiveType.int_, (UInt32? ) 14945046, false, false));
-			retVal.Add(new Fdef("MediaId", PrimitiveType.int_, (UInt32? ) 4958207, false, false));
-			retVal.Add(new Fdef("ReservationId", PrimitiveType.int_, (UInt32? ) 3324391, false, false));
-			retVal.Add(new Fdef("CopyId", PrimitiveType.int_, (UInt32? ) 10853264, false, false));
-			retVal.Add(new Fdef("RegionName", PrimitiveType.wstring_, (UInt32? ) 2774975, false, false));
-			retVal.Add(new Fdef("DrivePoolId", PrimitiveType.int_, (UInt32? ) 16345185, false, false));
-			retVal.Add(new Fdef("ClientId", PrimitiveType.int_, (UInt32? ) 16751206, false, false));
-			retVal.Add(new Fdef("InUse", PrimitiveType.int_, (UInt32? ) 3670530, false, false));
-			retVal.Add(new Fdef("IsPrimaryCopy", PrimitiveType.int_, (UInt32? ) 14036205, false, false));
-			retVal.Add(new Fdef("RegionId", PrimitiveType.int_, (UInt32? ) 11839311, false, false));
-			retVal.Add(new Fdef("MasterPoolId", PrimitiveType.int_, (UInt32? ) 4694905, false, false));
+			retVal.Add(new Fdef("StreamId", PrimitiveType.int_, (UInt32) 10083547, false, false));
+			retVal.Add(new Fdef("MediaGroupId", PrimitiveType.int_, (UInt32) 7532438, false, false));
+			retVal.Add(new Fdef("DrivePoolType", PrimitiveType.int_, (UInt32) 4600064, false, false));
+			retVal.Add(new Fdef("RCID", PrimitiveType.int_, (UInt32) 2509580, false, false));
+			retVal.Add(new Fdef("DriveId", PrimitiveType.int_, (UInt32) 11468837, false, false));
+			retVal.Add(new Fdef("LibraryTypeId", PrimitiveType.int_, (UInt32) 4078192, false, false));
+			retVal.Add(new Fdef("VolumeId", PrimitiveType.int_, (UInt32) 6813173, false, false));
+			retVal.Add(new Fdef("LibraryId", PrimitiveType.int_, (UInt32) 14945046, false, false));
+			retVal.Add(new Fdef("MediaId", PrimitiveType.int_, (UInt32) 4958207, false, false));
+			retVal.Add(new Fdef("ReservationId", PrimitiveType.int_, (UInt32) 3324391, false, false));
+			retVal.Add(new Fdef("CopyId", PrimitiveType.int_, (UInt32) 10853264, false, false));
+			retVal.Add(new Fdef("RegionName", PrimitiveType.wstring_, (UInt32) 2774975, false, false));
+			retVal.Add(new Fdef("DrivePoolId", PrimitiveType.int_, (UInt32) 16345185, false, false));
+			retVal.Add(new Fdef("ClientId", PrimitiveType.int_, (UInt32) 16751206, false, false));
+			retVal.Add(new Fdef("InUse", PrimitiveType.int_, (UInt32) 3670530, false, false));
+			retVal.Add(new Fdef("IsPrimaryCopy", PrimitiveType.int_, (UInt32) 14036205, false, false));
+			retVal.Add(new Fdef("RegionId", PrimitiveType.int_, (UInt32) 11839311, false, false));
+			retVal.Add(new Fdef("MasterPoolId", PrimitiveType.int_, (UInt32) 4694905, false, false));
 			return retVal;
 		}
 
@@ -819,7 +819,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 2509580) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 2509580);
+						return new ProtoMember((Int64) 2509580);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					// Any other attribute kind on a known field returns null without consulting
@@ -831,7 +831,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 3670530) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 3670530);
+						return new ProtoMember((Int64) 3670530);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -843,7 +843,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 3324391) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 3324391);
+						return new ProtoMember((Int64) 3324391);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -853,7 +853,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 11839311) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 11839311);
+						return new ProtoMember((Int64) 11839311);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -865,7 +865,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 4078192) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 4078192);
+						return new ProtoMember((Int64) 4078192);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -877,7 +877,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 6813173) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 6813173);
+						return new ProtoMember((Int64) 6813173);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -889,7 +889,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 4600064) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 4600064);
+						return new ProtoMember((Int64) 4600064);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -899,7 +899,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 10853264) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 10853264);
+						return new ProtoMember((Int64) 10853264);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -911,7 +911,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 2774975) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 2774975);
+						return new ProtoMember((Int64) 2774975);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -921,7 +921,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 16345185) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 16345185);
+						return new ProtoMember((Int64) 16345185);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -931,7 +931,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 14036205) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 14036205);
+						return new ProtoMember((Int64) 14036205);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -941,7 +941,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 4694905) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 4694905);
+						return new ProtoMember((Int64) 4694905);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -953,7 +953,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 14945046) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 14945046);
+						return new ProtoMember((Int64) 14945046);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -963,7 +963,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 16751206) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 16751206);
+						return new ProtoMember((Int64) 16751206);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -975,7 +975,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 10083547) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 10083547);
+						return new ProtoMember((Int64) 10083547);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -985,7 +985,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 11468837) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 11468837);
+						return new ProtoMember((Int64) 11468837);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -995,7 +995,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 4958207) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 4958207);
+						return new ProtoMember((Int64) 4958207);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -1007,7 +1007,7 @@ namespace MediaManagerMsg
 				if (fieldId == (int) 7532438) {
 					switch (attributeName) {
 					case AttributeEnum.ProtoMember:
-						return new ProtoMember((Int64? ) 7532438);
+						return new ProtoMember((Int64) 7532438);
 					case AttributeEnum.XmlAttributeAttribute:
 						return new System.Xml.Serialization.XmlAttributeAttribute();
 					default:
@@ -1029,7 +1029,7 @@ namespace MediaManagerMsg
 			case AttributeEnum.ProtoContract:
 				return new ProtoContract();
 			case AttributeEnum.ProtoClass:
-				return new ProtoClass((Int64? ) 168215692);
+				return new ProtoClass((Int64) 168215692);
 			case AttributeEnum.SerializableAttribute:
 				return new System.SerializableAttribute();
 			case AttributeEnum.XmlRootAttribute:

@@ -122,7 +122,7 @@ namespace MediaManagerMsg
 		{
 			if (fieldId % 10 == 5 && fieldId == 11551355)
 			{
-				return new Fdef("storage", PrimitiveType.class_, 11551355u, isList: true, isMap: false);
+				return new Fdef("storage", PrimitiveType.class_, 11551355u, true, false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -130,7 +130,7 @@ namespace MediaManagerMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("storage", PrimitiveType.class_, 11551355u, isList: true, isMap: false));
+			allFields.Add(new Fdef("storage", PrimitiveType.class_, 11551355u, true, false));
 			return allFields;
 		}
 

@@ -225,17 +225,17 @@ namespace MediaManagerMsg
 			case 2:
 				if (fieldId == 4949512)
 				{
-					return new Fdef("clients", PrimitiveType.class_, 4949512u, isList: true, isMap: false);
+					return new Fdef("clients", PrimitiveType.class_, 4949512u, true, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 3433509)
 				{
-					return new Fdef("path", PrimitiveType.string_, 3433509u, isList: false, isMap: false);
+					return new Fdef("path", PrimitiveType.string_, 3433509u, false, false);
 				}
 				if (fieldId == 10742169)
 				{
-					return new Fdef("mountPathId", PrimitiveType.int_, 10742169u, isList: false, isMap: false);
+					return new Fdef("mountPathId", PrimitiveType.int_, 10742169u, false, false);
 				}
 				break;
 			}
@@ -249,9 +249,9 @@ namespace MediaManagerMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("path", PrimitiveType.string_, 3433509u, isList: false, isMap: false));
-			allFields.Add(new Fdef("mountPathId", PrimitiveType.int_, 10742169u, isList: false, isMap: false));
-			allFields.Add(new Fdef("clients", PrimitiveType.class_, 4949512u, isList: true, isMap: false));
+			allFields.Add(new Fdef("path", PrimitiveType.string_, 3433509u, false, false));
+			allFields.Add(new Fdef("mountPathId", PrimitiveType.int_, 10742169u, false, false));
+			allFields.Add(new Fdef("clients", PrimitiveType.class_, 4949512u, true, false));
 			return allFields;
 		}
 

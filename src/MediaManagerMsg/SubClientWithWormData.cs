@@ -63,7 +63,7 @@ namespace MediaManagerMsg
 
         public override Cdef getClassDef()
         {
-            return new Cdef(className: "SubClientWithWormData", nameSpace: "MediaManagerMsg", msgType: 183763438);
+            return new Cdef("SubClientWithWormData", "MediaManagerMsg", 183763438);
         }
 
         /// <summary>
@@ -225,7 +225,7 @@ namespace MediaManagerMsg
                     {
                         case 12449182:
                             {
-                                return new Fdef(fieldName: "hasIndelibleComplianceLockSet", fieldType: PrimitiveType.boolean_, fieldId: 12449182, fieldRepeated: false, fieldIsMap: false);
+                                return new Fdef("hasIndelibleComplianceLockSet", PrimitiveType.boolean_, 12449182, false, false);
                             }
                         default: break;
                     }
@@ -235,7 +235,7 @@ namespace MediaManagerMsg
                     {
                         case 9142044:
                             {
-                                return new Fdef(fieldName: "appId", fieldType: PrimitiveType.int_, fieldId: 9142044, fieldRepeated: false, fieldIsMap: false);
+                                return new Fdef("appId", PrimitiveType.int_, 9142044, false, false);
                             }
                         default: break;
                     }
@@ -245,7 +245,7 @@ namespace MediaManagerMsg
                     {
                         case 5749239:
                             {
-                                return new Fdef(fieldName: "hasWORMData", fieldType: PrimitiveType.boolean_, fieldId: 5749239, fieldRepeated: false, fieldIsMap: false);
+                                return new Fdef("hasWORMData", PrimitiveType.boolean_, 5749239, false, false);
                             }
                         default: break;
                     }
@@ -259,9 +259,9 @@ namespace MediaManagerMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> __ret = base.getAllFields();
-            __ret.Add(new Fdef(fieldName: "hasWORMData", fieldType: PrimitiveType.boolean_, fieldId: 5749239, fieldRepeated: false, fieldIsMap: false));
-            __ret.Add(new Fdef(fieldName: "hasIndelibleComplianceLockSet", fieldType: PrimitiveType.boolean_, fieldId: 12449182, fieldRepeated: false, fieldIsMap: false));
-            __ret.Add(new Fdef(fieldName: "appId", fieldType: PrimitiveType.int_, fieldId: 9142044, fieldRepeated: false, fieldIsMap: false));
+            __ret.Add(new Fdef("hasWORMData", PrimitiveType.boolean_, 5749239, false, false));
+            __ret.Add(new Fdef("hasIndelibleComplianceLockSet", PrimitiveType.boolean_, 12449182, false, false));
+            __ret.Add(new Fdef("appId", PrimitiveType.int_, 9142044, false, false));
             return __ret;
         }
 
@@ -282,7 +282,7 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 12449182); }
+                                        { return new ProtoMember(12449182); }
                                     case AttributeEnum.XmlAttributeAttribute:
                                         { return new XmlAttributeAttribute(); }
                                     default: break;
@@ -300,7 +300,7 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 9142044); }
+                                        { return new ProtoMember(9142044); }
                                     case AttributeEnum.XmlAttributeAttribute:
                                         { return new XmlAttributeAttribute(); }
                                     default: break;
@@ -318,7 +318,7 @@ namespace MediaManagerMsg
                                 switch (attributeName)
                                 {
                                     case AttributeEnum.ProtoMember:
-                                        { return new ProtoMember(__tag: 5749239); }
+                                        { return new ProtoMember(5749239); }
                                     case AttributeEnum.XmlAttributeAttribute:
                                         { return new XmlAttributeAttribute(); }
                                     default: break;
@@ -340,7 +340,7 @@ namespace MediaManagerMsg
                 case AttributeEnum.ProtoContract:
                     { return new XmlManagedMsg.ProtoContract(); }
                 case AttributeEnum.ProtoClass:
-                    { return new XmlManagedMsg.ProtoClass(cacheData: 183763438); }
+                    { return new XmlManagedMsg.ProtoClass(183763438); }
                 case AttributeEnum.SerializableAttribute:
                     { return new SerializableAttribute(); }
                 case AttributeEnum.XmlRootAttribute:
