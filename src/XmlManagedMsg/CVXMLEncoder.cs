@@ -472,7 +472,7 @@ namespace XmlManagedMsg
                         foreach (object cMember in (IList)fieldObject)
                         {
                             xmlwriter.WriteStartElement(field.Name);
-                            if (((CSMessageBase)cMember).getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
+                            if (parentObject.getFieldAttribute((int)field.HashId, AttributeEnum.BitwiseAttribute) != null)
                             {
                                 // Bitwise classes collapse to a single "val" attribute that holds
                                 // their combined flag value.
@@ -562,7 +562,7 @@ namespace XmlManagedMsg
                     {
 
                         xmlwriter.WriteStartElement(field.Name);
-                        if (((CSMessageBase)fieldObject).getClassAttribute(AttributeEnum.BitwiseAttribute) != null)
+                        if (parentObject.getFieldAttribute((int)field.HashId, AttributeEnum.BitwiseAttribute) != null)
                         {
 
                             xmlwriter.WriteAttributeString("val", Util.getBitwiseValue(fieldObject, formatting).ToString());

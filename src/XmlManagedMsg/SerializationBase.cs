@@ -53,9 +53,8 @@ namespace XmlManagedMsg
         public void SerializeObject(object value, ref string buffer)
         {
             byte[] deserializedBuffer = SerializeObject(value);
-            // Encoding.Default is UTF-8 on .NET Core and later, which does not match the UTF-16
-            // bytes that CVXMLEncoder.getBuffer returns.
-            buffer = Encoding.Default.GetString(deserializedBuffer);
+            // CVXMLEncoder.getBuffer returns UTF-16 bytes.
+            buffer = Encoding.Unicode.GetString(deserializedBuffer);
         }
 
         /// <summary>

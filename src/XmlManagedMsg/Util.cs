@@ -63,12 +63,16 @@ namespace XmlManagedMsg
     public static class EncryptionUtils
     {
         /// <summary>
-        /// The messages carry no encryption type of their own on a password field, so each reports
-        /// UNKNOWN and the encoder's default type applies.
+        /// A message keeps a password field's encryption type beside it, in the int property named
+        /// after the field with "EncryptionType" added (password, passwordEncryptionType). A field
+        /// without one reports UNKNOWN.
         /// </summary>
         public static int getFieldEncryptionType(CSMessageBase parentObject, Fdef field)
         {
-            return (int)AnnotationMsg.PasswordEncryptType.UNKNOWN;
+            PropertyInfo property = parentObject.GetType().GetProperty(field.Name + "EncryptionType");
+            if (property == null || property.PropertyType != typeof(int))
+                return (int)AnnotationMsg.PasswordEncryptType.UNKNOWN;
+            return (int)property.GetValue(parentObject);
         }
     }
 
