@@ -9,7 +9,7 @@ namespace DraveMex
     public partial class hashClass : ProcessingInfoBase
     {
         /// <summary>
-        /// Starts null and stays null until assigned; callers may receive null from getHashClass.
+        /// Filled by the constructor in hashClass.2.cs.
         /// </summary>
         public Dictionary<int, Cdef> classHash = null;
 

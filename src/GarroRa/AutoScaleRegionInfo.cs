@@ -1,3 +1,4 @@
+using IdaMsg;
 namespace GarroRa {
     [System.Serializable()]
     [XmlManagedMsg.ProtoContract()]
@@ -59,7 +60,7 @@ namespace GarroRa {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("zoneAgentInfo", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("GarroRa.AutoScaleZoneInfo")]
+        [XmlManagedMsg.ListAttribute("IdaMsg.AutoScaleZoneInfo")]
         [XmlManagedMsg.ProtoMember(12545799)]
         public System.Collections.Generic.List<AutoScaleZoneInfo> zoneAgentInfo {
             get {
@@ -80,7 +81,7 @@ namespace GarroRa {
         }
         
         [System.Xml.Serialization.XmlElementAttribute("activeJobFreeStreams", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ListAttribute("GarroRa.AutoScaleAgentFreeStream")]
+        [XmlManagedMsg.ListAttribute("IdaMsg.AutoScaleAgentFreeStream")]
         [XmlManagedMsg.ProtoMember(14163344)]
         public System.Collections.Generic.List<AutoScaleAgentFreeStream> activeJobFreeStreams {
             get {
@@ -183,7 +184,7 @@ namespace GarroRa {
             case 4:
                 if ((fieldId == 14163344)) {
                     if ((this.activeJobFreeStreams == null)) {
-                        fieldValue = new System.Collections.Generic.List<GarroRa.AutoScaleAgentFreeStream>();
+                        fieldValue = new System.Collections.Generic.List<IdaMsg.AutoScaleAgentFreeStream>();
                         return false;
                     }
                     fieldValue = this.activeJobFreeStreams;
@@ -199,7 +200,7 @@ namespace GarroRa {
             case 9:
                 if ((fieldId == 12545799)) {
                     if ((this.zoneAgentInfo == null)) {
-                        fieldValue = new System.Collections.Generic.List<GarroRa.AutoScaleZoneInfo>();
+                        fieldValue = new System.Collections.Generic.List<IdaMsg.AutoScaleZoneInfo>();
                         return false;
                     }
                     fieldValue = this.zoneAgentInfo;
@@ -236,7 +237,7 @@ namespace GarroRa {
                 break;
             case 4:
                 if ((fieldId == 14163344)) {
-                    this.activeJobFreeStreams = ((System.Collections.Generic.List<GarroRa.AutoScaleAgentFreeStream>)(fieldValue));
+                    this.activeJobFreeStreams = ((System.Collections.Generic.List<IdaMsg.AutoScaleAgentFreeStream>)(fieldValue));
                     return;
                 }
                 if ((fieldId == 4728564)) {
@@ -246,7 +247,7 @@ namespace GarroRa {
                 break;
             case 9:
                 if ((fieldId == 12545799)) {
-                    this.zoneAgentInfo = ((System.Collections.Generic.List<GarroRa.AutoScaleZoneInfo>)(fieldValue));
+                    this.zoneAgentInfo = ((System.Collections.Generic.List<IdaMsg.AutoScaleZoneInfo>)(fieldValue));
                     return;
                 }
                 break;
@@ -274,12 +275,12 @@ namespace GarroRa {
             switch (((fieldId % 10))) {
             case 4:
                 if ((fieldId == 14163344)) {
-                    return new GarroRa.AutoScaleAgentFreeStream();
+                    return new IdaMsg.AutoScaleAgentFreeStream();
                 }
                 break;
             case 9:
                 if ((fieldId == 12545799)) {
-                    return new GarroRa.AutoScaleZoneInfo();
+                    return new IdaMsg.AutoScaleZoneInfo();
                 }
                 break;
             }
@@ -413,7 +414,7 @@ namespace GarroRa {
                         tmp_2_XmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return tmp_2_XmlElementAttribute;
                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                        return new XmlManagedMsg.ListAttribute("GarroRa.AutoScaleAgentFreeStream");
+                        return new XmlManagedMsg.ListAttribute("IdaMsg.AutoScaleAgentFreeStream");
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(14163344);
                     default:
@@ -439,7 +440,7 @@ namespace GarroRa {
                         tmp_4_XmlElementAttribute.Form = System.Xml.Schema.XmlSchemaForm.Unqualified;
                         return tmp_4_XmlElementAttribute;
                     case XmlManagedMsg.AttributeEnum.ListAttribute:
-                        return new XmlManagedMsg.ListAttribute("GarroRa.AutoScaleZoneInfo");
+                        return new XmlManagedMsg.ListAttribute("IdaMsg.AutoScaleZoneInfo");
                     case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(12545799);
                     default:

@@ -1,3 +1,4 @@
+using IdaMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using IdaMsg;
 namespace GarroRa
 {
     using System.Xml.Serialization;
@@ -129,7 +130,7 @@ namespace GarroRa
                 case 7:
                     if (fieldId == 1758567)
                     {
-                        this.operation = (global::GarroRa.PluginOperation)(fieldValue);
+                        this.operation = (global::IdaMsg.PluginOperation)(fieldValue);
                         return;
                     }
                     break;

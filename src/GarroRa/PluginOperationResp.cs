@@ -1,3 +1,4 @@
+using IdaMsg;
 namespace GarroRa
 {
     using System.Xml.Serialization;
@@ -97,7 +98,7 @@ namespace GarroRa
                     {
                         if (this.error == null)
                         {
-                            fieldValue = new global::GarroRa.GenericResp();
+                            fieldValue = new global::IdaMsg.GenericResp();
                             return false;
                         }
                         fieldValue = this.error;
@@ -129,7 +130,7 @@ namespace GarroRa
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        this.error = (global::GarroRa.GenericResp)(fieldValue);
+                        this.error = (global::IdaMsg.GenericResp)(fieldValue);
                         return;
                     }
                     break;

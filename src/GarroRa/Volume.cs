@@ -1,3 +1,4 @@
+using IdaMsg;
 namespace GarroRa
 {
     /// <summary>
@@ -162,7 +163,7 @@ namespace GarroRa
         /// getElementInstance creates for id 15277960, or the serializer builds the wrong elements.
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("snapList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("GarroRa.SnapInfo")]
+        [XmlManagedMsg.List("IdaMsg.SnapInfo")]
         [XmlManagedMsg.ProtoMember(15277960L)]
         public System.Collections.Generic.List<SnapInfo> snapList { get { return snapListField; } set { snapListField = value; snapListFieldSpecified = true; } }
         public bool issnapListSet { get { return snapListFieldSpecified; } set { } }
@@ -247,7 +248,7 @@ namespace GarroRa
         public bool lunListFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute("lunList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("GarroRa.Lun")]
+        [XmlManagedMsg.List("IdaMsg.Lun")]
         [XmlManagedMsg.ProtoMember(16399939L)]
         public System.Collections.Generic.List<Lun> lunList { get { return lunListField; } set { lunListField = value; lunListFieldSpecified = true; } }
         /// <summary>
@@ -309,7 +310,7 @@ namespace GarroRa
                     if (fieldId == 15277960) {
                         // The empty list is new on each call. Adding to it does not change
                         // snapList.
-                        if (snapList == null) { fieldValue = new System.Collections.Generic.List<GarroRa.SnapInfo>(); return false; }
+                        if (snapList == null) { fieldValue = new System.Collections.Generic.List<IdaMsg.SnapInfo>(); return false; }
                         // This is the stored list itself, not a copy. Changes the caller makes to
                         // it show up in this message.
                         fieldValue = snapList; return issnapListSet; }
@@ -355,7 +356,7 @@ namespace GarroRa
                     // This handles a null lunList the same way as snapList at 249: an empty list
                     // is returned with false.
                     if (fieldId == 16399939) {
-                        if (lunList == null) { fieldValue = new System.Collections.Generic.List<GarroRa.Lun>(); return false; }
+                        if (lunList == null) { fieldValue = new System.Collections.Generic.List<IdaMsg.Lun>(); return false; }
                         fieldValue = lunList; return islunListSet; }
                     break;
 				}
@@ -385,7 +386,7 @@ namespace GarroRa
                     if (fieldId == 2138940) { origCCid = (int)fieldValue; return; }
                     // The list is stored as given, not copied. Null is accepted and marks the
                     // field set.
-                    if (fieldId == 15277960) { snapList = (System.Collections.Generic.List<GarroRa.SnapInfo>)fieldValue; return; }
+                    if (fieldId == 15277960) { snapList = (System.Collections.Generic.List<IdaMsg.SnapInfo>)fieldValue; return; }
                     break;
                 }
                 case 1: {
@@ -427,7 +428,7 @@ namespace GarroRa
                     if (fieldId == 3433509) { path = (string)fieldValue; return; }
                     // Null is accepted here too. getFieldValue then reports the list as an empty
                     // list that is not set.
-                    if (fieldId == 16399939) { lunList = (System.Collections.Generic.List<GarroRa.Lun>)fieldValue; return; }
+                    if (fieldId == 16399939) { lunList = (System.Collections.Generic.List<IdaMsg.Lun>)fieldValue; return; }
                     break;
 				}
                 default: break;
@@ -456,12 +457,12 @@ namespace GarroRa
     public override object getElementInstance(int fieldId)
         {
             switch (fieldId % 10) {
-                // The type created here must match the List attribute text "GarroRa.SnapInfo" on
+                // The type created here must match the List attribute text "IdaMsg.SnapInfo" on
                 // snapList.
-                case 0: { if (fieldId == 15277960) return new GarroRa.SnapInfo(); break; }
-                // The type created here must match the List attribute text "GarroRa.Lun" on
+                case 0: { if (fieldId == 15277960) return new IdaMsg.SnapInfo(); break; }
+                // The type created here must match the List attribute text "IdaMsg.Lun" on
                 // lunList.
-                case 9: { if (fieldId == 16399939) return new GarroRa.Lun(); break; }
+                case 9: { if (fieldId == 16399939) return new IdaMsg.Lun(); break; }
                 default: break;
             }
             return null;
@@ -658,7 +659,7 @@ namespace GarroRa
                     // XmlAttribute, so they are written as repeated child elements, not as
                     // attributes. The element name and element type here must match the attributes
                     // on snapList.
-                    if (fieldId == 15277960) { if (attributeName == XmlManagedMsg.AttributeEnum.ListAttribute) return new XmlManagedMsg.ListAttribute("GarroRa.SnapInfo"); if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(15277960L); if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) return new System.Xml.Serialization.XmlElementAttribute("snapList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; return null; }
+                    if (fieldId == 15277960) { if (attributeName == XmlManagedMsg.AttributeEnum.ListAttribute) return new XmlManagedMsg.ListAttribute("IdaMsg.SnapInfo"); if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(15277960L); if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) return new System.Xml.Serialization.XmlElementAttribute("snapList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; return null; }
                     break;
                 }
                 case 1: {
@@ -699,7 +700,7 @@ namespace GarroRa
                     if (fieldId == 3433509) { if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(3433509L); if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) return new System.Xml.Serialization.XmlAttributeAttribute(); return null; }
                     // This mirrors the attributes on lunList. The element type string must match
                     // getElementInstance.
-                    if (fieldId == 16399939) { if (attributeName == XmlManagedMsg.AttributeEnum.ListAttribute) return new XmlManagedMsg.ListAttribute("GarroRa.Lun"); if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(16399939L); if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) return new System.Xml.Serialization.XmlElementAttribute("lunList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; return null; }
+                    if (fieldId == 16399939) { if (attributeName == XmlManagedMsg.AttributeEnum.ListAttribute) return new XmlManagedMsg.ListAttribute("IdaMsg.Lun"); if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) return new XmlManagedMsg.ProtoMember(16399939L); if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) return new System.Xml.Serialization.XmlElementAttribute("lunList") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified }; return null; }
                     break;
                 }
                 default: break;

@@ -93,5 +93,9 @@ namespace XmlManagedMsg
     public class SuppressMetadataAttribute : Attribute { }
     public class ToStringFieldAttribute : Attribute { }
     public class MarkAsCDATAAttribute : Attribute { }
-    public class RequiredAttribute : Attribute { }
+    public class MandatoryFieldsAttribute : Attribute
+    {
+        public string[] fields { get; set; }
+        public MandatoryFieldsAttribute(params string[] fields) { this.fields = fields; }
+    }
 }

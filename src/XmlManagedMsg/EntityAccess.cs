@@ -335,13 +335,14 @@ public class Order : Attribute
 //--------------------------------
 // Required
 //--------------------------------
-public class Required : Attribute
+public class RequiredAttribute : Attribute
 {
 	/// <summary>
 	/// Kept as text rather than bool, so values other than true or false pass through unchanged.
 	/// </summary>
 	public string required {get; set;}
-	public Required(string _required)
+	public RequiredAttribute() { }
+	public RequiredAttribute(string _required)
 		{
 		this.required = _required;
 		}
