@@ -22,7 +22,7 @@ namespace ApiMsg {
         
         private bool nameFieldSpecified;
         
-        private ApiMsg.CvEntitiesMsg.GlobalConfigInfo globalConfigInfoField;
+        private CvEntitiesMsg.GlobalConfigInfo globalConfigInfoField;
         
         private bool globalConfigInfoFieldSpecified;
         
@@ -34,7 +34,7 @@ namespace ApiMsg {
         
         private bool authTypeFieldSpecified;
         
-        private ApiMsg.CvEntitiesMsg.CredentialEntity credentialEntityField;
+        private CvEntitiesMsg.CredentialEntity credentialEntityField;
         
         private bool credentialEntityFieldSpecified;
         
@@ -124,7 +124,7 @@ namespace ApiMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(12311315u)]
-        public ApiMsg.CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
+        public CvEntitiesMsg.GlobalConfigInfo globalConfigInfo {
             get {
                 return this.globalConfigInfoField;
             }
@@ -182,7 +182,7 @@ namespace ApiMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(16177946u)]
-        public ApiMsg.CvEntitiesMsg.CredentialEntity credentialEntity {
+        public CvEntitiesMsg.CredentialEntity credentialEntity {
             get {
                 return this.credentialEntityField;
             }
@@ -262,7 +262,7 @@ namespace ApiMsg {
                     switch( fieldId) {
                         case 12311315:
                             if( globalConfigInfo == null) {
-                                fieldValue = (object)new ApiMsg.CvEntitiesMsg.GlobalConfigInfo();
+                                fieldValue = (object)new CvEntitiesMsg.GlobalConfigInfo();
                                 return false;
                             }
                             fieldValue = (object)( globalConfigInfo);
@@ -276,7 +276,7 @@ namespace ApiMsg {
                             return authTypeFieldSpecified;
                         case 16177946:
                             if( credentialEntity == null) {
-                                fieldValue = (object)new ApiMsg.CvEntitiesMsg.CredentialEntity();
+                                fieldValue = (object)new CvEntitiesMsg.CredentialEntity();
                                 return false;
                             }
                             fieldValue = (object)( credentialEntity);
@@ -337,7 +337,7 @@ namespace ApiMsg {
                 case 5:
                     switch( fieldId) {
                         case 12311315:
-                            globalConfigInfo = (ApiMsg.CvEntitiesMsg.GlobalConfigInfo)fieldValue;
+                            globalConfigInfo = (CvEntitiesMsg.GlobalConfigInfo)fieldValue;
                             return;
                     }
                     break;
@@ -347,7 +347,7 @@ namespace ApiMsg {
                             authType = (webhookAuthType)fieldValue;
                             return;
                         case 16177946:
-                            credentialEntity = (ApiMsg.CvEntitiesMsg.CredentialEntity)fieldValue;
+                            credentialEntity = (CvEntitiesMsg.CredentialEntity)fieldValue;
                             return;
                     }
                     break;

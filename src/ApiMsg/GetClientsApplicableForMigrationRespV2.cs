@@ -13,7 +13,6 @@ using DoubleList=System.Collections.Generic.List<double>;
 using FloatList=System.Collections.Generic.List<float>;
 using BoolList=System.Collections.Generic.List<bool>;
 using ClientEntityList=System.Collections.Generic.List<CvEntitiesMsg.ClientEntity>;
-using EntityList=System.Collections.Generic.List<CvEntitiesMsg.Entity>;
 using XmlManagedMsg;
 namespace ApiMsg{
 /// <summary>

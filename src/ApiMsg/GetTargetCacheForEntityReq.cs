@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CvEntitiesMsg.Builtin;
-using CvEntitiesMsg.Builtin.Types;
 using CvEntitiesMsg;
 using ApiMsg;
 using XmlManagedMsg;

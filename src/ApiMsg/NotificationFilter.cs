@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using DorreTo;
+using CvEntitiesMsg;
 using ApiMsg;
 using AppMsg;
 

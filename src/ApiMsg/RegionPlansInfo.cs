@@ -2,7 +2,6 @@ using ApiMsg;
 using Ccre.Rcs.CmSvrCs.Files;
 using CvDotNetCoreStub;
 using CvEntitiesMsg;
-using CvEntitiesMsg.Resources;
 using CvSdkXmlMsgIf;
 using CvSdkXmlProj.ApiProj.ProcReqs;
 using CvSdkXmlProj.CmMgrProj.CmSessionToBackendAdapterProj.ProcReqs;

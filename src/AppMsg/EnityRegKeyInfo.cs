@@ -4,7 +4,7 @@ namespace AppMsg
     using System.Xml.Serialization;
 
     /// <summary>
-    /// Pairs a RegistryKeyInfo with an DorreTo.GenericEntity; both are single nested elements, not
+    /// Pairs a RegistryKeyInfo with an CvEntitiesMsg.GenericEntity; both are single nested elements, not
     /// lists.
     /// </summary>
     [System.Xml.Serialization.XmlRootAttribute("App_EnityRegKeyInfo", Namespace="", IsNullable=false)]
@@ -19,7 +19,7 @@ namespace AppMsg
         /// </summary>
         private bool registryKeyFieldSpecified;
         
-        private DorreTo.GenericEntity entityInfoField;
+        private CvEntitiesMsg.GenericEntity entityInfoField;
         private bool entityInfoFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
@@ -43,7 +43,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.ProtoMember(9835313)]
-        public DorreTo.GenericEntity entityInfo {
+        public CvEntitiesMsg.GenericEntity entityInfo {
             get {
                 return this.entityInfoField;
             }
@@ -76,7 +76,7 @@ namespace AppMsg
                             // callers never receive null; changes made to that object are not
                             // stored on this message.
                             if (this.entityInfo == null) {
-                                fieldValue = new DorreTo.GenericEntity();
+                                fieldValue = new CvEntitiesMsg.GenericEntity();
                                 return false;
                             }
                             fieldValue = this.entityInfo;
@@ -114,7 +114,7 @@ namespace AppMsg
                             // A null value passes the cast and still marks entityInfo as set, so
                             // the getter then returns a blank object with false, even though
                             // isentityInfoSet is true.
-                            this.entityInfo = (DorreTo.GenericEntity)fieldValue;
+                            this.entityInfo = (CvEntitiesMsg.GenericEntity)fieldValue;
                             return;
 
                         default:

@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DorreTo;
+using CvEntitiesMsg;
 using XmlManagedMsg;
 
 
@@ -157,7 +157,7 @@ namespace AppMsg
 		/// "users" element. It is serialized as an element, not an attribute.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("users", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("DorreTo.UserEntity")]
+        [List("CvEntitiesMsg.UserEntity")]
         [ProtoMember(10915336)]
 		public System.Collections.Generic.List<UserEntity> users {
 			get {
@@ -549,7 +549,7 @@ namespace AppMsg
 					if (fieldId == 10915336) {
 						switch (attributeName) {
 						    case AttributeEnum.ListAttribute:{
-						        return new ListAttribute("DorreTo.UserEntity");
+						        return new ListAttribute("CvEntitiesMsg.UserEntity");
 						    }
 						    case AttributeEnum.ProtoMember:{
 						        return new ProtoMember(10915336);

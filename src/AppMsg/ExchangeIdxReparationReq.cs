@@ -1,6 +1,6 @@
 using System;
 using System.Collections.Generic;
-using DorreTo;
+using CvEntitiesMsg;
 using XmlManagedMsg;
 
 
@@ -87,7 +87,7 @@ namespace AppMsg
 		/// within this class, because lookups are done per class.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute("users", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("DorreTo.UserEntity")]
+        [List("CvEntitiesMsg.UserEntity")]
         [LocaleMsg(messageId = 36317346)]
         [ProtoMember(10915336)]
 		public System.Collections.Generic.List<UserEntity> users {
@@ -383,7 +383,7 @@ namespace AppMsg
 						        return new System.Xml.Serialization.XmlElementAttribute("users"){Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 						    }
 						    case AttributeEnum.ListAttribute:{
-						        return new ListAttribute("DorreTo.UserEntity");
+						        return new ListAttribute("CvEntitiesMsg.UserEntity");
 						    }
 						    case AttributeEnum.LocaleMsgAttribute:{
 						        return new LocaleMsgAttribute{ messageId=36317346 };

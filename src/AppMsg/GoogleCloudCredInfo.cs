@@ -75,7 +75,7 @@ namespace AppMsg {
         
         private bool authTypeFieldSpecified;
         
-        private DorreTo.RegionEntity regionField;
+        private CvEntitiesMsg.RegionEntity regionField;
         
         private bool regionFieldSpecified;
         
@@ -356,7 +356,7 @@ namespace AppMsg {
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember((Int64)4728564)]
-        public DorreTo.RegionEntity region {
+        public CvEntitiesMsg.RegionEntity region {
             get {
                 return this.regionField;
             }
@@ -470,7 +470,7 @@ namespace AppMsg {
                         // specified. The caller gets a fresh empty RegionEntity rather than null,
                         // so it can walk into the object without a null check.
                         if ((this.region == null)) {
-                            fieldValue = new DorreTo.RegionEntity();
+                            fieldValue = new CvEntitiesMsg.RegionEntity();
                             return false;
                         }
                         fieldValue = this.region;
@@ -576,7 +576,7 @@ namespace AppMsg {
                     break;
                 case 4:  
                     if ((fieldId == 4728564)) {
-                        this.region = ((DorreTo.RegionEntity)(fieldValue));
+                        this.region = ((CvEntitiesMsg.RegionEntity)(fieldValue));
                         return;
                     }
                     break;

@@ -18,10 +18,10 @@ namespace AppMsg {
         /// </summary>
         private bool newDiskPathFieldSpecified;
         
-        private DorreTo.MediaAgentEntity oldMediaAgentField;
+        private CvEntitiesMsg.MediaAgentEntity oldMediaAgentField;
         private bool oldMediaAgentFieldSpecified;
         
-        private DorreTo.MediaAgentEntity newMediaAgentField;
+        private CvEntitiesMsg.MediaAgentEntity newMediaAgentField;
         private bool newMediaAgentFieldSpecified;
         
         private int oldDiskPathIdField;
@@ -55,7 +55,7 @@ namespace AppMsg {
         }    
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(14448392)]
-        public DorreTo.MediaAgentEntity oldMediaAgent {
+        public CvEntitiesMsg.MediaAgentEntity oldMediaAgent {
             get {
                 return this.oldMediaAgentField;
             }
@@ -74,7 +74,7 @@ namespace AppMsg {
         }    
         [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(7810881)]
-        public DorreTo.MediaAgentEntity newMediaAgent {
+        public CvEntitiesMsg.MediaAgentEntity newMediaAgent {
             get {
                 return this.newMediaAgentField;
             }
@@ -146,7 +146,7 @@ namespace AppMsg {
                     // A null entity yields a fresh empty instance and false, so callers always get
                     // a non-null object but know not to emit it.
                     if(newMediaAgent==null) {
-                        fieldValue = new DorreTo.MediaAgentEntity();
+                        fieldValue = new CvEntitiesMsg.MediaAgentEntity();
                         return false;
                     }
                     fieldValue = newMediaAgent;
@@ -164,7 +164,7 @@ namespace AppMsg {
                 if(fieldId==14448392)
                 {
                     if(oldMediaAgent==null) {
-                        fieldValue = new DorreTo.MediaAgentEntity();
+                        fieldValue = new CvEntitiesMsg.MediaAgentEntity();
                         return false;
                     }
                     fieldValue = oldMediaAgent;
@@ -200,7 +200,7 @@ namespace AppMsg {
                 {
                     // The cast throws InvalidCastException if the value is not a MediaAgentEntity;
                     // a null value passes the cast and still marks the field set.
-                    newMediaAgent = (DorreTo.MediaAgentEntity)fieldValue;
+                    newMediaAgent = (CvEntitiesMsg.MediaAgentEntity)fieldValue;
                     return;
                 }
                 break;
@@ -212,7 +212,7 @@ namespace AppMsg {
                 }
                 if(fieldId==14448392)
                 {
-                    oldMediaAgent = (DorreTo.MediaAgentEntity)fieldValue;
+                    oldMediaAgent = (CvEntitiesMsg.MediaAgentEntity)fieldValue;
                     return;
                 }
                 break;

@@ -64,7 +64,7 @@ public class RegistryKeyInfo : ProcessingInfoBase {
     
     private bool deletedFieldSpecified;
     
-    private AppMsg.CvEntitiesMsg.GenericEntity sourceEntityField;
+    private CvEntitiesMsg.GenericEntity sourceEntityField;
     
     private bool sourceEntityFieldSpecified;
     
@@ -298,7 +298,7 @@ public class RegistryKeyInfo : ProcessingInfoBase {
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsg(messageId = 36314313L)]
     [XmlManagedMsg.ProtoMember(15562718L)]
-    public AppMsg.CvEntitiesMsg.GenericEntity sourceEntity {
+    public CvEntitiesMsg.GenericEntity sourceEntity {
         get {
             return sourceEntityField;
         }
@@ -458,7 +458,7 @@ public class RegistryKeyInfo : ProcessingInfoBase {
                     // field was explicitly set to null, because the flag is not consulted on this
                     // branch.
                     if ((sourceEntity == null)) {
-                        fieldValue = new AppMsg.CvEntitiesMsg.GenericEntity();
+                        fieldValue = new CvEntitiesMsg.GenericEntity();
                         return false;
                     }
                     else {
@@ -551,7 +551,7 @@ public class RegistryKeyInfo : ProcessingInfoBase {
                 break;
             case 8:
                 if (fieldId == 15562718) {
-                    this.sourceEntity = ((AppMsg.CvEntitiesMsg.GenericEntity)(fieldValue));
+                    this.sourceEntity = ((CvEntitiesMsg.GenericEntity)(fieldValue));
                     return;
                 }
                 break;

@@ -26,7 +26,7 @@ namespace AppMsg {
 		
 		private Boolean rbsstoreoptionsFieldSpecified;
 		
-		private AppMsg.CvEntitiesMsg.ClientEntity ContentDatabaseSqlClientField;
+		private CvEntitiesMsg.ClientEntity ContentDatabaseSqlClientField;
 		
 		private Boolean ContentDatabaseSqlClientFieldSpecified;
 		
@@ -81,7 +81,7 @@ namespace AppMsg {
 		[System.Xml.Serialization.XmlElementAttribute(Form= System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.LocaleMsg(messageId=36312657)]
 		[XmlManagedMsg.ProtoMember(959653)]
-		public AppMsg.CvEntitiesMsg.ClientEntity ContentDatabaseSqlClient {
+		public CvEntitiesMsg.ClientEntity ContentDatabaseSqlClient {
 			get => ContentDatabaseSqlClientField;
 			// Assigning null still marks the field as set, so isContentDatabaseSqlClientSet can be
 			// true while the value is null.
@@ -141,13 +141,13 @@ namespace AppMsg {
 		/// field, a fresh empty instance is handed back with false, so callers always receive a
 		/// non-null object. An id not matched here goes to the base class.
 		/// </summary>
-		public override bool getFieldValue(int fieldId, ref object fieldValue) { switch ((fieldId%10)) { case 3: if ((fieldId == 959653)) { if ((this.ContentDatabaseSqlClient == null)) { fieldValue = new AppMsg.CvEntitiesMsg.ClientEntity(); return false; } fieldValue = this.ContentDatabaseSqlClient; return this.ContentDatabaseSqlClientFieldSpecified; } break; case 5: if ((fieldId == 57985)) { fieldValue = this.ContentDatabasenumStreams; return this.ContentDatabasenumStreamsFieldSpecified; } break; case 6: if ((fieldId == 9792096)) { if ((this.rbsstoreoptions == null)) { fieldValue = new RBSStoreOption(); return false; } fieldValue = this.rbsstoreoptions; return this.rbsstoreoptionsFieldSpecified; } if ((fieldId == 3499386)) { fieldValue = this.ContentDatabaseVDITimeout; return this.ContentDatabaseVDITimeoutFieldSpecified; } break; case 8: if ((fieldId == 11971258)) { fieldValue = this.backupsetType; return this.backupsetTypeFieldSpecified; } break; } return base.getFieldValue(fieldId, ref fieldValue); }
+		public override bool getFieldValue(int fieldId, ref object fieldValue) { switch ((fieldId%10)) { case 3: if ((fieldId == 959653)) { if ((this.ContentDatabaseSqlClient == null)) { fieldValue = new CvEntitiesMsg.ClientEntity(); return false; } fieldValue = this.ContentDatabaseSqlClient; return this.ContentDatabaseSqlClientFieldSpecified; } break; case 5: if ((fieldId == 57985)) { fieldValue = this.ContentDatabasenumStreams; return this.ContentDatabasenumStreamsFieldSpecified; } break; case 6: if ((fieldId == 9792096)) { if ((this.rbsstoreoptions == null)) { fieldValue = new RBSStoreOption(); return false; } fieldValue = this.rbsstoreoptions; return this.rbsstoreoptionsFieldSpecified; } if ((fieldId == 3499386)) { fieldValue = this.ContentDatabaseVDITimeout; return this.ContentDatabaseVDITimeoutFieldSpecified; } break; case 8: if ((fieldId == 11971258)) { fieldValue = this.backupsetType; return this.backupsetTypeFieldSpecified; } break; } return base.getFieldValue(fieldId, ref fieldValue); }
 		/// <summary>
 		/// The cast throws InvalidCastException when fieldValue is not the field's type; a boxed
 		/// value of another numeric type, such as a long, fails for the int fields. Assigning
 		/// through the property also sets the field's Specified flag.
 		/// </summary>
-		public override void setFieldValue(int fieldId, object fieldValue) { switch ((fieldId%10)) { case 3: if ((fieldId == 959653)) { ContentDatabaseSqlClient = ((AppMsg.CvEntitiesMsg.ClientEntity)(fieldValue)); return; } break; case 5: if ((fieldId == 57985)) { ContentDatabasenumStreams = ((int)(fieldValue)); return; } break; case 6: if ((fieldId == 9792096)) { rbsstoreoptions = ((RBSStoreOption)(fieldValue)); return; } if ((fieldId == 3499386)) { ContentDatabaseVDITimeout = ((int)(fieldValue)); return; } break; case 8: if ((fieldId == 11971258)) { backupsetType = ((SharepointBackupSetType)(fieldValue)); return; } break; } base.setFieldValue(fieldId, fieldValue); }
+		public override void setFieldValue(int fieldId, object fieldValue) { switch ((fieldId%10)) { case 3: if ((fieldId == 959653)) { ContentDatabaseSqlClient = ((CvEntitiesMsg.ClientEntity)(fieldValue)); return; } break; case 5: if ((fieldId == 57985)) { ContentDatabasenumStreams = ((int)(fieldValue)); return; } break; case 6: if ((fieldId == 9792096)) { rbsstoreoptions = ((RBSStoreOption)(fieldValue)); return; } if ((fieldId == 3499386)) { ContentDatabaseVDITimeout = ((int)(fieldValue)); return; } break; case 8: if ((fieldId == 11971258)) { backupsetType = ((SharepointBackupSetType)(fieldValue)); return; } break; } base.setFieldValue(fieldId, fieldValue); }
 		/// <summary>
 		/// No field here is a map or a list, so the switches in this method and the three below
 		/// have no cases. Map entries go to the base class, and the instance factories return null.

@@ -31,7 +31,7 @@ namespace DM2ContentIndexingMsg
         public bool datasourceGuidFieldSpecified;
         private string infoMsgField;
         public bool infoMsgFieldSpecified;
-        private List<DorreTo.ClientEntity> accessNodesField;
+        private List<CvEntitiesMsg.ClientEntity> accessNodesField;
         public bool accessNodesFieldSpecified;
         private string descriptionField;
         public bool descriptionFieldSpecified;
@@ -214,9 +214,9 @@ namespace DM2ContentIndexingMsg
         /// itself is assigned, not when items are added to an existing list.
         /// </summary>
         [XmlElement("accessNodes", Form = XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List("DorreTo.ClientEntity")]
+        [XmlManagedMsg.List("CvEntitiesMsg.ClientEntity")]
         [XmlManagedMsg.ProtoMember(8727469L)]
-        public List<DorreTo.ClientEntity> accessNodes
+        public List<CvEntitiesMsg.ClientEntity> accessNodes
         {
             get
             {
@@ -895,7 +895,7 @@ namespace DM2ContentIndexingMsg
                     {
                         if ((this.accessNodes == null))
                         {
-                            fieldValue = new List<DorreTo.ClientEntity>();
+                            fieldValue = new List<CvEntitiesMsg.ClientEntity>();
                             return false;
                         }
                         fieldValue = this.accessNodes;
@@ -1071,7 +1071,7 @@ namespace DM2ContentIndexingMsg
                     }
                     if ((fieldId == 8727469))
                     {
-                        this.accessNodes = ((List<DorreTo.ClientEntity>)(fieldValue));
+                        this.accessNodes = ((List<CvEntitiesMsg.ClientEntity>)(fieldValue));
                         return;
                     }
                     if ((fieldId == 3131679))
@@ -1132,7 +1132,7 @@ namespace DM2ContentIndexingMsg
                 case 9:
                     if ((fieldId == 8727469))
                     {
-                        return new DorreTo.ClientEntity();
+                        return new CvEntitiesMsg.ClientEntity();
                     }
 
                     break;
@@ -1663,7 +1663,7 @@ namespace DM2ContentIndexingMsg
                         switch (attributeName)
                         {
                             case XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new XmlManagedMsg.ListAttribute("DorreTo.ClientEntity");
+                                return new XmlManagedMsg.ListAttribute("CvEntitiesMsg.ClientEntity");
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(8727469L);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:

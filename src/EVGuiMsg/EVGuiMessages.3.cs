@@ -124,20 +124,20 @@ public class UseGlobalPolicyResp: ProcessingInfoBase {
 /// </summary>
 [Serializable, ProtoContract, ProtoClass(229775810), System.Xml.Serialization.XmlRoot("EVGui_GetDependentCopyListReq", Namespace = "", IsNullable = false)]
 public class GetDependentCopyListReq: ProcessingInfoBase {
-	private DorreTo.GenericEntity entityField;
+	private CvEntitiesMsg.GenericEntity entityField;
 	public System.Boolean entityFieldSpecified;
-	[System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), ProtoMember(10347491)] public DorreTo.GenericEntity entity { get => entityField; set { entityField = value; entityFieldSpecified = true; } }
+	[System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified), ProtoMember(10347491)] public CvEntitiesMsg.GenericEntity entity { get => entityField; set { entityField = value; entityFieldSpecified = true; } }
 	public System.Boolean isentitySet { get => entityFieldSpecified; set { } }
 	public override Cdef getClassDef() { return new Cdef("GetDependentCopyListReq", "EVGuiMsg", 229775810); }
 
 	public override System.Boolean getFieldValue(System.Int32 fieldId, ref System.Object? fieldValue) { switch (fieldId % 10) {
 		// A null entity yields a new empty GenericEntity and false, the same pattern as the other
 		// class-typed fields.
-		case 1: if (fieldId == 10347491) { if (entity == null) { fieldValue = new DorreTo.GenericEntity(); return false; } fieldValue = entity; return entityFieldSpecified; } break;
+		case 1: if (fieldId == 10347491) { if (entity == null) { fieldValue = new CvEntitiesMsg.GenericEntity(); return false; } fieldValue = entity; return entityFieldSpecified; } break;
 	} return base.getFieldValue(fieldId, ref fieldValue); }
 
 	public override void setFieldValue(System.Int32 fieldId, System.Object fieldValue) { switch (fieldId % 10) {
-		case 1: if (fieldId == 10347491) { entity = (DorreTo.GenericEntity)fieldValue; return; } break;
+		case 1: if (fieldId == 10347491) { entity = (CvEntitiesMsg.GenericEntity)fieldValue; return; } break;
 	} base.setFieldValue(fieldId, fieldValue); }
 
 	public override void addMapEntryInField(System.Int32 fieldId, System.Object? fieldKeyContent, System.Object? fieldValueContent) { switch (fieldId % 10) {

@@ -16,10 +16,10 @@ namespace EvveTix
     [System.Xml.Serialization.XmlRootAttribute("TMMsg_MountPathMap", Namespace="", IsNullable=false)]
     public class MountPathMap : global::ProcessingInfoBase
     {
-        DorreTo.MountPathEntity sourceMountPathField;
+        CvEntitiesMsg.MountPathEntity sourceMountPathField;
         bool sourceMountPathFieldSpecified;
 
-        DorreTo.MediaAgentEntity mediaAgentField;
+        CvEntitiesMsg.MediaAgentEntity mediaAgentField;
         bool mediaAgentFieldSpecified;
 
         string passwordField;
@@ -31,7 +31,7 @@ namespace EvveTix
         string destinationMountPathField;
         bool destinationMountPathFieldSpecified;
 
-        DorreTo.LibraryEntity destinationLibraryField;
+        CvEntitiesMsg.LibraryEntity destinationLibraryField;
         bool destinationLibraryFieldSpecified;
 
         UInt32 sourceMountPathTypeField;
@@ -45,7 +45,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=1744832139)]
         [XmlManagedMsg.ProtoMember(13764099)]
-        public DorreTo.MountPathEntity sourceMountPath
+        public CvEntitiesMsg.MountPathEntity sourceMountPath
         {
             get
             {
@@ -68,7 +68,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=1744832138)]
         [XmlManagedMsg.ProtoMember(15937921)]
-        public DorreTo.MediaAgentEntity mediaAgent
+        public CvEntitiesMsg.MediaAgentEntity mediaAgent
         {
             get
             {
@@ -151,7 +151,7 @@ namespace EvveTix
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=1744832141)]
         [XmlManagedMsg.ProtoMember(14052557)]
-        public DorreTo.LibraryEntity destinationLibrary
+        public CvEntitiesMsg.LibraryEntity destinationLibrary
         {
             get
             {
@@ -223,7 +223,7 @@ namespace EvveTix
                     // is returned. The caller always gets a usable object, but it is told the
                     // field is absent even if the specified flag is true, as it is after
                     // mediaAgent was set to null.
-                    if (fieldId == 15937921) { if (this.mediaAgent == null) { fieldValue = new DorreTo.MediaAgentEntity(); return false; } fieldValue = this.mediaAgent; return this.mediaAgentFieldSpecified; }
+                    if (fieldId == 15937921) { if (this.mediaAgent == null) { fieldValue = new CvEntitiesMsg.MediaAgentEntity(); return false; } fieldValue = this.mediaAgent; return this.mediaAgentFieldSpecified; }
                     break;
                 case 3:
                     // password is returned as stored, with its specified flag. Null is passed
@@ -241,14 +241,14 @@ namespace EvveTix
                 case 7:
                     // destinationLibrary and sourceMountPathType both end in 7 (14052557 and
                     // 11620317), so they share a bucket. The exact-id checks keep them apart.
-                    if (fieldId == 14052557) { if (this.destinationLibrary == null) { fieldValue = new DorreTo.LibraryEntity(); return false; } fieldValue = this.destinationLibrary; return this.destinationLibraryFieldSpecified; }
+                    if (fieldId == 14052557) { if (this.destinationLibrary == null) { fieldValue = new CvEntitiesMsg.LibraryEntity(); return false; } fieldValue = this.destinationLibrary; return this.destinationLibraryFieldSpecified; }
                     if (fieldId == 11620317) { fieldValue = this.sourceMountPathType; return this.sourceMountPathTypeFieldSpecified; }
                     break;
                 case 9:
                     // sourceMountPath follows the same rule as the other class-typed fields: a
                     // null value yields a fresh empty MountPathEntity and false. Only a non-null
                     // value reports the specified flag.
-                    if (fieldId == 13764099) { if (this.sourceMountPath == null) { fieldValue = new DorreTo.MountPathEntity(); return false; } fieldValue = this.sourceMountPath; return this.sourceMountPathFieldSpecified; }
+                    if (fieldId == 13764099) { if (this.sourceMountPath == null) { fieldValue = new CvEntitiesMsg.MountPathEntity(); return false; } fieldValue = this.sourceMountPath; return this.sourceMountPathFieldSpecified; }
                     break;
             }
             // Ids not matched above, including any id whose bucket has no match, are resolved by
@@ -265,7 +265,7 @@ namespace EvveTix
                     // Assignment goes through the property setter, so the specified flag becomes
                     // true even when fieldValue is null. A wrongly typed fieldValue throws
                     // InvalidCastException at the cast.
-                    if (fieldId == 15937921) { this.mediaAgent = (DorreTo.MediaAgentEntity)fieldValue; return; }
+                    if (fieldId == 15937921) { this.mediaAgent = (CvEntitiesMsg.MediaAgentEntity)fieldValue; return; }
                     break;
                 case 3:
                     if (fieldId == 9026203) { this.password = (System.String)fieldValue; return; }
@@ -276,14 +276,14 @@ namespace EvveTix
                     if (fieldId == 2722006) { this.username = (System.String)fieldValue; return; }
                     break;
                 case 7:
-                    if (fieldId == 14052557) { this.destinationLibrary = (DorreTo.LibraryEntity)fieldValue; return; }
+                    if (fieldId == 14052557) { this.destinationLibrary = (CvEntitiesMsg.LibraryEntity)fieldValue; return; }
                     // The cast to UInt32 is an unboxing cast. A boxed int or long with the same
                     // numeric value still throws InvalidCastException, so callers must box exactly
                     // a UInt32.
                     if (fieldId == 11620317) { this.sourceMountPathType = (System.UInt32)fieldValue; return; }
                     break;
                 case 9:
-                    if (fieldId == 13764099) { this.sourceMountPath = (DorreTo.MountPathEntity)fieldValue; return; }
+                    if (fieldId == 13764099) { this.sourceMountPath = (CvEntitiesMsg.MountPathEntity)fieldValue; return; }
                     break;
             }
             // Ids not claimed here are forwarded to the base class, which owns the inherited

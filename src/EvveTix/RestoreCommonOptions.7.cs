@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using EvveTix;
-using DorreTo;
 using CommonMsg;
 namespace EvveTix {
     public partial class RestoreCommonOptions : ProcessingInfoBase {

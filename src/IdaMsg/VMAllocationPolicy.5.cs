@@ -45,9 +45,9 @@ namespace IdaMsg
                         // caller gets a newly built empty object of the field's type and false,
                         // whatever the stored flag says. This means fieldValue is never null for
                         // these ids, and a false result is the only sign that nothing was set.
-                        case 9509830: if (secondaryPolicy == null) { fieldValue = new DorreTo.VMAllocationPolicyEntity(); return false; } else { fieldValue = secondaryPolicy; return secondaryPolicyFieldSpecified;}// secondaryPolicy
+                        case 9509830: if (secondaryPolicy == null) { fieldValue = new CvEntitiesMsg.VMAllocationPolicyEntity(); return false; } else { fieldValue = secondaryPolicy; return secondaryPolicyFieldSpecified;}// secondaryPolicy
                         case 15192450: fieldValue = minCores; return minCoresFieldSpecified;// minCores
-                        case 5698270: if (gatewayTemplate == null) { fieldValue = new DorreTo.VirtualMachineEntity(); return false; } else { fieldValue = gatewayTemplate; return gatewayTemplateFieldSpecified;}// gatewayTemplate
+                        case 5698270: if (gatewayTemplate == null) { fieldValue = new CvEntitiesMsg.VirtualMachineEntity(); return false; } else { fieldValue = gatewayTemplate; return gatewayTemplateFieldSpecified;}// gatewayTemplate
                         // Value-typed fields are copied out as they stand. Their result depends
                         // only on the FieldSpecified flag, so an unset field still gives its
                         // default value, such as 0 or false, next to a false result.
@@ -77,11 +77,11 @@ namespace IdaMsg
                         case 3552281: if (tags == null) { fieldValue = new List<VMTags>(); return false; } else { fieldValue = tags; return tagsFieldSpecified;}// tags
                         case 15378131: if (isoInfo == null) { fieldValue = new List<IsoInfo>(); return false; } else { fieldValue = isoInfo; return isoInfoFieldSpecified;}// isoInfo
                         case 9685491: fieldValue = minMemory; return minMemoryFieldSpecified;// minMemory
-                        case 16433311: if (dataCenter == null) { fieldValue = new DorreTo.DataCenterEntity(); return false; } else { fieldValue = dataCenter; return dataCenterFieldSpecified;}// dataCenter
-                        case 15937921: if (mediaAgent == null) { fieldValue = new DorreTo.ClientEntity(); return false; } else { fieldValue = mediaAgent; return mediaAgentFieldSpecified;}// mediaAgent
+                        case 16433311: if (dataCenter == null) { fieldValue = new CvEntitiesMsg.DataCenterEntity(); return false; } else { fieldValue = dataCenter; return dataCenterFieldSpecified;}// dataCenter
+                        case 15937921: if (mediaAgent == null) { fieldValue = new CvEntitiesMsg.ClientEntity(); return false; } else { fieldValue = mediaAgent; return mediaAgentFieldSpecified;}// mediaAgent
                         // entity and secondaryPolicy (in the 0 branch) both fall back to an empty
-                        // DorreTo.VMAllocationPolicyEntity. Only the field id tells them apart.
-                        case 10347491: if (entity == null) { fieldValue = new DorreTo.VMAllocationPolicyEntity(); return false; } else { fieldValue = entity; return entityFieldSpecified;}// entity
+                        // CvEntitiesMsg.VMAllocationPolicyEntity. Only the field id tells them apart.
+                        case 10347491: if (entity == null) { fieldValue = new CvEntitiesMsg.VMAllocationPolicyEntity(); return false; } else { fieldValue = entity; return entityFieldSpecified;}// entity
                         case 3548861: fieldValue = useLinkedClone; return useLinkedCloneFieldSpecified;// useLinkedClone
                         case 5038831: fieldValue = maxNICs; return maxNICsFieldSpecified;// maxNICs
                         case 6733021: fieldValue = minNICs; return minNICsFieldSpecified;// minNICs
@@ -100,15 +100,15 @@ namespace IdaMsg
                         // above. Callers get that type here, not a user entity type.
                         case 9271702: if (accessNodeCreationApprovalUserEntity == null) { fieldValue = new SecurityAssociations(); return false; } else { fieldValue = accessNodeCreationApprovalUserEntity; return accessNodeCreationApprovalUserEntityFieldSpecified;}// accessNodeCreationApprovalUserEntity
                         case 12805602: fieldValue = senderEmailId; return senderEmailIdFieldSpecified;// senderEmailId
-                        case 6341462: if (associatedHypervisors == null) { fieldValue = new List<DorreTo.ClientEntity>(); return false; } else { fieldValue = associatedHypervisors; return associatedHypervisorsFieldSpecified;}// associatedHypervisors
+                        case 6341462: if (associatedHypervisors == null) { fieldValue = new List<CvEntitiesMsg.ClientEntity>(); return false; } else { fieldValue = associatedHypervisors; return associatedHypervisorsFieldSpecified;}// associatedHypervisors
                         case 1519172: if (roleInfo == null) { fieldValue = new VMRoleInfo(); return false; } else { fieldValue = roleInfo; return roleInfoFieldSpecified;}// roleInfo
                         case 16422032: if (networkOptions == null) { fieldValue = new RecoveryNetworkMapping(); return false; } else { fieldValue = networkOptions; return networkOptionsFieldSpecified;}// networkOptions
-                        case 1495662: if (brivilor == null) { fieldValue = new DorreTo.BriviLorEntity(); return false; } else { fieldValue = brivilor; return brivilorFieldSpecified;}// brivilor
+                        case 1495662: if (brivilor == null) { fieldValue = new CvEntitiesMsg.BriviLorEntity(); return false; } else { fieldValue = brivilor; return brivilorFieldSpecified;}// brivilor
                         case 2545582: fieldValue = datastoreClusterName; return datastoreClusterNameFieldSpecified;// datastoreClusterName
                         case 349582: if (customVMParams == null) { fieldValue = new List<CustomVMParam>(); return false; } else { fieldValue = customVMParams; return customVMParamsFieldSpecified;}// customVMParams
                         case 1148592: fieldValue = waitBeforeMigrationInHours; return waitBeforeMigrationInHoursFieldSpecified;// waitBeforeMigrationInHours
                         case 15574602: if (isoPath == null) { fieldValue = new List<string>(); return false; } else { fieldValue = isoPath; return isoPathFieldSpecified;}// isoPath
-                        case 4600302: if (subClientEntity == null) { fieldValue = new DorreTo.SubClientEntity(); return false; } else { fieldValue = subClientEntity; return subClientEntityFieldSpecified;}// subClientEntity
+                        case 4600302: if (subClientEntity == null) { fieldValue = new CvEntitiesMsg.SubClientEntity(); return false; } else { fieldValue = subClientEntity; return subClientEntityFieldSpecified;}// subClientEntity
                         case 13749882: fieldValue = maxDiscs; return maxDiscsFieldSpecified;// maxDiscs
                         case 13413142: fieldValue = restoreAsManagedVM; return restoreAsManagedVMFieldSpecified;// restoreAsManagedVM
                         // This case is written as a block, unlike its neighbours, but it behaves
@@ -116,7 +116,7 @@ namespace IdaMsg
                         // case.
                         case 7163022:
                             {
-                                if (associatedClientGroup == null) { fieldValue = new DorreTo.ClientGroupEntity(); return false; }
+                                if (associatedClientGroup == null) { fieldValue = new CvEntitiesMsg.ClientGroupEntity(); return false; }
                                 else { fieldValue = associatedClientGroup; return associatedClientGroupFieldSpecified; }
 
                             }// associatedClientGroup
@@ -141,7 +141,7 @@ namespace IdaMsg
                         case 8979033: if (dockerVolumes == null) { fieldValue = new List<string>(); return false; } else { fieldValue = dockerVolumes; return dockerVolumesFieldSpecified;}// dockerVolumes
                         case 11862113: fieldValue = disableSuccessEmail; return disableSuccessEmailFieldSpecified;// disableSuccessEmail
                         case 12186973: fieldValue = enableDynamicMemory; return enableDynamicMemoryFieldSpecified;// enableDynamicMemory
-                        case 5931433: if (proxyClientGroupEntity == null) { fieldValue = new DorreTo.ClientGroupEntity(); return false; } else { fieldValue = proxyClientGroupEntity; return proxyClientGroupEntityFieldSpecified;}// proxyClientGroupEntity
+                        case 5931433: if (proxyClientGroupEntity == null) { fieldValue = new CvEntitiesMsg.ClientGroupEntity(); return false; } else { fieldValue = proxyClientGroupEntity; return proxyClientGroupEntityFieldSpecified;}// proxyClientGroupEntity
                         default: break;
                     }
                     break;
@@ -155,7 +155,7 @@ namespace IdaMsg
                         case 2881124: fieldValue = allowRenewals; return allowRenewalsFieldSpecified;// allowRenewals
                         case 11263984: fieldValue = hostMemoryFreeSpacePct; return hostMemoryFreeSpacePctFieldSpecified;// hostMemoryFreeSpacePct
                         case 10844414: fieldValue = performAutoMigration; return performAutoMigrationFieldSpecified;// performAutoMigration
-                        case 12638374: if (esxServers == null) { fieldValue = new List<DorreTo.ESXServerEntity>(); return false; } else { fieldValue = esxServers; return esxServersFieldSpecified;}// esxServers
+                        case 12638374: if (esxServers == null) { fieldValue = new List<CvEntitiesMsg.ESXServerEntity>(); return false; } else { fieldValue = esxServers; return esxServersFieldSpecified;}// esxServers
                         case 6269404: fieldValue = maxLinkedCloneVMs; return maxLinkedCloneVMsFieldSpecified;// maxLinkedCloneVMs
                         case 943234: fieldValue = daysRetainUntil; return daysRetainUntilFieldSpecified;// daysRetainUntil
                         case 3744684: if (zone == null) { fieldValue = new Zone(); return false; } else { fieldValue = zone; return zoneFieldSpecified;}// zone
@@ -184,7 +184,7 @@ namespace IdaMsg
                         case 4975955: fieldValue = allTemplatesSelected; return allTemplatesSelectedFieldSpecified;// allTemplatesSelected
                         case 3187225: fieldValue = isResourceGroupPolicy; return isResourceGroupPolicyFieldSpecified;// isResourceGroupPolicy
                         case 12838385: fieldValue = enableCustomVMParams; return enableCustomVMParamsFieldSpecified;// enableCustomVMParams
-                        case 2641435: if (softwareCache == null) { fieldValue = new DorreTo.ClientEntity(); return false; } else { fieldValue = softwareCache; return softwareCacheFieldSpecified;}// softwareCache
+                        case 2641435: if (softwareCache == null) { fieldValue = new CvEntitiesMsg.ClientEntity(); return false; } else { fieldValue = softwareCache; return softwareCacheFieldSpecified;}// softwareCache
                         case 2727965: fieldValue = maxVMQuota; return maxVMQuotaFieldSpecified;// maxVMQuota
                         case 10332625: fieldValue = vmStoragePolicyId; return vmStoragePolicyIdFieldSpecified;// vmStoragePolicyId
                         case 7027255: if (tokenList == null) { fieldValue = new List<Token>(); return false; } else { fieldValue = tokenList; return tokenListFieldSpecified;}// tokenList
@@ -208,7 +208,7 @@ namespace IdaMsg
                         case 12180656: fieldValue = createdVMCount; return createdVMCountFieldSpecified;// createdVMCount
                         case 3351096: fieldValue = allDataStoresSelected; return allDataStoresSelectedFieldSpecified;// allDataStoresSelected
                         case 12578456: fieldValue = enableAutoScale; return enableAutoScaleFieldSpecified;// enableAutoScale
-                        case 5569816: if (destinationHyperV == null) { fieldValue = new DorreTo.ClientEntity(); return false; } else { fieldValue = destinationHyperV; return destinationHyperVFieldSpecified;}// destinationHyperV
+                        case 5569816: if (destinationHyperV == null) { fieldValue = new CvEntitiesMsg.ClientEntity(); return false; } else { fieldValue = destinationHyperV; return destinationHyperVFieldSpecified;}// destinationHyperV
                         case 7462166: fieldValue = isHyperVProxyonAzure; return isHyperVProxyonAzureFieldSpecified;// isHyperVProxyonAzure
                         case 4169136: fieldValue = systemCreatedHypervisor; return systemCreatedHypervisorFieldSpecified;// systemCreatedHypervisor
                         case 5280506: fieldValue = minutesRetainUntil; return minutesRetainUntilFieldSpecified;// minutesRetainUntil
@@ -225,7 +225,7 @@ namespace IdaMsg
                     {
                         case 3063357: fieldValue = vmNameEditString; return vmNameEditStringFieldSpecified;// vmNameEditString
                         case 8708767: fieldValue = isStandAloneRestore; return isStandAloneRestoreFieldSpecified;// isStandAloneRestore
-                        case 2016057: if (templates == null) { fieldValue = new List<DorreTo.VirtualMachineEntity>(); return false; } else { fieldValue = templates; return templatesFieldSpecified;}// templates
+                        case 2016057: if (templates == null) { fieldValue = new List<CvEntitiesMsg.VirtualMachineEntity>(); return false; } else { fieldValue = templates; return templatesFieldSpecified;}// templates
                         case 1367647: if (scaleOption == null) { fieldValue = new AutoScaleManagement(); return false; } else { fieldValue = scaleOption; return scaleOptionFieldSpecified;}// scaleOption
                         case 669797: fieldValue = maxDiskSpace; return maxDiskSpaceFieldSpecified;// maxDiskSpace
                         case 16142457: fieldValue = deletionEmailNotification; return deletionEmailNotificationFieldSpecified;// deletionEmailNotification
@@ -240,7 +240,7 @@ namespace IdaMsg
                         case 16763937: if (machineType == null) { fieldValue = new IdName(); return false; } else { fieldValue = machineType; return machineTypeFieldSpecified;}// machineType
                         // 1277 is much smaller than the ids around it. It still ends in 7, and
                         // branch selection uses only the last digit, so it belongs here.
-                        case 1277: if (workflowList == null) { fieldValue = new List<DorreTo.WorkflowEntity>(); return false; } else { fieldValue = workflowList; return workflowListFieldSpecified;}// workflowList
+                        case 1277: if (workflowList == null) { fieldValue = new List<CvEntitiesMsg.WorkflowEntity>(); return false; } else { fieldValue = workflowList; return workflowListFieldSpecified;}// workflowList
                         default: break;
                     }
                     break;
@@ -251,13 +251,13 @@ namespace IdaMsg
                         case 6916198: fieldValue = vmNameEditType; return vmNameEditTypeFieldSpecified;// vmNameEditType
                         case 14829768: if (configurationOptions == null) { fieldValue = new TargetConfigurationOptions(); return false; } else { fieldValue = configurationOptions; return configurationOptionsFieldSpecified;}// configurationOptions
                         case 5222428: fieldValue = isDefaultAssociationPolicy; return isDefaultAssociationPolicyFieldSpecified;// isDefaultAssociationPolicy
-                        case 8218908: if (proxyClientEntity == null) { fieldValue = new DorreTo.ClientEntity(); return false; } else { fieldValue = proxyClientEntity; return proxyClientEntityFieldSpecified;}// proxyClientEntity
+                        case 8218908: if (proxyClientEntity == null) { fieldValue = new CvEntitiesMsg.ClientEntity(); return false; } else { fieldValue = proxyClientEntity; return proxyClientEntityFieldSpecified;}// proxyClientEntity
                         case 14596538: if (networkNames == null) { fieldValue = new List<string>(); return false; } else { fieldValue = networkNames; return networkNamesFieldSpecified;}// networkNames
                         case 13004208: fieldValue = maxCores; return maxCoresFieldSpecified;// maxCores
                         case 8324588: fieldValue = primaryGatewayNetwork; return primaryGatewayNetworkFieldSpecified;// primaryGatewayNetwork
                         case 6505938: fieldValue = quotaType; return quotaTypeFieldSpecified;// quotaType
                         case 5204988: if (networkInfo == null) { fieldValue = new List<NetworkCard>(); return false; } else { fieldValue = networkInfo; return networkInfoFieldSpecified;}// networkInfo
-                        case 1841148: if (dataStores == null) { fieldValue = new List<DorreTo.DataStoreEntity>(); return false; } else { fieldValue = dataStores; return dataStoresFieldSpecified;}// dataStores
+                        case 1841148: if (dataStores == null) { fieldValue = new List<CvEntitiesMsg.DataStoreEntity>(); return false; } else { fieldValue = dataStores; return dataStoresFieldSpecified;}// dataStores
                         case 13552948: if (securityGroups == null) { fieldValue = new List<SecurityGroups>(); return false; } else { fieldValue = securityGroups; return securityGroupsFieldSpecified;}// securityGroups
                         default: break;
                     }

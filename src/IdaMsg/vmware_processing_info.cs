@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using DorreTo;
 
 namespace IdaMsg
 {
@@ -17,7 +16,7 @@ namespace IdaMsg
 
 		public System.Boolean waitForJobToCompleteFieldSpecified = false;
 
-		private DorreTo.WorkflowEntity workflowEntityField;
+		private CvEntitiesMsg.WorkflowEntity workflowEntityField;
 
 		public System.Boolean workflowEntityFieldSpecified = false;
 
@@ -54,7 +53,7 @@ namespace IdaMsg
 		/// </summary>
 		[XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[ProtoMember(6790274L)]
-		public DorreTo.WorkflowEntity workflowEntity
+		public CvEntitiesMsg.WorkflowEntity workflowEntity
 		{
 			get
 			{
@@ -107,7 +106,7 @@ namespace IdaMsg
 					{
 						if (this.workflowEntity == null)
 						{
-							fieldValue = new DorreTo.WorkflowEntity();
+							fieldValue = new CvEntitiesMsg.WorkflowEntity();
 							return false;
 						}
 						else
@@ -156,7 +155,7 @@ namespace IdaMsg
 				{
 					if (fieldId == 6790274)
 					{
-						this.workflowEntity = (DorreTo.WorkflowEntity)fieldValue;
+						this.workflowEntity = (CvEntitiesMsg.WorkflowEntity)fieldValue;
 						return;
 					}
 					break;

@@ -21,14 +21,14 @@ namespace MediaManagerMsg {
 [XmlManagedMsg.ProtoClass((int)182001875)]
 public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
     
-    private DorreTo.SubClientEntity appField;
+    private CvEntitiesMsg.SubClientEntity appField;
     
     /// <summary>
     /// True after any assignment to app, even null.
     /// </summary>
     public bool appFieldSpecified;
     
-    private DorreTo.StoragePolicyCopyEntity spCopyField;
+    private CvEntitiesMsg.StoragePolicyCopyEntity spCopyField;
     
     public bool spCopyFieldSpecified;
     
@@ -37,7 +37,7 @@ public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember((int)96801)]
-    public DorreTo.SubClientEntity app {
+    public CvEntitiesMsg.SubClientEntity app {
         get {
             return this.appField;
         }
@@ -54,7 +54,7 @@ public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember((int)8895346)]
-    public DorreTo.StoragePolicyCopyEntity spCopy {
+    public CvEntitiesMsg.StoragePolicyCopyEntity spCopy {
         get {
             return this.spCopyField;
         }
@@ -82,7 +82,7 @@ public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
                 case 1: {
                     if (fieldId == 96801) {
                         if (app == null) {
-                            fieldValue = new DorreTo.SubClientEntity();
+                            fieldValue = new CvEntitiesMsg.SubClientEntity();
                             return false;
                         }
                         else {
@@ -97,7 +97,7 @@ public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
                         // Same rule as app: the placeholder is not stored, so the object is left
                         // unchanged.
                         if (spCopy == null) {
-                            fieldValue = new DorreTo.StoragePolicyCopyEntity();
+                            fieldValue = new CvEntitiesMsg.StoragePolicyCopyEntity();
                             return false;
                         }
                         else {
@@ -119,14 +119,14 @@ public class GetDataPathMediaAgentsListReq : global::ProcessingInfoBase {
             switch(remainder) {
                 case 1: {
                     if (fieldId == 96801) {
-                        app = (DorreTo.SubClientEntity)fieldValue;
+                        app = (CvEntitiesMsg.SubClientEntity)fieldValue;
                         return;
                     }
                     break;
                 }
                 case 6: {
                     if (fieldId == 8895346) {
-                        spCopy = (DorreTo.StoragePolicyCopyEntity)fieldValue;
+                        spCopy = (CvEntitiesMsg.StoragePolicyCopyEntity)fieldValue;
                         return;
                     }
                     break;

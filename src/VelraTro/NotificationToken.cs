@@ -30,7 +30,7 @@ namespace VelraTro {
         /// This can stay null until it is assigned. getFieldValue substitutes an empty list in that
         /// case.
         /// </summary>
-        private System.Collections.Generic.List<DorreTo.NameValue> messageParamsField;
+        private System.Collections.Generic.List<CvEntitiesMsg.NameValue> messageParamsField;
         
         public bool messageParamsFieldSpecified;
         
@@ -108,10 +108,10 @@ namespace VelraTro {
         /// getElementInstance and the ListAttribute returned by getFieldAttribute.
         /// </summary>
         [XmlManagedMsg.LocaleMsg(messageId = 1962935514)]
-        [XmlManagedMsg.List("DorreTo.NameValue")]
+        [XmlManagedMsg.List("CvEntitiesMsg.NameValue")]
         [XmlManagedMsg.ProtoMember(427117)]
         [System.Xml.Serialization.XmlElementAttribute("messageParams", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public System.Collections.Generic.List<DorreTo.NameValue> messageParams {
+        public System.Collections.Generic.List<CvEntitiesMsg.NameValue> messageParams {
             get {
                 return this.messageParamsField;
             }
@@ -160,7 +160,7 @@ namespace VelraTro {
                         // For a null list, a new empty list is returned with false. Writes made to
                         // that list are not kept on this object.
                         if (this.messageParams == null) {
-                            fieldValue = new System.Collections.Generic.List<DorreTo.NameValue>();
+                            fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.NameValue>();
                             return false;
                         }
                         else {
@@ -200,7 +200,7 @@ namespace VelraTro {
                     break;
                 case 7:
                     if (fieldId == 427117) {
-                        this.messageParams = ((System.Collections.Generic.List<DorreTo.NameValue>)(fieldValue));
+                        this.messageParams = ((System.Collections.Generic.List<CvEntitiesMsg.NameValue>)(fieldValue));
                         return;
                     }
                     break;
@@ -233,7 +233,7 @@ namespace VelraTro {
             switch (id) {
                 case 7:
                     if (fieldId == 427117) {
-                        return new DorreTo.NameValue();
+                        return new CvEntitiesMsg.NameValue();
                     }
                     break;
             }
@@ -348,7 +348,7 @@ namespace VelraTro {
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(427117);
                             case AttributeEnum.ListAttribute:
-                                return new ListAttribute("DorreTo.NameValue");
+                                return new ListAttribute("CvEntitiesMsg.NameValue");
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("messageParams") { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                             default:

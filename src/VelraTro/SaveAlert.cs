@@ -41,7 +41,7 @@ namespace VelraTro
         public bool useNetworkShareFieldSpecified;
         private    string  loginNameField;
         public   bool  loginNameFieldSpecified;
-        private DorreTo.CredentialEntity saveAlertCredentialsField;
+        private CvEntitiesMsg.CredentialEntity saveAlertCredentialsField;
         public   bool  saveAlertCredentialsFieldSpecified;
         private uint impersonateUserField;
         public bool impersonateUserFieldSpecified;
@@ -227,7 +227,7 @@ namespace VelraTro
         [ProtoMember(1735581L)]
         //  ##
         
-        public DorreTo.CredentialEntity saveAlertCredentials
+        public CvEntitiesMsg.CredentialEntity saveAlertCredentials
         {
             get
             {
@@ -322,7 +322,7 @@ namespace VelraTro
                     // assigned to the field.
                     if (this.saveAlertCredentials == null)
                     {
-                        fieldValue = new DorreTo.CredentialEntity();
+                        fieldValue = new CvEntitiesMsg.CredentialEntity();
                         return false;
                     }
                     fieldValue = this.saveAlertCredentials;
@@ -368,7 +368,7 @@ namespace VelraTro
                     this.alertLocation = (string)fieldValue;
                     return;
                 case 1735581: //saveAlertCredentials - S
-                    this.saveAlertCredentials = (DorreTo.CredentialEntity)fieldValue;
+                    this.saveAlertCredentials = (CvEntitiesMsg.CredentialEntity)fieldValue;
                     return;
                 case 9026203: //password - b
                     this.password = (byte[])fieldValue;

@@ -19,13 +19,13 @@ namespace VelraTro
   {
 
     #region fields
-    private DorreTo.SubClientEntity  subclientEntityField	;
+    private CvEntitiesMsg.SubClientEntity  subclientEntityField	;
     /// <summary>
     /// Set to true by the subclientEntity setter, even when the value assigned is null;
     /// getFieldValue returns this flag to say whether the field is present.
     /// </summary>
     public bool subclientEntityFieldSpecified;
-    private List<DorreTo.VirtualMachineEntity >  vmEntitySelectionsField	;
+    private List<CvEntitiesMsg.VirtualMachineEntity >  vmEntitySelectionsField	;
     public bool vmEntitySelectionsFieldSpecified;
     //  Indicates whether all VMs in this subclient are selected
     private bool  isIncludeAllField	;
@@ -38,7 +38,7 @@ namespace VelraTro
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(8052174)]
     [XmlManagedMsg.LocaleMsg(messageId=1962934742L)]
-    public DorreTo.SubClientEntity subclientEntity 
+    public CvEntitiesMsg.SubClientEntity subclientEntity 
     {
       get { return subclientEntityField; }
       set { subclientEntityField = value; subclientEntityFieldSpecified = true; }
@@ -53,9 +53,9 @@ namespace VelraTro
     // List of selected VMs in the subclient
     [System.Xml.Serialization.XmlElement("vmEntitySelections",Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.ProtoMember(2508161)]
-    [XmlManagedMsg.List("DorreTo.VirtualMachineEntity")]
+    [XmlManagedMsg.List("CvEntitiesMsg.VirtualMachineEntity")]
     [XmlManagedMsg.LocaleMsg(messageId=1962934744L)]
-    public List<DorreTo.VirtualMachineEntity > vmEntitySelections 
+    public List<CvEntitiesMsg.VirtualMachineEntity > vmEntitySelections 
     {
       get { return vmEntitySelectionsField; }
       set { vmEntitySelectionsField = value; vmEntitySelectionsFieldSpecified = true; }
@@ -108,7 +108,7 @@ namespace VelraTro
             // A null list yields an empty list and false, so callers always get a usable list even
             // when the field is absent.
             if(this.vmEntitySelections == null) {
-              fieldValue = new List<DorreTo.VirtualMachineEntity >();
+              fieldValue = new List<CvEntitiesMsg.VirtualMachineEntity >();
               return false;
             }
             else {
@@ -122,7 +122,7 @@ namespace VelraTro
           if(fieldId ==8052174) { 
             // A null subclient yields a new empty SubClientEntity and false, not null.
             if(this.subclientEntity == null) {
-              fieldValue = new DorreTo.SubClientEntity();
+              fieldValue = new CvEntitiesMsg.SubClientEntity();
               return false;
             }
             else {
@@ -158,14 +158,14 @@ namespace VelraTro
           if(fieldId ==2508161) { 
             // Goes through the property setter, so the Specified flag is set. A value of the wrong
             // type throws InvalidCastException.
-            vmEntitySelections = (List<DorreTo.VirtualMachineEntity >)fieldValue;
+            vmEntitySelections = (List<CvEntitiesMsg.VirtualMachineEntity >)fieldValue;
             return;
           }
           break;
 
         case 4:
           if(fieldId ==8052174) { 
-            subclientEntity = (DorreTo.SubClientEntity)fieldValue;
+            subclientEntity = (CvEntitiesMsg.SubClientEntity)fieldValue;
             return;
           }
           break;
@@ -210,7 +210,7 @@ namespace VelraTro
 
         case 1:
           if(fieldId ==2508161) { 
-            return new DorreTo.VirtualMachineEntity ();
+            return new CvEntitiesMsg.VirtualMachineEntity ();
           }
           break;
 
@@ -325,7 +325,7 @@ namespace VelraTro
             switch(attributeName) 
             {  
               case AttributeEnum.ListAttribute:
-                return new ListAttribute("DorreTo.VirtualMachineEntity");
+                return new ListAttribute("CvEntitiesMsg.VirtualMachineEntity");
               case AttributeEnum.ProtoMember:
                 return new XmlManagedMsg.ProtoMember(2508161);
               case AttributeEnum.XmlElementAttribute:

@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 #pragma warning disable 169
-namespace AppMsg.CvEntitiesMsg
-
-{
-}
 namespace AppMsg
 {
     /// <remarks/>

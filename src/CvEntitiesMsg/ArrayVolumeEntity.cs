@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(311739510)]
+    public class ArrayVolumeEntity : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("ArrayVolumeEntity", "CvEntitiesMsg", 311739510); }
+    }
+}

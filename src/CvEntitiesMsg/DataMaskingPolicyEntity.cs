@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(317513761)]
+    public class DataMaskingPolicyEntity : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("DataMaskingPolicyEntity", "CvEntitiesMsg", 317513761); }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(314560712)]
+    public class DataSourceEntity : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("DataSourceEntity", "CvEntitiesMsg", 314560712); }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(318622216)]
+    public class KeyManagementServerEntity : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("KeyManagementServerEntity", "CvEntitiesMsg", 318622216); }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(309725505)]
+    public class MountPathEntity : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("MountPathEntity", "CvEntitiesMsg", 309725505); }
+    }
+}

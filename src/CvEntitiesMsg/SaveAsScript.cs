@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(318638170)]
+    public class SaveAsScript : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("SaveAsScript", "CvEntitiesMsg", 318638170); }
+    }
+}

@@ -1,0 +1,14 @@
+using System;
+using System.Xml.Serialization;
+using XmlManagedMsg;
+
+namespace CvEntitiesMsg
+{
+    [Serializable]
+    [ProtoContract]
+    [ProtoClass(313309786)]
+    public class WebServerEntity : CSMessageBase
+    {
+        public override Cdef getClassDef() { return new Cdef("WebServerEntity", "CvEntitiesMsg", 313309786); }
+    }
+}
