@@ -5,6 +5,8 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
+using RunMode = CvEntitiesMsg.RunMode;
+using UserPasswordCreation = CvEntitiesMsg.ScriptOwner;
 
 
 namespace CommonMsg {
@@ -423,34 +425,34 @@ namespace CommonMsg {
             {
                 case 1:
                     if(fieldId == 3357091) {
-                        return new global::XmlManagedMsg.Fdef("mode", global::XmlManagedMsg.PrimitiveType.enum_, 3357091, ismsgreferencetype: false, isallocatedtype: true);
+                        return new global::XmlManagedMsg.Fdef("mode", global::XmlManagedMsg.PrimitiveType.enum_, 3357091, false, true);
                     }
                     break;
                 case 4:
                     if(fieldId == 12305354) {
-                        return new global::XmlManagedMsg.Fdef("userCreation", global::XmlManagedMsg.PrimitiveType.enum_, 12305354, ismsgreferencetype: false, isallocatedtype: true);
+                        return new global::XmlManagedMsg.Fdef("userCreation", global::XmlManagedMsg.PrimitiveType.enum_, 12305354, false, true);
                     }
                     break;
                 case 5:
                     if(fieldId == 14228785) {
-                        return new global::XmlManagedMsg.Fdef("scriptCredentials", global::XmlManagedMsg.PrimitiveType.class_, 14228785, ismsgreferencetype: false, isallocatedtype: false);
+                        return new global::XmlManagedMsg.Fdef("scriptCredentials", global::XmlManagedMsg.PrimitiveType.class_, 14228785, false, false);
                     }
                     break;
                 case 6:
                     if(fieldId == 2438726) {
-                        return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.uint_, 2438726, ismsgreferencetype: false, isallocatedtype: false);
+                        return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.uint_, 2438726, false, false);
                     }
                     break;
                 case 8:
                     if(fieldId == 9260298) {
-                        return new global::XmlManagedMsg.Fdef("bUnix", global::XmlManagedMsg.PrimitiveType.boolean_, 9260298, ismsgreferencetype: false, isallocatedtype: false);
+                        return new global::XmlManagedMsg.Fdef("bUnix", global::XmlManagedMsg.PrimitiveType.boolean_, 9260298, false, false);
                     }
                     break;
                 case 9:
                     if(fieldId == 3433509) {
-                        return new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.wstring_, 3433509, ismsgreferencetype: false, isallocatedtype: false);
+                        return new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.wstring_, 3433509, false, false);
                     }else if(fieldId == 13897579) {
-                        return new global::XmlManagedMsg.Fdef("overWrite", global::XmlManagedMsg.PrimitiveType.int_, 13897579, ismsgreferencetype: false, isallocatedtype: false);
+                        return new global::XmlManagedMsg.Fdef("overWrite", global::XmlManagedMsg.PrimitiveType.int_, 13897579, false, false);
                     }
                     break;
             }//end switch
@@ -463,13 +465,13 @@ namespace CommonMsg {
             // Base fields come first, then this class's fields in a fixed order that differs from
             // the id bucketing used by the switches.
             List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new global::XmlManagedMsg.Fdef("mode", global::XmlManagedMsg.PrimitiveType.enum_, 3357091, ismsgreferencetype: false, isallocatedtype: true));
-            allFields.Add(new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.wstring_, 3433509, ismsgreferencetype: false, isallocatedtype: false));
-            allFields.Add(new global::XmlManagedMsg.Fdef("userCreation", global::XmlManagedMsg.PrimitiveType.enum_, 12305354, ismsgreferencetype: false, isallocatedtype: true));
-            allFields.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.uint_, 2438726, ismsgreferencetype: false, isallocatedtype: false));
-            allFields.Add(new global::XmlManagedMsg.Fdef("bUnix", global::XmlManagedMsg.PrimitiveType.boolean_, 9260298, ismsgreferencetype: false, isallocatedtype: false));
-            allFields.Add(new global::XmlManagedMsg.Fdef("overWrite", global::XmlManagedMsg.PrimitiveType.int_, 13897579, ismsgreferencetype: false, isallocatedtype: false));
-            allFields.Add(new global::XmlManagedMsg.Fdef("scriptCredentials", global::XmlManagedMsg.PrimitiveType.class_, 14228785, ismsgreferencetype: false, isallocatedtype: false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("mode", global::XmlManagedMsg.PrimitiveType.enum_, 3357091, false, true));
+            allFields.Add(new global::XmlManagedMsg.Fdef("path", global::XmlManagedMsg.PrimitiveType.wstring_, 3433509, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("userCreation", global::XmlManagedMsg.PrimitiveType.enum_, 12305354, false, true));
+            allFields.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.uint_, 2438726, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("bUnix", global::XmlManagedMsg.PrimitiveType.boolean_, 9260298, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("overWrite", global::XmlManagedMsg.PrimitiveType.int_, 13897579, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("scriptCredentials", global::XmlManagedMsg.PrimitiveType.class_, 14228785, false, false));
             return allFields;
         }
 

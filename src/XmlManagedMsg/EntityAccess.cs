@@ -24,6 +24,9 @@ public class Cdef
 		this.packageName = packageName_;
 		this.typeId = typeId_;
 	}
+	public Cdef(string name_, string packageName_, ulong typeId_) : this(name_, packageName_, (long)typeId_)
+	{
+	}
 	public string ClassName { get { return name; } }
 	public string Namespace { get { return packageName; } }
 }
@@ -178,6 +181,9 @@ public class ProtoMember : Attribute
 	public ProtoMember(long id)
 	{
 		this.id = id;
+	}
+	public ProtoMember(ulong id) : this((long)id)
+	{
 	}
 }
 
