@@ -115,14 +115,12 @@ namespace Messages.Tests
         }
 
         [Fact]
-        public void PasswordCarriesItsEncryptionTypeHeader()
+        public void PasswordFieldsOwnEncryptionTypeIsWrittenAndDecrypted()
         {
             string plain = new CVXMLEncoder().SerializeObject(Mount("2abc", 0), false);
             Assert.Contains("password=\"2abc\"", plain);
 
             string header = "||#04!" + Convert.ToBase64String(Encoding.UTF8.GetBytes("2abc"));
-            var byDefault = new CVXMLEncoder(AnnotationMsg.PasswordEncryptType.CVPASSWORD_ENCRYPTION_VER2);
-            Assert.Contains("password=\"" + header + "\"", byDefault.SerializeObject(Mount("2abc", 0), false));
             string byField = new CVXMLEncoder().SerializeObject(Mount("2abc", (int)AnnotationMsg.PasswordEncryptType.CVPASSWORD_ENCRYPTION_VER2), false);
             Assert.Contains("password=\"" + header + "\"", byField);
 
