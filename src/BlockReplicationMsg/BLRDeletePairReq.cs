@@ -6,7 +6,6 @@ namespace BlockReplicationMsg {
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CoreFoundation;
 
     /// <summary>
     /// Request to delete one replication pair. Each field has a companion "specified" flag so a

@@ -6,7 +6,6 @@ namespace BlockReplicationMsg {
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CoreFoundation;
 
     /// <summary>
     /// Reply to a pair deletion, holding an error code and an error text. Each field carries a

@@ -6,7 +6,6 @@ namespace BlockReplicationMsg {
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CoreFoundation;
 
     /// <summary>
     /// Request to delete several pairs in one message. Each entry is a full BLRDeletePairReq

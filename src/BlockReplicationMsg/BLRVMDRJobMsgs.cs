@@ -6,7 +6,6 @@ namespace BlockReplicationMsg {
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CoreFoundation;
 
     /// <summary>
     /// Message for a DR VM job operation: which operation (opType), a bootId, and a wait flag. Each

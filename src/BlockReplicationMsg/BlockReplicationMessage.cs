@@ -1,6 +1,5 @@
 namespace BlockReplicationMsg
 {
-    using Xmlpdy.Shared.Msg;
 
 
     [System.SerializableAttribute()]

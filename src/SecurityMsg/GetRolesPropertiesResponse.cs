@@ -3,8 +3,6 @@ namespace SecurityMsg
     using XmlManagedMsg;
     using AppMsg;
     using System.Xml.Serialization;
-    using PrimerMsg;
-    using ServiceMsg;
     using Microsoft.Win32;
     using Microsoft.CSharp.RuntimeBinder;
     using System;
@@ -15,12 +13,10 @@ namespace SecurityMsg
     using System.Runtime;
     using System.Runtime.CompilerServices;
     using System.Linq;
-    using Security;
     using System.CodeDom.Compiler;
     using System.ComponentModel.Design.Serialization;
     using System.Diagnostics.CodeAnalysis;
     using System.Runtime.ConstrainedExecution;
-    using Platform.Commons;
     using CvEntitiesMsg;
     
     

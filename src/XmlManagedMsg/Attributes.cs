@@ -94,4 +94,13 @@ namespace XmlManagedMsg
     public class ToStringFieldAttribute : Attribute { }
     public class MarkAsCDATAAttribute : Attribute { }
     public class RequiredAttribute : Attribute { }
+
+    public enum DataType { Enum }
+
+    public class MarshalAsAttribute : Attribute
+    {
+        public DataType type { get; set; }
+        public string name { get; set; }
+        public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
+    }
 }

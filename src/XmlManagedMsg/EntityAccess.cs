@@ -40,6 +40,8 @@ public class Fdef
 	public bool mapFlag;
 	public bool mapTypeFlag;
 	public PrimitiveType mapValueType;
+	// Messages narrow their field lookups by id % (lastNBits + 1), i.e. by the id's last decimal digit.
+	public const int lastNBits = 9;
 	/// <summary>
 	/// Describes one field: its name, kind and numeric ID. elementFlag marks a repeated element
 	/// field, such as a list of class instances. The messages pass mapFlag true for every enum
