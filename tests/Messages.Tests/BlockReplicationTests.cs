@@ -41,7 +41,7 @@ namespace Messages.Tests
         public static IEnumerable<object[]> Registries() => new[]
         {
             new object[] { new BlockReplicationMsg.hashClass(), new BlockReplicationMsg.BlrVmOp() },
-            // p5-pending             new object[] { new ResponseFileMsg.hashClass(), new ResponseFileMsg.HardwareConfig() },
+            new object[] { new ResponseFileMsg.hashClass(), new ResponseFileMsg.HardwareConfig() },
             new object[] { new SecurityMsg.hashClass(), new SecurityMsg.GetAllCategoriesListRequest() },
         };
 
