@@ -98,4 +98,13 @@ namespace XmlManagedMsg
         public string[] fields { get; set; }
         public MandatoryFieldsAttribute(params string[] fields) { this.fields = fields; }
     }
+
+    public enum DataType { Enum }
+
+    public class MarshalAsAttribute : Attribute
+    {
+        public DataType type { get; set; }
+        public string name { get; set; }
+        public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
+    }
 }
