@@ -254,7 +254,7 @@ namespace ExchangeVirtualAgentMsg
 		private bool objectGUIDFieldSpecified;
 		private int archFileIDField;
 		private bool archFileIDFieldSpecified;
-		private ExchangeVirtualAgentMsg.IdxMetadataMsg.ExchMigrated migrationStatusField;
+		private IdxMetadataMsg.ExchMigrated migrationStatusField;
 		private bool migrationStatusFieldSpecified;
 		private string entryIDField;
 		private bool entryIDFieldSpecified;
@@ -364,7 +364,7 @@ namespace ExchangeVirtualAgentMsg
 		}
 
 		[System.Xml.Serialization.XmlAttributeAttribute(), ProtoMember(16407904L)]
-		public ExchangeVirtualAgentMsg.IdxMetadataMsg.ExchMigrated migrationStatus
+		public IdxMetadataMsg.ExchMigrated migrationStatus
 		{
 			get
 			{
@@ -498,7 +498,7 @@ namespace ExchangeVirtualAgentMsg
 				    case 16407904:
 				      // The cast needs a boxed value of exactly this enum type; a boxed int of the
 				      // same value throws.
-				      this.migrationStatus = (ExchangeVirtualAgentMsg.IdxMetadataMsg.ExchMigrated)fieldValue;
+				      this.migrationStatus = (IdxMetadataMsg.ExchMigrated)fieldValue;
 				      return;
 				  }
 				break;

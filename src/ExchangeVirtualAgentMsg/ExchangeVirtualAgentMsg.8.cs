@@ -4,7 +4,6 @@ namespace ExchangeVirtualAgentMsg {
     using System.Collections.Generic;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CvDotNetCoreStub.Common.Util;
     
     /// <remarks/>
     [System.SerializableAttribute()]

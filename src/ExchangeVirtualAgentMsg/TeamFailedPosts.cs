@@ -1,8 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Diagnostics;
-using XmlUtilities;
 using XmlManagedMsg;
 
 

@@ -3,8 +3,6 @@ namespace ExchangeVirtualAgentMsg {
     using System;
     using System.Xml;
     using System.Collections.Generic;
-    using XmlManagedMessage;
-    using MessageInfra;
     using IdxMetadataMsg;
 
 

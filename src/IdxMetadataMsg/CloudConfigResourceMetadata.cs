@@ -442,7 +442,7 @@ namespace IdxMetadataMsg
                     if (fieldId == 11051551L)
                     {
                         {
-                            return new XmlManagedMsg.Fdef("crsId", XmlManagedMsg.PrimitiveType.string_, 11051551UL, false, false);
+                            return new XmlManagedMsg.Fdef("crsId", XmlManagedMsg.PrimitiveType.string_, 11051551U, false, false);
                         }
                     }
                     break;
@@ -450,7 +450,7 @@ namespace IdxMetadataMsg
                     if (fieldId == 6176222L)
                     {
                         {
-                            return new XmlManagedMsg.Fdef("cloudResourceId", XmlManagedMsg.PrimitiveType.string_, 6176222UL, false, false);
+                            return new XmlManagedMsg.Fdef("cloudResourceId", XmlManagedMsg.PrimitiveType.string_, 6176222U, false, false);
                         }
                     }
                     break;
@@ -460,7 +460,7 @@ namespace IdxMetadataMsg
                         {
                             // The first bool is true only for the list field, which marks it as
                             // repeated.
-                            return new XmlManagedMsg.Fdef("associatedCRSIds", XmlManagedMsg.PrimitiveType.string_, 6458074UL, true, false);
+                            return new XmlManagedMsg.Fdef("associatedCRSIds", XmlManagedMsg.PrimitiveType.string_, 6458074U, true, false);
                         }
                     }
                     break;
@@ -468,7 +468,7 @@ namespace IdxMetadataMsg
                     if (fieldId == 1309625L)
                     {
                         {
-                            return new XmlManagedMsg.Fdef("resourceName", XmlManagedMsg.PrimitiveType.string_, 1309625UL, false, false);
+                            return new XmlManagedMsg.Fdef("resourceName", XmlManagedMsg.PrimitiveType.string_, 1309625U, false, false);
                         }
                     }
                     break;
@@ -476,7 +476,7 @@ namespace IdxMetadataMsg
                     if (fieldId == 1511528L)
                     {
                         {
-                            return new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.string_, 1511528UL, false, false);
+                            return new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.string_, 1511528U, false, false);
                         }
                     }
                     break;
@@ -497,11 +497,11 @@ namespace IdxMetadataMsg
             // Order differs from getFieldValue: the list field is added last, after the four
             // scalar fields.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef("cloudResourceId", XmlManagedMsg.PrimitiveType.string_, 6176222UL, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("crsId", XmlManagedMsg.PrimitiveType.string_, 11051551UL, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("resourceName", XmlManagedMsg.PrimitiveType.string_, 1309625UL, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.string_, 1511528UL, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("associatedCRSIds", XmlManagedMsg.PrimitiveType.string_, 6458074UL, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("cloudResourceId", XmlManagedMsg.PrimitiveType.string_, 6176222U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("crsId", XmlManagedMsg.PrimitiveType.string_, 11051551U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("resourceName", XmlManagedMsg.PrimitiveType.string_, 1309625U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("resourceType", XmlManagedMsg.PrimitiveType.string_, 1511528U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("associatedCRSIds", XmlManagedMsg.PrimitiveType.string_, 6458074U, true, false));
             return fieldList;
         }
 

@@ -237,7 +237,7 @@ namespace IdxMetadataMsg
                         {
                             // class_ with the list flag true marks a repeated field of nested
                             // messages rather than of strings.
-                            return new XmlManagedMsg.Fdef("resourceMetadataList", XmlManagedMsg.PrimitiveType.class_, 13493147UL, true, false);
+                            return new XmlManagedMsg.Fdef("resourceMetadataList", XmlManagedMsg.PrimitiveType.class_, 13493147U, true, false);
                         }
                     }
                     break;
@@ -258,7 +258,7 @@ namespace IdxMetadataMsg
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
             // The id must equal the ProtoMember value on the property and the value returned by
             // getNameToFieldId.
-            fieldList.Add(new XmlManagedMsg.Fdef("resourceMetadataList", XmlManagedMsg.PrimitiveType.class_, 13493147UL, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("resourceMetadataList", XmlManagedMsg.PrimitiveType.class_, 13493147U, true, false));
             return fieldList;
         }
 

@@ -7,7 +7,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
-using CVTypesCLI;
 using XmlManagedMsg;
 
 namespace IdxMetadataMsg {

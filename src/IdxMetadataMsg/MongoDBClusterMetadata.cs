@@ -364,7 +364,7 @@ namespace IdxMetadataMsg
                         {
                             // pstring_ marks the protected key. Both bool arguments are false, as
                             // for every non-list field in this class.
-                            return new XmlManagedMsg.Fdef("dbUserKey", XmlManagedMsg.PrimitiveType.pstring_, 6407222UL, false, false);
+                            return new XmlManagedMsg.Fdef("dbUserKey", XmlManagedMsg.PrimitiveType.pstring_, 6407222U, false, false);
                         }
                     }
                     break;
@@ -372,7 +372,7 @@ namespace IdxMetadataMsg
                     if (fieldId == 14159764L)
                     {
                         {
-                            return new XmlManagedMsg.Fdef("dbUserName", XmlManagedMsg.PrimitiveType.string_, 14159764UL, false, false);
+                            return new XmlManagedMsg.Fdef("dbUserName", XmlManagedMsg.PrimitiveType.string_, 14159764U, false, false);
                         }
                     }
                     break;
@@ -380,7 +380,7 @@ namespace IdxMetadataMsg
                     if (fieldId == 15889317L)
                     {
                         {
-                            return new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.string_, 15889317UL, false, false);
+                            return new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.string_, 15889317U, false, false);
                         }
                     }
                     break;
@@ -401,9 +401,9 @@ namespace IdxMetadataMsg
             // Base fields come first, then this class's fields in declaration order. The ids here
             // must equal the ProtoMember values on the properties.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.string_, 15889317UL, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("dbUserKey", XmlManagedMsg.PrimitiveType.pstring_, 6407222UL, false, false));
-            fieldList.Add(new XmlManagedMsg.Fdef("dbUserName", XmlManagedMsg.PrimitiveType.string_, 14159764UL, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("clusterName", XmlManagedMsg.PrimitiveType.string_, 15889317U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("dbUserKey", XmlManagedMsg.PrimitiveType.pstring_, 6407222U, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("dbUserName", XmlManagedMsg.PrimitiveType.string_, 14159764U, false, false));
             return fieldList;
         }
 

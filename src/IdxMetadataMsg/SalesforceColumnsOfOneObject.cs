@@ -125,7 +125,7 @@ namespace IdxMetadataMsg
       {
         case 7: // columns Cdef
           if (fieldId == 10196957)
-            return new Fdef(fieldName: "columns", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 10196957, isList: true, isMap: false);
+            return new Fdef("columns", XmlManagedMsg.PrimitiveType.class_, 10196957, true, false);
           break;
       }
       return base.getFieldDef(fieldId);
@@ -135,7 +135,7 @@ namespace IdxMetadataMsg
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
       // The flags isList: true and class_ tell generic readers to build each element through
       // getElementInstance.
-      fl.Add(new Fdef(fieldName: "columns", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 10196957, isList: true, isMap: false));
+      fl.Add(new Fdef("columns", XmlManagedMsg.PrimitiveType.class_, 10196957, true, false));
       return fl;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -213,21 +213,21 @@ namespace IdxMetadataMsg
       {
         case 2: // columnsXML Cdef
           if (fieldId == 9360122)
-            return new Fdef(fieldName: "columnsXML", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 9360122, isList: false, isMap: false);
+            return new Fdef("columnsXML", XmlManagedMsg.PrimitiveType.string_, 9360122, false, false);
           break;
         case 7: // columns Cdef
           if (fieldId == 10196957)
-            return new Fdef(fieldName: "columns", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 10196957, isList: false, isMap: false);
+            return new Fdef("columns", XmlManagedMsg.PrimitiveType.class_, 10196957, false, false);
           break;
         case 8: // columnList Cdef
           // The fieldType string_ here describes the element type. isList marks the field as a
           // list of strings.
           if (fieldId == 8215828)
-            return new Fdef(fieldName: "columnList", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 8215828, isList: true, isMap: false);
+            return new Fdef("columnList", XmlManagedMsg.PrimitiveType.string_, 8215828, true, false);
           break;
         case 0: // objName Cdef
           if (fieldId == 608290)
-            return new Fdef(fieldName: "objName", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 608290, isList: false, isMap: false);
+            return new Fdef("objName", XmlManagedMsg.PrimitiveType.string_, 608290, false, false);
           break;
       }
       return base.getFieldDef(fieldId);
@@ -237,10 +237,10 @@ namespace IdxMetadataMsg
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
       // This order puts the string attributes first, then the nested object, then the list, which
       // differs from declaration order.
-      fl.Add(new Fdef(fieldName: "columnsXML", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 9360122, isList: false, isMap: false));
-      fl.Add(new Fdef(fieldName: "objName", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 608290, isList: false, isMap: false));
-      fl.Add(new Fdef(fieldName: "columns", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 10196957, isList: false, isMap: false));
-      fl.Add(new Fdef(fieldName: "columnList", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 8215828, isList: true, isMap: false));
+      fl.Add(new Fdef("columnsXML", XmlManagedMsg.PrimitiveType.string_, 9360122, false, false));
+      fl.Add(new Fdef("objName", XmlManagedMsg.PrimitiveType.string_, 608290, false, false));
+      fl.Add(new Fdef("columns", XmlManagedMsg.PrimitiveType.class_, 10196957, false, false));
+      fl.Add(new Fdef("columnList", XmlManagedMsg.PrimitiveType.string_, 8215828, true, false));
       return fl;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -78,6 +78,13 @@ namespace XmlManagedMsg
         public bool indexedMetadata { get; set; }
     }
 
+    public class ColumnAttribute : Attribute
+    {
+        public string name { get; set; }
+        public bool optional { get; set; }
+        public string userdata { get; set; }
+    }
+
     public class SensitiveAttribute : Attribute { }
     public class PasswordAttribute : Attribute { }
     public class SuppressAttribute : Attribute { }

@@ -167,6 +167,7 @@ public class CreateIfNullAttribute : Attribute
 //--------------------------------
 public class ProtoMember : Attribute
 {
+	public const int MODULE_SIZE = 10;
 	public long id {get; set;}
 	public bool IsRequired {get; set;}
 	public bool IsPacked {get; set;}
@@ -178,6 +179,9 @@ public class ProtoMember : Attribute
 	public ProtoMember(long id)
 	{
 		this.id = id;
+	}
+	public ProtoMember(ulong id) : this((long)id)
+	{
 	}
 }
 
