@@ -137,7 +137,7 @@ namespace IdxMetadataMsg
       {
         case 4: // relationShipList Cdef
           if (fieldId == 5055254)
-            return new Fdef(fieldName: "relationShipList", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 5055254, isList: true, isMap: false);
+            return new Fdef("relationShipList", XmlManagedMsg.PrimitiveType.class_, 5055254, true, false);
           break;
       }
       return base.getFieldDef(fieldId);
@@ -146,7 +146,7 @@ namespace IdxMetadataMsg
     {
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
       // The field is appended after the base fields, so base fields always come first in the list.
-      fl.Add(new Fdef(fieldName: "relationShipList", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 5055254, isList: true, isMap: false));
+      fl.Add(new Fdef("relationShipList", XmlManagedMsg.PrimitiveType.class_, 5055254, true, false));
       return fl;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)

@@ -182,15 +182,15 @@ namespace IdxMetadataMsg
       {
         case 6: // tableNameGuid Cdef
           if (fieldId == 12597666)
-            return new Fdef(fieldName: "tableNameGuid", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 12597666, isList: false, isMap: false);
+            return new Fdef("tableNameGuid", XmlManagedMsg.PrimitiveType.string_, 12597666, false, false);
           break;
         case 0: // relationshipList Cdef
           if (fieldId == 7519990)
-            return new Fdef(fieldName: "relationshipList", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 7519990, isList: false, isMap: false);
+            return new Fdef("relationshipList", XmlManagedMsg.PrimitiveType.class_, 7519990, false, false);
           break;
         case 7: // relationshipListXml Cdef
           if (fieldId == 1944897)
-            return new Fdef(fieldName: "relationshipListXml", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 1944897, isList: false, isMap: false);
+            return new Fdef("relationshipListXml", XmlManagedMsg.PrimitiveType.string_, 1944897, false, false);
           break;
       }
       return base.getFieldDef(fieldId);
@@ -200,9 +200,9 @@ namespace IdxMetadataMsg
       System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields();
       // The order here is not the order of declaration: relationshipListXml is listed before
       // relationshipList. Code that depends on field order sees this order.
-      fl.Add(new Fdef(fieldName: "tableNameGuid", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 12597666, isList: false, isMap: false));
-      fl.Add(new Fdef(fieldName: "relationshipListXml", fieldType: XmlManagedMsg.PrimitiveType.string_, hashName: 1944897, isList: false, isMap: false));
-      fl.Add(new Fdef(fieldName: "relationshipList", fieldType: XmlManagedMsg.PrimitiveType.class_, hashName: 7519990, isList: false, isMap: false));
+      fl.Add(new Fdef("tableNameGuid", XmlManagedMsg.PrimitiveType.string_, 12597666, false, false));
+      fl.Add(new Fdef("relationshipListXml", XmlManagedMsg.PrimitiveType.string_, 1944897, false, false));
+      fl.Add(new Fdef("relationshipList", XmlManagedMsg.PrimitiveType.class_, 7519990, false, false));
       return fl;
     }
     public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
