@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using AnomalyTypes;
-using DeviceSpaceType;
-using DiskRole;
 using CvEntitiesMsg;
 namespace AppMsg
 {

@@ -3,24 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using AlertType;
-using AlertSubSystem;
-using Operator;
-using StatisticType;
-using AlertAttribute;
-using NaturalTime;
-using SendReport;
-using SmartClientLiteral;
-using NotificationType;
-using ConditionOperatorType;
-using AlertVisibility;
-using AlertActionFlag;
-using AlertRuleClassification;
-using AlertTypeFrequency;
-using AlertTypeAccessLevel;
-using AlertTypeMonitor;
-using SuggestedActionType;
-using SuggestedActionPriority;
 using CvEntitiesMsg;
 namespace AppMsg
 {

@@ -7,7 +7,6 @@ namespace AppMsg {
     using XmlManagedMsg;
     using MemberBase = System.Object;
     using ObjectBase = System.Object;
-    using schemasMicrosoftComStack;
     using xclass = AppMsg;
     
     

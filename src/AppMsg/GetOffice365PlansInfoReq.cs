@@ -8,8 +8,6 @@ namespace AppMsg
     using System.ComponentModel;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using OwlClientSdk.Model;
-    using MsgLibBase.Msg;
     
     
     /// <summary>

@@ -1,9 +1,6 @@
 namespace AppMsg
 {
-    using XmlManagedMsg.Serialization;
-    using CommBasicApiMsg;
     using CommonMsg;
-    using PropertyItemMsg;
     using XmlManagedMsg;
     using System;
     using System.Collections.Generic;

@@ -8,7 +8,6 @@ using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Runtime;
 namespace AppMsg{
     /// <summary>
     /// Remote RFC Server invokes this API to fetch RFC details from Evmgr and proceed with further necessary operations .

@@ -1,10 +1,8 @@
-using CvDefCfg;
 using Microsoft.Win32;
 using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using XmlDNXMessage;
 using XmlManagedMsg;
 
 #pragma warning disable 1591 // disable XML Documentation warnings

@@ -1,5 +1,4 @@
 using System.Xml.Serialization;
-using BrivilorMsg;
 using System;
 using System.Xml.Schema;
 using XmlManagedMsg;

@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvMsg;
 namespace AppMsg {
 /// <summary>
 /// Request message for database servers not yet configured. Each field has a hidden flag that

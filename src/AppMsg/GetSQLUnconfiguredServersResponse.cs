@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvMsg;
 namespace AppMsg {
 /// <summary>
 /// Reply to the request above. It carries the discovered servers, the resource groups and

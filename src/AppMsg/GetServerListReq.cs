@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System;
 using System.Xml.Serialization;
-using CvDotNetCore.XmlMsg;
 using XmlManagedMsg;
 
 

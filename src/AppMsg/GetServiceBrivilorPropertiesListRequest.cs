@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using CvEntitiesMsg;
-using CvInfrastructureMsg;
 using XmlManagedMsg;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 namespace AppMsg

@@ -5,23 +5,7 @@ namespace AppMsg
     using System.Xml;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CoreManagedMsg;
-    using CvDefinesMsg;
     using CvEntitiesMsg;
-    using ArchServerMsg;
-    using VSDeviceMsg;
-    using ConfigMsg;
-    using DiskViewMsg;
-    using FSSnapXMLHelper;
-    using JobsMsg;
-    using MediaAgentMsg;
-    using MediaPoolMsg;
-    using ScheduleMsg;
-    using SelectiveMonitoringMsg;
-    using StreamingMsg;
-    using VSDiskMsg;
-    using ECCoordinator;
-    using ShowStatusHelper;
 
 
 /// <summary>

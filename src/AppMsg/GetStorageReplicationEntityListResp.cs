@@ -2,12 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvContentServerMsg;
-using CvCfgMsg;
-using CvClientMsg;
 using CvEntitiesMsg;
-using CvEntitiesMsg2;
-using CvEventsMsg;
 
 namespace AppMsg 
 {

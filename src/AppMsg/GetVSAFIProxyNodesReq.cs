@@ -6,11 +6,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 
 using CvEntitiesMsg;
-using CvContext.SlnTreePopDecisionData;
-using DatamApi.Types;
-using Location.Types;
-using ActShelfSvcMsg;
-using CvIndexServerTypes.Msgs;
 
 namespace AppMsg {
 /// <summary>

@@ -13,10 +13,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.IO.Compression;
 using CommonMsg;
-using CvMsg;
-using NotificationMsg;
-using SchedulerMsg;
-using Authentication;
 using CvEntitiesMsg;
 
 namespace AppMsg {

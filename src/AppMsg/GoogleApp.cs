@@ -4,10 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppMsg;
 using CommonMsg;
-using ControllerMsg;
-using HelperMsg;
-using MobileMsg;
-using WebMsg;
 namespace AppMsg
 {
     /// <summary>

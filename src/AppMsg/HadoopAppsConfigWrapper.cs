@@ -4,10 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvDrivesEntitiesMsg;
-using CvInstanceEntitiesMsg;
-using CvAppIns;
-using CvUserAcctMgmt;
 
 
 

@@ -2,7 +2,6 @@ namespace AppMsg
 {
     using System;
     using System.Collections.Generic;
-    using Any;
     using CvEntitiesMsg;
     using XmlManagedMsg;
     

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ErrorMsg;
 using System.Collections.Generic;
 using System.Xml;
 namespace AppMsg

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using CommonMsg;
-using BaseMsg;
 
 namespace AppMsg
 {

@@ -1,4 +1,3 @@
-using CvBasicMsg;
 namespace AppMsg
 {
 	/// <summary>

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using CvEntitiesMsg;
-using CvDefinesMsg;
 using XmlManagedMsg;
 
 namespace AppMsg

@@ -6,8 +6,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
-using CvEnum;
-using CvMsgCommon;
 using CvEntitiesMsg;
 
 [Serializable]

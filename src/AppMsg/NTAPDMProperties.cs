@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using System.Web;
 using CvDotNetCoreStub;
 using XmlManagedMsg;
-using XmlMessageRT;
 namespace AppMsg { 
 /// <summary>
 /// Settings message for the storage-appliance archiving job. It uses the same optional-field

@@ -3,33 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppMsg;
-using CvLocalEntitiesMsg;
 using CvEntitiesMsg;
-using CvCommMsg;
-using CvAuthRequestMsg;
-using CvSpaceMsg;
-using CvBackupMsg;
-using CvArchiveDeviceMsg;
-using CvExecTaskMsg;
-using CvScheduleMsg;
-using CvFeatureMsg;
-using CvJobMsg;
-using CvVmBackupMsg;
-using CvComputerMsg;
-using CvLicenseMsg;
-using CvElasticityMsg;
-using CvDRaaSMsg;
-using CvCommModuleMsg;
-using CvCommSystemMsg;
-using CvRuntimeCmdMsg;
-using CvUnClassifiedMsg;
-using CvEventMsg;
-using Appflashes3Msg;
-using CvIDPMsg;
-using CvDataMovementMsg;
-using CvOOBEMSGroupMsg;
-using CvIdentityOptInMessage;
-using CvFilterMsg;
 namespace AppMsg {
   /// <summary>
   /// Message record for discovery progress. The class id 514810866 appears in ProtoClass here, in

@@ -1,7 +1,6 @@
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;
-using Newtonsoft.Json;
 using System.Xml.Serialization;
 
 namespace AppMsg

@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using MappedTypeMsg;
 
 namespace AppMsg {
 /// <remarks/>

@@ -7,8 +7,6 @@ namespace AppMsg
     using System.Xml.Schema;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using OwlClientSdk.Model;
-    using MsgLibBase.Msg;
     
     
     /// <summary>

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
-using CvDotNetCore.CvString;
-using CvDotNetCore.CvError;
 using XmlManagedMsg;
 
 namespace AppMsg

@@ -1,8 +1,4 @@
 using AppMsg;
-using AppType;
-using AppEntities;
-using CvEntities;
-using CvResource;
 using System;
 using System.Xml.Serialization;
 

@@ -3,10 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvTypesMsg;
-using CvUtilityClass;
 using CvEntitiesMsg;
-using CvAttrsLocalConfigGen;
 
 namespace AppMsg {
 /// <summary>

@@ -1,13 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CvEntitiesMsg;
-using CvEnumsMsg;
-using ErrorHandlingMsg;
-using JobsMsg;
-using MediaAgentMsg;
-using SearchCatalogMsg;
-using SearchMsg;
-using StorageMsg;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Linq.Expressions;

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System;
 using CvEntitiesMsg;
 using XmlManagedMsg;
-using XmlManagedInterface;
-using XmlValidation;
 
 namespace AppMsg {
 [Serializable()]

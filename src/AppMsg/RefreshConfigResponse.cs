@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedCvMsg;
-using CvTypeMsg;
 
 namespace AppMsg
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
-using AppMsgHWCLib;
-using AppMsgManagedTypesLib;
 using CvEntitiesMsg;
 
 namespace AppMsg

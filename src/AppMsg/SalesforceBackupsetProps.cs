@@ -4,14 +4,9 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CommonMsg;
-using SANMsg;
 using AppMsg;
 using CvEntitiesMsg;
-using MCSCoreNSP;
 using System.Web;
-using XmlCvStub;
-using XmlMetaDataMsg;
-using CoreNSP;
 
 namespace AppMsg {
     /// <summary>

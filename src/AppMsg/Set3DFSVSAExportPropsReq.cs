@@ -2,9 +2,7 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlDNXMessage;
 using XmlManagedMsg;
-using ucCommon;
 
 namespace AppMsg
 {

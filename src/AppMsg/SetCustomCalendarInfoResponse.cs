@@ -4,10 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvDotNetCore.CfgProc;
-using CvDotNetCore.CharSettings;
-using CvDotNetCore.KreItem;
-using CvDotNetCore.Consts;
 using AppMsg;
 
 namespace AppMsg

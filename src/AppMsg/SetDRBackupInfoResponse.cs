@@ -5,7 +5,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using XmlManagedMsg;
 using System.Xml.Schema;
-using CvAppMessage;
 
 
 namespace AppMsg

@@ -4,7 +4,6 @@ namespace AppMsg
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using XmlManagedMsg.Helpers;
     
     
     /// <summary>

@@ -4,7 +4,6 @@ namespace AppMsg
     using System.Xml.Serialization;
     using XmlManagedMsg;
     using System.Collections.Generic;
-    using CvMsgExtras;
 
 
     ///<summary>

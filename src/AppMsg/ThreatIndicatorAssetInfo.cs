@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvCommonContainersMsg;
-using CvManagementEnumsMsg;
-using CvDataProtectionMsg;
-using AppSecurityOpsMsg;
 
 
 namespace AppMsg {

@@ -7,7 +7,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using ProcessingInfo;
 
 
 /// <summary>

@@ -13,10 +13,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization.Formatters;
 using System.IO.Compression;
 using CommonMsg;
-using CvMsg;
-using NotificationMsg;
-using SchedulerMsg;
-using Authentication;
 
 namespace AppMsg {
     // stub CS pentru Xsd.Stub2CS. Include xsd compilat cu xsd2code

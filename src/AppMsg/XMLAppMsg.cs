@@ -3,12 +3,7 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using MediaAgentMsg;
-using StreamManagerMsg;
 using CvEntitiesMsg;
-using MediaAgentMsg;
-using StreamManagerMsg;
-using BackoupSetPlanning;
 namespace AppMsg {
 	/// <summary>
 	/// A browse request for a distributed cluster, made of the cluster type, the subclient and the

@@ -4,8 +4,6 @@ namespace AppMsg {
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using System;
-    using CvCommonMsg;
-    using CvCommonStructMsg;
     using XmlManagedMsg;
     
     [System.SerializableAttribute()]

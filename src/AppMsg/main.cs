@@ -2,7 +2,6 @@ using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;
 
-using CV;
 using CvEntitiesMsg;
 namespace AppMsg
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Runtime.CompilerServices;
-using XmlUtilLib;
 using System.Xml;
 using System.Xml.Serialization;
 
