@@ -2,7 +2,6 @@ namespace AppMsg {
   using System;
   using System.Collections.Generic;
   using CvEntitiesMsg;
-  using XmlManagedMsg = Cv.Messaging.Protocol.Xml.Schema;
 
       /// <summary>
       /// Lists entities associated with something, with an expand level, optional filters, a count

@@ -1,7 +1,6 @@
 namespace AppMsg {
   using System;
   using System.Collections.Generic;
-  using XmlManagedMsg = Cv.Messaging.Protocol.Xml.Schema;
 
       /// <summary>
       /// Request for backup set properties, narrowed by a client filter, associations and list

@@ -1,7 +1,6 @@
 namespace AppMsg {
   using System;
   using System.Collections.Generic;
-  using XmlManagedMsg = Cv.Messaging.Protocol.Xml.Schema;
 
       /// <summary>
       /// Response to a backup set properties request: summary counts, per-backup-set details and

@@ -27,7 +27,7 @@ namespace AppMsg
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36317748)]
-    [ProtoMember(fdef: 13973590)]
+    [ProtoMember(13973590)]
     public CredentialRecordInfo credentialRecordInfo
     {
       get
@@ -63,7 +63,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlAttributeAttribute()]
     [DefaultValue(defaultValue = ListPropertyLevels.AllProperties)]
     [LocaleMsg(messageId = 36317749)]
-    [ProtoMember(fdef: 2828975)]
+    [ProtoMember(2828975)]
     public ListPropertyLevels propertyLevel
     {
       // Always returns a value, because an enum cannot be null. Use ispropertyLevelSet to tell an
@@ -94,7 +94,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlAttribute]
     [DefaultValue(defaultValue = false)]
-    [ProtoMember(fdef: 8710176)]
+    [ProtoMember(8710176)]
     public bool excludeExternalCreds
     {
       get
@@ -124,7 +124,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlAttribute]
     [DefaultValue(defaultValue = false)]
-    [ProtoMember(fdef: 6602866)]
+    [ProtoMember(6602866)]
     public bool includeHidden
     {
       get
@@ -154,7 +154,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlAttribute]
     [DefaultValue(defaultValue = false)]
-    [ProtoMember(fdef: 16426908)]
+    [ProtoMember(16426908)]
     public bool manageCredential
     {
       get
@@ -184,7 +184,7 @@ namespace AppMsg
         private bool notRotatedSinceDaysFieldSpecified;
 
     [System.Xml.Serialization.XmlAttribute]
-    [ProtoMember(fdef: 15895355)]
+    [ProtoMember(15895355)]
     public int notRotatedSinceDays
     {
       get
@@ -573,7 +573,7 @@ namespace AppMsg
 
               case AttributeEnum.ProtoMember:
               {
-                Attribute attr = new ProtoMember(fdef:13973590);
+                Attribute attr = new ProtoMember(13973590);
                 return attr; 
               }
               default:
@@ -614,7 +614,7 @@ namespace AppMsg
 
                 case AttributeEnum.ProtoMember:
                 {
-                  Attribute attr = new ProtoMember(fdef:2828975);
+                  Attribute attr = new ProtoMember(2828975);
                   return attr; 
                 }
                 default:
@@ -637,7 +637,7 @@ namespace AppMsg
 
                 case AttributeEnum.ProtoMember:
                 {
-                  Attribute attr = new ProtoMember(fdef:15895355);
+                  Attribute attr = new ProtoMember(15895355);
                   return attr; 
                 }
                 default:
@@ -672,7 +672,7 @@ namespace AppMsg
 
                 case AttributeEnum.ProtoMember:
                 {
-                  Attribute attr = new ProtoMember(fdef:8710176);
+                  Attribute attr = new ProtoMember(8710176);
                   return attr; 
                 }
                 default:
@@ -700,7 +700,7 @@ namespace AppMsg
 
                 case AttributeEnum.ProtoMember:
                 {
-                  Attribute attr = new ProtoMember(fdef:6602866);
+                  Attribute attr = new ProtoMember(6602866);
                   return attr; 
                 }
                 default:
@@ -733,7 +733,7 @@ namespace AppMsg
 
               case AttributeEnum.ProtoMember:
               {
-                Attribute attr = new ProtoMember(fdef:16426908);
+                Attribute attr = new ProtoMember(16426908);
                 return attr; 
               }
               default:

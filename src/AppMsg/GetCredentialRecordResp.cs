@@ -39,7 +39,7 @@ namespace AppMsg
     [System.Xml.Serialization.XmlElementAttribute("credentialRecordInfo", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [List("AppMsg.CredentialRecordInfo")]
     [LocaleMsg(messageId = 36317750)]
-    [ProtoMember(fdef: 13973590)]
+    [ProtoMember(13973590)]
     public System.Collections.Generic.List<CredentialRecordInfo> credentialRecordInfo
     {
       get
@@ -64,7 +64,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36317751)]
-    [ProtoMember(fdef: 12898824)]
+    [ProtoMember(12898824)]
     public GenericResp error
     {
       get
@@ -322,7 +322,7 @@ namespace AppMsg
 
               case AttributeEnum.ProtoMember:
               {
-                Attribute attr = new ProtoMember(fdef:13973590);
+                Attribute attr = new ProtoMember(13973590);
                 return attr; 
               }
               default:
@@ -355,7 +355,7 @@ namespace AppMsg
 
               case AttributeEnum.ProtoMember:
               {
-                Attribute attr = new ProtoMember(fdef:12898824);
+                Attribute attr = new ProtoMember(12898824);
                 return attr; 
               }
               default:

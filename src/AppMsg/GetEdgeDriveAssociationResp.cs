@@ -5,7 +5,6 @@
 
 namespace AppMsg
 {
-    using XmlMsg = XmlManagedMsg.XmlLib;
     using ProtoFieldNumber = XmlManagedMsg.ProtoMember;
     
     

@@ -45,7 +45,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311485L)]
-    [ProtoMember(fixedFieldId: 10717042L)]
+    [ProtoMember(10717042L)]
     public string drivingTableName
     {
       get => drivingTableNameField;
@@ -68,7 +68,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36316502L)]
-    [ProtoMember(fixedFieldId: 14096581L)]
+    [ProtoMember(14096581L)]
     public CommonMsg.UserPassword sqlCredential
     {
       get => sqlCredentialField;
@@ -91,7 +91,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311488L)]
-    [ProtoMember(fixedFieldId: 3761692L)]
+    [ProtoMember(3761692L)]
     public int addParentsOfChildMaxDepth
     {
       get => addParentsOfChildMaxDepthField;
@@ -114,7 +114,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311486L)]
-    [ProtoMember(fixedFieldId: 11805471L)]
+    [ProtoMember(11805471L)]
     public int addChildTablesMaxDepth
     {
       get => addChildTablesMaxDepthField;
@@ -137,7 +137,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311487L)]
-    [ProtoMember(fixedFieldId: 14289969L)]
+    [ProtoMember(14289969L)]
     public int addDrivingTableParentMaxDepth
     {
       get => addDrivingTableParentMaxDepthField;
@@ -156,7 +156,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36316501L)]
-    [ProtoMember(fixedFieldId: 13617380L)]
+    [ProtoMember(13617380L)]
     public string rspXMLFile
     {
       get => rspXMLFileField;
@@ -175,7 +175,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311484L)]
-    [ProtoMember(fixedFieldId: 4221900L)]
+    [ProtoMember(4221900L)]
     public string schemaName
     {
       get => schemaNameField;
@@ -194,7 +194,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36311483L)]
-    [ProtoMember(fixedFieldId: 10347491L)]
+    [ProtoMember(10347491L)]
     public CvEntitiesMsg.GenericEntity entity
     {
       get => entityField;
@@ -213,7 +213,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36316500L)]
-    [ProtoMember(fixedFieldId: 3198L)]
+    [ProtoMember(3198L)]
     public string db
     {
       get => dbField;
@@ -510,7 +510,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36316501L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 13617380L);
+                  return new ProtoMember(13617380L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -521,7 +521,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311484L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 4221900L);
+                  return new ProtoMember(4221900L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -536,7 +536,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36316502L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 14096581L);
+                  return new ProtoMember(14096581L);
                 case AttributeEnum.XmlElementAttribute:
                   return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
@@ -547,7 +547,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311486L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 11805471L);
+                  return new ProtoMember(11805471L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -558,7 +558,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311483L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 10347491L);
+                  return new ProtoMember(10347491L);
                 case AttributeEnum.XmlElementAttribute:
                   return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
@@ -573,7 +573,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311485L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 10717042L);
+                  return new ProtoMember(10717042L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -584,7 +584,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311488L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 3761692L);
+                  return new ProtoMember(3761692L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -599,7 +599,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36316500L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 3198L);
+                  return new ProtoMember(3198L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -614,7 +614,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311487L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 14289969L);
+                  return new ProtoMember(14289969L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }

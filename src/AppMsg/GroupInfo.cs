@@ -4,7 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-namespace AppMsg{using CorObjMsg;using EvMsg;using LogRecordListFiles;using MechEntities;using NewsEntityCollector;using NscEntities;using PackageMsg;using ProxyMachine;using SecurityMsg;using System;using XmlManagedMsg;using System.Xml.Serialization;using System.IO;using System.Text;using System.Collections.Generic;using CvEntitiesMsg;using System.Reflection;using System.Linq;
+namespace AppMsg{using SecurityMsg;using System;using XmlManagedMsg;using System.Xml.Serialization;using System.IO;using System.Text;using System.Collections.Generic;using CvEntitiesMsg;using System.Reflection;using System.Linq;
 #pragma warning disable 0108, 1591
 
     /// <summary>

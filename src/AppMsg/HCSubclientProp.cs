@@ -20,7 +20,7 @@ public class HCSubclientProp: ProcessingInfoBase
     [global::System.Xml.Serialization.XmlAttribute]
     [global::XmlManagedMsg.DefaultValue(defaultValue = HealthCareAppType.MEDITECH)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314118L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 5359113L)]
+    [global::XmlManagedMsg.ProtoMember(5359113L)]
     public HealthCareAppType systemType
     {
         // Reading never marks the field as set; only the setter does.
@@ -53,7 +53,7 @@ public class HCSubclientProp: ProcessingInfoBase
     [global::System.Xml.Serialization.XmlElement(ElementName = "meditechSystems", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.List("AppMsg.MeditechSystem")]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314119L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 3038321L)]
+    [global::XmlManagedMsg.ProtoMember(3038321L)]
     public global::System.Collections.Generic.List<MeditechSystem> meditechSystems
     {
         // May return null when nothing was assigned; getFieldValue handles that case.

@@ -1174,102 +1174,102 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 0:
                     if ((fieldId == 3562740)) {
-                        return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.@PrimitiveType.string_, 3562740, false, false);
+                        return new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.string_, 3562740, false, false);
                     }
                     if ((fieldId == 2202500)) {
-                        return new XmlManagedMsg.Fdef("level", XmlManagedMsg.@PrimitiveType.int_, 2202500, false, false);
+                        return new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.int_, 2202500, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 6340001)) {
-                        return new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.@PrimitiveType.class_, 6340001, false, false);
+                        return new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.PrimitiveType.class_, 6340001, false, false);
                     }
                     if ((fieldId == 7840101)) {
-                        return new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.@PrimitiveType.boolean_, 7840101, false, false);
+                        return new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.PrimitiveType.boolean_, 7840101, false, false);
                     }
                     if ((fieldId == 3636001)) {
-                        return new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.@PrimitiveType.string_, 3636001, false, false);
+                        return new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.PrimitiveType.string_, 3636001, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 1271892)) {
-                        return new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.@PrimitiveType.boolean_, 1271892, false, false);
+                        return new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.PrimitiveType.boolean_, 1271892, false, false);
                     }
                     if ((fieldId == 11158612)) {
-                        return new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.@PrimitiveType.boolean_, 11158612, false, false);
+                        return new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.PrimitiveType.boolean_, 11158612, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 2804303)) {
-                        return new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.@PrimitiveType.boolean_, 2804303, false, false);
+                        return new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.PrimitiveType.boolean_, 2804303, false, false);
                     }
                     if ((fieldId == 2808093)) {
-                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.@PrimitiveType.string_, 2808093, false, false);
+                        return new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.string_, 2808093, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 4298324)) {
-                        return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.@PrimitiveType.int_, 4298324, false, false);
+                        return new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.int_, 4298324, false, false);
                     }
                     if ((fieldId == 12210534)) {
-                        return new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.@PrimitiveType.boolean_, 12210534, false, false);
+                        return new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.PrimitiveType.boolean_, 12210534, false, false);
                     }
                     if ((fieldId == 13488114)) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.@PrimitiveType.ulong_, 13488114, false, false);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ulong_, 13488114, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 11607005)) {
-                        return new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.@PrimitiveType.class_, 11607005, false, false);
+                        return new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.PrimitiveType.class_, 11607005, false, false);
                     }
                     if ((fieldId == 469685)) {
-                        return new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.@PrimitiveType.string_, 469685, false, false);
+                        return new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.PrimitiveType.string_, 469685, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 11877886)) {
-                        return new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.@PrimitiveType.boolean_, 11877886, false, false);
+                        return new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.PrimitiveType.boolean_, 11877886, false, false);
                     }
                     if ((fieldId == 2941976)) {
                         // cloudBackupMethod is described as enum_ with the final flag true.
                         // credentialType, at 1116, is described the same way.
-                        return new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.@PrimitiveType.enum_, 2941976, false, true);
+                        return new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.PrimitiveType.enum_, 2941976, false, true);
                     }
                     if ((fieldId == 1354216)) {
-                        return new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.@PrimitiveType.class_, 1354216, false, false);
+                        return new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.PrimitiveType.class_, 1354216, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 8903497)) {
-                        return new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.@PrimitiveType.class_, 8903497, false, false);
+                        return new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.PrimitiveType.class_, 8903497, false, false);
                     }
                     if ((fieldId == 124977)) {
-                        return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.@PrimitiveType.enum_, 124977, false, true);
+                        return new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.enum_, 124977, false, true);
                     }
                     if ((fieldId == 1416937)) {
-                        return new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.@PrimitiveType.int_, 1416937, false, false);
+                        return new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.int_, 1416937, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 9877388)) {
-                        return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.@PrimitiveType.class_, 9877388, false, false);
+                        return new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.class_, 9877388, false, false);
                     }
                     if ((fieldId == 2414918)) {
-                        return new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.@PrimitiveType.long_, 2414918, false, false);
+                        return new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.PrimitiveType.long_, 2414918, false, false);
                     }
                     if ((fieldId == 15230668)) {
-                        return new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.@PrimitiveType.class_, 15230668, false, false);
+                        return new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.class_, 15230668, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 5780959)) {
-                        return new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.@PrimitiveType.class_, 5780959, false, false);
+                        return new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.PrimitiveType.class_, 5780959, false, false);
                     }
                     if ((fieldId == 15924729)) {
-                        return new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.@PrimitiveType.class_, 15924729, false, false);
+                        return new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.PrimitiveType.class_, 15924729, false, false);
                     }
                     if ((fieldId == 3900909)) {
-                        return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.@PrimitiveType.class_, 3900909, false, false);
+                        return new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.class_, 3900909, false, false);
                     }
                     break;
             }
@@ -1287,32 +1287,32 @@ namespace AppMsg {
             // The list returned by the base class is changed in place. If the base class ever
             // handed back a shared list, repeated calls would keep appending entries to it.
             owner = base.getAllFields();
-            owner.Add(new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.@PrimitiveType.string_, 3562740, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.@PrimitiveType.boolean_, 1271892, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.@PrimitiveType.boolean_, 11877886, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.@PrimitiveType.boolean_, 7840101, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.@PrimitiveType.int_, 4298324, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.@PrimitiveType.string_, 3636001, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.@PrimitiveType.boolean_, 12210534, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.@PrimitiveType.long_, 2414918, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.@PrimitiveType.boolean_, 2804303, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.@PrimitiveType.int_, 2202500, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.@PrimitiveType.enum_, 124977, false, true));
-            owner.Add(new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.@PrimitiveType.string_, 469685, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.@PrimitiveType.enum_, 2941976, false, true));
-            owner.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.@PrimitiveType.string_, 2808093, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.@PrimitiveType.int_, 1416937, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.@PrimitiveType.boolean_, 11158612, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.@PrimitiveType.ulong_, 13488114, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.@PrimitiveType.class_, 6340001, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.@PrimitiveType.class_, 5780959, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.@PrimitiveType.class_, 15924729, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.@PrimitiveType.class_, 8903497, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.@PrimitiveType.class_, 3900909, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.@PrimitiveType.class_, 9877388, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.@PrimitiveType.class_, 15230668, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.@PrimitiveType.class_, 11607005, false, false));
-            owner.Add(new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.@PrimitiveType.class_, 1354216, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("notReadyReason", XmlManagedMsg.PrimitiveType.string_, 3562740, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("isOnDemand", XmlManagedMsg.PrimitiveType.boolean_, 1271892, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("overrideHigherSettings", XmlManagedMsg.PrimitiveType.boolean_, 11877886, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("protectingSPDBs", XmlManagedMsg.PrimitiveType.boolean_, 7840101, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("noDBs", XmlManagedMsg.PrimitiveType.int_, 4298324, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("customPorts", XmlManagedMsg.PrimitiveType.string_, 3636001, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("overwriteAwsHigherLevelSettings", XmlManagedMsg.PrimitiveType.boolean_, 12210534, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("vDITimeOut", XmlManagedMsg.PrimitiveType.long_, 2414918, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("useVss", XmlManagedMsg.PrimitiveType.boolean_, 2804303, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("level", XmlManagedMsg.PrimitiveType.int_, 2202500, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("credentialType", XmlManagedMsg.PrimitiveType.enum_, 124977, false, true));
+            owner.Add(new XmlManagedMsg.Fdef("ifiEnabled", XmlManagedMsg.PrimitiveType.string_, 469685, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("cloudBackupMethod", XmlManagedMsg.PrimitiveType.enum_, 2941976, false, true));
+            owner.Add(new XmlManagedMsg.Fdef("serverType", XmlManagedMsg.PrimitiveType.string_, 2808093, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("noSysDBs", XmlManagedMsg.PrimitiveType.int_, 1416937, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("enableSQLTransLogStaging", XmlManagedMsg.PrimitiveType.boolean_, 11158612, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.ulong_, 13488114, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("sqlProperties", XmlManagedMsg.PrimitiveType.class_, 6340001, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("awsSqlInfo", XmlManagedMsg.PrimitiveType.class_, 5780959, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("agProperties", XmlManagedMsg.PrimitiveType.class_, 15924729, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("MSSQLStorageDevice", XmlManagedMsg.PrimitiveType.class_, 8903497, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("MSSQLCredentialinfo", XmlManagedMsg.PrimitiveType.class_, 3900909, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("proxies", XmlManagedMsg.PrimitiveType.class_, 9877388, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("overrideHigherLevelSettings", XmlManagedMsg.PrimitiveType.class_, 15230668, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("azureInfo", XmlManagedMsg.PrimitiveType.class_, 11607005, false, false));
+            owner.Add(new XmlManagedMsg.Fdef("gcpSqlInfo", XmlManagedMsg.PrimitiveType.class_, 1354216, false, false));
             return owner;
         }
 

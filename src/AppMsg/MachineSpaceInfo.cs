@@ -14,15 +14,6 @@ using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;
 using XmlIncludeAttribute = System.Xml.Serialization.XmlIncludeAttribute;
 using EnumeratorCancellationAttribute = System.Runtime.CompilerServices.EnumeratorCancellationAttribute;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
-using LargeInt = XmlManagedMsg.LargeInt;
-using List = XmlManagedMsg.List;
-using Map = XmlManagedMsg.Map;
-using DateTime = XmlManagedMsg.DateTime;
-using crossTypeMsgOutCheckException = XmlManagedMsg.crossTypeMsgOutCheckException;
-using ReadWriteInFileSetting = XmlManagedMsg.ReadWriteInFileSetting;
-using LogSetting = XmlManagedMsg.LogSetting;
-using Param = XmlManagedMsg.Param;
-using Ternary = XmlManagedMsg.Ternary;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 
 namespace AppMsg;

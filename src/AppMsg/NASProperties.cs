@@ -11,8 +11,8 @@ namespace AppMsg
 /// null or NONE) can be told from one set explicitly.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.@ProtoContract()]
-[XmlManagedMsg.@ProtoClass(516707923)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(516707923)]
 [System.Xml.Serialization.XmlRootAttribute("App_NASProperties", Namespace="", IsNullable=false)]
 public class NASProperties : ProcessingInfoBase
 {
@@ -60,8 +60,8 @@ public class NASProperties : ProcessingInfoBase
    /// its last argument.
    /// </summary>
    [System.Xml.Serialization.XmlAttributeAttribute()]
-         [XmlManagedMsg.@DefaultValue(defaultValue = AppMsg.VendorType.NONE)]
-   [XmlManagedMsg.@ProtoMember(6472866)]
+         [XmlManagedMsg.DefaultValue(defaultValue = AppMsg.VendorType.NONE)]
+   [XmlManagedMsg.ProtoMember(6472866)]
    public VendorType vendorType {
       get {
          return this.vendorTypeField;
@@ -86,8 +86,8 @@ public class NASProperties : ProcessingInfoBase
    /// an attribute.
    /// </summary>
    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308346)]
-   [XmlManagedMsg.@ProtoMember(11531501)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308346)]
+   [XmlManagedMsg.ProtoMember(11531501)]
    public CommonMsg.UserPassword nasAccount {
       get {
          return this.nasAccountField;
@@ -105,8 +105,8 @@ public class NASProperties : ProcessingInfoBase
       }
    }
    [System.Xml.Serialization.XmlAttributeAttribute()]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308349)]
-   [XmlManagedMsg.@ProtoMember(2008392)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308349)]
+   [XmlManagedMsg.ProtoMember(2008392)]
    public string vendor {
       get {
          return this.vendorField;
@@ -128,7 +128,7 @@ public class NASProperties : ProcessingInfoBase
    /// null for that attribute on these two fields.
    /// </summary>
    [System.Xml.Serialization.XmlAttributeAttribute()]
-   [XmlManagedMsg.@ProtoMember(15415250)]
+   [XmlManagedMsg.ProtoMember(15415250)]
    public int credentialId {
       get {
          return this.credentialIdField;
@@ -146,8 +146,8 @@ public class NASProperties : ProcessingInfoBase
       }
    }
    [System.Xml.Serialization.XmlAttributeAttribute()]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308347)]
-   [XmlManagedMsg.@ProtoMember(1367784)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308347)]
+   [XmlManagedMsg.ProtoMember(1367784)]
    public ulong listenPort {
       get {
          return this.listenPortField;
@@ -165,7 +165,7 @@ public class NASProperties : ProcessingInfoBase
       }
    }
    [System.Xml.Serialization.XmlAttributeAttribute()]
-   [XmlManagedMsg.@ProtoMember(16700290)]
+   [XmlManagedMsg.ProtoMember(16700290)]
    public string credentialName {
       get {
          return this.credentialNameField;
@@ -183,8 +183,8 @@ public class NASProperties : ProcessingInfoBase
       }
    }
    [System.Xml.Serialization.XmlAttributeAttribute()]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308348)]
-   [XmlManagedMsg.@ProtoMember(15297206)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308348)]
+   [XmlManagedMsg.ProtoMember(15297206)]
    public string firmwareRevision {
       get {
          return this.firmwareRevisionField;

@@ -11,8 +11,8 @@ namespace AppMsg
 /// default or to null.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.@ProtoContract()]
-[XmlManagedMsg.@ProtoClass(518080112)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(518080112)]
 [System.Xml.Serialization.XmlRootAttribute("App_NDSProperties", Namespace="", IsNullable=false)]
 public class NDSProperties : ProcessingInfoBase
 {
@@ -32,8 +32,8 @@ public class NDSProperties : ProcessingInfoBase
    /// Serialized as a child element, unlike ndsTreeName, which is written as an attribute.
    /// </summary>
    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308343)]
-   [XmlManagedMsg.@ProtoMember(8208880)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308343)]
+   [XmlManagedMsg.ProtoMember(8208880)]
    public CommonMsg.UserPassword ndsAccount {
       get {
          return this.ndsAccountField;
@@ -55,8 +55,8 @@ public class NDSProperties : ProcessingInfoBase
       }
    }
    [System.Xml.Serialization.XmlAttributeAttribute()]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308344)]
-   [XmlManagedMsg.@ProtoMember(2728934)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308344)]
+   [XmlManagedMsg.ProtoMember(2728934)]
    public string ndsTreeName {
       get {
          return this.ndsTreeNameField;

@@ -2,9 +2,7 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CVTDFSSquashTypeXML = ProxyMsg.CVTDFSSquashTypeXML;
-using HybridFileStorageProtocols = ProxyMsg.HybridFileStorageProtocols;
-using AccessType = ProxyMsg.AccessType;
+using AccessType = ApiMsg.AccessType;
 
 namespace AppMsg
 {
@@ -753,7 +751,7 @@ namespace AppMsg
                         // path.
                         if (protocols == null)
                         {
-                            fieldValue = new global::ProxyMsg.HybridFileStorageProtocols();
+                            fieldValue = new global::AppMsg.HybridFileStorageProtocols();
                             return false;
                         }
 
@@ -1033,7 +1031,7 @@ namespace AppMsg
                 case 3:
                     if (fieldId == 4670683)
                     {
-                        protocols = (global::ProxyMsg.HybridFileStorageProtocols) fieldValue;
+                        protocols = (global::AppMsg.HybridFileStorageProtocols) fieldValue;
                         return;
                     }
                     if (fieldId == 8264653)

@@ -19,7 +19,7 @@ public class NFSSubclientProp: ProcessingInfoBase
     /// </summary>
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314123L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 2469521L)]
+    [global::XmlManagedMsg.ProtoMember(2469521L)]
     public NFSServerInfo serverInfo
     {
         get { return this.serverInfoField; }

@@ -10,8 +10,8 @@ namespace AppMsg
 /// flag records whether the account was ever assigned.
 /// </summary>
 [System.SerializableAttribute()]
-[XmlManagedMsg.@ProtoContract()]
-[XmlManagedMsg.@ProtoClass(510283241)]
+[XmlManagedMsg.ProtoContract()]
+[XmlManagedMsg.ProtoClass(510283241)]
 [System.Xml.Serialization.XmlRootAttribute("App_NetwareFSProps", Namespace="", IsNullable=false)]
 public class NetwareFSProps : ProcessingInfoBase
 {
@@ -24,8 +24,8 @@ public class NetwareFSProps : ProcessingInfoBase
 
    private bool netwareAccountFieldSpecified;
    [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-      [XmlManagedMsg.@LocaleMsg(messageId = 36308345)]
-   [XmlManagedMsg.@ProtoMember(16538419)]
+      [XmlManagedMsg.LocaleMsg(messageId = 36308345)]
+   [XmlManagedMsg.ProtoMember(16538419)]
    public CommonMsg.UserPassword netwareAccount {
       get {
          return this.netwareAccountField;

@@ -5,18 +5,7 @@ using XmlManagedMsg;
 namespace AppMsg
 {
 	using CommonMsg = global::CommonMsg;  
-	using CreateDiscoveryResult = global::DiscoveryResultMsg.CreateDiscoveryResult;  
-	using CreatedDiscoveryReply = global::DiscoveryResultMsg.CreatedDiscoveryReply;  
-	using Disposition = global::CommonMsg.Disposition;  
-	using DispositionGroup = global::CommonMsg.DispositionGroup;  
 	using EntityType = global::CvEntitiesMsg.EntityType;  
-	using FlowControlWrapper = global::CommonMsg.FlowControlWrapper;  
-	using GetRawDataFileInfo = global::CommonMsg.GetRawDataFileInfo;  
-	using InsertDiscoveryResult = global::DiscoveryResultMsg.InsertDiscoveryResult;  
-	using InsertedDiscoveryReply = global::DiscoveryResultMsg.InsertedDiscoveryReply;  
-	using MultiplexingId = global::CommonMsg.MultiplexingId;  
-	using ProcessingId = global::CommonMsg.ProcessingId;  
-	using ProcessingInfo = global::CommonMsg.ProcessingInfo;  
 
 
 

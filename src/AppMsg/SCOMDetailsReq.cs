@@ -27,7 +27,7 @@ namespace AppMsg
     bool setupDetailsFieldSpecified;
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311493L)]
-    [ProtoMember(fixedFieldId: 1758567L)]
+    [ProtoMember(1758567L)]
     public CommonMsg.OperationType operation
     {
       get => operationField;
@@ -50,7 +50,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311494L)]
-    [ProtoMember(fixedFieldId: 13897579L)]
+    [ProtoMember(13897579L)]
     public int overWrite
     {
       get => overWriteField;
@@ -69,7 +69,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36311495L)]
-    [ProtoMember(fixedFieldId: 2816261L)]
+    [ProtoMember(2816261L)]
     public SCOMSetupDetails setupDetails
     {
       get => setupDetailsField;
@@ -241,7 +241,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311495L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 2816261L);
+                  return new ProtoMember(2816261L);
                 case AttributeEnum.XmlElementAttribute:
                   return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
@@ -256,7 +256,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311493L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 1758567L);
+                  return new ProtoMember(1758567L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -271,7 +271,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311494L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 13897579L);
+                  return new ProtoMember(13897579L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }

@@ -162,7 +162,7 @@ namespace AppMsg {
     /// element.
     /// </summary>
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName="apiEndpoints")]
-    [List( TypeName="String")]
+    [List("String")]
     [ProtoMember( 784516)]
     public  List<string> apiEndpoints {
       get { return this.apiEndpointsField; }
@@ -274,7 +274,7 @@ namespace AppMsg {
     /// separate field, isIPAllowListEnabled.
     /// </summary>
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified, ElementName="allowedIPs")]
-    [List( TypeName="String")]
+    [List("String")]
     [ProtoMember( 5495172)]
     public  List<string> allowedIPs {
       get { return this.allowedIPsField; }

@@ -5,7 +5,6 @@ namespace AppMsg
     using System.Xml.Serialization;
     using Cdef = XmlManagedMsg.Cdef;
     using Fdef = XmlManagedMsg.Fdef;
-    using FdefData = XmlManagedMsg.FdefData;
     using PrimitiveType = XmlManagedMsg.PrimitiveType;
     using ProtoMember = XmlManagedMsg.ProtoMember;
     using ProtoContract = XmlManagedMsg.ProtoContract;

@@ -188,6 +188,10 @@ public class ProtoMember : Attribute
 	public ProtoMember(ulong id) : this((long)id)
 	{
 	}
+	public ProtoMember(long id, bool isRequired) : this(id)
+	{
+		IsRequired = isRequired;
+	}
 }
 
 //--------------------------------
