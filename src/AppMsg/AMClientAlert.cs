@@ -6,21 +6,7 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 
 using CommonMsg;
-using CvDDBItemMsg;
-using CvDDBMsg;
-using CvDDModMsg;
 using CvEntitiesMsg;
-using CvEntitiesUtilMsg;
-using CvJPRMsg;
-using CvNASMsg;
-using CvQueryCfgMsg;
-using CvStorageStatsMsg;
-using FunServicesMsg;
-using RWInfraCfgMsg;
-using RWInfraMsg;
-using RWMetrics;
-using RWMsgMsg;
-using RWNTMsg;
 
 namespace AppMsg
 {

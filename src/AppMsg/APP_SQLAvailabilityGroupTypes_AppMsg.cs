@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System;
 using System.Xml.Schema;
-using Google.Protobuf;
-using Google.Protobuf.Collections;
-using Google.Protobuf.Reflection;
 namespace AppMsg{
 /// <summary>Request structure to get the Availability groups of SQL instance</summary>
 [System.Xml.Serialization.XmlRootAttribute("App_GetAvailabilityGroupsReq", Namespace="", IsNullable=false)]

@@ -4,7 +4,6 @@ using XmlManagedMsg;
 using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
-using MgmtMsg;
 
 namespace AppMsg
 {

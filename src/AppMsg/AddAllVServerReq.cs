@@ -3,7 +3,6 @@ namespace AppMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = XmlManagedMsgCoreStub.XmlManagedMsg;
 
 /// <summary>
 /// Request to add every virtual server in vServerList for the given client. It has the same two

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using CvEntitiesMsg;
-using FilterValueMsg;
 using CvDotNetCoreStub;
 using System.Diagnostics.Tracing;
 using XmlManagedMsg;

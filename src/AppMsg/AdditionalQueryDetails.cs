@@ -1,5 +1,4 @@
 using System;
-using CvEnumsMsg;
 using CvEntitiesMsg;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

@@ -5,8 +5,6 @@ using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using IDataAgent;
-using IDataAgent.Controls;
 
 namespace AppMsg
 {

@@ -5,7 +5,6 @@ namespace AppMsg
     using System.Collections.Generic;
     using System.Xml.Schema;
     using CvEntitiesMsg;
-    using CvListStruct;
     using XmlManagedMsg;
     
     

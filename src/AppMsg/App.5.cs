@@ -1,10 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using CvCoreMsg;
-using CvAuthMsg;
 using CvEntitiesMsg;
-using CvJobsMsg;
 
 namespace AppMsg {
 	/// <summary>

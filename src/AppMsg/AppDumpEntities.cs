@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvSdkModel;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

@@ -6,7 +6,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using MessageSuperType = XmlManagedMsg.ProtoBaseMessage;
 
 namespace AppMsg
 {

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using WadlConnector;
 namespace AppMsg{
 /// <summary>
 /// A summary of a cloud-CRM restore, holding one entry per object restored. The objects list is

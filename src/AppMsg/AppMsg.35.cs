@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using ProcessingLibrary;
-using XmlPChandler;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsg.helper;
-using XmlMess;
 namespace AppMsg {
 [Serializable()]
 [ProtoContract()]

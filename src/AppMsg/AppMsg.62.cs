@@ -4,8 +4,6 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlInfraMsg;
-using XmlMsgCore.Exceptions;
 
 namespace AppMsg
 {

@@ -1,6 +1,3 @@
-using CvGSStub;
-using CVInterfaceWrapperV2.AppWrapper.AppMsg;
-using CVInterfaceWrapperV2.AppWrapper.FTCoreMsg;
 using System;
 using System.Collections.Generic;
 

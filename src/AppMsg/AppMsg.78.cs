@@ -11,12 +11,6 @@
   using XmlManagedMsg;
   using CvEntitiesMsg;
 
-  using CommXMLMsg;
-  using CommMsg;
-  using ConfigWizardMsg;
-  using IMAPCommonMsg;
-  using Compatibility;
-  using CommIAPMsg;   
 
   namespace AppMsg {
 

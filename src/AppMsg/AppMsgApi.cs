@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using ProcessingEngineMsg;
 using CvEntitiesMsg;
 using VirtualServerMsg;
 namespace AppMsg {

@@ -15,8 +15,6 @@ using global::System.Threading.Tasks;
 using Microsoft.Win32;
 
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
-using XmlManagedMsg.Helper.Xsd;
 
 using global::System.Xml.Serialization;
 using global::System.Xml.Schema;

@@ -1,12 +1,7 @@
 namespace AppMsg;
 
-using AppMsg.Interfaces;
-using AppMsg.OPCModel;
-using AppMsg.Parts;
-using AppMsg.Styles;
 using System;
 using System.Collections.Generic;
-using Templates;
 using XmlManagedMsg;
 
 /// <summary>

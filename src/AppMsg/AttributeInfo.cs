@@ -1,7 +1,6 @@
 namespace AppMsg {
 	using System;
 	using System.Xml.Serialization;
-	using CvXdr;
 	using XmlManagedMsg;
 	
 	/// <summary>

@@ -2,16 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CommServer;
-using CvMedAgent;
-using CvMedCommon;
-using DataEngine;
-using IndexSvrMsg;
-using JobPortMsg;
-using JobMsg;
-using RSM;
-using MediaMsg;
-using SSLSvrMsg;
 
 namespace AppMsg
 {

@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CV.ConfigurationMsg;
-using CV.SecurityMsg;
 using CommonMsg;
 
 namespace AppMsg {

@@ -6,13 +6,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvWebMsg;
-using CCSessionMsg;
-using AdminMsg;
-using ArchiveMsg;
-using AuthCodeMsg;
-using BackupMsg;
-using BlockLvlMsg;
 
 namespace AppMsg
 {

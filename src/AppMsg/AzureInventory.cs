@@ -2,7 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvMsg;
 namespace AppMsg {
 /// <summary>
 /// Names of cloud resource groups and locations, each kept as a flat list of strings.

@@ -1,16 +1,7 @@
 using System;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvfsEntitiesMsg;
-using DmMsg;
-using DmMsgCvCsInterface;
-using DmMsg_Customer;
-using HyperVisorMsg;
 using IdaMsg;
-using RFrmWrk;
-using SlmMsg;
-using StubInfraMsg;
-using VaultMsg;
 
 using System.Collections.Generic;
 

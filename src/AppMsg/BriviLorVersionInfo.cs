@@ -4,7 +4,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CoapiSharedTypes;
 namespace AppMsg {
 ///<summary>
 ///BriviLor Version information

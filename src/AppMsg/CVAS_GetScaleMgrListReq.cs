@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlDataObjects;
 
 namespace AppMsg
 {

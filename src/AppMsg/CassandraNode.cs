@@ -6,14 +6,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using CommonMsg;
 using System.Numerics;
-using EnumValidation;
-using RangeValidation;
-using LengthValidation;
-using PatternValidation;
-using TotalDigitsValidation;
-using FractionDigitsValidation;
-using MaxLengthValidation;
-using MinLengthValidation;
 using CvEntitiesMsg;
 
 

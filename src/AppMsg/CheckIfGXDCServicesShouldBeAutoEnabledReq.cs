@@ -5,7 +5,6 @@ namespace AppMsg
     using System.Xml.Serialization;
     using System.Xml;
     using XmlManagedMsg;
-    using SdUtils;
     
     
     /// <remarks/>

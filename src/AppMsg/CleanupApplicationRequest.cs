@@ -4,9 +4,6 @@ namespace AppMsg {
   using System.Linq;
   using System.Collections.Generic;
   using XmlManagedMsg;
-  using XmlManagedMsg.Extend;
-  using XmlManagedMsg.Helpers;
-  using MXmlManagedMsgSerializer;
   using CommonMsg;
   using CvEntitiesMsg;
   /// <summary>

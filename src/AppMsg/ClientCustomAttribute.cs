@@ -1,5 +1,4 @@
 using CvEntitiesMsg;
-using CvEnumMsg;
 using XmlManagedMsg;
 
 namespace AppMsg

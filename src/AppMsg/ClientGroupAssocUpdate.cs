@@ -6,7 +6,6 @@ namespace AppMsg
 	using System.Xml.Schema;
 	using System.Collections.Generic;
 	using XmlManagedMsg;
-	using IMessages;
 
 
 

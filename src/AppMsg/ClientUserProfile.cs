@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using CvEntitiesMsg;
-using CvDataConversionMsg;
 using XmlManagedMsg;
 
 

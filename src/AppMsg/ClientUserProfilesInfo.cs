@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using CvDotNetCore.Messaging.XmlManagedMessaging;
 using XmlManagedMsg;
 using System.Collections.Generic;
 using AppMsg;

@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System;
 using System.Xml.Serialization;
-using CvDotNetCore.XmlMsg;
 using XmlManagedMsg;
 
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using Base = XmlManagedMsg;
-using CjInfraEnum;
 using System.Xml.Serialization;
 using System.Xml;
 namespace AppMsg {

@@ -2,7 +2,6 @@ namespace AppMsg;
 
 using XmlManagedMsg;
 using CvDotNetCoreStub;
-using CvDotNetCoreStub.util;
 using System;
 using System.Collections.Generic;
 

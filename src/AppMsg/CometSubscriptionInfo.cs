@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using XmlManagedMsg.Reflection;
 using XmlManagedMsg;
 
 #pragma warning disable 1591 // Ignore "Missing XML Comment" warning

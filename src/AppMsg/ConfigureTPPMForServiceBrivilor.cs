@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using AppMsg;
 using CommonMsg;
 using CvEntitiesMsg;
-using CvInfrastructureMsg;
 using XmlManagedMsg;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 namespace AppMsg

@@ -5,7 +5,6 @@ namespace AppMsg
     using System.Xml.Serialization;
     using System.Xml;
     using XmlManagedMsg;
-    using ManagedProxy;
     using Microsoft.Win32;
     using Object = System.Object;
     

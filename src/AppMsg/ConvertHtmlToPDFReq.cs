@@ -1,8 +1,6 @@
 namespace AppMsg {
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CvDotNetCoreStub.Clt;
-    using CvDotNetCoreStub.Srv;
     
 
     

@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Linq.Expressions;
 using XmlManagedMsg;
-using CvDotNetCore;
-using CvNetMsg;
 namespace AppMsg
 {
     /// <summary>

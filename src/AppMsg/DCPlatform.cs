@@ -5,7 +5,6 @@ using System.Xml.Serialization;
 using System.Xml;
 using System.Web;
 using Microsoft.Win32;
-using CvDotNetCore;
 
 namespace AppMsg
 {

@@ -1,6 +1,5 @@
 using System;
 using XmlManagedMsg;
-using MessageId;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;

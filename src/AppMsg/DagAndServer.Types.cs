@@ -1,6 +1,5 @@
 namespace AppMsg {
 	using XmlManagedMsg;
-	using CfgMsg;
 	
     
     // 

@@ -8,7 +8,6 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using ProcessingInfo;
 
 
 /// <summary>

@@ -3,7 +3,6 @@ namespace AppMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = XmlManagedMsgCoreStub.XmlManagedMsg;
 using CvEntitiesMsg = XmlCvEntitiesMsg.CvEntitiesMsg;
 
 /// <summary>

@@ -3,7 +3,6 @@ namespace AppMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlManagedMsg = XmlManagedMsgCoreStub.XmlManagedMsg;
 
 /// <summary>
 /// Response to the detection request. It carries the client, the virtual servers that were found,

@@ -3,11 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvCoreMsg;
-using CvClassMgtMsg;
-using CvStoragePoolMsg;
-using CvJobsMsg;
-using CvEnumsMsg;
 
 namespace AppMsg
 {

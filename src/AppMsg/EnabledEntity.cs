@@ -3,37 +3,9 @@ using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
 using System.Runtime.CompilerServices;
-using CdmDbStubLayer;
-using CdrProvider;
-using CvCommonMsg;
-using EmcommonMsg;
-using EmoidMsg;
-using emcommonMsg;
-using EmsubscrideMsg;
-using Ems.Subscribers.Common.SS7Msgs;
-using EmccdiagnosticsMsg;
-using EmccsummaryMsg;
-using EmcomplianceMsg;
 using CvEntitiesMsg;
-using EmccaccessnetworkMsg;
-using EmccbnhMsg;
-using EmsSessionMsg;
-using ITEmsV5Interface;
-using CvEntities.Entities.Elements;
 using System.Xml.Serialization;
-using CdrConvergent;
-using EmCommon.CdmDbIdx;
-using Primus.Telecom.Ds;
-using Primus.Telecom.Cdm.Db.Common.Cache;
-using Common.Bplus;
-using C3P0Adapter;
-using EmccserviceanalyzerMsg;
-using Telecom.Ds.Protocol.BAggregate;
-using SM.CommonMsg;
-using Microsoft.Win32; using ProtoCompat;
-using Primus.Cartridge.Common.Constants;
-using EmcbkpprovisionMsg;
-using EMS.Utility.Interface;
+using Microsoft.Win32;
 
 namespace AppMsg {
     /// <summary>

@@ -1,14 +1,9 @@
-using CvDefinesMsg;
 using CvEntitiesMsg;
 using System;
 using System.Xml.Serialization;
-using OptOps;
 using CommonMsg;
-using CvMessageMsg;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CvMessageMsg_v0;
-using InfraIdlClassMsg;
 namespace AppMsg
 {
     /// <summary>

@@ -7,7 +7,6 @@ using System.Xml.Schema;
 using System.Web;
 using CvDotNetCoreStub;
 using XmlManagedMsg;
-using XmlMessageRT;
 namespace AppMsg { 
 /// <summary>
 /// Settings message for the file-archiving migration job. Every field is optional: each value has a

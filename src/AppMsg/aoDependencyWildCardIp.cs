@@ -3,11 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvConfigMsg;
-using CvCommonMsg;
 using CvEntitiesMsg;
-using DeviceCommandMsg;
-using SysInfoMsg;
 
 namespace AppMsg
 {
