@@ -1,5 +1,6 @@
 using AppMsg;
 using XmlManagedMsg;
+using System.Xml.Serialization;
 
 
 namespace AppMsg {

@@ -1,5 +1,6 @@
 using System;
 using XmlManagedMsg;
+using System.Xml.Serialization;
 
 namespace AppMsg {
   [IsvManaged(IsvManagedType.CRM)]

@@ -128,4 +128,12 @@ namespace XmlManagedMsg
     }
 
     public class EnumContractAttribute : Attribute { }
+
+    public enum IsvManagedType { CV, CRM, DBDM, Pro }
+
+    public class IsvManagedAttribute : Attribute
+    {
+        public IsvManagedType type { get; set; }
+        public IsvManagedAttribute(IsvManagedType type) { this.type = type; }
+    }
 }
