@@ -4,7 +4,7 @@ namespace AppMsg;
 /// </summary>
 [System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
-[global::XmlManagedMsg.ProtoClass(classNumber: 503957064L)]
+[global::XmlManagedMsg.ProtoClass(503957064L)]
 [global::System.Xml.Serialization.XmlRoot(ElementName = "App_AnalyticsSubclientProp", Namespace = "", IsNullable = false)]
 public class AnalyticsSubclientProp: ProcessingInfoBase
 {
@@ -27,7 +27,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
     [global::XmlManagedMsg.Text(text = "Enable Analytics")]
     [global::System.Xml.Serialization.XmlAttribute]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314120L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 8526147L)]
+    [global::XmlManagedMsg.ProtoMember(8526147L)]
     public bool enableAnalytics
     {
         get { return this.enableAnalyticsField; }
@@ -56,7 +56,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
     [global::XmlManagedMsg.Text(text = "Number of Streams")]
     [global::System.Xml.Serialization.XmlAttribute]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314122L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 214582L)]
+    [global::XmlManagedMsg.ProtoMember(214582L)]
     public int numOfStreams
     {
         get { return this.numOfStreamsField; }
@@ -83,7 +83,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
     [global::XmlManagedMsg.Text(text = "Monitoring Policy")]
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314121L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 15523738L)]
+    [global::XmlManagedMsg.ProtoMember(15523738L)]
     public CvEntitiesMsg.MonitoringPolicyEntity monitoringPolicy
     {
         get { return this.monitoringPolicyField; }
@@ -309,7 +309,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 214582L );
+                    return new global::XmlManagedMsg.ProtoMember( 214582L );
                 }
                 return null;
             }
@@ -332,7 +332,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 8526147L );
+                    return new global::XmlManagedMsg.ProtoMember( 8526147L );
                 }
                 return null;
             }
@@ -357,7 +357,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 15523738L );
+                    return new global::XmlManagedMsg.ProtoMember( 15523738L );
                 }
                 return null;
             }
@@ -385,7 +385,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
         }
         if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoClass )
         {
-            return new global::XmlManagedMsg.ProtoClass( classNumber: 503957064L );
+            return new global::XmlManagedMsg.ProtoClass( 503957064L );
         }
         return null;
     }

@@ -13,7 +13,7 @@ namespace AppMsg
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_UploadReqMeataData", Namespace="", IsNullable=false)]
     [ProtoContract]
-    [ProtoClass( classId : 507788419 )]
+    [ProtoClass( 507788419 )]
     public class UploadReqMeataData : ProcessingInfoBase
     {
         /// <summary>
@@ -392,7 +392,7 @@ namespace AppMsg
                 case AttributeEnum.ProtoContract :
                     return new ProtoContract () ;
                 case AttributeEnum.ProtoClass :
-                    return new ProtoClass (classId : 507788419 );
+                    return new ProtoClass (507788419 );
                 case AttributeEnum.SerializableAttribute :
                     return new System.SerializableAttribute () ;
                 case AttributeEnum.XmlRootAttribute :
@@ -411,7 +411,7 @@ namespace AppMsg
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_StartUploadResp", Namespace="", IsNullable=false)]
     [ProtoContract]
-    [ProtoClass( classId : 509131603 )]
+    [ProtoClass( 509131603 )]
     public class StartUploadResp : ProcessingInfoBase
     {
         /// <summary>
@@ -830,7 +830,7 @@ namespace AppMsg
                 case AttributeEnum.ProtoContract :
                     return new ProtoContract () ;
                 case AttributeEnum.ProtoClass :
-                    return new ProtoClass (classId : 509131603 );
+                    return new ProtoClass (509131603 );
                 case AttributeEnum.SerializableAttribute :
                     return new System.SerializableAttribute () ;
                 case AttributeEnum.XmlRootAttribute :
@@ -847,7 +847,7 @@ namespace AppMsg
     [SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("App_VersionDetails", Namespace="", IsNullable=false)]
     [ProtoContract]
-    [ProtoClass( classId : 514430570 )]
+    [ProtoClass( 514430570 )]
     public class VersionDetails : ProcessingInfoBase
     {
         /// <summary>
@@ -1162,7 +1162,7 @@ namespace AppMsg
                 case AttributeEnum.ProtoContract :
                     return new ProtoContract () ;
                 case AttributeEnum.ProtoClass :
-                    return new ProtoClass (classId : 514430570 );
+                    return new ProtoClass (514430570 );
                 case AttributeEnum.SerializableAttribute :
                     return new System.SerializableAttribute () ;
                 case AttributeEnum.XmlRootAttribute :

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Registered under id 510108113; this must match getClassDef and getClassAttribute.
 /// </summary>
-[ProtoClass(smid: 510108113)]
+[ProtoClass(510108113)]
 [ProtoContract()]
 [Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_AzureStorageCredentialInfo" , Namespace="", IsNullable=false)]
@@ -24,7 +24,7 @@ public  class AzureStorageCredentialInfo : ProcessingInfoBase
    /// </summary>
    [LocaleMsg(messageId = 36317725)]
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 3772362)]
+	[ProtoMember(3772362)]
 	public CvEntitiesMsg.CredentialEntity keyVaultCredential
 	{
 		get { return keyVaultCredentialField; }
@@ -47,7 +47,7 @@ public  class AzureStorageCredentialInfo : ProcessingInfoBase
    /// </summary>
    [LocaleMsg(messageId = 36317724)]
 	[System.Xml.Serialization.XmlAttributeAttribute()]
-	[ProtoMember(tag: 2545838)]
+	[ProtoMember(2545838)]
 	public bool useKeyVaultToManageKeys
 	{
 		get { return useKeyVaultToManageKeysField; }

@@ -4,7 +4,7 @@ namespace AppMsg;
 /// </summary>
 [System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
-[global::XmlManagedMsg.ProtoClass(classNumber: 509515245L)]
+[global::XmlManagedMsg.ProtoClass(509515245L)]
 [global::System.Xml.Serialization.XmlRoot(ElementName = "App_CassandraSubclientProps", Namespace = "", IsNullable = false)]
 public class CassandraSubclientProps: ProcessingInfoBase
 {
@@ -23,7 +23,7 @@ public class CassandraSubclientProps: ProcessingInfoBase
     /// </summary>
     [global::System.Xml.Serialization.XmlAttribute]
     [global::XmlManagedMsg.DefaultValue(defaultValue = false)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 961247L)]
+    [global::XmlManagedMsg.ProtoMember(961247L)]
     public bool isContentValidated
     {
         get { return this.isContentValidatedField; }
@@ -55,7 +55,7 @@ public class CassandraSubclientProps: ProcessingInfoBase
     [global::System.Xml.Serialization.XmlElement(ElementName = "contentList", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.List("AppMsg.CassandraContent")]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314124L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 13268151L)]
+    [global::XmlManagedMsg.ProtoMember(13268151L)]
     public global::System.Collections.Generic.List<CassandraContent> contentList
     {
         get { return this.contentListField; }
@@ -249,7 +249,7 @@ public class CassandraSubclientProps: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 13268151L );
+                    return new global::XmlManagedMsg.ProtoMember( 13268151L );
                 }
                 return null;
             }
@@ -269,7 +269,7 @@ public class CassandraSubclientProps: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 961247L );
+                    return new global::XmlManagedMsg.ProtoMember( 961247L );
                 }
                 return null;
             }
@@ -297,7 +297,7 @@ public class CassandraSubclientProps: ProcessingInfoBase
         }
         if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoClass )
         {
-            return new global::XmlManagedMsg.ProtoClass( classNumber: 509515245L );
+            return new global::XmlManagedMsg.ProtoClass( 509515245L );
         }
         return null;
     }

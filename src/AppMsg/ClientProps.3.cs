@@ -88,7 +88,6 @@ namespace AppMsg {
         
         private bool protectionGroupFieldSpecified;
         
-        private int iSCSIPortField;
         
         private bool iSCSIPortFieldSpecified;
         

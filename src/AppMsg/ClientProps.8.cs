@@ -10,10 +10,6 @@ using DraveMex;
 #pragma warning disable
 
 //  Message tag : 507196485
-[Serializable]
-[ProtoContract]
-[ProtoClass(507196485)]
-[XmlRoot("App_ClientProps", Namespace = "", IsNullable=false)]
 public partial class ClientProps : ProcessingInfoBase
 {
     /// <summary>

@@ -6,10 +6,6 @@ using CvEntitiesMsg;
 
 namespace AppMsg
 {
-    [Serializable()]
-    [ProtoContract]
-    [XmlRoot("App_ClientProps", Namespace = "", IsNullable = false)]
-    [ProtoClass(507196485)]
     public partial class ClientProps : ProcessingInfoBase
     {
         /// <summary>

@@ -9,7 +9,7 @@ using System.Collections.Generic;
 /// <summary>
 /// Registered under id 510504730, which getClassDef and getClassAttribute repeat.
 /// </summary>
-[ProtoClass(smid: 510504730)]
+[ProtoClass(510504730)]
 [ProtoContract()]
 [Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_CloudCredentialInfo" , Namespace="", IsNullable=false)]
@@ -24,7 +24,7 @@ public  class CloudCredentialInfo : ProcessingInfoBase
 	private bool amazonStorageCredInfoFieldSpecified;
 
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 8101907)]
+	[ProtoMember(8101907)]
 	public AmazonCredentialInfo amazonStorageCredInfo
 	{
 		get { return amazonStorageCredInfoField; }
@@ -44,7 +44,7 @@ public  class CloudCredentialInfo : ProcessingInfoBase
 	private bool azureStorageCredInfoFieldSpecified;
 
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 9927720)]
+	[ProtoMember(9927720)]
 	public AzureStorageCredentialInfo azureStorageCredInfo
 	{
 		get { return azureStorageCredInfoField; }

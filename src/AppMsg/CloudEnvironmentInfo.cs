@@ -10,7 +10,7 @@ using System.Collections.Generic;
 /// Message class registered under id 517211788, which getClassDef and getClassAttribute repeat; all
 /// three places must change together or the runtime lookup and the attributes disagree.
 /// </summary>
-[ProtoClass(smid: 517211788)]
+[ProtoClass(517211788)]
 [ProtoContract()]
 [Serializable()]
 [System.Xml.Serialization.XmlRootAttribute("App_CloudEnvironmentInfo" , Namespace="", IsNullable=false)]
@@ -25,7 +25,7 @@ public  class CloudEnvironmentInfo : ProcessingInfoBase
 	private bool environmentFieldSpecified;
 
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 14758419)]
+	[ProtoMember(14758419)]
 	public IdName environment
 	{
 		get { return environmentField; }
@@ -48,7 +48,7 @@ public  class CloudEnvironmentInfo : ProcessingInfoBase
 	private bool awsPartitionInfoFieldSpecified;
 
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 6856379)]
+	[ProtoMember(6856379)]
 	public AwsPartitionInfo awsPartitionInfo
 	{
 		get { return awsPartitionInfoField; }
@@ -67,7 +67,7 @@ public  class CloudEnvironmentInfo : ProcessingInfoBase
 	private bool azureEndpointsFieldSpecified;
 
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 721839)]
+	[ProtoMember(721839)]
 	public AzureEnvironmentEndpoints azureEndpoints
 	{
 		get { return azureEndpointsField; }
@@ -86,7 +86,7 @@ public  class CloudEnvironmentInfo : ProcessingInfoBase
 	private bool awsEndpointsFieldSpecified;
 
 	[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-	[ProtoMember(tag: 2836225)]
+	[ProtoMember(2836225)]
 	public AWSCloudEndpoints awsEndpoints
 	{
 		get { return awsEndpointsField; }

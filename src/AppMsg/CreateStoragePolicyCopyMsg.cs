@@ -7,7 +7,7 @@ namespace AppMsg
     
     [System.SerializableAttribute()]
     [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(id=518234072)]
+    [XmlManagedMsg.ProtoClass(518234072)]
     [XmlRootAttribute("App_CreateStoragePolicyCopyReq", Namespace="", IsNullable=false)]
     public class CreateStoragePolicyCopyReq : ProcessingInfoBase {
         
@@ -41,7 +41,7 @@ namespace AppMsg
         
         [XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=36311211)]
-        [XmlManagedMsg.ProtoMember(id=13949856)]
+        [XmlManagedMsg.ProtoMember(13949856)]
 		public string copyName {
             // The getter only reads the field and never touches the specified flag.
             get {
@@ -72,7 +72,7 @@ namespace AppMsg
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.Text(text="BriviLor")]
         [XmlManagedMsg.LocaleMsg(messageId=36311210)]
-        [XmlManagedMsg.ProtoMember(id=542350)]
+        [XmlManagedMsg.ProtoMember(542350)]
 		public CvEntitiesMsg.BriviLorEntity briviLor {
             get {
                 return this.briviLorField;
@@ -98,7 +98,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=36311214)]
-        [XmlManagedMsg.ProtoMember(id=11212252)]
+        [XmlManagedMsg.ProtoMember(11212252)]
 		public CvEntitiesMsg.StoragePolicyEntity useGlobalPolicy {
             get {
                 return this.useGlobalPolicyField;
@@ -121,7 +121,7 @@ namespace AppMsg
         
         [XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=36314906)]
-        [XmlManagedMsg.ProtoMember(id=2535361)]
+        [XmlManagedMsg.ProtoMember(2535361)]
 		public string filePath {
             get {
                 return this.filePathField;
@@ -144,7 +144,7 @@ namespace AppMsg
         
         [XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=36314905)]
-        [XmlManagedMsg.ProtoMember(id=14306914)]
+        [XmlManagedMsg.ProtoMember(14306914)]
 		public bool generateXML {
             get {
                 return this.generateXMLField;
@@ -170,7 +170,7 @@ namespace AppMsg
         
         [XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=36311213)]
-        [XmlManagedMsg.ProtoMember(id=3507196)]
+        [XmlManagedMsg.ProtoMember(3507196)]
 		public string description {
             get {
                 return this.descriptionField;
@@ -191,7 +191,7 @@ namespace AppMsg
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.LocaleMsg(messageId=36311212)]
-        [XmlManagedMsg.ProtoMember(id=13310064)]
+        [XmlManagedMsg.ProtoMember(13310064)]
 		public StoragePolicyCopyInfo storagePolicyCopyInfo {
             get {
                 return this.storagePolicyCopyInfoField;
@@ -848,7 +848,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 542350);
+                                                return new XmlManagedMsg.ProtoMember(542350);
                                             }
 
                                         // Reached when the field is known but does not carry the
@@ -880,7 +880,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 2535361);
+                                                return new XmlManagedMsg.ProtoMember(2535361);
                                             }
 
                                         default:
@@ -910,7 +910,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 11212252);
+                                                return new XmlManagedMsg.ProtoMember(11212252);
                                             }
 
                                         default:
@@ -940,7 +940,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 14306914);
+                                                return new XmlManagedMsg.ProtoMember(14306914);
                                             }
 
                                         default:
@@ -963,7 +963,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 13310064);
+                                                return new XmlManagedMsg.ProtoMember(13310064);
                                             }
 
                                         default:
@@ -993,7 +993,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 13949856);
+                                                return new XmlManagedMsg.ProtoMember(13949856);
                                             }
 
                                         default:
@@ -1016,7 +1016,7 @@ namespace AppMsg
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 3507196);
+                                                return new XmlManagedMsg.ProtoMember(3507196);
                                             }
 
                                         default:
@@ -1047,7 +1047,7 @@ namespace AppMsg
                     }
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     {
-                        return new XmlManagedMsg.ProtoClass(id: 518234072);
+                        return new XmlManagedMsg.ProtoClass(518234072);
                     }
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     {
@@ -1076,7 +1076,7 @@ namespace AppMsg
 /// </summary>
 [System.SerializableAttribute()]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass(id=512777174)]
+[XmlManagedMsg.ProtoClass(512777174)]
 [XmlRootAttribute("App_CreateStoragePolicyCopyResp", Namespace="", IsNullable=false)]
 public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
     
@@ -1098,7 +1098,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsg(messageId=36311215)]
-    [XmlManagedMsg.ProtoMember(id=4242418)]
+    [XmlManagedMsg.ProtoMember(4242418)]
     public CvEntitiesMsg.StoragePolicyCopyEntity archiveGroupCopy {
         get {
             return this.archiveGroupCopyField;
@@ -1124,7 +1124,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsg(messageId=36311218)]
-    [XmlManagedMsg.ProtoMember(id=372636)]
+    [XmlManagedMsg.ProtoMember(372636)]
     public GenericResp warning {
         get {
             return this.warningField;
@@ -1147,7 +1147,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
     
     [XmlAttributeAttribute()]
     [XmlManagedMsg.LocaleMsg(messageId=36311216)]
-    [XmlManagedMsg.ProtoMember(id=15705571)]
+    [XmlManagedMsg.ProtoMember(15705571)]
     public bool isAuxCopyScheduleAvailable {
         get {
             return this.isAuxCopyScheduleAvailableField;
@@ -1174,7 +1174,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
     
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsg(messageId=36311217)]
-    [XmlManagedMsg.ProtoMember(id=12898824)]
+    [XmlManagedMsg.ProtoMember(12898824)]
     public GenericResp error {
         get {
             return this.errorField;
@@ -1783,7 +1783,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 15705571);
+                                                return new XmlManagedMsg.ProtoMember(15705571);
                                             }
 
                                         default:
@@ -1821,7 +1821,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 12898824);
+                                                return new XmlManagedMsg.ProtoMember(12898824);
                                             }
 
                                         default:
@@ -1855,7 +1855,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 372636);
+                                                return new XmlManagedMsg.ProtoMember(372636);
                                             }
 
                                         default:
@@ -1889,7 +1889,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
                                             }
                                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                                             {
-                                                return new XmlManagedMsg.ProtoMember(id: 4242418);
+                                                return new XmlManagedMsg.ProtoMember(4242418);
                                             }
 
                                         default:
@@ -1922,7 +1922,7 @@ public class CreateStoragePolicyCopyResp : ProcessingInfoBase {
                     }
                 case XmlManagedMsg.AttributeEnum.ProtoClass:
                     {
-                        return new XmlManagedMsg.ProtoClass(id: 512777174);
+                        return new XmlManagedMsg.ProtoClass(512777174);
                     }
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     {

@@ -1,3 +1,5 @@
+using System;
+using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;

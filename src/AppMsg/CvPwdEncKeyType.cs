@@ -1,4 +1,5 @@
 using XmlManagedMsg;
+using System.Xml.Serialization;
 
 namespace AppMsg
 {

@@ -10,7 +10,7 @@ namespace AppMsg
 {
   [Serializable]
   [ProtoContract]
-  [ProtoClass(cdef: 512885219)]
+  [ProtoClass(512885219)]
   [XmlRoot("App_DeleteCredentialRecordResp", Namespace = "", IsNullable = false)]
   public partial class DeleteCredentialRecordResp : ProcessingInfoBase
   {
@@ -36,7 +36,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlElementAttribute("deletedRecords", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [List("AppMsg.CredentialRecordInfo")]
-    [ProtoMember(fdef: 8185833)]
+    [ProtoMember(8185833)]
     public System.Collections.Generic.List<CredentialRecordInfo> deletedRecords
     {
       // Returns null until a list has been assigned. Callers that enumerate the result must check
@@ -66,7 +66,7 @@ namespace AppMsg
 
     [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36317747)]
-    [ProtoMember(fdef: 12898824)]
+    [ProtoMember(12898824)]
     public GenericResp error
     {
       get
@@ -330,7 +330,7 @@ namespace AppMsg
 
               case AttributeEnum.ProtoMember:
               {
-                Attribute attr = new ProtoMember(fdef:8185833);
+                Attribute attr = new ProtoMember(8185833);
                 return attr; 
               }
               default:
@@ -364,7 +364,7 @@ namespace AppMsg
 
               case AttributeEnum.ProtoMember:
               {
-                Attribute attr = new ProtoMember(fdef:12898824);
+                Attribute attr = new ProtoMember(12898824);
                 return attr; 
               }
               default:
@@ -393,7 +393,7 @@ namespace AppMsg
         }
         case AttributeEnum.ProtoClass:
         {
-          Attribute attr = new ProtoClass(cdef:512885219);
+          Attribute attr = new ProtoClass(512885219);
           return attr;
         }
         case AttributeEnum.SerializableAttribute:

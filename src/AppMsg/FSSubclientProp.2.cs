@@ -4,10 +4,6 @@ namespace AppMsg
 {
     using System.Xml.Serialization;
 
-    [System.SerializableAttribute()]
-    [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(517191745)]
-    [System.Xml.Serialization.XmlRootAttribute("App_FSSubclientProp", Namespace="", IsNullable=false)]
     public partial class FSSubclientProp : ProcessingInfoBase {
         
         /// <summary>

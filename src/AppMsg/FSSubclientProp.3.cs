@@ -6,10 +6,6 @@ using XmlManagedMsg;
 using CvEntitiesMsg;
 
 namespace AppMsg{
-    [Serializable]
-    [ProtoContract]
-    [XmlRoot("App_FSSubclientProp", Namespace = "", IsNullable = false)]
-    [ProtoClass(517191745)]
     public partial class FSSubclientProp : ProcessingInfoBase
     {
 

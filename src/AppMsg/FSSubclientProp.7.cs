@@ -7,9 +7,6 @@ namespace AppMsg
 
 
     
-    [Serializable]
-    [ProtoContract][ProtoClass(517191745)]
-    [XmlRootAttribute("App_FSSubclientProp", Namespace="", IsNullable=false)]
     public partial class FSSubclientProp : ProcessingInfoBase {
         
         /// <summary>
