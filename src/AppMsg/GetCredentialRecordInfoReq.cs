@@ -10,7 +10,7 @@ namespace AppMsg
 {
   [Serializable]
   [ProtoContract]
-  [ProtoClass(cdef: 511583314)]
+  [ProtoClass(511583314)]
   [XmlRoot("App_GetCredentialRecordInfoReq", Namespace = "", IsNullable = false)]
   public partial class GetCredentialRecordInfoReq : ProcessingInfoBase
   {
@@ -762,7 +762,7 @@ namespace AppMsg
         }
         case AttributeEnum.ProtoClass:
         {
-          Attribute attr = new ProtoClass(cdef:511583314);
+          Attribute attr = new ProtoClass(511583314);
           return attr;
         }
         case AttributeEnum.SerializableAttribute:

@@ -10,7 +10,7 @@ namespace AppMsg
 {
   [Serializable]
   [ProtoContract]
-  [ProtoClass(cdef: 510772174)]
+  [ProtoClass(510772174)]
   [XmlRoot("App_GetCredentialRecordResp", Namespace = "", IsNullable = false)]
   public partial class GetCredentialRecordResp : ProcessingInfoBase
   {
@@ -384,7 +384,7 @@ namespace AppMsg
         }
         case AttributeEnum.ProtoClass:
         {
-          Attribute attr = new ProtoClass(cdef:510772174);
+          Attribute attr = new ProtoClass(510772174);
           return attr;
         }
         case AttributeEnum.SerializableAttribute:

@@ -3,6 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
 using XmlManagedMsg;
+using ApiMsg;
 
 namespace AppMsg
 {

@@ -12,7 +12,7 @@ namespace AppMsg
   /// </summary>
   [Serializable()]
   [ProtoContract()]
-  [ProtoClass(fixedFieldId: 515692400)]
+  [ProtoClass(515692400)]
   [System.Xml.Serialization.XmlRoot("App_GetTargetTableHierarchyReq", Namespace = "", IsNullable = false)]
   public class GetTargetTableHierarchyReq : ProcessingInfoBase
   {
@@ -633,7 +633,7 @@ namespace AppMsg
         case AttributeEnum.ProtoContract:
           return new ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new ProtoClass(fixedFieldId: 515692400L);
+          return new ProtoClass(515692400L);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:

@@ -216,7 +216,7 @@ namespace AppMsg{using SecurityMsg;using System;using XmlManagedMsg;using System
 
         private bool usersOperationTypeFieldSpecified;
 
-        private List<AppMsg.Capability> capabilitiesField;
+        private List<DM2ContentIndexingMsg.Capability> capabilitiesField;
 
         private bool capabilitiesFieldSpecified;
 
@@ -1202,7 +1202,7 @@ namespace AppMsg{using SecurityMsg;using System;using XmlManagedMsg;using System
         [XmlManagedMsg.List("AppMsg.Capability")]
         [XmlManagedMsg.LocaleMsg(messageId = 36307794L)]
         [XmlManagedMsg.ProtoMember((int)5574582L)]
-        public List<AppMsg.Capability> capabilities
+        public List<DM2ContentIndexingMsg.Capability> capabilities
         {
             get
             {
@@ -1617,7 +1617,7 @@ namespace AppMsg{using SecurityMsg;using System;using XmlManagedMsg;using System
 
             if (fieldId == 5574582)
             {
-                if (this.capabilities == null) { fieldValue = new List<AppMsg.Capability>(); return false; }
+                if (this.capabilities == null) { fieldValue = new List<DM2ContentIndexingMsg.Capability>(); return false; }
                 fieldValue = this.capabilities;
                 return this.capabilitiesFieldSpecified;
             }
@@ -2030,7 +2030,7 @@ namespace AppMsg{using SecurityMsg;using System;using XmlManagedMsg;using System
 
             if (fieldId == 5574582)
             {
-                this.capabilities = (List<AppMsg.Capability>)fieldValue;
+                this.capabilities = (List<DM2ContentIndexingMsg.Capability>)fieldValue;
                 return ;
             }
 
@@ -2360,7 +2360,7 @@ namespace AppMsg{using SecurityMsg;using System;using XmlManagedMsg;using System
                return new CvEntitiesMsg.UserGroupEntity();  
             
             if (fieldId == 5574582)
-               return new AppMsg.Capability();  
+               return new DM2ContentIndexingMsg.Capability();  
             
             if (fieldId == 13872042)
                return new CvEntitiesMsg.ExternalGroupEntity();  

@@ -4,7 +4,7 @@ namespace AppMsg;
 /// </summary>
 [System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
-[global::XmlManagedMsg.ProtoClass(classNumber: 514716371L)]
+[global::XmlManagedMsg.ProtoClass(514716371L)]
 [global::System.Xml.Serialization.XmlRoot(ElementName = "App_HCSubclientProp", Namespace = "", IsNullable = false)]
 public class HCSubclientProp: ProcessingInfoBase
 {
@@ -265,7 +265,7 @@ public class HCSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 3038321L );
+                    return new global::XmlManagedMsg.ProtoMember( 3038321L );
                 }
                 return null;
             }
@@ -288,7 +288,7 @@ public class HCSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 5359113L );
+                    return new global::XmlManagedMsg.ProtoMember( 5359113L );
                 }
                 return null;
             }
@@ -316,7 +316,7 @@ public class HCSubclientProp: ProcessingInfoBase
         }
         if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoClass )
         {
-            return new global::XmlManagedMsg.ProtoClass( classNumber: 514716371L );
+            return new global::XmlManagedMsg.ProtoClass( 514716371L );
         }
         return null;
     }

@@ -1,4 +1,5 @@
 namespace AppMsg {
+  using ApiMsg;
   
   
   /// <summary>

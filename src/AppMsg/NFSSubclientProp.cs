@@ -4,7 +4,7 @@ namespace AppMsg;
 /// </summary>
 [System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
-[global::XmlManagedMsg.ProtoClass(classNumber: 507859507L)]
+[global::XmlManagedMsg.ProtoClass(507859507L)]
 [global::System.Xml.Serialization.XmlRoot(ElementName = "App_NFSSubclientProp", Namespace = "", IsNullable = false)]
 public class NFSSubclientProp: ProcessingInfoBase
 {
@@ -182,7 +182,7 @@ public class NFSSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 2469521L );
+                    return new global::XmlManagedMsg.ProtoMember( 2469521L );
                 }
                 return null;
             }
@@ -206,7 +206,7 @@ public class NFSSubclientProp: ProcessingInfoBase
         }
         if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoClass )
         {
-            return new global::XmlManagedMsg.ProtoClass( classNumber: 507859507L );
+            return new global::XmlManagedMsg.ProtoClass( 507859507L );
         }
         return null;
     }

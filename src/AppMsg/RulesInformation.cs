@@ -1,6 +1,7 @@
 namespace AppMsg
 {
     using System.Xml.Serialization;
+    using ApiMsg;
     
     
     /// <summary>

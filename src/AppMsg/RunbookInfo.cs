@@ -3,6 +3,7 @@ namespace AppMsg
     using System.Xml;
     using System.Xml.Serialization;
     using System;
+    using ApiMsg;
     
     
     /// <summary>

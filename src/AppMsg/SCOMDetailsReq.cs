@@ -11,7 +11,7 @@ namespace AppMsg
   /// </summary>
   [Serializable()]
   [ProtoContract()]
-  [ProtoClass(fixedFieldId: 518638026)]
+  [ProtoClass(518638026)]
   [System.Xml.Serialization.XmlRoot("App_SCOMDetailsReq", Namespace = "", IsNullable = false)]
   public class SCOMDetailsReq : ProcessingInfoBase
   {
@@ -287,7 +287,7 @@ namespace AppMsg
         case AttributeEnum.ProtoContract:
           return new ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new ProtoClass(fixedFieldId: 518638026L);
+          return new ProtoClass(518638026L);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:

@@ -4,6 +4,7 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using XmlManagedMsg;
 using CvEntitiesMsg;
+using DM2ContentIndexingMsg;
 
 namespace AppMsg {
     /// <summary>

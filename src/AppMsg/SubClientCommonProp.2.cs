@@ -6,10 +6,6 @@ namespace AppMsg
     using XmlManagedMsg;
 
 
-[System.SerializableAttribute()]
-[ProtoContract()]
-[ProtoClass(515402841)]
-[System.Xml.Serialization.XmlRootAttribute("App_SubClientCommonProp", Namespace="", IsNullable=false)]
 public partial class SubClientCommonProp : ProcessingInfoBase {
 
     /// <summary>

@@ -1,8 +1,4 @@
 namespace AppMsg {
-    [System.Serializable()]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(515565913L)]
-    [System.Xml.Serialization.XmlRootAttribute("App_SubClientInfo", Namespace="", IsNullable=false)]
     public partial class SubClientInfo : ProcessingInfoBase {
         
         /// <summary>

@@ -7,6 +7,7 @@ namespace AppMsg {
 	using System.Xml.Serialization;
 	using System.Xml;
 	using System.Xml.Schema;
+	using EVGuiMsg;
 
 	[Serializable]
 	[XmlRoot("App_VirtualServerInstance", Namespace = "", IsNullable = false)]
