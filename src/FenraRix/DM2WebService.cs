@@ -1,3 +1,4 @@
+using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 
@@ -653,10 +654,10 @@ namespace FenraRix{
                 case 0:
                     switch (fieldId) {
                         case 5522200:
-                            return new Fdef("apachePortNumber", PrimitiveType.int_, 5522200L, false, false);
+                            return new Fdef("apachePortNumber", PrimitiveType.int_, 5522200u, false, false);
 
                         case 15192040:
-                            return new Fdef("CustomReportEnginePort", PrimitiveType.int_, 15192040L, false, false);
+                            return new Fdef("CustomReportEnginePort", PrimitiveType.int_, 15192040u, false, false);
                         default:
                             break;
                     }
@@ -664,11 +665,11 @@ namespace FenraRix{
                 case 1:
                     switch (fieldId) {
                         case 2169301:
-                            return new Fdef("dumpFilePath", PrimitiveType.string_, 2169301L, false, false);
+                            return new Fdef("dumpFilePath", PrimitiveType.string_, 2169301u, false, false);
                         case 1018841:
-                            return new Fdef("useDBDump", PrimitiveType.boolean_, 1018841L, false, false);
+                            return new Fdef("useDBDump", PrimitiveType.boolean_, 1018841u, false, false);
                         case 12115711:
-                            return new Fdef("sqlServerInfo", PrimitiveType.class_, 12115711L, false, false);
+                            return new Fdef("sqlServerInfo", PrimitiveType.class_, 12115711u, false, false);
                         default:
                             break;
                     }
@@ -676,7 +677,7 @@ namespace FenraRix{
                 case 2:
                     switch (fieldId) {
                         case 3191512:
-                            return new Fdef("xmlViewWebAlias", PrimitiveType.string_, 3191512L, false, false);
+                            return new Fdef("xmlViewWebAlias", PrimitiveType.string_, 3191512u, false, false);
 
                         default:
                             break;
@@ -685,7 +686,7 @@ namespace FenraRix{
                 case 3:
                     switch (fieldId) {
                         case 4110513:
-                            return new Fdef("dm2DataFileInstallPath", PrimitiveType.string_, 4110513L, false, false);
+                            return new Fdef("dm2DataFileInstallPath", PrimitiveType.string_, 4110513u, false, false);
 
                         default:
                             break;
@@ -694,7 +695,7 @@ namespace FenraRix{
                 case 7:
                     switch (fieldId) {
                         case 1771347:
-                            return new Fdef("dm2WebSitePort", PrimitiveType.int_, 1771347L, false, false);
+                            return new Fdef("dm2WebSitePort", PrimitiveType.int_, 1771347u, false, false);
                         default:
                             break;
                     }
@@ -702,7 +703,7 @@ namespace FenraRix{
                 case 8:
                     switch (fieldId) {
                         case 7158548:
-                            return new Fdef("searchSvcWebAlias", PrimitiveType.string_, 7158548L, false, false);
+                            return new Fdef("searchSvcWebAlias", PrimitiveType.string_, 7158548u, false, false);
 
                         default:
                             break;
@@ -711,7 +712,7 @@ namespace FenraRix{
                 case 9:
                     switch (fieldId) {
                         case 8302879:
-                            return new Fdef("webCacheDir", PrimitiveType.string_, 8302879L, false, false);
+                            return new Fdef("webCacheDir", PrimitiveType.string_, 8302879u, false, false);
                         default:
                             break;
                     }
@@ -730,16 +731,16 @@ namespace FenraRix{
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> fieldList = base.getAllFields();
-            fieldList.Add(new Fdef("webCacheDir", PrimitiveType.string_, 8302879L, false, false));
-            fieldList.Add(new Fdef("dumpFilePath", PrimitiveType.string_, 2169301L, false, false));
-            fieldList.Add(new Fdef("useDBDump", PrimitiveType.boolean_, 1018841L, false, false));
-            fieldList.Add(new Fdef("dm2WebSitePort", PrimitiveType.int_, 1771347L, false, false));
-            fieldList.Add(new Fdef("xmlViewWebAlias", PrimitiveType.string_, 3191512L, false, false));
-            fieldList.Add(new Fdef("searchSvcWebAlias", PrimitiveType.string_, 7158548L, false, false));
-            fieldList.Add(new Fdef("apachePortNumber", PrimitiveType.int_, 5522200L, false, false));
-            fieldList.Add(new Fdef("dm2DataFileInstallPath", PrimitiveType.string_, 4110513L, false, false));
-            fieldList.Add(new Fdef("CustomReportEnginePort", PrimitiveType.int_, 15192040L, false, false));
-            fieldList.Add(new Fdef("sqlServerInfo", PrimitiveType.class_, 12115711L, false, false));
+            fieldList.Add(new Fdef("webCacheDir", PrimitiveType.string_, 8302879u, false, false));
+            fieldList.Add(new Fdef("dumpFilePath", PrimitiveType.string_, 2169301u, false, false));
+            fieldList.Add(new Fdef("useDBDump", PrimitiveType.boolean_, 1018841u, false, false));
+            fieldList.Add(new Fdef("dm2WebSitePort", PrimitiveType.int_, 1771347u, false, false));
+            fieldList.Add(new Fdef("xmlViewWebAlias", PrimitiveType.string_, 3191512u, false, false));
+            fieldList.Add(new Fdef("searchSvcWebAlias", PrimitiveType.string_, 7158548u, false, false));
+            fieldList.Add(new Fdef("apachePortNumber", PrimitiveType.int_, 5522200u, false, false));
+            fieldList.Add(new Fdef("dm2DataFileInstallPath", PrimitiveType.string_, 4110513u, false, false));
+            fieldList.Add(new Fdef("CustomReportEnginePort", PrimitiveType.int_, 15192040u, false, false));
+            fieldList.Add(new Fdef("sqlServerInfo", PrimitiveType.class_, 12115711u, false, false));
             return fieldList;
         }
         

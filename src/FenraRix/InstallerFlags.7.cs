@@ -3,10 +3,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace FenraRix
 {
-    [Serializable()]
-    [ProtoContract()]
-    [ProtoClass(135661567)]
-    [System.Xml.Serialization.XmlRootAttribute("NorviRo_InstallerFlags", Namespace = "", IsNullable = false)]
     public partial class InstallerFlags : ProcessingInfoBase
     {
         /// <summary>

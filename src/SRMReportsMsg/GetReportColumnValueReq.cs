@@ -210,13 +210,13 @@ public class GetReportColumnValueReq : ProcessingInfoBase
             case 6:
                 if (fieldId == 12340846)
                 {
-                    return new Fdef("GetColumnValues", PrimitiveType.class_, 12340846u, isList: false, isMap: false);
+                    return new Fdef("GetColumnValues", PrimitiveType.class_, 12340846u, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 10079917)
                 {
-                    return new Fdef("Header", PrimitiveType.class_, 10079917u, isList: false, isMap: false);
+                    return new Fdef("Header", PrimitiveType.class_, 10079917u, false, false);
                 }
                 break;
         }
@@ -229,8 +229,8 @@ public class GetReportColumnValueReq : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("GetColumnValues", PrimitiveType.class_, 12340846u, isList: false, isMap: false));
-        allFields.Add(new Fdef("Header", PrimitiveType.class_, 10079917u, isList: false, isMap: false));
+        allFields.Add(new Fdef("GetColumnValues", PrimitiveType.class_, 12340846u, false, false));
+        allFields.Add(new Fdef("Header", PrimitiveType.class_, 10079917u, false, false));
         return allFields;
     }
 

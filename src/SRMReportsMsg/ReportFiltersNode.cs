@@ -4,10 +4,6 @@ namespace SRMReportsMsg
     using System.Xml.Serialization;
     using System.Collections.Generic;
     using XmlManagedMsg;
-    using Encoder=XmlManagedMsg.Encoder;
-    using Decoder=XmlManagedMsg.Decoder;
-    using XmlEncoder=XmlManagedMsg.XmlEncoder;
-    using XmlDecoder=XmlManagedMsg.XmlDecoder;
     using DefaultValueAttribute=XmlManagedMsg.DefaultValueAttribute;
     using PrimitiveType=XmlManagedMsg.PrimitiveType;
     using Cdef=XmlManagedMsg.Cdef;

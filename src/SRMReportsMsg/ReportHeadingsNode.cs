@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
-using XmlManagedMsg.Reader;
-using XmlManagedMsg.Writer;
 #pragma warning disable
 /// <summary>
 /// Message class for a report's column headings, with class id 50332851. It holds a repeated Column

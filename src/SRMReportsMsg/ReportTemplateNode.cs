@@ -5,8 +5,6 @@ using System.Xml.Schema;
 using System.Collections.Generic;
 using System.Xml;
 using XmlManagedMsg;
-using XmlManagedMsg.Reader;
-using XmlManagedMsg.Writer;
 #pragma warning disable
 /// <summary>
 /// Message class for a report template, carried as XML under the root name below and in the binary

@@ -429,35 +429,35 @@ public class ReportTemplateOperationResp : ProcessingInfoBase
             case 1:
                 if (fieldId == 9495321)
                 {
-                    return new Fdef("Templates", PrimitiveType.class_, 9495321u, isList: false, isMap: false);
+                    return new Fdef("Templates", PrimitiveType.class_, 9495321u, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 4729322)
                 {
-                    return new Fdef("subsystemId", PrimitiveType.int_, 4729322u, isList: false, isMap: false);
+                    return new Fdef("subsystemId", PrimitiveType.int_, 4729322u, false, false);
                 }
                 if (fieldId == 11818862)
                 {
                     // opCode is declared with isMap: true even though it is a single enum.
                     // getAllFields repeats the same flag, and the two have to stay the same.
-                    return new Fdef("opCode", PrimitiveType.enum_, 11818862u, isList: false, isMap: true);
+                    return new Fdef("opCode", PrimitiveType.enum_, 11818862u, false, true);
                 }
                 if (fieldId == 4740372)
                 {
-                    return new Fdef("ReportError", PrimitiveType.class_, 4740372u, isList: false, isMap: false);
+                    return new Fdef("ReportError", PrimitiveType.class_, 4740372u, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 10079917)
                 {
-                    return new Fdef("Header", PrimitiveType.class_, 10079917u, isList: false, isMap: false);
+                    return new Fdef("Header", PrimitiveType.class_, 10079917u, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 11383139)
                 {
-                    return new Fdef("SRMReports_ExecuteReportReq", PrimitiveType.class_, 11383139u, isList: false, isMap: false);
+                    return new Fdef("SRMReports_ExecuteReportReq", PrimitiveType.class_, 11383139u, false, false);
                 }
                 break;
         }
@@ -471,12 +471,12 @@ public class ReportTemplateOperationResp : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("subsystemId", PrimitiveType.int_, 4729322u, isList: false, isMap: false));
-        allFields.Add(new Fdef("opCode", PrimitiveType.enum_, 11818862u, isList: false, isMap: true));
-        allFields.Add(new Fdef("Header", PrimitiveType.class_, 10079917u, isList: false, isMap: false));
-        allFields.Add(new Fdef("Templates", PrimitiveType.class_, 9495321u, isList: false, isMap: false));
-        allFields.Add(new Fdef("ReportError", PrimitiveType.class_, 4740372u, isList: false, isMap: false));
-        allFields.Add(new Fdef("SRMReports_ExecuteReportReq", PrimitiveType.class_, 11383139u, isList: false, isMap: false));
+        allFields.Add(new Fdef("subsystemId", PrimitiveType.int_, 4729322u, false, false));
+        allFields.Add(new Fdef("opCode", PrimitiveType.enum_, 11818862u, false, true));
+        allFields.Add(new Fdef("Header", PrimitiveType.class_, 10079917u, false, false));
+        allFields.Add(new Fdef("Templates", PrimitiveType.class_, 9495321u, false, false));
+        allFields.Add(new Fdef("ReportError", PrimitiveType.class_, 4740372u, false, false));
+        allFields.Add(new Fdef("SRMReports_ExecuteReportReq", PrimitiveType.class_, 11383139u, false, false));
         return allFields;
     }
 

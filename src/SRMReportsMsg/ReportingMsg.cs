@@ -378,33 +378,33 @@ namespace SRMReportsMsg {
 			switch(fieldId % 10) {
 				case 3:
 					if(fieldId == 14227663) {
-						return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.string_, 14227663, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.string_, 14227663, false, false);
 					}	
 					break;
 				case 4:
 					if(fieldId == 1768694) {
-						return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.string_, 1768694, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.string_, 1768694, false, false);
 					}
 					else if(fieldId == 2829894) {
-						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.int_, 2829894, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.int_, 2829894, false, false);
 					}	
 					break;
 				case 5:
 					if(fieldId == 9167215) {
-						return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, false, false);
 					}
 					else if(fieldId == 3355) {
-						return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int_, 3355, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int_, 3355, false, false);
 					}	
 					break;
 				case 7:
 					if(fieldId == 15353587) {
-						return new XmlManagedMsg.Fdef("distributionXML", XmlManagedMsg.PrimitiveType.string_, 15353587, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("distributionXML", XmlManagedMsg.PrimitiveType.string_, 15353587, false, false);
 					}	
 					break;
 				case 9:
 					if(fieldId == 8473389) {
-						return new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.long_, 8473389, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.long_, 8473389, false, false);
 					}	
 					break;
 			}
@@ -416,13 +416,13 @@ namespace SRMReportsMsg {
 			// The base list comes first and this class's fields are appended after it, in
 			// declaration order; callers that rely on position see inherited fields first.
 			List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-			baseList.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.string_, 14227663, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("distributionXML", XmlManagedMsg.PrimitiveType.string_, 15353587, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int_, 3355, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.long_, 8473389, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.string_, 1768694, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.int_, 2829894, isRepeated:false, isArray:false));
+			baseList.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("historyId", XmlManagedMsg.PrimitiveType.string_, 14227663, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("distributionXML", XmlManagedMsg.PrimitiveType.string_, 15353587, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.int_, 3355, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("creationDate", XmlManagedMsg.PrimitiveType.long_, 8473389, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.string_, 1768694, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("userId", XmlManagedMsg.PrimitiveType.int_, 2829894, false, false));
 			return baseList;
 		}
 		
@@ -674,14 +674,14 @@ namespace SRMReportsMsg {
 			switch(fieldId % 10) {
 				case 5:
 					if(fieldId == 9167215) {
-						return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, false, false);
 					}	
 					break;
 				case 9:
 					if(fieldId == 3465869) {
 						// Marked class_ rather than a primitive, so generic serializers must
 						// recurse into Header instead of writing a scalar.
-						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, false, false);
 					}	
 					break;
 			}
@@ -691,8 +691,8 @@ namespace SRMReportsMsg {
 		// - getAllFields --------------------------------------------------------------------
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-			baseList.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, isRepeated:false, isArray:false));
+			baseList.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, false, false));
 			return baseList;
 		}
 		
@@ -881,7 +881,7 @@ namespace SRMReportsMsg {
 					if(fieldId == 14974414) {
 						// isRepeated is true but isArray is false: the field is a List, not an
 						// array, and must be read and written as a List of RSSnapShotInfo.
-						return new XmlManagedMsg.Fdef("rsSnapShots", XmlManagedMsg.PrimitiveType.class_, 14974414, isRepeated:true, isArray:false);
+						return new XmlManagedMsg.Fdef("rsSnapShots", XmlManagedMsg.PrimitiveType.class_, 14974414, true, false);
 					}	
 					break;
 			}
@@ -891,7 +891,7 @@ namespace SRMReportsMsg {
 		// - getAllFields --------------------------------------------------------------------
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-			baseList.Add(new XmlManagedMsg.Fdef("rsSnapShots", XmlManagedMsg.PrimitiveType.class_, 14974414, isRepeated:true, isArray:false));
+			baseList.Add(new XmlManagedMsg.Fdef("rsSnapShots", XmlManagedMsg.PrimitiveType.class_, 14974414, true, false));
 			return baseList;
 		}
 		
@@ -1129,17 +1129,17 @@ namespace SRMReportsMsg {
 			switch(fieldId % 10) {
 				case 1:
 					if(fieldId == 10255871) {
-						return new XmlManagedMsg.Fdef("snapshotId", XmlManagedMsg.PrimitiveType.int_, 10255871, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("snapshotId", XmlManagedMsg.PrimitiveType.int_, 10255871, false, false);
 					}	
 					break;
 				case 5:
 					if(fieldId == 9167215) {
-						return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, false, false);
 					}	
 					break;
 				case 9:
 					if(fieldId == 3465869) {
-						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, isRepeated:false, isArray:false);
+						return new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, false, false);
 					}	
 					break;
 			}
@@ -1149,11 +1149,11 @@ namespace SRMReportsMsg {
 		// - getAllFields --------------------------------------------------------------------
 		public override List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> baseList = base.getAllFields();
-			baseList.Add(new XmlManagedMsg.Fdef("snapshotId", XmlManagedMsg.PrimitiveType.int_, 10255871, isRepeated:false, isArray:false));
+			baseList.Add(new XmlManagedMsg.Fdef("snapshotId", XmlManagedMsg.PrimitiveType.int_, 10255871, false, false));
 			// reportId uses the same id, 9167215, as in the other messages, so a field name maps
 			// to the same number across classes.
-			baseList.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, isRepeated:false, isArray:false));
-			baseList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, isRepeated:false, isArray:false));
+			baseList.Add(new XmlManagedMsg.Fdef("reportId", XmlManagedMsg.PrimitiveType.int_, 9167215, false, false));
+			baseList.Add(new XmlManagedMsg.Fdef("header", XmlManagedMsg.PrimitiveType.class_, 3465869, false, false));
 			return baseList;
 		}
 		

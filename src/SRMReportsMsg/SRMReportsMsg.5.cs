@@ -2,7 +2,6 @@ namespace SRMReportsMsg {
     using System;
     using XmlManagedMsg;
     using System.Xml.Serialization;
-    using XmlManagedMsg.ConfigTypes;
     
     
     /// <remarks/>

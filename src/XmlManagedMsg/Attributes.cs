@@ -40,6 +40,10 @@ namespace XmlManagedMsg
         public string packageGroup { get; set; }
         public HideType hide { get; set; }
         public ComponentType compType { get; set; }
+        public string supports { get; set; }
+        public bool makeTitleBold { get; set; }
+        public string osgroup { get; set; }
+        public string enabler { get; set; }
     }
 
     public class ValidateAttribute : Attribute

@@ -170,6 +170,7 @@ public class ProtoMember : Attribute
 	public long id {get; set;}
 	public bool IsRequired {get; set;}
 	public bool IsPacked {get; set;}
+	public string Name {get; set;}
 	/// <summary>
 	/// Numeric field ID. The message classes repeat the same number in their getFieldValue,
 	/// setFieldValue, getFieldDef and getNameToFieldId switches, so a change here must be made in

@@ -57,7 +57,8 @@ namespace XmlManagedMsg {
         StoredProcedureAttribute,
         RequiredAttribute,
         AuditFlagsAttribute,
-        SensitiveAttribute
+        SensitiveAttribute,
+        ProtoMap
     }
 
     /// <summary>

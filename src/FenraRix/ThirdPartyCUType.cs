@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace FenraRix
+{
+    [XmlType]
+    public enum ThirdPartyCUType
+    {
+    }
+}
