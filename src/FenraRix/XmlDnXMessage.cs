@@ -310,8 +310,8 @@ namespace FenraRix
                     "webSitePortNumber",
                     PrimitiveType.int_,
                     14089797,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             listAllFields.Add(
@@ -319,8 +319,8 @@ namespace FenraRix
                     "cvdPort",
                     PrimitiveType.int_,
                     786034,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             listAllFields.Add(
@@ -328,8 +328,8 @@ namespace FenraRix
                     "dm2WebServer",
                     PrimitiveType.class_,
                     12518638,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             return listAllFields;
@@ -711,8 +711,8 @@ namespace FenraRix
                     "webSitePort",
                     PrimitiveType.int_,
                     9604060,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             listAllFields.Add(
@@ -720,8 +720,8 @@ namespace FenraRix
                     "webAlias",
                     PrimitiveType.string_,
                     8572764,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             listAllFields.Add(
@@ -729,8 +729,8 @@ namespace FenraRix
                     "fileCacheServerClient",
                     PrimitiveType.class_,
                     627572,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             return listAllFields;
@@ -1039,8 +1039,8 @@ namespace FenraRix
                     "instanceName",
                     PrimitiveType.string_,
                     340160,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             listAllFields.Add(
@@ -1048,8 +1048,8 @@ namespace FenraRix
                     "instanceType",
                     PrimitiveType.int_,
                     542063,
-                    multiInstance: false,
-                    advertised: false
+                    false,
+                    false
                 )
             );
             return listAllFields;
