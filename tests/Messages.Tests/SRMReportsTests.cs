@@ -41,5 +41,19 @@ namespace Messages.Tests
             string xml = FoundationPartsTests.SetReadAndWrite(new ApplicationNode(), "flags", flags);
             Assert.Contains("<flags val=\"2049\"", xml);
         }
+
+        [Fact]
+        public void InstallerFlagsPiecesAnswerTheFieldContractTogether()
+        {
+            var msg = new FenraRix.InstallerFlags();
+            var firewall = new FenraRix.FirewallInstall();
+            FoundationPartsTests.SetReadAndWrite(firewall, "httpProxyHostName", "proxy1");
+            FoundationPartsTests.SetReadAndWrite(msg, "firewallInstall", firewall);
+            FoundationPartsTests.SetReadAndWrite(msg, "registrationAuthType", FenraRix.RegistrationAuthType.AUTHCODE);
+            string xml = FoundationPartsTests.SetReadAndWrite(msg, "preferredOwnersInACluster", new List<string> { "node1" });
+            Assert.Contains("registrationAuthType=\"1\"", xml);
+            Assert.Contains("<firewallInstall httpProxyHostName=\"proxy1\"", xml);
+            Assert.Contains("<preferredOwnersInACluster val=\"node1\"", xml);
+        }
     }
 }
