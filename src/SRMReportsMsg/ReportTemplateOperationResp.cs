@@ -439,7 +439,7 @@ public class ReportTemplateOperationResp : ProcessingInfoBase
                 }
                 if (fieldId == 11818862)
                 {
-                    // opCode is declared with isMap: true even though it is a single enum.
+                    // opCode is a single enum, so its fifth argument, the enum flag, is true.
                     // getAllFields repeats the same flag, and the two have to stay the same.
                     return new Fdef("opCode", PrimitiveType.enum_, 11818862u, false, true);
                 }
