@@ -82,6 +82,13 @@ namespace XmlManagedMsg
         public bool indexedMetadata { get; set; }
     }
 
+    public class ColumnAttribute : Attribute
+    {
+        public string name { get; set; }
+        public bool optional { get; set; }
+        public string userdata { get; set; }
+    }
+
     public class SensitiveAttribute : Attribute { }
     public class PasswordAttribute : Attribute { }
     public class SuppressAttribute : Attribute { }
@@ -97,5 +104,18 @@ namespace XmlManagedMsg
     public class SuppressMetadataAttribute : Attribute { }
     public class ToStringFieldAttribute : Attribute { }
     public class MarkAsCDATAAttribute : Attribute { }
-    public class RequiredAttribute : Attribute { }
+    public class MandatoryFieldsAttribute : Attribute
+    {
+        public string[] fields { get; set; }
+        public MandatoryFieldsAttribute(params string[] fields) { this.fields = fields; }
+    }
+
+    public enum DataType { Enum }
+
+    public class MarshalAsAttribute : Attribute
+    {
+        public DataType type { get; set; }
+        public string name { get; set; }
+        public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
+    }
 }

@@ -43,6 +43,8 @@ public class Fdef
 	public bool mapFlag;
 	public bool mapTypeFlag;
 	public PrimitiveType mapValueType;
+	// Messages narrow their field lookups by id % (lastNBits + 1), i.e. by the id's last decimal digit.
+	public const int lastNBits = 9;
 	/// <summary>
 	/// Describes one field: its name, kind and numeric ID. elementFlag marks a repeated element
 	/// field, such as a list of class instances. The messages pass mapFlag true for every enum
@@ -170,6 +172,7 @@ public class CreateIfNullAttribute : Attribute
 //--------------------------------
 public class ProtoMember : Attribute
 {
+	public const int MODULE_SIZE = 10;
 	public long id {get; set;}
 	public bool IsRequired {get; set;}
 	public bool IsPacked {get; set;}
@@ -342,13 +345,14 @@ public class Order : Attribute
 //--------------------------------
 // Required
 //--------------------------------
-public class Required : Attribute
+public class RequiredAttribute : Attribute
 {
 	/// <summary>
 	/// Kept as text rather than bool, so values other than true or false pass through unchanged.
 	/// </summary>
 	public string required {get; set;}
-	public Required(string _required)
+	public RequiredAttribute() { }
+	public RequiredAttribute(string _required)
 		{
 		this.required = _required;
 		}

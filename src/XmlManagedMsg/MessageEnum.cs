@@ -58,6 +58,7 @@ namespace XmlManagedMsg {
         RequiredAttribute,
         AuditFlagsAttribute,
         SensitiveAttribute,
+        XmlTypeAttribute,
         ProtoMap
     }
 
