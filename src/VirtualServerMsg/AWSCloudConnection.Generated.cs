@@ -3,7 +3,6 @@ namespace VirtualServerMsg
 	using System;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;
-	using CvBaseMsg;
 	using CvEntitiesMsg;
 	using XmlManagedMsg;
 	

@@ -6,10 +6,8 @@ using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using HWTypes;
 using XmlManagedMsg;
 using System.Web;
-using CVTypes;
 
 namespace VirtualServerMsg {
     /// <summary>

@@ -1,12 +1,5 @@
 namespace VirtualServerMsg
 {
-	using KeyValue_System_Int32;
-	using KeyValue_System_MgmtApi_PrimitiveMessages;
-	using KeyValue_System_String;
-	using KeyValue_System_VirtualServerBaseTypes;
-	using KeyValue_System_VirtualServerMsg;
-	using KeyValue_System_Xml_XmlElement;
-	using KeyValue_System_Xml_XmlNode;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
@@ -16,10 +9,7 @@ namespace VirtualServerMsg
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using SystemLib;
 	using XmlManagedMsg;
-	using static XmlManagedMsg.ProtoBuf.ProtoSerializer;
-	using static XmlManagedMsg.Serializer;
 	
 	
 	/// <summary>
@@ -504,13 +494,6 @@ namespace VirtualServerMsg
 }
 namespace VirtualServerMsg
 {
-	using KeyValue_System_Int32;
-	using KeyValue_System_MgmtApi_PrimitiveMessages;
-	using KeyValue_System_String;
-	using KeyValue_System_VirtualServerBaseTypes;
-	using KeyValue_System_VirtualServerMsg;
-	using KeyValue_System_Xml_XmlElement;
-	using KeyValue_System_Xml_XmlNode;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
@@ -520,10 +503,7 @@ namespace VirtualServerMsg
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using SystemLib;
 	using XmlManagedMsg;
-	using static XmlManagedMsg.ProtoBuf.ProtoSerializer;
-	using static XmlManagedMsg.Serializer;
 	
 	
 	/// <summary>
@@ -776,13 +756,6 @@ namespace VirtualServerMsg
 }
 namespace VirtualServerMsg
 {
-	using KeyValue_System_Int32;
-	using KeyValue_System_MgmtApi_PrimitiveMessages;
-	using KeyValue_System_String;
-	using KeyValue_System_VirtualServerBaseTypes;
-	using KeyValue_System_VirtualServerMsg;
-	using KeyValue_System_Xml_XmlElement;
-	using KeyValue_System_Xml_XmlNode;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
@@ -792,10 +765,7 @@ namespace VirtualServerMsg
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using SystemLib;
 	using XmlManagedMsg;
-	using static XmlManagedMsg.ProtoBuf.ProtoSerializer;
-	using static XmlManagedMsg.Serializer;
 	
 	
 	/// <summary>
@@ -1068,13 +1038,6 @@ namespace VirtualServerMsg
 }
 namespace VirtualServerMsg
 {
-	using KeyValue_System_Int32;
-	using KeyValue_System_MgmtApi_PrimitiveMessages;
-	using KeyValue_System_String;
-	using KeyValue_System_VirtualServerBaseTypes;
-	using KeyValue_System_VirtualServerMsg;
-	using KeyValue_System_Xml_XmlElement;
-	using KeyValue_System_Xml_XmlNode;
 	using System;
 	using System.Collections.Generic;
 	using System.ComponentModel.DataAnnotations;
@@ -1084,10 +1047,7 @@ namespace VirtualServerMsg
 	using System.Xml;
 	using System.Xml.Schema;
 	using System.Xml.Serialization;
-	using SystemLib;
 	using XmlManagedMsg;
-	using static XmlManagedMsg.ProtoBuf.ProtoSerializer;
-	using static XmlManagedMsg.Serializer;
 	
 	
 	/// <summary>

@@ -1,5 +1,3 @@
-using Config;
-using HookOwnership;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;

@@ -3,13 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CommonMsg;
-using JobActionsMsg;
-using MediaMsg;
-using MediaAgentMsg;
-using PlatformMsg;
-using RecoveryManagerMsg;
-using MaErrorHandler;
-using MediaAlertsMsg;
 
 
 namespace VirtualServerMsg

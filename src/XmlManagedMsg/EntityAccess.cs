@@ -179,6 +179,9 @@ public class ProtoMember : Attribute
 	{
 		this.id = id;
 	}
+	public ProtoMember(ulong id) : this((long)id)
+	{
+	}
 }
 
 //--------------------------------
