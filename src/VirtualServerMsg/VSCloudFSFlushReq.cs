@@ -69,7 +69,7 @@ namespace VirtualServerMsg {
 
         /// <see cref ="ProcessingInfoBase.getClassDef()"/>
         public override Cdef getClassDef() {
-            return new Cdef("VSCloudFSFlushReq", "VirtualServerMsg", 450093663, null, null, null, null);
+            return new Cdef("VSCloudFSFlushReq", "VirtualServerMsg", 450093663);
         }
 
         /// <see cref ="ProcessingInfoBase.getFieldValue(int, ref object)"/>

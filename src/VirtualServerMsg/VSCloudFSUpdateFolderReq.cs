@@ -230,7 +230,7 @@ namespace VirtualServerMsg {
 
         /// <see cref ="ProcessingInfoBase.getClassDef()"/>
         public override Cdef getClassDef() {
-            return new Cdef("VSCloudFSUpdateFolderReq", "VirtualServerMsg", 449103746, null, null, null, null);
+            return new Cdef("VSCloudFSUpdateFolderReq", "VirtualServerMsg", 449103746);
         }
 
         /// <see cref ="ProcessingInfoBase.getFieldValue(int, ref object)"/>

@@ -116,7 +116,7 @@ namespace VirtualServerMsg {
 
         /// <see cref ="ProcessingInfoBase.getClassDef()"/>
         public override Cdef getClassDef() {
-            return new Cdef("VSCloudFSUpdateFolderResp", "VirtualServerMsg", 450111852, null, null, null, null);
+            return new Cdef("VSCloudFSUpdateFolderResp", "VirtualServerMsg", 450111852);
         }
 
         /// <see cref ="ProcessingInfoBase.getFieldValue(int, ref object)"/>
