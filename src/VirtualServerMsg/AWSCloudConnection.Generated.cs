@@ -531,45 +531,45 @@ namespace VirtualServerMsg
 							// The two trailing false arguments match getAllFields. In
 							// AWSCloudConnectionAccountDiscoveryDetails, the list fields pass true
 							// as the first of them.
-							return new Fdef("cloudAccounts", PrimitiveType.class_, (ulong) 9107771, false, false);
+							return new Fdef("cloudAccounts", PrimitiveType.class_, (uint) 9107771, false, false);
 					}
 					break;
 				case 2:
 					switch (fieldId) {
 						case (int) 5747122:
-							return new Fdef("regionList", PrimitiveType.string_, (ulong) 5747122, false, false);
+							return new Fdef("regionList", PrimitiveType.string_, (uint) 5747122, false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
 						case (int) 3103514:
-							return new Fdef("contents", PrimitiveType.class_, (ulong) 3103514, false, false);
+							return new Fdef("contents", PrimitiveType.class_, (uint) 3103514, false, false);
 					}
 					break;
 				case 5:
 					switch (fieldId) {
 						case (int) 10071075:
-							return new Fdef("connectionCredentialInfo", PrimitiveType.class_, (ulong) 10071075, false, false);
+							return new Fdef("connectionCredentialInfo", PrimitiveType.class_, (uint) 10071075, false, false);
 						case (int) 7201345:
-							return new Fdef("cloudConnectionInfo", PrimitiveType.class_, (ulong) 7201345, false, false);
+							return new Fdef("cloudConnectionInfo", PrimitiveType.class_, (uint) 7201345, false, false);
 					}
 					break;
 				case 6:
 					switch (fieldId) {
 						case (int) 11046476:
-							return new Fdef("cloudConnectionAccountDiscoveryDetails", PrimitiveType.class_, (ulong) 11046476, false, false);
+							return new Fdef("cloudConnectionAccountDiscoveryDetails", PrimitiveType.class_, (uint) 11046476, false, false);
 					}
 					break;
 				case 7:
 					switch (fieldId) {
 						case (int) 6671357:
-							return new Fdef("iamRoleAccountId", PrimitiveType.string_, (ulong) 6671357, false, false);
+							return new Fdef("iamRoleAccountId", PrimitiveType.string_, (uint) 6671357, false, false);
 					}
 					break;
 				case 8:
 					switch (fieldId) {
 						case (int) 9125198:
-							return new Fdef("ownerInfoRequest", PrimitiveType.class_, (ulong) 9125198, false, false);
+							return new Fdef("ownerInfoRequest", PrimitiveType.class_, (uint) 9125198, false, false);
 					}
 					break;
 			}
@@ -583,14 +583,14 @@ namespace VirtualServerMsg
 			// Base fields come first, then this class's fields. These are listed strings first and
 			// classes after, not in declaration order.
 			System.Collections.Generic.List<Fdef> listFields = base.getAllFields();
-			listFields.Add(new Fdef("regionList", PrimitiveType.string_, (ulong) 5747122, false, false));
-			listFields.Add(new Fdef("iamRoleAccountId", PrimitiveType.string_, (ulong) 6671357, false, false));
-			listFields.Add(new Fdef("cloudAccounts", PrimitiveType.class_, (ulong) 9107771, false, false));
-			listFields.Add(new Fdef("cloudConnectionAccountDiscoveryDetails", PrimitiveType.class_, (ulong) 11046476, false, false));
-			listFields.Add(new Fdef("contents", PrimitiveType.class_, (ulong) 3103514, false, false));
-			listFields.Add(new Fdef("ownerInfoRequest", PrimitiveType.class_, (ulong) 9125198, false, false));
-			listFields.Add(new Fdef("connectionCredentialInfo", PrimitiveType.class_, (ulong) 10071075, false, false));
-			listFields.Add(new Fdef("cloudConnectionInfo", PrimitiveType.class_, (ulong) 7201345, false, false));
+			listFields.Add(new Fdef("regionList", PrimitiveType.string_, (uint) 5747122, false, false));
+			listFields.Add(new Fdef("iamRoleAccountId", PrimitiveType.string_, (uint) 6671357, false, false));
+			listFields.Add(new Fdef("cloudAccounts", PrimitiveType.class_, (uint) 9107771, false, false));
+			listFields.Add(new Fdef("cloudConnectionAccountDiscoveryDetails", PrimitiveType.class_, (uint) 11046476, false, false));
+			listFields.Add(new Fdef("contents", PrimitiveType.class_, (uint) 3103514, false, false));
+			listFields.Add(new Fdef("ownerInfoRequest", PrimitiveType.class_, (uint) 9125198, false, false));
+			listFields.Add(new Fdef("connectionCredentialInfo", PrimitiveType.class_, (uint) 10071075, false, false));
+			listFields.Add(new Fdef("cloudConnectionInfo", PrimitiveType.class_, (uint) 7201345, false, false));
 			return listFields;
 		}
 

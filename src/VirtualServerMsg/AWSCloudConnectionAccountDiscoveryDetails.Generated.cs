@@ -324,25 +324,25 @@ namespace VirtualServerMsg
 						case (int) 10063610:
 							// The first flag is true only for the two list fields. It must agree
 							// with getAllFields and with the List attribute.
-							return new Fdef("accessNodeGroups", PrimitiveType.class_, (ulong) 10063610, true, false);
+							return new Fdef("accessNodeGroups", PrimitiveType.class_, (uint) 10063610, true, false);
 					}
 					break;
 				case 1:
 					switch (fieldId) {
 						case (int) 13158101:
-							return new Fdef("backupServiceAccountId", PrimitiveType.string_, (ulong) 13158101, false, false);
+							return new Fdef("backupServiceAccountId", PrimitiveType.string_, (uint) 13158101, false, false);
 					}
 					break;
 				case 4:
 					switch (fieldId) {
 						case (int) 2993484:
-							return new Fdef("roleNameWithPath", PrimitiveType.string_, (ulong) 2993484, false, false);
+							return new Fdef("roleNameWithPath", PrimitiveType.string_, (uint) 2993484, false, false);
 					}
 					break;
 				case 9:
 					switch (fieldId) {
 						case (int) 8727469:
-							return new Fdef("accessNodes", PrimitiveType.class_, (ulong) 8727469, true, false);
+							return new Fdef("accessNodes", PrimitiveType.class_, (uint) 8727469, true, false);
 					}
 					break;
 			}
@@ -355,10 +355,10 @@ namespace VirtualServerMsg
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			// Fields are appended after the base fields: strings first, then lists.
 			System.Collections.Generic.List<Fdef> listFields = base.getAllFields();
-			listFields.Add(new Fdef("roleNameWithPath", PrimitiveType.string_, (ulong) 2993484, false, false));
-			listFields.Add(new Fdef("backupServiceAccountId", PrimitiveType.string_, (ulong) 13158101, false, false));
-			listFields.Add(new Fdef("accessNodeGroups", PrimitiveType.class_, (ulong) 10063610, true, false));
-			listFields.Add(new Fdef("accessNodes", PrimitiveType.class_, (ulong) 8727469, true, false));
+			listFields.Add(new Fdef("roleNameWithPath", PrimitiveType.string_, (uint) 2993484, false, false));
+			listFields.Add(new Fdef("backupServiceAccountId", PrimitiveType.string_, (uint) 13158101, false, false));
+			listFields.Add(new Fdef("accessNodeGroups", PrimitiveType.class_, (uint) 10063610, true, false));
+			listFields.Add(new Fdef("accessNodes", PrimitiveType.class_, (uint) 8727469, true, false));
 			return listFields;
 		}
 
