@@ -24,6 +24,9 @@ public class Cdef
 		this.packageName = packageName_;
 		this.typeId = typeId_;
 	}
+	public Cdef(string name_, string packageName_, ulong typeId_) : this(name_, packageName_, (long)typeId_)
+	{
+	}
 	public string ClassName { get { return name; } }
 	public string Namespace { get { return packageName; } }
 }
@@ -338,13 +341,14 @@ public class Order : Attribute
 //--------------------------------
 // Required
 //--------------------------------
-public class Required : Attribute
+public class RequiredAttribute : Attribute
 {
 	/// <summary>
 	/// Kept as text rather than bool, so values other than true or false pass through unchanged.
 	/// </summary>
 	public string required {get; set;}
-	public Required(string _required)
+	public RequiredAttribute() { }
+	public RequiredAttribute(string _required)
 		{
 		this.required = _required;
 		}
