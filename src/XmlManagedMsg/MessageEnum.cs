@@ -58,7 +58,8 @@ namespace XmlManagedMsg {
         RequiredAttribute,
         AuditFlagsAttribute,
         SensitiveAttribute,
-        XmlTypeAttribute
+        XmlTypeAttribute,
+        OptionalAttribute
     }
 
     /// <summary>
