@@ -4,8 +4,6 @@ using System.Collections.Generic;
 using System.Linq.Expressions;
 using System.Xml;
 using System.Xml.Schema;
-using System.Xml.Serialization.Advanced;
-using System.Xml.Serialization.Configuration;
 using XmlManagedMsg;
 using 型 = System.Type;
 using 配列 = System.Array;

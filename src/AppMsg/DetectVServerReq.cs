@@ -3,7 +3,6 @@ namespace AppMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CvEntitiesMsg = XmlCvEntitiesMsg.CvEntitiesMsg;
 
 /// <summary>
 /// Request message that asks for virtual servers to be detected through a given media agent on

@@ -38,6 +38,8 @@ namespace XmlManagedMsg
         public bool dirBrowse { get; set; }
         public string group { get; set; }
         public string packageGroup { get; set; }
+        public string packageDelivery { get; set; }
+        public string osgroup { get; set; }
         public HideType hide { get; set; }
         public ComponentType compType { get; set; }
     }
