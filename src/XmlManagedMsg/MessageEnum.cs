@@ -59,7 +59,8 @@ namespace XmlManagedMsg {
         AuditFlagsAttribute,
         SensitiveAttribute,
         XmlTypeAttribute,
-        OptionalAttribute
+        OptionalAttribute,
+        ProtoMap
     }
 
     /// <summary>
