@@ -39,7 +39,6 @@ namespace XmlManagedMsg
         public string group { get; set; }
         public string packageGroup { get; set; }
         public string packageDelivery { get; set; }
-        public string osgroup { get; set; }
         public HideType hide { get; set; }
         public ComponentType compType { get; set; }
         public string supports { get; set; }
