@@ -38,6 +38,7 @@ namespace XmlManagedMsg
         public bool dirBrowse { get; set; }
         public string group { get; set; }
         public string packageGroup { get; set; }
+        public string packageDelivery { get; set; }
         public HideType hide { get; set; }
         public ComponentType compType { get; set; }
         public string supports { get; set; }
