@@ -1018,6 +1018,7 @@ namespace AppMsg
 
         [XmlManagedMsg.StringValue("Mobile")]
         WindowsPhone = 11,
+        NONE,
     }
 
     [System.SerializableAttribute()]

@@ -739,6 +739,7 @@ namespace AppMsg
         [StringValue("Power Apps Automate")]
         POWER_APPS_AUTOMATE = 20,
 
+        Unknown,
     }
 
     /// <remarks/>

@@ -184,11 +184,11 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 2:
                     if( fieldId==1568542 )
-                        return new Fdef("isHnsEnabled",PrimitiveType.boolean_,1568542,scalar:false,enum_type:false);
+                        return new Fdef("isHnsEnabled",PrimitiveType.boolean_,1568542,false,false);
                     break;
                 case 6:
                     if( fieldId==11369516 )
-                        return new Fdef("gcpLocationEntity",PrimitiveType.class_,11369516,scalar:false,enum_type:false);
+                        return new Fdef("gcpLocationEntity",PrimitiveType.class_,11369516,false,false);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -200,8 +200,8 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = base.getAllFields();
-            list.Add(new Fdef("isHnsEnabled",PrimitiveType.boolean_,1568542,scalar:false,enum_type:false));
-            list.Add(new Fdef("gcpLocationEntity",PrimitiveType.class_,11369516,scalar:false,enum_type:false));
+            list.Add(new Fdef("isHnsEnabled",PrimitiveType.boolean_,1568542,false,false));
+            list.Add(new Fdef("gcpLocationEntity",PrimitiveType.class_,11369516,false,false));
             return list;
         }
 

@@ -105,7 +105,7 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 2: /* vector */ 
                     if (fieldId == 4949512) {
-                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.class_, 4949512L, true, false);
+                        return new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.class_, 4949512, true, false);
                     }
                     break;
             }
@@ -114,7 +114,7 @@ namespace AppMsg {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.class_, 4949512L, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("clients", XmlManagedMsg.PrimitiveType.class_, 4949512, true, false));
             return allFields;
         }
         

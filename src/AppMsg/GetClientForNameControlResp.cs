@@ -150,7 +150,7 @@ namespace AppMsg
                 {
                     // set: true marks this field as a collection, unlike the scalar fields in the
                     // other messages.
-                    return new Fdef("clientList", PrimitiveType.class_, 11680521u, set: true, isConfig: false);
+                    return new Fdef("clientList", PrimitiveType.class_, 11680521u, true, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -159,7 +159,7 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("clientList", PrimitiveType.class_, 11680521u, set: true, isConfig: false));
+            allFields.Add(new Fdef("clientList", PrimitiveType.class_, 11680521u, true, false));
             return allFields;
         }
 

@@ -352,19 +352,19 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 2:
                     if( fieldId==11829342 )
-                        return new Fdef("entityId",PrimitiveType.int_,11829342,scalar:false,enum_type:false);
+                        return new Fdef("entityId",PrimitiveType.int_,11829342,false,false);
                     break;
                 case 5:
                     switch (fieldId) {
-                        case 3187425:  return new Fdef("protectionGroupId",PrimitiveType.int_,3187425,scalar:false,enum_type:false);
-                        case 10173885:  return new Fdef("entityType",PrimitiveType.enum_,10173885,scalar:false,enum_type:true);
+                        case 3187425:  return new Fdef("protectionGroupId",PrimitiveType.int_,3187425,false,false);
+                        case 10173885:  return new Fdef("entityType",PrimitiveType.enum_,10173885,false,true);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
-                        case 15049458:  return new Fdef("workloadId",PrimitiveType.int_,15049458,scalar:false,enum_type:false);
-                        case 2395928:  return new Fdef("subscriptionId",PrimitiveType.string_,2395928,scalar:false,enum_type:false);
-                        case 5407358:  return new Fdef("includeDeletedProtectionGroups",PrimitiveType.boolean_,5407358,scalar:false,enum_type:false);
+                        case 15049458:  return new Fdef("workloadId",PrimitiveType.int_,15049458,false,false);
+                        case 2395928:  return new Fdef("subscriptionId",PrimitiveType.string_,2395928,false,false);
+                        case 5407358:  return new Fdef("includeDeletedProtectionGroups",PrimitiveType.boolean_,5407358,false,false);
                     }
                     break;
             }
@@ -377,12 +377,12 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = base.getAllFields();
-            list.Add(new Fdef("protectionGroupId",PrimitiveType.int_,3187425,scalar:false,enum_type:false));
-            list.Add(new Fdef("entityType",PrimitiveType.enum_,10173885,scalar:false,enum_type:true));
-            list.Add(new Fdef("workloadId",PrimitiveType.int_,15049458,scalar:false,enum_type:false));
-            list.Add(new Fdef("entityId",PrimitiveType.int_,11829342,scalar:false,enum_type:false));
-            list.Add(new Fdef("subscriptionId",PrimitiveType.string_,2395928,scalar:false,enum_type:false));
-            list.Add(new Fdef("includeDeletedProtectionGroups",PrimitiveType.boolean_,5407358,scalar:false,enum_type:false));
+            list.Add(new Fdef("protectionGroupId",PrimitiveType.int_,3187425,false,false));
+            list.Add(new Fdef("entityType",PrimitiveType.enum_,10173885,false,true));
+            list.Add(new Fdef("workloadId",PrimitiveType.int_,15049458,false,false));
+            list.Add(new Fdef("entityId",PrimitiveType.int_,11829342,false,false));
+            list.Add(new Fdef("subscriptionId",PrimitiveType.string_,2395928,false,false));
+            list.Add(new Fdef("includeDeletedProtectionGroups",PrimitiveType.boolean_,5407358,false,false));
             return list;
         }
 

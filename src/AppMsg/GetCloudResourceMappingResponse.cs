@@ -197,12 +197,12 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 4:
                     switch (fieldId) {
-                        case 12898824:  return new Fdef("error",PrimitiveType.class_,12898824,scalar:false,enum_type:false);
+                        case 12898824:  return new Fdef("error",PrimitiveType.class_,12898824,false,false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
-                        case 14171785:  return new Fdef("cloudAssemblyInfo",PrimitiveType.class_,14171785,scalar:true,enum_type:false);
+                        case 14171785:  return new Fdef("cloudAssemblyInfo",PrimitiveType.class_,14171785,true,false);
                     }
                     break;
             }
@@ -214,8 +214,8 @@ namespace AppMsg {
         /// </summary>
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = base.getAllFields();
-            list.Add(new Fdef("cloudAssemblyInfo",PrimitiveType.class_,14171785,scalar:true,enum_type:false));
-            list.Add(new Fdef("error",PrimitiveType.class_,12898824,scalar:false,enum_type:false));
+            list.Add(new Fdef("cloudAssemblyInfo",PrimitiveType.class_,14171785,true,false));
+            list.Add(new Fdef("error",PrimitiveType.class_,12898824,false,false));
             return list;
         }
 

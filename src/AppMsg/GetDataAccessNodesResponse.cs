@@ -219,19 +219,19 @@ namespace AppMsg
 				case 0:
 					if (fieldId==11147860)
 					{
-						return new Fdef("clientGroupsWithShareType", PrimitiveType.class_, 11147860, isList:true, isEnum:false);
+						return new Fdef("clientGroupsWithShareType", PrimitiveType.class_, 11147860, true, false);
 					}
 					break;
 				case 3:
 					if (fieldId==11998273)
 					{
-						return new Fdef("response", PrimitiveType.class_, 11998273, isList:false, isEnum:false);
+						return new Fdef("response", PrimitiveType.class_, 11998273, false, false);
 					}
 					break;
 				case 5:
 					if (fieldId==913515)
 					{
-						return new Fdef("clientsWithShareType", PrimitiveType.class_, 913515, isList:true, isEnum:false);
+						return new Fdef("clientsWithShareType", PrimitiveType.class_, 913515, true, false);
 					}
 					break;
 			}
@@ -242,9 +242,9 @@ namespace AppMsg
             List<Fdef> fieldDefList = base.getAllFields();
 			// Both list fields are declared with isList true and PrimitiveType.class_, which tells
 			// readers to use getElementInstance for their items.
-			fieldDefList.Add(new Fdef("clientsWithShareType", PrimitiveType.class_, 913515, isList:true, isEnum:false));
-			fieldDefList.Add(new Fdef("response", PrimitiveType.class_, 11998273, isList:false, isEnum:false));
-			fieldDefList.Add(new Fdef("clientGroupsWithShareType", PrimitiveType.class_, 11147860, isList:true, isEnum:false));
+			fieldDefList.Add(new Fdef("clientsWithShareType", PrimitiveType.class_, 913515, true, false));
+			fieldDefList.Add(new Fdef("response", PrimitiveType.class_, 11998273, false, false));
+			fieldDefList.Add(new Fdef("clientGroupsWithShareType", PrimitiveType.class_, 11147860, true, false));
 			return fieldDefList;
         }
 

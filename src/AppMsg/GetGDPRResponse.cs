@@ -151,7 +151,7 @@ public class GetGDPRResponse : ProcessingInfoBase
                 {
                     // The fourth argument is true only here, the one list field among these
                     // messages.
-                    return new XmlManagedMsg.Fdef("requests", XmlManagedMsg.PrimitiveType.class_, (ulong)0x8f5fc4, true, false);
+                    return new XmlManagedMsg.Fdef("requests", XmlManagedMsg.PrimitiveType.class_, (uint)0x8f5fc4, true, false);
                 }
                 break;
         }
@@ -161,7 +161,7 @@ public class GetGDPRResponse : ProcessingInfoBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("requests", XmlManagedMsg.PrimitiveType.class_, (ulong)0x8f5fc4, true, false));
+        allFields.Add(new XmlManagedMsg.Fdef("requests", XmlManagedMsg.PrimitiveType.class_, (uint)0x8f5fc4, true, false));
         return allFields;
     }
 

@@ -652,59 +652,59 @@ public class GetGdprRequest : ProcessingInfoBase
             case 0:
                 if ((fieldId == 0x3f8342))
                 {
-                    return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.class_, (ulong)0x3f8342, false, false);
+                    return new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.class_, (uint)0x3f8342, false, false);
                 }
                 break;
             case 1:
                 if ((fieldId == 0x59afc5))
                 {
-                    return new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.class_, (ulong)0x59afc5, false, false);
+                    return new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.class_, (uint)0x59afc5, false, false);
                 }
                 if ((fieldId == 0x9de3e3))
                 {
-                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, (ulong)0x9de3e3, false, false);
+                    return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, (uint)0x9de3e3, false, false);
                 }
                 break;
             case 3:
                 if ((fieldId == 0x8d1669))
                 {
-                    return new XmlManagedMsg.Fdef("requestType", XmlManagedMsg.PrimitiveType.enum_, (ulong)0x8d1669, false, true);
+                    return new XmlManagedMsg.Fdef("requestType", XmlManagedMsg.PrimitiveType.enum_, (uint)0x8d1669, false, true);
                 }
                 break;
             case 4:
                 if ((fieldId == 0xcdcff2))
                 {
-                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, (ulong)0xcdcff2, false, true);
+                    return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, (uint)0xcdcff2, false, true);
                 }
                 break;
             case 5:
                 if ((fieldId == 0xcfee87))
                 {
-                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.int_, (ulong)0xcfee87, false, false);
+                    return new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.int_, (uint)0xcfee87, false, false);
                 }
                 if ((fieldId == 0xd1b))
                 {
-                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.long_, (ulong)0xd1b, false, false);
+                    return new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.long_, (uint)0xd1b, false, false);
                 }
                 break;
             case 7:
                 if ((fieldId == 0x337a8b))
                 {
-                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, (ulong)0x337a8b, false, false);
+                    return new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, (uint)0x337a8b, false, false);
                 }
                 if ((fieldId == 0xcc91d5))
                 {
-                    return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.ulong_, (ulong)0xcc91d5, false, false);
+                    return new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.ulong_, (uint)0xcc91d5, false, false);
                 }
                 if ((fieldId == 0x1a1573))
                 {
-                    return new XmlManagedMsg.Fdef("runImmediately", XmlManagedMsg.PrimitiveType.boolean_, (ulong)0x1a1573, false, false);
+                    return new XmlManagedMsg.Fdef("runImmediately", XmlManagedMsg.PrimitiveType.boolean_, (uint)0x1a1573, false, false);
                 }
                 break;
             case 9:
                 if ((fieldId == 0x94bb3b))
                 {
-                    return new XmlManagedMsg.Fdef("processedTime", XmlManagedMsg.PrimitiveType.ulong_, (ulong)0x94bb3b, false, false);
+                    return new XmlManagedMsg.Fdef("processedTime", XmlManagedMsg.PrimitiveType.ulong_, (uint)0x94bb3b, false, false);
                 }
                 break;
         }
@@ -718,17 +718,17 @@ public class GetGdprRequest : ProcessingInfoBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("requestType", XmlManagedMsg.PrimitiveType.enum_, (ulong)0x8d1669, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, (ulong)0x337a8b, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.int_, (ulong)0xcfee87, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.ulong_, (ulong)0xcc91d5, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("runImmediately", XmlManagedMsg.PrimitiveType.boolean_, (ulong)0x1a1573, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.long_, (ulong)0xd1b, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("processedTime", XmlManagedMsg.PrimitiveType.ulong_, (ulong)0x94bb3b, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, (ulong)0xcdcff2, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.class_, (ulong)0x59afc5, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.class_, (ulong)0x3f8342, false, false));
-        allFields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, (ulong)0x9de3e3, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("requestType", XmlManagedMsg.PrimitiveType.enum_, (uint)0x8d1669, false, true));
+        allFields.Add(new XmlManagedMsg.Fdef("name", XmlManagedMsg.PrimitiveType.string_, (uint)0x337a8b, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("flags", XmlManagedMsg.PrimitiveType.int_, (uint)0xcfee87, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("createdTime", XmlManagedMsg.PrimitiveType.ulong_, (uint)0xcc91d5, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("runImmediately", XmlManagedMsg.PrimitiveType.boolean_, (uint)0x1a1573, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("id", XmlManagedMsg.PrimitiveType.long_, (uint)0xd1b, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("processedTime", XmlManagedMsg.PrimitiveType.ulong_, (uint)0x94bb3b, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, (uint)0xcdcff2, false, true));
+        allFields.Add(new XmlManagedMsg.Fdef("jobDetails", XmlManagedMsg.PrimitiveType.class_, (uint)0x59afc5, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("config", XmlManagedMsg.PrimitiveType.class_, (uint)0x3f8342, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, (uint)0x9de3e3, false, false));
         return allFields;
     }
 

@@ -207,13 +207,13 @@ public class GetMAAssociatedEntitiesResp : ProcessingInfoBase
 		case 1:
 			if (fieldId == 11600071)
 			{
-				return new Fdef("associatedEntityList", PrimitiveType.class_, 11600071u, isList: true, isCustomEnum: false);
+				return new Fdef("associatedEntityList", PrimitiveType.class_, 11600071u, true, false);
 			}
 			break;
 		case 4:
 			if (fieldId == 12898824)
 			{
-				return new Fdef("error", PrimitiveType.class_, 12898824u, isList: false, isCustomEnum: false);
+				return new Fdef("error", PrimitiveType.class_, 12898824u, false, false);
 			}
 			break;
 		}
@@ -226,8 +226,8 @@ public class GetMAAssociatedEntitiesResp : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("associatedEntityList", PrimitiveType.class_, 11600071u, isList: true, isCustomEnum: false));
-		allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u, isList: false, isCustomEnum: false));
+		allFields.Add(new Fdef("associatedEntityList", PrimitiveType.class_, 11600071u, true, false));
+		allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u, false, false));
 		return allFields;
 	}
 

@@ -3,7 +3,6 @@
 #region Designer generated code
 using System;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Linq;
 using System.Xml;
 using System.Xml.Serialization;

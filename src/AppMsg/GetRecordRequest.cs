@@ -170,13 +170,13 @@ namespace AppMsg
                 case 5:
                     if (fieldId == 2828975)
                     {
-                        return new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, isArray: false, hasXmlAttribute: true);
+                        return new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, false, true);
                     }
                     break;
                 case 9:
                     if (fieldId == 4615249)
                     {
-                        return new Fdef("record", PrimitiveType.class_, 4615249u, isArray: false, hasXmlAttribute: false);
+                        return new Fdef("record", PrimitiveType.class_, 4615249u, false, false);
                     }
                     break;
             }
@@ -186,8 +186,8 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, isArray: false, hasXmlAttribute: true));
-            allFields.Add(new Fdef("record", PrimitiveType.class_, 4615249u, isArray: false, hasXmlAttribute: false));
+            allFields.Add(new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, false, true));
+            allFields.Add(new Fdef("record", PrimitiveType.class_, 4615249u, false, false));
             return allFields;
         }
 

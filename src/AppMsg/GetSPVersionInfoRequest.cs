@@ -220,7 +220,7 @@ namespace AppMsg
                         {
                             // Not a list, so the fourth argument is false. This must match the
                             // entry in getAllFields.
-                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.class_, 1242059L, false, false);
+                            return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.class_, 1242059, false, false);
                         }
                         break;
                     }
@@ -237,7 +237,7 @@ namespace AppMsg
         {
             // Base-class fields first, then this class's field.
             List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.class_, 1242059L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.class_, 1242059, false, false));
             return fields;
         }
 

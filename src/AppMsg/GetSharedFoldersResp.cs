@@ -214,7 +214,7 @@ public class GetSharedFoldersResp : ProcessingInfoBase
                 {
                     // isRepeated marks shares as a list; getAllFields must describe it the same
                     // way.
-                    return new Fdef("shares", PrimitiveType.class_, 2403444u, isRepeated: true);
+                    return new Fdef("shares", PrimitiveType.class_, 2403444u, true);
                 }
 
                 break;
@@ -226,7 +226,7 @@ public class GetSharedFoldersResp : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         var allFields = base.getAllFields();
-        allFields.Add(new Fdef("shares", PrimitiveType.class_, 2403444u, isRepeated: true));
+        allFields.Add(new Fdef("shares", PrimitiveType.class_, 2403444u, true));
         allFields.Add(new Fdef("resp", PrimitiveType.class_, 3496912u));
         return allFields;
     }

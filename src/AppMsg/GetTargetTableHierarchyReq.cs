@@ -432,47 +432,47 @@ namespace AppMsg
         case 0:
           {
             if (fieldId == 13617380L) {
-              return new Fdef(name: "rspXMLFile", type: PrimitiveType.string_, fieldId: 13617380, isList: false, isKeyValuePair: false);
+              return new Fdef("rspXMLFile", PrimitiveType.string_, 13617380, false, false);
             }
             else if (fieldId == 4221900L) {
-              return new Fdef(name: "schemaName", type: PrimitiveType.string_, fieldId: 4221900, isList: false, isKeyValuePair: false);
+              return new Fdef("schemaName", PrimitiveType.string_, 4221900, false, false);
             }
           };
           break;
         case 1:
           {
             if (fieldId == 14096581L) {
-              return new Fdef(name: "sqlCredential", type: PrimitiveType.class_, fieldId: 14096581, isList: false, isKeyValuePair: false);
+              return new Fdef("sqlCredential", PrimitiveType.class_, 14096581, false, false);
             }
             else if (fieldId == 11805471L) {
-              return new Fdef(name: "addChildTablesMaxDepth", type: PrimitiveType.int_, fieldId: 11805471, isList: false, isKeyValuePair: false);
+              return new Fdef("addChildTablesMaxDepth", PrimitiveType.int_, 11805471, false, false);
             }
             else if (fieldId == 10347491L) {
-              return new Fdef(name: "entity", type: PrimitiveType.class_, fieldId: 10347491, isList: false, isKeyValuePair: false);
+              return new Fdef("entity", PrimitiveType.class_, 10347491, false, false);
             }
           };
           break;
         case 2:
           {
             if (fieldId == 10717042L) {
-              return new Fdef(name: "drivingTableName", type: PrimitiveType.string_, fieldId: 10717042, isList: false, isKeyValuePair: false);
+              return new Fdef("drivingTableName", PrimitiveType.string_, 10717042, false, false);
             }
             else if (fieldId == 3761692L) {
-              return new Fdef(name: "addParentsOfChildMaxDepth", type: PrimitiveType.int_, fieldId: 3761692, isList: false, isKeyValuePair: false);
+              return new Fdef("addParentsOfChildMaxDepth", PrimitiveType.int_, 3761692, false, false);
             }
           };
           break;
         case 8:
           {
             if (fieldId == 3198L) {
-              return new Fdef(name: "db", type: PrimitiveType.string_, fieldId: 3198, isList: false, isKeyValuePair: false);
+              return new Fdef("db", PrimitiveType.string_, 3198, false, false);
             }
           };
           break;
         case 9:
           {
             if (fieldId == 14289969L) {
-              return new Fdef(name: "addDrivingTableParentMaxDepth", type: PrimitiveType.int_, fieldId: 14289969, isList: false, isKeyValuePair: false);
+              return new Fdef("addDrivingTableParentMaxDepth", PrimitiveType.int_, 14289969, false, false);
             }
           };
           break;
@@ -485,15 +485,15 @@ namespace AppMsg
     /// </summary>
     public override List<Fdef> getAllFields() {
       var res = base.getAllFields();
-      res.Add(new Fdef(name: "drivingTableName", type: PrimitiveType.string_, fieldId: 10717042, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "addParentsOfChildMaxDepth", type: PrimitiveType.int_, fieldId: 3761692, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "addChildTablesMaxDepth", type: PrimitiveType.int_, fieldId: 11805471, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "addDrivingTableParentMaxDepth", type: PrimitiveType.int_, fieldId: 14289969, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "rspXMLFile", type: PrimitiveType.string_, fieldId: 13617380, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "schemaName", type: PrimitiveType.string_, fieldId: 4221900, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "db", type: PrimitiveType.string_, fieldId: 3198, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "sqlCredential", type: PrimitiveType.class_, fieldId: 14096581, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "entity", type: PrimitiveType.class_, fieldId: 10347491, isList: false, isKeyValuePair: false));
+      res.Add(new Fdef("drivingTableName", PrimitiveType.string_, 10717042, false, false));
+      res.Add(new Fdef("addParentsOfChildMaxDepth", PrimitiveType.int_, 3761692, false, false));
+      res.Add(new Fdef("addChildTablesMaxDepth", PrimitiveType.int_, 11805471, false, false));
+      res.Add(new Fdef("addDrivingTableParentMaxDepth", PrimitiveType.int_, 14289969, false, false));
+      res.Add(new Fdef("rspXMLFile", PrimitiveType.string_, 13617380, false, false));
+      res.Add(new Fdef("schemaName", PrimitiveType.string_, 4221900, false, false));
+      res.Add(new Fdef("db", PrimitiveType.string_, 3198, false, false));
+      res.Add(new Fdef("sqlCredential", PrimitiveType.class_, 14096581, false, false));
+      res.Add(new Fdef("entity", PrimitiveType.class_, 10347491, false, false));
       return res;
     }
     /// <summary>

@@ -150,7 +150,7 @@ public class GlobalEntitySearchDBInstantCloneDetailedProperty : ProcessingInfoBa
 		// The modulo test only pre-filters; the exact id comparison decides.
 		if (fieldId % 10 == 4 && fieldId == 1429174)
 		{
-			return new Fdef("clones", PrimitiveType.class_, 1429174 | 0, bIsMsg: false, bIsEnum: false);
+			return new Fdef("clones", PrimitiveType.class_, 1429174 | 0, false, false);
 		}
 		return base.getFieldDef(fieldId);
 	}
@@ -158,7 +158,7 @@ public class GlobalEntitySearchDBInstantCloneDetailedProperty : ProcessingInfoBa
 	public override System.Collections.Generic.List<Fdef> getAllFields()
 	{
 		System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("clones", PrimitiveType.class_, 1429174 | 0, bIsMsg: false, bIsEnum: false));
+		allFields.Add(new Fdef("clones", PrimitiveType.class_, 1429174 | 0, false, false));
 		return allFields;
 	}
 

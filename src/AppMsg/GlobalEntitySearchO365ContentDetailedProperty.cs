@@ -588,64 +588,64 @@ public class GlobalEntitySearchO365ContentDetailedProperty : ProcessingInfoBase
         case 1:
             if (fieldId == 2872941)
             {
-                return new Fdef("displayName", PrimitiveType.string_, 2872941u, repeated: false, mapRepeated: false);
+                return new Fdef("displayName", PrimitiveType.string_, 2872941u, false, false);
             }
 
             break;
         case 2:
             if (fieldId == 9016912)
             {
-                return new Fdef("alias", PrimitiveType.string_, 9016912u, repeated: false, mapRepeated: false);
+                return new Fdef("alias", PrimitiveType.string_, 9016912u, false, false);
             }
 
             break;
         case 3:
             if (fieldId == 10238943)
             {
-                return new Fdef("agentType", PrimitiveType.string_, 10238943u, repeated: false, mapRepeated: false);
+                return new Fdef("agentType", PrimitiveType.string_, 10238943u, false, false);
             }
 
             break;
         case 4:
             if (fieldId == 5740734)
             {
-                return new Fdef("smtpAddress", PrimitiveType.string_, 5740734u, repeated: false, mapRepeated: false);
+                return new Fdef("smtpAddress", PrimitiveType.string_, 5740734u, false, false);
             }
 
             if (fieldId == 13639034)
             {
-                return new Fdef("discoverByType", PrimitiveType.int_, 13639034u, repeated: false, mapRepeated: false);
+                return new Fdef("discoverByType", PrimitiveType.int_, 13639034u, false, false);
             }
 
             break;
         case 6:
             if (fieldId == 1547476)
             {
-                return new Fdef("userGUID", PrimitiveType.string_, 1547476u, repeated: false, mapRepeated: false);
+                return new Fdef("userGUID", PrimitiveType.string_, 1547476u, false, false);
             }
 
             break;
         case 7:
             if (fieldId == 3092607)
             {
-                return new Fdef("accountStatus", PrimitiveType.int_, 3092607u, repeated: false, mapRepeated: false);
+                return new Fdef("accountStatus", PrimitiveType.int_, 3092607u, false, false);
             }
 
             if (fieldId == 3443497)
             {
-                return new Fdef("plan", PrimitiveType.class_, 3443497u, repeated: false, mapRepeated: false);
+                return new Fdef("plan", PrimitiveType.class_, 3443497u, false, false);
             }
 
             if (fieldId == 3599307)
             {
-                return new Fdef("user", PrimitiveType.class_, 3599307u, repeated: false, mapRepeated: false);
+                return new Fdef("user", PrimitiveType.class_, 3599307u, false, false);
             }
 
             break;
         case 9:
             if (fieldId == 14483979)
             {
-                return new Fdef("subclient", PrimitiveType.class_, 14483979u, repeated: false, mapRepeated: false);
+                return new Fdef("subclient", PrimitiveType.class_, 14483979u, false, false);
             }
 
             break;
@@ -661,16 +661,16 @@ public class GlobalEntitySearchO365ContentDetailedProperty : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("accountStatus", PrimitiveType.int_, 3092607u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("userGUID", PrimitiveType.string_, 1547476u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("agentType", PrimitiveType.string_, 10238943u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("displayName", PrimitiveType.string_, 2872941u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("smtpAddress", PrimitiveType.string_, 5740734u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("alias", PrimitiveType.string_, 9016912u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("discoverByType", PrimitiveType.int_, 13639034u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("plan", PrimitiveType.class_, 3443497u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("user", PrimitiveType.class_, 3599307u, repeated: false, mapRepeated: false));
+        allFields.Add(new Fdef("accountStatus", PrimitiveType.int_, 3092607u, false, false));
+        allFields.Add(new Fdef("userGUID", PrimitiveType.string_, 1547476u, false, false));
+        allFields.Add(new Fdef("agentType", PrimitiveType.string_, 10238943u, false, false));
+        allFields.Add(new Fdef("displayName", PrimitiveType.string_, 2872941u, false, false));
+        allFields.Add(new Fdef("smtpAddress", PrimitiveType.string_, 5740734u, false, false));
+        allFields.Add(new Fdef("alias", PrimitiveType.string_, 9016912u, false, false));
+        allFields.Add(new Fdef("discoverByType", PrimitiveType.int_, 13639034u, false, false));
+        allFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979u, false, false));
+        allFields.Add(new Fdef("plan", PrimitiveType.class_, 3443497u, false, false));
+        allFields.Add(new Fdef("user", PrimitiveType.class_, 3599307u, false, false));
         return allFields;
     }
 

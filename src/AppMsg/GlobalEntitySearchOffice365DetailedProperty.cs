@@ -416,40 +416,40 @@ public class GlobalEntitySearchOffice365DetailedProperty : ProcessingInfoBase
 		case 1:
 			if (fieldId == 11371771)
 			{
-				return new Fdef("appType", PrimitiveType.int_, 11371771 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("appType", PrimitiveType.int_, 11371771 | 0, false, false);
 			}
 			break;
 		case 3:
 			switch (fieldId)
 			{
 			case 12244273:
-				return new Fdef("isDisabledClient", PrimitiveType.boolean_, 12244273 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("isDisabledClient", PrimitiveType.boolean_, 12244273 | 0, false, false);
 			case 542063:
-				return new Fdef("instanceType", PrimitiveType.int_, 542063 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("instanceType", PrimitiveType.int_, 542063 | 0, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 3231175)
 			{
-				return new Fdef("envType", PrimitiveType.int_, 3231175 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("envType", PrimitiveType.int_, 3231175 | 0, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 6773107)
 			{
-				return new Fdef("isOffice365V2Client", PrimitiveType.boolean_, 6773107 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("isOffice365V2Client", PrimitiveType.boolean_, 6773107 | 0, false, false);
 			}
 			break;
 		case 8:
 			if (fieldId == 11971258)
 			{
-				return new Fdef("backupsetType", PrimitiveType.int_, 11971258 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("backupsetType", PrimitiveType.int_, 11971258 | 0, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 14483979)
 			{
-				return new Fdef("subclient", PrimitiveType.class_, 14483979 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("subclient", PrimitiveType.class_, 14483979 | 0, false, false);
 			}
 			break;
 		}
@@ -461,13 +461,13 @@ public class GlobalEntitySearchOffice365DetailedProperty : ProcessingInfoBase
 		// The subclient entry comes last here, unlike the declaration order, so positions are not
 		// stable across classes.
 		System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("isOffice365V2Client", PrimitiveType.boolean_, 6773107 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("envType", PrimitiveType.int_, 3231175 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("appType", PrimitiveType.int_, 11371771 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("instanceType", PrimitiveType.int_, 542063 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("isDisabledClient", PrimitiveType.boolean_, 12244273 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("backupsetType", PrimitiveType.int_, 11971258 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979 | 0, bIsMsg: false, bIsEnum: false));
+		allFields.Add(new Fdef("isOffice365V2Client", PrimitiveType.boolean_, 6773107 | 0, false, false));
+		allFields.Add(new Fdef("envType", PrimitiveType.int_, 3231175 | 0, false, false));
+		allFields.Add(new Fdef("appType", PrimitiveType.int_, 11371771 | 0, false, false));
+		allFields.Add(new Fdef("instanceType", PrimitiveType.int_, 542063 | 0, false, false));
+		allFields.Add(new Fdef("isDisabledClient", PrimitiveType.boolean_, 12244273 | 0, false, false));
+		allFields.Add(new Fdef("backupsetType", PrimitiveType.int_, 11971258 | 0, false, false));
+		allFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979 | 0, false, false));
 		return allFields;
 	}
 

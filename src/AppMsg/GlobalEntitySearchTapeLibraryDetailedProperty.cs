@@ -305,28 +305,28 @@ public class GlobalEntitySearchTapeLibraryDetailedProperty : ProcessingInfoBase
         case 2:
             if (fieldId == 6691422)
             {
-                return new Fdef("libraryVendorId", PrimitiveType.int_, 6691422u, repeated: false, mapRepeated: false);
+                return new Fdef("libraryVendorId", PrimitiveType.int_, 6691422u, false, false);
             }
 
             break;
         case 3:
             if (fieldId == 3406633)
             {
-                return new Fdef("model", PrimitiveType.wstring_, 3406633u, repeated: false, mapRepeated: false);
+                return new Fdef("model", PrimitiveType.wstring_, 3406633u, false, false);
             }
 
             break;
         case 7:
             if (fieldId == 10363857)
             {
-                return new Fdef("manufacturer", PrimitiveType.wstring_, 10363857u, repeated: false, mapRepeated: false);
+                return new Fdef("manufacturer", PrimitiveType.wstring_, 10363857u, false, false);
             }
 
             break;
         case 8:
             if (fieldId == 10422928)
             {
-                return new Fdef("libraryTypeId", PrimitiveType.int_, 10422928u, repeated: false, mapRepeated: false);
+                return new Fdef("libraryTypeId", PrimitiveType.int_, 10422928u, false, false);
             }
 
             break;
@@ -342,10 +342,10 @@ public class GlobalEntitySearchTapeLibraryDetailedProperty : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("libraryVendorId", PrimitiveType.int_, 6691422u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("model", PrimitiveType.wstring_, 3406633u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("libraryTypeId", PrimitiveType.int_, 10422928u, repeated: false, mapRepeated: false));
-        allFields.Add(new Fdef("manufacturer", PrimitiveType.wstring_, 10363857u, repeated: false, mapRepeated: false));
+        allFields.Add(new Fdef("libraryVendorId", PrimitiveType.int_, 6691422u, false, false));
+        allFields.Add(new Fdef("model", PrimitiveType.wstring_, 3406633u, false, false));
+        allFields.Add(new Fdef("libraryTypeId", PrimitiveType.int_, 10422928u, false, false));
+        allFields.Add(new Fdef("manufacturer", PrimitiveType.wstring_, 10363857u, false, false));
         return allFields;
     }
 

@@ -78,7 +78,7 @@ public class HCSubclientProp: ProcessingInfoBase
     
     public override global::XmlManagedMsg.Cdef getClassDef()
     {
-        return new global::XmlManagedMsg.Cdef( xmlTag: "HCSubclientProp", xmlNamespace: "AppMsg", classNumber: 514716371); 
+        return new global::XmlManagedMsg.Cdef( "HCSubclientProp", "AppMsg", 514716371); 
     }
 
     #pragma warning disable CS0665, CS8605 // Assignment in conditional expression is always constant; Unboxing a possibly null value.
@@ -216,14 +216,14 @@ public class HCSubclientProp: ProcessingInfoBase
         {
             if ( fieldId == 3038321 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "meditechSystems", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 3038321, isRepeated: true);
+                return new global::XmlManagedMsg.Fdef( "meditechSystems", global::XmlManagedMsg.PrimitiveType.class_, 3038321, true);
             }
         }
         else if ( fieldId % 10 == 3 )
         {
             if ( fieldId == 5359113 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "systemType", fieldType: global::XmlManagedMsg.PrimitiveType.enum_, fieldId: 5359113, hasDefltValue: true);
+                return new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, true);
             }
         }
         return base.getFieldDef( fieldId );
@@ -236,8 +236,8 @@ public class HCSubclientProp: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "systemType", fieldType: global::XmlManagedMsg.PrimitiveType.enum_, fieldId: 5359113, hasDefltValue: true));
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "meditechSystems", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 3038321, isRepeated: true));
+        res.Add( new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, true));
+        res.Add( new global::XmlManagedMsg.Fdef( "meditechSystems", global::XmlManagedMsg.PrimitiveType.class_, 3038321, true));
         return res;
     }
 

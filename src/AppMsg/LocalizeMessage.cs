@@ -380,7 +380,7 @@ namespace AppMsg
                         // AppMsg.LocalizeMessage.messageText
                         if (fieldId == 16080340L)
                         {
-                            return new XmlManagedMsg.Fdef("messageText", XmlManagedMsg.PrimitiveType.string_, 16080340L, false, false);
+                            return new XmlManagedMsg.Fdef("messageText", XmlManagedMsg.PrimitiveType.string_, 16080340, false, false);
                         }
                         break;
                     }
@@ -389,7 +389,7 @@ namespace AppMsg
                         // AppMsg.LocalizeMessage.rowId
                         if (fieldId == 8041621L)
                         {
-                            return new XmlManagedMsg.Fdef("rowId", XmlManagedMsg.PrimitiveType.int_, 8041621L, false, false);
+                            return new XmlManagedMsg.Fdef("rowId", XmlManagedMsg.PrimitiveType.int_, 8041621, false, false);
                         }
                         break;
                     }
@@ -400,7 +400,7 @@ namespace AppMsg
                         {
                             // The last argument is true only for the enum field. It must match the
                             // entry in getAllFields.
-                            return new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.enum_, 16099297L, false, true);
+                            return new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.enum_, 16099297, false, true);
                         }
                         break;
                     }
@@ -409,7 +409,7 @@ namespace AppMsg
                         // AppMsg.LocalizeMessage.messageId
                         if (fieldId == 2827138L)
                         {
-                            return new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.string_, 2827138L, false, false);
+                            return new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.string_, 2827138, false, false);
                         }
                         break;
                     }
@@ -427,10 +427,10 @@ namespace AppMsg
         {
             // Base-class fields come first, then this class's fields in declaration order.
             List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("messageText", XmlManagedMsg.PrimitiveType.string_, 16080340L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.enum_, 16099297L, false, true));
-            fields.Add(new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.string_, 2827138L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("rowId", XmlManagedMsg.PrimitiveType.int_, 8041621L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageText", XmlManagedMsg.PrimitiveType.string_, 16080340, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageType", XmlManagedMsg.PrimitiveType.enum_, 16099297, false, true));
+            fields.Add(new XmlManagedMsg.Fdef("messageId", XmlManagedMsg.PrimitiveType.string_, 2827138, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("rowId", XmlManagedMsg.PrimitiveType.int_, 8041621, false, false));
             return fields;
         }
 

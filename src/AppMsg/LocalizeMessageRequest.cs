@@ -286,7 +286,7 @@ namespace AppMsg
                         // AppMsg.LocalizeMessageRequest.messageList
                         if (fieldId == 15845701L)
                         {
-                            return new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701L, true, false);
+                            return new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701, true, false);
                         }
                         break;
                     }
@@ -296,7 +296,7 @@ namespace AppMsg
                         if (fieldId == 4974869L)
                         {
                             // Declared as int_ to match the property type. The list flag is false.
-                            return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.int_, 4974869L, false, false);
+                            return new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.int_, 4974869, false, false);
                         }
                         break;
                     }
@@ -314,8 +314,8 @@ namespace AppMsg
             // Base-class fields come first. Here localeId is appended before messageList, which is
             // not the order used in getNameToFieldId.
             List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.int_, 4974869L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701L, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("localeId", XmlManagedMsg.PrimitiveType.int_, 4974869, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701, true, false));
             return fields;
         }
 

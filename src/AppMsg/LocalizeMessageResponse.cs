@@ -310,7 +310,7 @@ namespace AppMsg
                         {
                             // The fourth argument is true only for the list field. It must stay in
                             // line with the identical entry in getAllFields.
-                            return new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701L, true, false);
+                            return new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701, true, false);
                         }
                         break;
                     }
@@ -319,7 +319,7 @@ namespace AppMsg
                         // AppMsg.LocalizeMessageResponse.error
                         if (fieldId == 12898824L)
                         {
-                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824L, false, false);
+                            return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false);
                         }
                         break;
                     }
@@ -338,8 +338,8 @@ namespace AppMsg
             // Base-class fields come first and this class's fields are appended after them.
             List<XmlManagedMsg.Fdef> fields = base.getAllFields();
             // Each entry here must stay identical to what getFieldDef returns for the same id.
-            fields.Add(new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701L, true, false));
-            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("messageList", XmlManagedMsg.PrimitiveType.class_, 15845701, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false));
             return fields;
         }
 

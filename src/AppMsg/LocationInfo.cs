@@ -481,7 +481,7 @@ namespace AppMsg
         private static System.Attribute createFieldAttribute(global::XmlManagedMsg.AttributeEnum attributeName, long messageId, long protoId, bool isElement) {
             switch (attributeName) {
                 case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                    return new global::XmlManagedMsg.LocaleMsgAttribute() { messageId = messageId };
+                    return new global::XmlManagedMsg.LocaleMsgAttribute() { messageId = (ulong)messageId };
                 case global::XmlManagedMsg.AttributeEnum.ProtoMember:
                     return new global::XmlManagedMsg.ProtoMember(protoId);
                 case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:

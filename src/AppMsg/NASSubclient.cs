@@ -164,12 +164,12 @@ public  class NASSubclient : ProcessingInfoBase
         switch (fieldId % 10) {
             case 0:
                 if (fieldId == 2089020) {
-                    return new Fdef("isCaseSensitive", PrimitiveType.boolean_, 2089020u, isArray:false, isMap:false);
+                    return new Fdef("isCaseSensitive", PrimitiveType.boolean_, 2089020u, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 2412151) {
-                    return new Fdef("excludeQuotaTrees", PrimitiveType.boolean_, 2412151u, isArray:false, isMap:false);
+                    return new Fdef("excludeQuotaTrees", PrimitiveType.boolean_, 2412151u, false, false);
                 }
                 break;
         }
@@ -180,8 +180,8 @@ public  class NASSubclient : ProcessingInfoBase
     {
         // Inherited fields come first, then this class's fields are appended in declaration order.
         var lst = base.getAllFields();
-        lst.Add(new Fdef("excludeQuotaTrees", PrimitiveType.boolean_, 2412151u, isArray:false, isMap:false));
-        lst.Add(new Fdef("isCaseSensitive", PrimitiveType.boolean_, 2089020u, isArray:false, isMap:false));
+        lst.Add(new Fdef("excludeQuotaTrees", PrimitiveType.boolean_, 2412151u, false, false));
+        lst.Add(new Fdef("isCaseSensitive", PrimitiveType.boolean_, 2089020u, false, false));
         return lst;
     }
 

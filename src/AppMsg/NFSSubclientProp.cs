@@ -46,7 +46,7 @@ public class NFSSubclientProp: ProcessingInfoBase
     
     public override global::XmlManagedMsg.Cdef getClassDef()
     {
-        return new global::XmlManagedMsg.Cdef( xmlTag: "NFSSubclientProp", xmlNamespace: "AppMsg", classNumber: 507859507); 
+        return new global::XmlManagedMsg.Cdef( "NFSSubclientProp", "AppMsg", 507859507); 
     }
 
     #pragma warning disable CS0665, CS8605 // Assignment in conditional expression is always constant; Unboxing a possibly null value.
@@ -146,7 +146,7 @@ public class NFSSubclientProp: ProcessingInfoBase
         {
             if ( fieldId == 2469521 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "serverInfo", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 2469521);
+                return new global::XmlManagedMsg.Fdef( "serverInfo", global::XmlManagedMsg.PrimitiveType.class_, 2469521);
             }
         }
         return base.getFieldDef( fieldId );
@@ -158,7 +158,7 @@ public class NFSSubclientProp: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "serverInfo", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 2469521));
+        res.Add( new global::XmlManagedMsg.Fdef( "serverInfo", global::XmlManagedMsg.PrimitiveType.class_, 2469521));
         return res;
     }
 

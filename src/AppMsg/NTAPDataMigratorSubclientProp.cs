@@ -330,9 +330,9 @@ public class NTAPDataMigratorSubclientProp : ProcessingInfoBase {
             case 0x5:
                 switch (fieldId) {
                     case 4809935:
-                        return new Fdef("dataMigratorRuleFlag", PrimitiveType.ulong_, 4809935, false, stateComposition : false);
+                        return new Fdef("dataMigratorRuleFlag", PrimitiveType.ulong_, 4809935, false, false);
                     case 3139735:
-                        return new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, stateComposition : false);
+                        return new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, false);
                     default:
                         break;
                 }
@@ -341,7 +341,7 @@ public class NTAPDataMigratorSubclientProp : ProcessingInfoBase {
             case 0x7:
                 switch (fieldId) {
                     case 11428717:
-                        return new Fdef("filerCredential", PrimitiveType.class_, 11428717, false, stateComposition : false);
+                        return new Fdef("filerCredential", PrimitiveType.class_, 11428717, false, false);
                     default:
                         break;
                 }
@@ -350,7 +350,7 @@ public class NTAPDataMigratorSubclientProp : ProcessingInfoBase {
             case 0x8:
                 switch (fieldId) {
                     case 10202598:
-                        return new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, stateComposition : false);
+                        return new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, false);
                     default:
                         break;
                 }
@@ -359,9 +359,9 @@ public class NTAPDataMigratorSubclientProp : ProcessingInfoBase {
             case 0x9:
                 switch (fieldId) {
                     case 15922179:
-                        return new Fdef("ntapDMFilerName", PrimitiveType.wstring_, 15922179, false, stateComposition : false);
+                        return new Fdef("ntapDMFilerName", PrimitiveType.wstring_, 15922179, false, false);
                     case 555549:
-                        return new Fdef("dataClassifierQuery", PrimitiveType.wstring_, 555549, false, stateComposition : false);
+                        return new Fdef("dataClassifierQuery", PrimitiveType.wstring_, 555549, false, false);
                     default:
                         break;
                 }
@@ -376,12 +376,12 @@ public class NTAPDataMigratorSubclientProp : ProcessingInfoBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("ntapDMFilerName", PrimitiveType.wstring_, 15922179, false, stateComposition : false));
-            fields.Add(new Fdef("dataClassifierQuery", PrimitiveType.wstring_, 555549, false, stateComposition : false));
-            fields.Add(new Fdef("dataMigratorRuleFlag", PrimitiveType.ulong_, 4809935, false, stateComposition : false));
-            fields.Add(new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, stateComposition : false));
-            fields.Add(new Fdef("filerCredential", PrimitiveType.class_, 11428717, false, stateComposition : false));
-            fields.Add(new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, stateComposition : false));
+            fields.Add(new Fdef("ntapDMFilerName", PrimitiveType.wstring_, 15922179, false, false));
+            fields.Add(new Fdef("dataClassifierQuery", PrimitiveType.wstring_, 555549, false, false));
+            fields.Add(new Fdef("dataMigratorRuleFlag", PrimitiveType.ulong_, 4809935, false, false));
+            fields.Add(new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, false));
+            fields.Add(new Fdef("filerCredential", PrimitiveType.class_, 11428717, false, false));
+            fields.Add(new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, false));
         return fields;
     }
     /// <summary>

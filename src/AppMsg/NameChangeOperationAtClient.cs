@@ -244,21 +244,21 @@ namespace AppMsg
                 case 2:
                     if (fieldId == 5458072)
                     {
-                        return new Fdef("updateOnlyDBOnFailure", PrimitiveType.boolean_, 5458072u, set: false, isConfig: false);
+                        return new Fdef("updateOnlyDBOnFailure", PrimitiveType.boolean_, 5458072u, false, false);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 10816387)
                     {
-                        return new Fdef("commserve", PrimitiveType.class_, 10816387u, set: false, isConfig: false);
+                        return new Fdef("commserve", PrimitiveType.class_, 10816387u, false, false);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 1242059)
                     {
-                        return new Fdef("client", PrimitiveType.class_, 1242059u, set: false, isConfig: false);
+                        return new Fdef("client", PrimitiveType.class_, 1242059u, false, false);
                     }
 
                     break;
@@ -273,9 +273,9 @@ namespace AppMsg
             List<Fdef> allFields = base.getAllFields();
             // This order must keep matching the digit cases above only for readability; callers
             // see the base fields first, then these three.
-            allFields.Add(new Fdef("updateOnlyDBOnFailure", PrimitiveType.boolean_, 5458072u, set: false, isConfig: false));
-            allFields.Add(new Fdef("commserve", PrimitiveType.class_, 10816387u, set: false, isConfig: false));
-            allFields.Add(new Fdef("client", PrimitiveType.class_, 1242059u, set: false, isConfig: false));
+            allFields.Add(new Fdef("updateOnlyDBOnFailure", PrimitiveType.boolean_, 5458072u, false, false));
+            allFields.Add(new Fdef("commserve", PrimitiveType.class_, 10816387u, false, false));
+            allFields.Add(new Fdef("client", PrimitiveType.class_, 1242059u, false, false));
             return allFields;
         }
 

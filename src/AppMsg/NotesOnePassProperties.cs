@@ -459,41 +459,41 @@ public class NotesOnePassProperties : ProcessingInfoBase {
         switch (fieldId%10) {
         	case 0:
         		if (fieldId == 934500) {
-        			return new XmlManagedMsg.Fdef("recallService", XmlManagedMsg.PrimitiveType.string_, 934500L, false);
+        			return new XmlManagedMsg.Fdef("recallService", XmlManagedMsg.PrimitiveType.string_, 934500, false);
         		}
         		break;
         	case 4:
         		if (fieldId == 15365634) {
-        			return new XmlManagedMsg.Fdef("infraStructurePoolEnabled", XmlManagedMsg.PrimitiveType.boolean_, 15365634L, false);
+        			return new XmlManagedMsg.Fdef("infraStructurePoolEnabled", XmlManagedMsg.PrimitiveType.boolean_, 15365634, false);
         		}
         		if (fieldId == 2065814) {
-        			return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.class_, 2065814L, false);
+        			return new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.class_, 2065814, false);
         		}
         		if (fieldId == 4331374) {
-        			return new XmlManagedMsg.Fdef("exchangeBackupStreams", XmlManagedMsg.PrimitiveType.int_, 4331374L, false);
+        			return new XmlManagedMsg.Fdef("exchangeBackupStreams", XmlManagedMsg.PrimitiveType.int_, 4331374, false);
         		}
         		break;
         	case 6:
         		if (fieldId == 13789076) {
-        			return new XmlManagedMsg.Fdef("jobResulsDir", XmlManagedMsg.PrimitiveType.class_, 13789076L, false);
+        			return new XmlManagedMsg.Fdef("jobResulsDir", XmlManagedMsg.PrimitiveType.class_, 13789076, false);
         		}
         		break;
         	case 7:
         		if (fieldId == 4251317) {
-        			return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, 4251317L, false);
+        			return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, 4251317, false);
         		}
         		if (fieldId == 5989287) {
-        			return new XmlManagedMsg.Fdef("dataArchiveGroup", XmlManagedMsg.PrimitiveType.class_, 5989287L, false);
+        			return new XmlManagedMsg.Fdef("dataArchiveGroup", XmlManagedMsg.PrimitiveType.class_, 5989287, false);
         		}
         		break;
         	case 8:
         		if (fieldId == 9469648) {
-        			return new XmlManagedMsg.Fdef("ciMemberServers", XmlManagedMsg.PrimitiveType.class_, 9469648L, false);
+        			return new XmlManagedMsg.Fdef("ciMemberServers", XmlManagedMsg.PrimitiveType.class_, 9469648, false);
         		}
         		break;
         	case 9:
         		if (fieldId == 3735569) {
-        			return new XmlManagedMsg.Fdef("backupSetTypeToCreate", XmlManagedMsg.PrimitiveType.enum_, 3735569L, false, true);
+        			return new XmlManagedMsg.Fdef("backupSetTypeToCreate", XmlManagedMsg.PrimitiveType.enum_, 3735569, false, true);
         		}
         		break;
         }
@@ -508,15 +508,15 @@ public class NotesOnePassProperties : ProcessingInfoBase {
     /// </summary>
     public override List<XmlManagedMsg.Fdef> getAllFields() {
         List<XmlManagedMsg.Fdef> ret = base.getAllFields();
-        ret.Add(new XmlManagedMsg.Fdef("backupSetTypeToCreate", XmlManagedMsg.PrimitiveType.enum_, 3735569L, false, true));
-        ret.Add(new XmlManagedMsg.Fdef("infraStructurePoolEnabled", XmlManagedMsg.PrimitiveType.boolean_, 15365634L, false));
-        ret.Add(new XmlManagedMsg.Fdef("recallService", XmlManagedMsg.PrimitiveType.string_, 934500L, false));
-        ret.Add(new XmlManagedMsg.Fdef("exchangeBackupStreams", XmlManagedMsg.PrimitiveType.int_, 4331374L, false));
-        ret.Add(new XmlManagedMsg.Fdef("ciMemberServers", XmlManagedMsg.PrimitiveType.class_, 9469648L, false));
-        ret.Add(new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, 4251317L, false));
-        ret.Add(new XmlManagedMsg.Fdef("jobResulsDir", XmlManagedMsg.PrimitiveType.class_, 13789076L, false));
-        ret.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.class_, 2065814L, false));
-        ret.Add(new XmlManagedMsg.Fdef("dataArchiveGroup", XmlManagedMsg.PrimitiveType.class_, 5989287L, false));
+        ret.Add(new XmlManagedMsg.Fdef("backupSetTypeToCreate", XmlManagedMsg.PrimitiveType.enum_, 3735569, false, true));
+        ret.Add(new XmlManagedMsg.Fdef("infraStructurePoolEnabled", XmlManagedMsg.PrimitiveType.boolean_, 15365634, false));
+        ret.Add(new XmlManagedMsg.Fdef("recallService", XmlManagedMsg.PrimitiveType.string_, 934500, false));
+        ret.Add(new XmlManagedMsg.Fdef("exchangeBackupStreams", XmlManagedMsg.PrimitiveType.int_, 4331374, false));
+        ret.Add(new XmlManagedMsg.Fdef("ciMemberServers", XmlManagedMsg.PrimitiveType.class_, 9469648, false));
+        ret.Add(new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, 4251317, false));
+        ret.Add(new XmlManagedMsg.Fdef("jobResulsDir", XmlManagedMsg.PrimitiveType.class_, 13789076, false));
+        ret.Add(new XmlManagedMsg.Fdef("memberServers", XmlManagedMsg.PrimitiveType.class_, 2065814, false));
+        ret.Add(new XmlManagedMsg.Fdef("dataArchiveGroup", XmlManagedMsg.PrimitiveType.class_, 5989287, false));
         return ret;
     }
 

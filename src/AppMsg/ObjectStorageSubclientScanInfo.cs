@@ -350,23 +350,23 @@ namespace AppMsg
                 case 5:
                     if (fieldId == 1090555)
                     {
-                        return new Fdef("filters", PrimitiveType.string_, 1090555u, repeated: true, isMap: false);
+                        return new Fdef("filters", PrimitiveType.string_, 1090555u, true, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 12379996)
                     {
-                        return new Fdef("exceptionsToFilters", PrimitiveType.string_, 12379996u, repeated: true, isMap: false);
+                        return new Fdef("exceptionsToFilters", PrimitiveType.string_, 12379996u, true, false);
                     }
                     if (fieldId == 12726076)
                     {
-                        return new Fdef("scanContent", PrimitiveType.string_, 12726076u, repeated: true, isMap: false);
+                        return new Fdef("scanContent", PrimitiveType.string_, 12726076u, true, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15456797)
                     {
-                        return new Fdef("exceptionsToScanContent", PrimitiveType.string_, 15456797u, repeated: true, isMap: false);
+                        return new Fdef("exceptionsToScanContent", PrimitiveType.string_, 15456797u, true, false);
                     }
                     break;
             }
@@ -380,10 +380,10 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("exceptionsToFilters", PrimitiveType.string_, 12379996u, repeated: true, isMap: false));
-            allFields.Add(new Fdef("exceptionsToScanContent", PrimitiveType.string_, 15456797u, repeated: true, isMap: false));
-            allFields.Add(new Fdef("filters", PrimitiveType.string_, 1090555u, repeated: true, isMap: false));
-            allFields.Add(new Fdef("scanContent", PrimitiveType.string_, 12726076u, repeated: true, isMap: false));
+            allFields.Add(new Fdef("exceptionsToFilters", PrimitiveType.string_, 12379996u, true, false));
+            allFields.Add(new Fdef("exceptionsToScanContent", PrimitiveType.string_, 15456797u, true, false));
+            allFields.Add(new Fdef("filters", PrimitiveType.string_, 1090555u, true, false));
+            allFields.Add(new Fdef("scanContent", PrimitiveType.string_, 12726076u, true, false));
             return allFields;
         }
 

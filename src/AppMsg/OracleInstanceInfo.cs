@@ -216,16 +216,16 @@ namespace AppMsg
               {
                 return new Fdef ("oracleTableSpaceInfo",
                                 PrimitiveType.class_  /*enum*/,
-                                systemClassIdField:9533380,
-                                isElementaryField: true,
-                                isEnumField: false);
+                                9533380,
+                                true,
+                                false);
               }
               if (fieldId!=3575610) break;
               return new Fdef ("type",
                                 PrimitiveType.enum_  /*enum*/,
-                                systemClassIdField:3575610,
-                                isElementaryField: false,
-                                isEnumField: true);
+                                3575610,
+                                false,
+                                true);
             }
             default:
             {
@@ -244,14 +244,14 @@ namespace AppMsg
 
           allFields.Add(new Fdef("type",
                                  PrimitiveType.enum_  /*enum*/,
-                                 systemClassIdField:3575610,
-                                 isElementaryField: false,
-                                 isEnumField: true));
+                                 3575610,
+                                 false,
+                                 true));
           allFields.Add(new Fdef("oracleTableSpaceInfo",
                                  PrimitiveType.class_  /*enum*/,
-                                 systemClassIdField:9533380,
-                                 isElementaryField: true,
-                                 isEnumField: false));
+                                 9533380,
+                                 true,
+                                 false));
           return allFields;
         }
 

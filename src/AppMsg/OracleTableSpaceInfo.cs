@@ -412,27 +412,27 @@ namespace AppMsg
               if (fieldId!=5915270) goto default;
               return new Fdef ("deletedTime",
                                 PrimitiveType.ulong_  /*enum*/,
-                                systemClassIdField:5915270,
-                                isElementaryField: false,
-                                isEnumField: false);
+                                5915270,
+                                false,
+                                false);
             }
             case 4:
             {
               if (fieldId!=11958244) goto default;
               return new Fdef ("oracleDataFile",
                                 PrimitiveType.class_  /*enum*/,
-                                systemClassIdField:11958244,
-                                isElementaryField: true,
-                                isEnumField: false);
+                                11958244,
+                                true,
+                                false);
             }
             case 5:
             {
               if (fieldId!=15771085) goto default;
               return new Fdef ("maxDBDataSize",
                                 PrimitiveType.int_  /*enum*/,
-                                systemClassIdField:15771085,
-                                isElementaryField: false,
-                                isEnumField: false);
+                                15771085,
+                                false,
+                                false);
             }
             case 7:
             {
@@ -440,24 +440,24 @@ namespace AppMsg
               {
                 return new Fdef ("name",
                                PrimitiveType.string_  /*enum*/,
-                               systemClassIdField:3373707,
-                               isElementaryField: false,
-                               isEnumField: false);
+                               3373707,
+                               false,
+                               false);
               }
               if (fieldId==13406677)
               {
                 return new Fdef ("createdTime",
                                PrimitiveType.ulong_  /*enum*/,
-                               systemClassIdField:13406677,
-                               isElementaryField: false,
-                               isEnumField: false);
+                               13406677,
+                               false,
+                               false);
               }
               if (fieldId!=11234517) goto default;
               return new Fdef ("freeDBDataSize",
                                PrimitiveType.int_  /*enum*/,
-                               systemClassIdField:11234517,
-                               isElementaryField: false,
-                               isEnumField: false);
+                               11234517,
+                               false,
+                               false);
             }
             default:
             {
@@ -475,34 +475,34 @@ namespace AppMsg
           System.Collections.Generic.List<Fdef> allFields= base.getAllFields();
           allFields.Add(new Fdef("name",
                                  PrimitiveType.string_  /*enum*/,
-                                 systemClassIdField:3373707,
-                                 isElementaryField: false,
-                                 isEnumField: false));
+                                 3373707,
+                                 false,
+                                 false));
           allFields.Add(new Fdef("createdTime",
                                  PrimitiveType.ulong_  /*enum*/,
-                                 systemClassIdField:13406677,
-                                 isElementaryField: false,
-                                 isEnumField: false));
+                                 13406677,
+                                 false,
+                                 false));
           allFields.Add(new Fdef("deletedTime",
                                  PrimitiveType.ulong_  /*enum*/,
-                                 systemClassIdField:5915270,
-                                 isElementaryField: false,
-                                 isEnumField: false));
+                                 5915270,
+                                 false,
+                                 false));
           allFields.Add(new Fdef("maxDBDataSize",
                                  PrimitiveType.int_  /*enum*/,
-                                 systemClassIdField:15771085,
-                                 isElementaryField: false,
-                                 isEnumField: false));
+                                 15771085,
+                                 false,
+                                 false));
           allFields.Add(new Fdef("freeDBDataSize",
                                  PrimitiveType.int_  /*enum*/,
-                                 systemClassIdField:11234517,
-                                 isElementaryField: false,
-                                 isEnumField: false));
+                                 11234517,
+                                 false,
+                                 false));
           allFields.Add(new Fdef("oracleDataFile",
                                  PrimitiveType.class_  /*enum*/,
-                                 systemClassIdField:11958244,
-                                 isElementaryField: true,
-                                 isEnumField: false));
+                                 11958244,
+                                 true,
+                                 false));
           return allFields;
         }
 

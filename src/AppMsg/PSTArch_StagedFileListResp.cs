@@ -552,7 +552,7 @@ namespace AppMsg
                                 {
                                     // Element type PSTArchStagedFileInfo is given by the List
                                     // attribute. getElementInstance supplies its instances.
-                                    return new Fdef("StagedFileList", PrimitiveType.class_, 5194656, isList: true, isMap: false);
+                                    return new Fdef("StagedFileList", PrimitiveType.class_, 5194656, true, false);
                                 }
                         }
 
@@ -575,7 +575,7 @@ namespace AppMsg
             List<Fdef> t = base.getAllFields();
             t.Add(new Fdef("result", XmlManagedMsg.PrimitiveType.int_, 5097501, false, false));
             t.Add(new Fdef("errorString", PrimitiveType.string_, 13334585, false, false));
-            t.Add(new Fdef("StagedFileList", PrimitiveType.class_, 5194656, isList: true, isMap: false));
+            t.Add(new Fdef("StagedFileList", PrimitiveType.class_, 5194656, true, false));
             return t;
         }
 

@@ -560,57 +560,57 @@ namespace AppMsg
                 case 0:
                     if (fieldId == 6257520)
                     {
-                        return new XmlManagedMsg.Fdef("lookAheadReaderSlots", XmlManagedMsg.PrimitiveType.int_, 6257520u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("lookAheadReaderSlots", XmlManagedMsg.PrimitiveType.int_, 6257520u, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 5333681)
                     {
-                        return new XmlManagedMsg.Fdef("perfSPName", XmlManagedMsg.PrimitiveType.string_, 5333681u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("perfSPName", XmlManagedMsg.PrimitiveType.string_, 5333681u, false, false);
                     }
                     if (fieldId == 10576361)
                     {
-                        return new XmlManagedMsg.Fdef("streamsOverMux", XmlManagedMsg.PrimitiveType.boolean_, 10576361u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("streamsOverMux", XmlManagedMsg.PrimitiveType.boolean_, 10576361u, false, false);
                     }
                     if (fieldId == 3140771)
                     {
-                        return new XmlManagedMsg.Fdef("pipelineBufferSize", XmlManagedMsg.PrimitiveType.int_, 3140771u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("pipelineBufferSize", XmlManagedMsg.PrimitiveType.int_, 3140771u, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 10140073)
                     {
-                        return new XmlManagedMsg.Fdef("perfCopyName", XmlManagedMsg.PrimitiveType.string_, 10140073u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("perfCopyName", XmlManagedMsg.PrimitiveType.string_, 10140073u, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 186786)
                     {
-                        return new XmlManagedMsg.Fdef("multiplexingValid", XmlManagedMsg.PrimitiveType.boolean_, 186786u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("multiplexingValid", XmlManagedMsg.PrimitiveType.boolean_, 186786u, false, false);
                     }
                     if (fieldId == 11188596)
                     {
-                        return new XmlManagedMsg.Fdef("numOfPipelineBuffers", XmlManagedMsg.PrimitiveType.int_, 11188596u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("numOfPipelineBuffers", XmlManagedMsg.PrimitiveType.int_, 11188596u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15823167)
                     {
-                        return new XmlManagedMsg.Fdef("muxFactor", XmlManagedMsg.PrimitiveType.int_, 15823167u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("muxFactor", XmlManagedMsg.PrimitiveType.int_, 15823167u, false, false);
                     }
                     if (fieldId == 1643927)
                     {
-                        return new XmlManagedMsg.Fdef("perfCRCDetails", XmlManagedMsg.PrimitiveType.class_, 1643927u, isRepeated: true, isMap: false);
+                        return new XmlManagedMsg.Fdef("perfCRCDetails", XmlManagedMsg.PrimitiveType.class_, 1643927u, true, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 2920349)
                     {
-                        return new XmlManagedMsg.Fdef("enableMultiplexing", XmlManagedMsg.PrimitiveType.boolean_, 2920349u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("enableMultiplexing", XmlManagedMsg.PrimitiveType.boolean_, 2920349u, false, false);
                     }
                     if (fieldId == 7963839)
                     {
-                        return new XmlManagedMsg.Fdef("perfClientName", XmlManagedMsg.PrimitiveType.string_, 7963839u, isRepeated: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("perfClientName", XmlManagedMsg.PrimitiveType.string_, 7963839u, false, false);
                     }
                     break;
             }
@@ -628,17 +628,17 @@ namespace AppMsg
             // The list returned by the base class is extended in place and then returned.
             var c = base.getAllFields();
 
-            c.Add(new XmlManagedMsg.Fdef("perfSPName", XmlManagedMsg.PrimitiveType.string_, 5333681u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("multiplexingValid", XmlManagedMsg.PrimitiveType.boolean_, 186786u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("enableMultiplexing", XmlManagedMsg.PrimitiveType.boolean_, 2920349u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("perfCopyName", XmlManagedMsg.PrimitiveType.string_, 10140073u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("perfClientName", XmlManagedMsg.PrimitiveType.string_, 7963839u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("streamsOverMux", XmlManagedMsg.PrimitiveType.boolean_, 10576361u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("pipelineBufferSize", XmlManagedMsg.PrimitiveType.int_, 3140771u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("numOfPipelineBuffers", XmlManagedMsg.PrimitiveType.int_, 11188596u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("muxFactor", XmlManagedMsg.PrimitiveType.int_, 15823167u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("lookAheadReaderSlots", XmlManagedMsg.PrimitiveType.int_, 6257520u, isRepeated: false, isMap: false));
-            c.Add(new XmlManagedMsg.Fdef("perfCRCDetails", XmlManagedMsg.PrimitiveType.class_, 1643927u, isRepeated: true, isMap: false));
+            c.Add(new XmlManagedMsg.Fdef("perfSPName", XmlManagedMsg.PrimitiveType.string_, 5333681u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("multiplexingValid", XmlManagedMsg.PrimitiveType.boolean_, 186786u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("enableMultiplexing", XmlManagedMsg.PrimitiveType.boolean_, 2920349u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("perfCopyName", XmlManagedMsg.PrimitiveType.string_, 10140073u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("perfClientName", XmlManagedMsg.PrimitiveType.string_, 7963839u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("streamsOverMux", XmlManagedMsg.PrimitiveType.boolean_, 10576361u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("pipelineBufferSize", XmlManagedMsg.PrimitiveType.int_, 3140771u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("numOfPipelineBuffers", XmlManagedMsg.PrimitiveType.int_, 11188596u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("muxFactor", XmlManagedMsg.PrimitiveType.int_, 15823167u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("lookAheadReaderSlots", XmlManagedMsg.PrimitiveType.int_, 6257520u, false, false));
+            c.Add(new XmlManagedMsg.Fdef("perfCRCDetails", XmlManagedMsg.PrimitiveType.class_, 1643927u, true, false));
             return c;
         }
 

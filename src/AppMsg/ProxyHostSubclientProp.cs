@@ -218,7 +218,7 @@ public class ProxyHostSubclientProp : ProcessingInfoBase {
             case 0x0:
                 switch (fieldId) {
                     case 7666180:
-                        return new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, stateComposition : false);
+                        return new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, false);
                     default:
                         break;
                 }
@@ -227,7 +227,7 @@ public class ProxyHostSubclientProp : ProcessingInfoBase {
             case 0x5:
                 switch (fieldId) {
                     case 3139735:
-                        return new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, stateComposition : false);
+                        return new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, false);
                     default:
                         break;
                 }
@@ -236,7 +236,7 @@ public class ProxyHostSubclientProp : ProcessingInfoBase {
             case 0x8:
                 switch (fieldId) {
                     case 10202598:
-                        return new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, stateComposition : false);
+                        return new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, false);
                     default:
                         break;
                 }
@@ -250,9 +250,9 @@ public class ProxyHostSubclientProp : ProcessingInfoBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, stateComposition : false));
-            fields.Add(new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, stateComposition : false));
-            fields.Add(new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, stateComposition : false));
+            fields.Add(new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, false));
+            fields.Add(new Fdef("subclientSystemState", PrimitiveType.boolean_, 3139735, false, false));
+            fields.Add(new Fdef("uncPathCredential", PrimitiveType.class_, 10202598, false, false));
         return fields;
     }
     /// <summary>

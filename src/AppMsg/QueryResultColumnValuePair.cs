@@ -169,7 +169,7 @@ namespace AppMsg
                     return;
                 }  break;
             }
-             base.setFieldValue(fieldId, fieldValue);
+             base.setFieldValue(fieldId, (object)fieldValue);
         }
         
        
@@ -179,7 +179,7 @@ namespace AppMsg
                 
                 default : break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         public override dynamic? getElementInstance(int fieldId) {

@@ -674,62 +674,62 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 3099480)
 				{
-					return new Fdef("disableRMANCrossCheck", PrimitiveType.boolean_, 3099480u, isList: false, isMap: false);
+					return new Fdef("disableRMANCrossCheck", PrimitiveType.boolean_, 3099480u, false, false);
 				}
 
 				if (fieldId == 10668710)
 				{
-					return new Fdef("databaseName", PrimitiveType.string_, 10668710u, isList: false, isMap: false);
+					return new Fdef("databaseName", PrimitiveType.string_, 10668710u, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 12577784)
 				{
-					return new Fdef("useCatalogConnect", PrimitiveType.boolean_, 12577784u, isList: false, isMap: false);
+					return new Fdef("useCatalogConnect", PrimitiveType.boolean_, 12577784u, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 3460835)
 				{
-					return new Fdef("defaultSubclientStoragePolicy", PrimitiveType.class_, 3460835u, isList: false, isMap: false);
+					return new Fdef("defaultSubclientStoragePolicy", PrimitiveType.class_, 3460835u, false, false);
 				}
 
 				if (fieldId == 13551485)
 				{
-					return new Fdef("agentDetails", PrimitiveType.class_, 13551485u, isList: false, isMap: false);
+					return new Fdef("agentDetails", PrimitiveType.class_, 13551485u, false, false);
 				}
 
 				if (fieldId == 13627015)
 				{
-					return new Fdef("flags", PrimitiveType.boolean_, 13627015u, isList: false, isMap: false);
+					return new Fdef("flags", PrimitiveType.boolean_, 13627015u, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 2606)
 				{
-					return new Fdef("blockSize", PrimitiveType.uint_, 2606u, isList: false, isMap: false);
+					return new Fdef("blockSize", PrimitiveType.uint_, 2606u, false, false);
 				}
 
 				if (fieldId == 7204536)
 				{
-					return new Fdef("fileBackupType", PrimitiveType.enum_, 7204536u, isList: false, isMap: true);
+					return new Fdef("fileBackupType", PrimitiveType.enum_, 7204536u, false, true);
 				}
 
 				if (fieldId == 14839456)
 				{
-					return new Fdef("oracleInstances", PrimitiveType.class_, 14839456u, isList: true, isMap: false);
+					return new Fdef("oracleInstances", PrimitiveType.class_, 14839456u, true, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 6624757)
 				{
-					return new Fdef("storagePolicyDetails", PrimitiveType.class_, 6624757u, isList: false, isMap: false);
+					return new Fdef("storagePolicyDetails", PrimitiveType.class_, 6624757u, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 12522129)
 				{
-					return new Fdef("catalogConnect", PrimitiveType.class_, 12522129u, isList: false, isMap: false);
+					return new Fdef("catalogConnect", PrimitiveType.class_, 12522129u, false, false);
 				}
 				break;
 			}
@@ -745,17 +745,17 @@ namespace AppMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("databaseName", PrimitiveType.string_, 10668710u, isList: false, isMap: false));
-			allFields.Add(new Fdef("fileBackupType", PrimitiveType.enum_, 7204536u, isList: false, isMap: true));
-			allFields.Add(new Fdef("disableRMANCrossCheck", PrimitiveType.boolean_, 3099480u, isList: false, isMap: false));
-			allFields.Add(new Fdef("useCatalogConnect", PrimitiveType.boolean_, 12577784u, isList: false, isMap: false));
-			allFields.Add(new Fdef("flags", PrimitiveType.boolean_, 13627015u, isList: false, isMap: false));
-			allFields.Add(new Fdef("blockSize", PrimitiveType.uint_, 2606u, isList: false, isMap: false));
-			allFields.Add(new Fdef("storagePolicyDetails", PrimitiveType.class_, 6624757u, isList: false, isMap: false));
-			allFields.Add(new Fdef("oracleInstances", PrimitiveType.class_, 14839456u, isList: true, isMap: false));
-			allFields.Add(new Fdef("agentDetails", PrimitiveType.class_, 13551485u, isList: false, isMap: false));
-			allFields.Add(new Fdef("defaultSubclientStoragePolicy", PrimitiveType.class_, 3460835u, isList: false, isMap: false));
-			allFields.Add(new Fdef("catalogConnect", PrimitiveType.class_, 12522129u, isList: false, isMap: false));
+			allFields.Add(new Fdef("databaseName", PrimitiveType.string_, 10668710u, false, false));
+			allFields.Add(new Fdef("fileBackupType", PrimitiveType.enum_, 7204536u, false, true));
+			allFields.Add(new Fdef("disableRMANCrossCheck", PrimitiveType.boolean_, 3099480u, false, false));
+			allFields.Add(new Fdef("useCatalogConnect", PrimitiveType.boolean_, 12577784u, false, false));
+			allFields.Add(new Fdef("flags", PrimitiveType.boolean_, 13627015u, false, false));
+			allFields.Add(new Fdef("blockSize", PrimitiveType.uint_, 2606u, false, false));
+			allFields.Add(new Fdef("storagePolicyDetails", PrimitiveType.class_, 6624757u, false, false));
+			allFields.Add(new Fdef("oracleInstances", PrimitiveType.class_, 14839456u, true, false));
+			allFields.Add(new Fdef("agentDetails", PrimitiveType.class_, 13551485u, false, false));
+			allFields.Add(new Fdef("defaultSubclientStoragePolicy", PrimitiveType.class_, 3460835u, false, false));
+			allFields.Add(new Fdef("catalogConnect", PrimitiveType.class_, 12522129u, false, false));
 			return allFields;
 		}
 

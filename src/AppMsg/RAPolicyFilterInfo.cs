@@ -260,22 +260,22 @@ namespace AppMsg
                 switch (fieldId%10) {
                 case 1:
                     if (935551 == fieldId) {
-                        return new Fdef("filterRangeMax", PrimitiveType.longlong_,935551, isAttribute:false, isEnum:false);
+                        return new Fdef("filterRangeMax", PrimitiveType.longlong_,935551, false, false);
                     }
                 break;
                 case 2:
                     if (9703662 == fieldId) {
-                        return new Fdef("filterColumn", PrimitiveType.enum_,9703662, isAttribute:false, isEnum:true);
+                        return new Fdef("filterColumn", PrimitiveType.enum_,9703662, false, true);
                     }
                 break;
                 case 3:
                     if (2792873 == fieldId) {
-                        return new Fdef("filterString", PrimitiveType.string_,2792873, isAttribute:false, isEnum:false);
+                        return new Fdef("filterString", PrimitiveType.string_,2792873, false, false);
                     }
                 break;
                 case 9:
                     if (935789 == fieldId) {
-                        return new Fdef("filterRangeMin", PrimitiveType.longlong_,935789, isAttribute:false, isEnum:false);
+                        return new Fdef("filterRangeMin", PrimitiveType.longlong_,935789, false, false);
                     }
                 break;}
                 return base.getFieldDef(fieldId);
@@ -286,10 +286,10 @@ namespace AppMsg
             /// </summary>
             public override List<Fdef> getAllFields() {
                 List<Fdef> l = base.getAllFields();
-                    l.Add(new Fdef("filterRangeMax", PrimitiveType.longlong_,935551, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("filterString", PrimitiveType.string_,2792873, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("filterRangeMin", PrimitiveType.longlong_,935789, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("filterColumn", PrimitiveType.enum_,9703662, isAttribute:false, isEnum:true));
+                    l.Add(new Fdef("filterRangeMax", PrimitiveType.longlong_,935551, false, false));
+                    l.Add(new Fdef("filterString", PrimitiveType.string_,2792873, false, false));
+                    l.Add(new Fdef("filterRangeMin", PrimitiveType.longlong_,935789, false, false));
+                    l.Add(new Fdef("filterColumn", PrimitiveType.enum_,9703662, false, true));
                 return l;
             }
             /// <summary>

@@ -161,12 +161,12 @@ namespace AppMsg
                 switch (fieldId%10) {
                 case 2:
                     if (15107732 == fieldId) {
-                        return new Fdef("sortColumn", PrimitiveType.enum_,15107732, isAttribute:false, isEnum:true);
+                        return new Fdef("sortColumn", PrimitiveType.enum_,15107732, false, true);
                     }
                 break;
                 case 4:
                     if (6779984 == fieldId) {
-                        return new Fdef("sortOrder", PrimitiveType.int_,6779984, isAttribute:false, isEnum:false);
+                        return new Fdef("sortOrder", PrimitiveType.int_,6779984, false, false);
                     }
                 break;}
                 return base.getFieldDef(fieldId);
@@ -174,8 +174,8 @@ namespace AppMsg
 
             public override List<Fdef> getAllFields() {
                 List<Fdef> l = base.getAllFields();
-                    l.Add(new Fdef("sortColumn", PrimitiveType.enum_,15107732, isAttribute:false, isEnum:true));
-                    l.Add(new Fdef("sortOrder", PrimitiveType.int_,6779984, isAttribute:false, isEnum:false));
+                    l.Add(new Fdef("sortColumn", PrimitiveType.enum_,15107732, false, true));
+                    l.Add(new Fdef("sortOrder", PrimitiveType.int_,6779984, false, false));
                 return l;
             }
             /// <summary>

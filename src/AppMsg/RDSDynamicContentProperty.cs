@@ -639,54 +639,54 @@ namespace AppMsg {
             switch((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 3252440)) {
-                        return new Fdef("dbType", PrimitiveType.string_, 3252440, isArray:false, isMap:false);
+                        return new Fdef("dbType", PrimitiveType.string_, 3252440, false, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 10062111)) {
-                        return new Fdef("rdsAttributesObj", PrimitiveType.class_, 10062111, isArray:false, isMap:false);
+                        return new Fdef("rdsAttributesObj", PrimitiveType.class_, 10062111, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 1124793)) {
-                        return new Fdef("workgroupName", PrimitiveType.string_, 1124793, isArray:false, isMap:false);
+                        return new Fdef("workgroupName", PrimitiveType.string_, 1124793, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 10173885)) {
-                        return new Fdef("entityType", PrimitiveType.int_, 10173885, isArray:false, isMap:false);
+                        return new Fdef("entityType", PrimitiveType.int_, 10173885, false, false);
                     }
                     if ((fieldId == 5798815)) {
-                        return new Fdef("regionName", PrimitiveType.string_, 5798815, isArray:false, isMap:false);
+                        return new Fdef("regionName", PrimitiveType.string_, 5798815, false, false);
                     }
                     if ((fieldId == 3355)) {
-                        return new Fdef("id", PrimitiveType.int_, 3355, isArray:false, isMap:false);
+                        return new Fdef("id", PrimitiveType.int_, 3355, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 114586)) {
-                        return new Fdef("tag", PrimitiveType.string_, 114586, isArray:false, isMap:false);
+                        return new Fdef("tag", PrimitiveType.string_, 114586, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 14304047)) {
-                        return new Fdef("regionId", PrimitiveType.int_, 14304047, isArray:false, isMap:false);
+                        return new Fdef("regionId", PrimitiveType.int_, 14304047, false, false);
                     }
                     if ((fieldId == 3050537)) {
-                        return new Fdef("dbName", PrimitiveType.string_, 3050537, isArray:false, isMap:false);
+                        return new Fdef("dbName", PrimitiveType.string_, 3050537, false, false);
                     }
                     break;
                 case 8:
                     if ((fieldId == 8095738)) {
-                        return new Fdef("rsdAttributes", PrimitiveType.string_, 8095738, isArray:false, isMap:false);
+                        return new Fdef("rsdAttributes", PrimitiveType.string_, 8095738, false, false);
                     }
                     if ((fieldId == 1580678)) {
-                        return new Fdef("namespaceName", PrimitiveType.string_, 1580678, isArray:false, isMap:false);
+                        return new Fdef("namespaceName", PrimitiveType.string_, 1580678, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 11802399)) {
-                        return new Fdef("securityGroup", PrimitiveType.string_, 11802399, isArray:false, isMap:false);
+                        return new Fdef("securityGroup", PrimitiveType.string_, 11802399, false, false);
                     }
                     break;
             }
@@ -700,18 +700,18 @@ namespace AppMsg {
         /// </summary>
         public override List<Fdef> getAllFields() {
             List<Fdef> infos = base.getAllFields();
-            infos.Add(new Fdef("rsdAttributes", PrimitiveType.string_, 8095738, isArray:false, isMap:false));
-            infos.Add(new Fdef("regionId", PrimitiveType.int_, 14304047, isArray:false, isMap:false));
-            infos.Add(new Fdef("entityType", PrimitiveType.int_, 10173885, isArray:false, isMap:false));
-            infos.Add(new Fdef("dbName", PrimitiveType.string_, 3050537, isArray:false, isMap:false));
-            infos.Add(new Fdef("regionName", PrimitiveType.string_, 5798815, isArray:false, isMap:false));
-            infos.Add(new Fdef("workgroupName", PrimitiveType.string_, 1124793, isArray:false, isMap:false));
-            infos.Add(new Fdef("dbType", PrimitiveType.string_, 3252440, isArray:false, isMap:false));
-            infos.Add(new Fdef("tag", PrimitiveType.string_, 114586, isArray:false, isMap:false));
-            infos.Add(new Fdef("securityGroup", PrimitiveType.string_, 11802399, isArray:false, isMap:false));
-            infos.Add(new Fdef("id", PrimitiveType.int_, 3355, isArray:false, isMap:false));
-            infos.Add(new Fdef("namespaceName", PrimitiveType.string_, 1580678, isArray:false, isMap:false));
-            infos.Add(new Fdef("rdsAttributesObj", PrimitiveType.class_, 10062111, isArray:false, isMap:false));
+            infos.Add(new Fdef("rsdAttributes", PrimitiveType.string_, 8095738, false, false));
+            infos.Add(new Fdef("regionId", PrimitiveType.int_, 14304047, false, false));
+            infos.Add(new Fdef("entityType", PrimitiveType.int_, 10173885, false, false));
+            infos.Add(new Fdef("dbName", PrimitiveType.string_, 3050537, false, false));
+            infos.Add(new Fdef("regionName", PrimitiveType.string_, 5798815, false, false));
+            infos.Add(new Fdef("workgroupName", PrimitiveType.string_, 1124793, false, false));
+            infos.Add(new Fdef("dbType", PrimitiveType.string_, 3252440, false, false));
+            infos.Add(new Fdef("tag", PrimitiveType.string_, 114586, false, false));
+            infos.Add(new Fdef("securityGroup", PrimitiveType.string_, 11802399, false, false));
+            infos.Add(new Fdef("id", PrimitiveType.int_, 3355, false, false));
+            infos.Add(new Fdef("namespaceName", PrimitiveType.string_, 1580678, false, false));
+            infos.Add(new Fdef("rdsAttributesObj", PrimitiveType.class_, 10062111, false, false));
             return infos;
         }
         /// <summary>

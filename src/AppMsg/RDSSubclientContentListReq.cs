@@ -156,7 +156,7 @@ namespace AppMsg
                     break;
                 case 1:
                     if( fieldId == 12335291 ) {
-                        opType = (CommServer.CloudAppsOperationType) fieldValue;
+                        opType = (CloudAppsOperationType) fieldValue;
                         return;
                     }
                     break;

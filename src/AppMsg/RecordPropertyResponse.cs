@@ -177,7 +177,7 @@ namespace AppMsg
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.class_, 12898824u, isArray: false, hasXmlAttribute: false);
+                        return new Fdef("error", PrimitiveType.class_, 12898824u, false, false);
                     }
                     break;
                 case 7:
@@ -185,7 +185,7 @@ namespace AppMsg
                     {
                         // isArray true is what tells generic readers to use getElementInstance for
                         // this field.
-                        return new Fdef("properties", PrimitiveType.class_, 13471027u, isArray: true, hasXmlAttribute: false);
+                        return new Fdef("properties", PrimitiveType.class_, 13471027u, true, false);
                     }
                     break;
             }
@@ -195,8 +195,8 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u, isArray: false, hasXmlAttribute: false));
-            allFields.Add(new Fdef("properties", PrimitiveType.class_, 13471027u, isArray: true, hasXmlAttribute: false));
+            allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u, false, false));
+            allFields.Add(new Fdef("properties", PrimitiveType.class_, 13471027u, true, false));
             return allFields;
         }
 

@@ -200,21 +200,21 @@ namespace AppMsg
         case 1:
           {
             if (fieldId == 2816261L) {
-              return new Fdef(name: "setupDetails", type: PrimitiveType.class_, fieldId: 2816261, isList: false, isKeyValuePair: false);
+              return new Fdef("setupDetails", PrimitiveType.class_, 2816261, false, false);
             }
           };
           break;
         case 7:
           {
             if (fieldId == 1758567L) {
-              return new Fdef(name: "operation", type: PrimitiveType.enum_, fieldId: 1758567, isList: false, isKeyValuePair: true);
+              return new Fdef("operation", PrimitiveType.enum_, 1758567, false, true);
             }
           };
           break;
         case 9:
           {
             if (fieldId == 13897579L) {
-              return new Fdef(name: "overWrite", type: PrimitiveType.int_, fieldId: 13897579, isList: false, isKeyValuePair: false);
+              return new Fdef("overWrite", PrimitiveType.int_, 13897579, false, false);
             }
           };
           break;
@@ -223,9 +223,9 @@ namespace AppMsg
     }
     public override List<Fdef> getAllFields() {
       var res = base.getAllFields();
-      res.Add(new Fdef(name: "operation", type: PrimitiveType.enum_, fieldId: 1758567, isList: false, isKeyValuePair: true));
-      res.Add(new Fdef(name: "overWrite", type: PrimitiveType.int_, fieldId: 13897579, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "setupDetails", type: PrimitiveType.class_, fieldId: 2816261, isList: false, isKeyValuePair: false));
+      res.Add(new Fdef("operation", PrimitiveType.enum_, 1758567, false, true));
+      res.Add(new Fdef("overWrite", PrimitiveType.int_, 13897579, false, false));
+      res.Add(new Fdef("setupDetails", PrimitiveType.class_, 2816261, false, false));
       return res;
     }
     /// <summary>

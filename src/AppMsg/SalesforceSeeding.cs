@@ -564,52 +564,52 @@ public class SalesforceSeeding : ProcessingInfoBase
 			{
 				// Whether a value was set is tracked separately by each specified flag, so the
 				// UNKNOWN default is still distinct from an explicit UNKNOWN.
-				return new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.enum_, 10746930u, repeated: false, isEnum: true);
+				return new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.enum_, 10746930u, false, true);
 			}
 			if (fieldId == 7280840)
 			{
-				return new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.string_, 7280840u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.string_, 7280840u, false, false);
 			}
 			if (fieldId == 3575610)
 			{
-				return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, repeated: false, isEnum: true);
+				return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true);
 			}
 			break;
 		case 1:
 			if (fieldId == 3477351)
 			{
-				return new XmlManagedMsg.Fdef("nRows", XmlManagedMsg.PrimitiveType.int_, 3477351u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("nRows", XmlManagedMsg.PrimitiveType.int_, 3477351u, false, false);
 			}
 			if (fieldId == 6158501)
 			{
-				return new XmlManagedMsg.Fdef("queryBlock", XmlManagedMsg.PrimitiveType.class_, 6158501u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("queryBlock", XmlManagedMsg.PrimitiveType.class_, 6158501u, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 3046885)
 			{
-				return new XmlManagedMsg.Fdef("nDays", XmlManagedMsg.PrimitiveType.int_, 3046885u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("nDays", XmlManagedMsg.PrimitiveType.int_, 3046885u, false, false);
 			}
 			if (fieldId == 15309365)
 			{
-				return new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.int_, 15309365u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.int_, 15309365u, false, false);
 			}
 			break;
 		case 6:
 			if (fieldId == 10242026)
 			{
 				// excludedObjects is the only repeated field; its element type is string.
-				return new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.string_, 10242026u, repeated: true, isEnum: false);
+				return new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.string_, 10242026u, true, false);
 			}
 			if (fieldId == 9689706)
 			{
-				return new XmlManagedMsg.Fdef("objectName", XmlManagedMsg.PrimitiveType.string_, 9689706u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("objectName", XmlManagedMsg.PrimitiveType.string_, 9689706u, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 14361017)
 			{
-				return new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.boolean_, 14361017u, repeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.boolean_, 14361017u, false, false);
 			}
 			break;
 		}
@@ -623,16 +623,16 @@ public class SalesforceSeeding : ProcessingInfoBase
 	public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		allFields.Add(new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.enum_, 10746930u, repeated: false, isEnum: true));
-		allFields.Add(new XmlManagedMsg.Fdef("nRows", XmlManagedMsg.PrimitiveType.int_, 3477351u, repeated: false, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.boolean_, 14361017u, repeated: false, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.string_, 7280840u, repeated: false, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("objectName", XmlManagedMsg.PrimitiveType.string_, 9689706u, repeated: false, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("nDays", XmlManagedMsg.PrimitiveType.int_, 3046885u, repeated: false, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, repeated: false, isEnum: true));
-		allFields.Add(new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.int_, 15309365u, repeated: false, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.string_, 10242026u, repeated: true, isEnum: false));
-		allFields.Add(new XmlManagedMsg.Fdef("queryBlock", XmlManagedMsg.PrimitiveType.class_, 6158501u, repeated: false, isEnum: false));
+		allFields.Add(new XmlManagedMsg.Fdef("restoreParentType", XmlManagedMsg.PrimitiveType.enum_, 10746930u, false, true));
+		allFields.Add(new XmlManagedMsg.Fdef("nRows", XmlManagedMsg.PrimitiveType.int_, 3477351u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("excludeObject", XmlManagedMsg.PrimitiveType.boolean_, 14361017u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("query", XmlManagedMsg.PrimitiveType.string_, 7280840u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("objectName", XmlManagedMsg.PrimitiveType.string_, 9689706u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("nDays", XmlManagedMsg.PrimitiveType.int_, 3046885u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true));
+		allFields.Add(new XmlManagedMsg.Fdef("dependentRestoreLevel", XmlManagedMsg.PrimitiveType.int_, 15309365u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("excludedObjects", XmlManagedMsg.PrimitiveType.string_, 10242026u, true, false));
+		allFields.Add(new XmlManagedMsg.Fdef("queryBlock", XmlManagedMsg.PrimitiveType.class_, 6158501u, false, false));
 		return allFields;
 	}
 

@@ -602,41 +602,41 @@ namespace AppMsg
 	        {
 	            case 0:
 					if (fieldId == 2269950L)
-						return new XmlManagedMsg.Fdef("hasDownloadAppExchangePackagesPermission", XmlManagedMsg.PrimitiveType.boolean_, 2269950L, false, false);
+						return new XmlManagedMsg.Fdef("hasDownloadAppExchangePackagesPermission", XmlManagedMsg.PrimitiveType.boolean_, 2269950, false, false);
 					break;
 	            case 1:
 					if (fieldId == 16261381L)
-						return new XmlManagedMsg.Fdef("hasManageEncryptionKeysPermission", XmlManagedMsg.PrimitiveType.boolean_, 16261381L, false, false);
+						return new XmlManagedMsg.Fdef("hasManageEncryptionKeysPermission", XmlManagedMsg.PrimitiveType.boolean_, 16261381, false, false);
 					if (fieldId == 10347491L)
-						return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491L, false, false);
+						return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491, false, false);
 					break;
 	            case 2:
 					if (fieldId == 1173382L)
-						return new XmlManagedMsg.Fdef("hasModifyAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 1173382L, false, false);
+						return new XmlManagedMsg.Fdef("hasModifyAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 1173382, false, false);
 					if (fieldId == 7893362L)
-						return new XmlManagedMsg.Fdef("hasModifyMetadataPermission", XmlManagedMsg.PrimitiveType.boolean_, 7893362L, false, false);
+						return new XmlManagedMsg.Fdef("hasModifyMetadataPermission", XmlManagedMsg.PrimitiveType.boolean_, 7893362, false, false);
 					break;
 	            case 3:
 					if (fieldId == 5359283L)
-						return new XmlManagedMsg.Fdef("hasQueryAllFilesPermission", XmlManagedMsg.PrimitiveType.boolean_, 5359283L, false, false);
+						return new XmlManagedMsg.Fdef("hasQueryAllFilesPermission", XmlManagedMsg.PrimitiveType.boolean_, 5359283, false, false);
 					break;
 	            case 4:
 					if (fieldId == 7063404L)
-						return new XmlManagedMsg.Fdef("hasViewSetupandConfigurationPermission", XmlManagedMsg.PrimitiveType.boolean_, 7063404L, false, false);
+						return new XmlManagedMsg.Fdef("hasViewSetupandConfigurationPermission", XmlManagedMsg.PrimitiveType.boolean_, 7063404, false, false);
 					break;
 	            case 5:
 					if (fieldId == 3845555L)
-						return new XmlManagedMsg.Fdef("hasBulkAPIHardDeletePermission", XmlManagedMsg.PrimitiveType.boolean_, 3845555L, false, false);
+						return new XmlManagedMsg.Fdef("hasBulkAPIHardDeletePermission", XmlManagedMsg.PrimitiveType.boolean_, 3845555, false, false);
 					// The fourth argument true marks this as the only repeated field, matching the
 					// List attribute on the property.
 					if (fieldId == 16763845L)
-						return new XmlManagedMsg.Fdef("objectPermissions", XmlManagedMsg.PrimitiveType.class_, 16763845L, true, false);
+						return new XmlManagedMsg.Fdef("objectPermissions", XmlManagedMsg.PrimitiveType.class_, 16763845, true, false);
 					if (fieldId == 3482235L)
-						return new XmlManagedMsg.Fdef("hasViewAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 3482235L, false, false);
+						return new XmlManagedMsg.Fdef("hasViewAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 3482235, false, false);
 					break;
 	            case 8:
 					if (fieldId == 9731028L)
-						return new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.string_, 9731028L, false, false);
+						return new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.string_, 9731028, false, false);
 					break;
 	        }
 	        return base.getFieldDef(fieldId); 
@@ -649,17 +649,17 @@ namespace AppMsg
 	    	// Starts from the base class list so inherited fields come first. The entries below
 	    	// follow declaration order, except that objectPermissions and entity come last.
 	    	System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldDefSet = base.getAllFields();
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.string_, 9731028L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasQueryAllFilesPermission", XmlManagedMsg.PrimitiveType.boolean_, 5359283L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasModifyAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 1173382L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasViewSetupandConfigurationPermission", XmlManagedMsg.PrimitiveType.boolean_, 7063404L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasBulkAPIHardDeletePermission", XmlManagedMsg.PrimitiveType.boolean_, 3845555L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasModifyMetadataPermission", XmlManagedMsg.PrimitiveType.boolean_, 7893362L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasDownloadAppExchangePackagesPermission", XmlManagedMsg.PrimitiveType.boolean_, 2269950L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasManageEncryptionKeysPermission", XmlManagedMsg.PrimitiveType.boolean_, 16261381L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasViewAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 3482235L, false, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("objectPermissions", XmlManagedMsg.PrimitiveType.class_, 16763845L, true, false));
-	        fieldDefSet.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491L, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("profileName", XmlManagedMsg.PrimitiveType.string_, 9731028, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasQueryAllFilesPermission", XmlManagedMsg.PrimitiveType.boolean_, 5359283, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasModifyAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 1173382, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasViewSetupandConfigurationPermission", XmlManagedMsg.PrimitiveType.boolean_, 7063404, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasBulkAPIHardDeletePermission", XmlManagedMsg.PrimitiveType.boolean_, 3845555, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasModifyMetadataPermission", XmlManagedMsg.PrimitiveType.boolean_, 7893362, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasDownloadAppExchangePackagesPermission", XmlManagedMsg.PrimitiveType.boolean_, 2269950, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasManageEncryptionKeysPermission", XmlManagedMsg.PrimitiveType.boolean_, 16261381, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("hasViewAllDataPermission", XmlManagedMsg.PrimitiveType.boolean_, 3482235, false, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("objectPermissions", XmlManagedMsg.PrimitiveType.class_, 16763845, true, false));
+	        fieldDefSet.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491, false, false));
 	        return fieldDefSet;
 	    }
 		/// <summary>

@@ -814,14 +814,14 @@ namespace AppMsg
 				case 11712330:
 					return new Fdef("everyXCycles", PrimitiveType.int_, 11712330u);
 				case 2555000:
-					return new Fdef("isUserSetDayNumber", PrimitiveType.enum_, 2555000u, repeatedField: false, isEnum: true);
+					return new Fdef("isUserSetDayNumber", PrimitiveType.enum_, 2555000u, false, true);
 				}
 				break;
 			case 1:
 				switch (fieldId)
 				{
 				case 13165581:
-					return new Fdef("doNotAutomaticallySelectJobs", PrimitiveType.enum_, 13165581u, repeatedField: false, isEnum: true);
+					return new Fdef("doNotAutomaticallySelectJobs", PrimitiveType.enum_, 13165581u, false, true);
 				case 2443631:
 					return new Fdef("moveJobSelectionStartTime", PrimitiveType.int_, 2443631u);
 				}
@@ -832,16 +832,16 @@ namespace AppMsg
 				case 5553812:
 					return new Fdef("everyXDays", PrimitiveType.int_, 5553812u);
 				case 5281012:
-					return new Fdef("startingMonthOfYear", PrimitiveType.enum_, 5281012u, repeatedField: false, isEnum: true);
+					return new Fdef("startingMonthOfYear", PrimitiveType.enum_, 5281012u, false, true);
 				}
 				break;
 			case 3:
 				switch (fieldId)
 				{
 				case 8624003:
-					return new Fdef("selectMostRecentJob", PrimitiveType.enum_, 8624003u, repeatedField: false, isEnum: true);
+					return new Fdef("selectMostRecentJob", PrimitiveType.enum_, 8624003u, false, true);
 				case 13381633:
-					return new Fdef("firstFullBackup", PrimitiveType.enum_, 13381633u, repeatedField: false, isEnum: true);
+					return new Fdef("firstFullBackup", PrimitiveType.enum_, 13381633u, false, true);
 				}
 				break;
 			case 4:
@@ -859,14 +859,14 @@ namespace AppMsg
 				case 5265506:
 					return new Fdef("everyXWeeks", PrimitiveType.int_, 5265506u);
 				case 6745976:
-					return new Fdef("selectiveRule", PrimitiveType.enum_, 6745976u, repeatedField: false, isEnum: true);
+					return new Fdef("selectiveRule", PrimitiveType.enum_, 6745976u, false, true);
 				}
 				break;
 			case 8:
 				switch (fieldId)
 				{
 				case 11785528:
-					return new Fdef("weekDayStartsOn", PrimitiveType.enum_, 11785528u, repeatedField: false, isEnum: true);
+					return new Fdef("weekDayStartsOn", PrimitiveType.enum_, 11785528u, false, true);
 				case 8456368:
 					return new Fdef("monthStartsOn", PrimitiveType.long_, 8456368u);
 				}
@@ -883,19 +883,19 @@ namespace AppMsg
 		{
 			List<Fdef> allFields = base.getAllFields();
 			allFields.Add(new Fdef("everyXDays", PrimitiveType.int_, 5553812u));
-			allFields.Add(new Fdef("selectMostRecentJob", PrimitiveType.enum_, 8624003u, repeatedField: false, isEnum: true));
-			allFields.Add(new Fdef("startingMonthOfYear", PrimitiveType.enum_, 5281012u, repeatedField: false, isEnum: true));
-			allFields.Add(new Fdef("doNotAutomaticallySelectJobs", PrimitiveType.enum_, 13165581u, repeatedField: false, isEnum: true));
+			allFields.Add(new Fdef("selectMostRecentJob", PrimitiveType.enum_, 8624003u, false, true));
+			allFields.Add(new Fdef("startingMonthOfYear", PrimitiveType.enum_, 5281012u, false, true));
+			allFields.Add(new Fdef("doNotAutomaticallySelectJobs", PrimitiveType.enum_, 13165581u, false, true));
 			allFields.Add(new Fdef("moveJobSelectionStartTime", PrimitiveType.int_, 2443631u));
-			allFields.Add(new Fdef("weekDayStartsOn", PrimitiveType.enum_, 11785528u, repeatedField: false, isEnum: true));
+			allFields.Add(new Fdef("weekDayStartsOn", PrimitiveType.enum_, 11785528u, false, true));
 			allFields.Add(new Fdef("everyXMonths", PrimitiveType.int_, 3891440u));
-			allFields.Add(new Fdef("firstFullBackup", PrimitiveType.enum_, 13381633u, repeatedField: false, isEnum: true));
+			allFields.Add(new Fdef("firstFullBackup", PrimitiveType.enum_, 13381633u, false, true));
 			allFields.Add(new Fdef("monthStartsOn", PrimitiveType.long_, 8456368u));
 			allFields.Add(new Fdef("everyXWeeks", PrimitiveType.int_, 5265506u));
 			allFields.Add(new Fdef("everyXHours", PrimitiveType.int_, 8503410u));
 			allFields.Add(new Fdef("everyXCycles", PrimitiveType.int_, 11712330u));
-			allFields.Add(new Fdef("selectiveRule", PrimitiveType.enum_, 6745976u, repeatedField: false, isEnum: true));
-			allFields.Add(new Fdef("isUserSetDayNumber", PrimitiveType.enum_, 2555000u, repeatedField: false, isEnum: true));
+			allFields.Add(new Fdef("selectiveRule", PrimitiveType.enum_, 6745976u, false, true));
+			allFields.Add(new Fdef("isUserSetDayNumber", PrimitiveType.enum_, 2555000u, false, true));
 			allFields.Add(new Fdef("dayStartsAt", PrimitiveType.class_, 14257184u));
 			return allFields;
 		}

@@ -191,15 +191,15 @@ namespace AppMsg {
 					break;
 				}
 
-				return new Fdef("errorItems", PrimitiveType.string_, 5253784u, readWrite: true,
-					linkOnly: false);
+				return new Fdef("errorItems", PrimitiveType.string_, 5253784u, true,
+					false);
 			case 6:
 				if (fieldId != 5395896) {
 					break;
 				}
 
-				return new Fdef("serviceAccount", PrimitiveType.class_, 5395896u, readWrite: false,
-					linkOnly: false);
+				return new Fdef("serviceAccount", PrimitiveType.class_, 5395896u, false,
+					false);
 			}
 
 			return base.getFieldDef(fieldId);
@@ -207,10 +207,10 @@ namespace AppMsg {
 
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("errorItems", PrimitiveType.string_, 5253784u, readWrite: true,
-				linkOnly: false));
-			allFields.Add(new Fdef("serviceAccount", PrimitiveType.class_, 5395896u, readWrite: false,
-				linkOnly: false));
+			allFields.Add(new Fdef("errorItems", PrimitiveType.string_, 5253784u, true,
+				false));
+			allFields.Add(new Fdef("serviceAccount", PrimitiveType.class_, 5395896u, false,
+				false));
 			return allFields;
 		}
 

@@ -290,12 +290,12 @@ public class SetClientGroupCloudVMManagementInfoResp : ProcessingInfoBase {
 		        }
 	        } 
 
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
         {
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
         /// <summary>
         /// No field here is a nested message or map, so there is no element or map instance to

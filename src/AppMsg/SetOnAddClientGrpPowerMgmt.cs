@@ -102,12 +102,12 @@ public class SetOnAddClientGrpPowerMgmt : ProcessingInfoBase {
 		        }
 	        } 
 
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
         {
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
         /// <summary>
         /// addClient holds plain ints, so no element or map instance is needed.

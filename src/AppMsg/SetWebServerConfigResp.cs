@@ -125,7 +125,7 @@ namespace AppMsg
 				switch (fieldId) {
 					// Not a list (fourth argument false), unlike consoleSettings in the preference
 					// reply.
-					case 6303865:return new Fdef("errorDetail", PrimitiveType.@class, 6303865, false, false);
+					case 6303865:return new Fdef("errorDetail", PrimitiveType.class_, 6303865, false, false);
 				}
 			}
 			return base.getFieldDef(fieldId);
@@ -134,7 +134,7 @@ namespace AppMsg
 		public override List<Fdef> getAllFields() {
 			List<Fdef> fields = base.getAllFields();
 
-			fields.Add(new Fdef("errorDetail", PrimitiveType.@class, 6303865, false, false)); 
+			fields.Add(new Fdef("errorDetail", PrimitiveType.class_, 6303865, false, false)); 
 			return fields;
 		}
 

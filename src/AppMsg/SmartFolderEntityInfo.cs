@@ -538,37 +538,37 @@ namespace AppMsg
 			case 0:
 				if (fieldId == 5420050)
 				{
-					return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, isRepeated: true, isEnum: false);
+					return new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, true, false);
 				}
 				if (fieldId != 5614030)
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("folderSecurity", XmlManagedMsg.PrimitiveType.class_, 5614030u, isRepeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("folderSecurity", XmlManagedMsg.PrimitiveType.class_, 5614030u, false, false);
 			case 6:
 				if (fieldId == 6102126)
 				{
-					return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.class_, 6102126u, isRepeated: false, isEnum: false);
+					return new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.class_, 6102126u, false, false);
 				}
 				if (fieldId == 3507196)
 				{
-					return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.wstring_, 3507196u, isRepeated: false, isEnum: false);
+					return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.wstring_, 3507196u, false, false);
 				}
 				if (fieldId != 10764426)
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("folderRule", XmlManagedMsg.PrimitiveType.class_, 10764426u, isRepeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("folderRule", XmlManagedMsg.PrimitiveType.class_, 10764426u, false, false);
 			case 7:
 				if (fieldId != 2830637)
 				{
 					break;
 				}
-				return new XmlManagedMsg.Fdef("parentEntity", XmlManagedMsg.PrimitiveType.class_, 2830637u, isRepeated: false, isEnum: false);
+				return new XmlManagedMsg.Fdef("parentEntity", XmlManagedMsg.PrimitiveType.class_, 2830637u, false, false);
 			case 9:
 				if (fieldId == 16741409)
 				{
-					return new XmlManagedMsg.Fdef("isAutomatic", XmlManagedMsg.PrimitiveType.boolean_, 16741409u, isRepeated: false, isEnum: false);
+					return new XmlManagedMsg.Fdef("isAutomatic", XmlManagedMsg.PrimitiveType.boolean_, 16741409u, false, false);
 				}
 				break;
 			}
@@ -585,13 +585,13 @@ namespace AppMsg
 			// Inherited fields come first. After them come the two XML-attribute fields
 			// (description, isAutomatic), then the element fields in property order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.wstring_, 3507196u, isRepeated: false, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("isAutomatic", XmlManagedMsg.PrimitiveType.boolean_, 16741409u, isRepeated: false, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, isRepeated: true, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.class_, 6102126u, isRepeated: false, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("parentEntity", XmlManagedMsg.PrimitiveType.class_, 2830637u, isRepeated: false, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("folderSecurity", XmlManagedMsg.PrimitiveType.class_, 5614030u, isRepeated: false, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("folderRule", XmlManagedMsg.PrimitiveType.class_, 10764426u, isRepeated: false, isEnum: false));
+			allFields.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.wstring_, 3507196u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("isAutomatic", XmlManagedMsg.PrimitiveType.boolean_, 16741409u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("associations", XmlManagedMsg.PrimitiveType.class_, 5420050u, true, false));
+			allFields.Add(new XmlManagedMsg.Fdef("folder", XmlManagedMsg.PrimitiveType.class_, 6102126u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("parentEntity", XmlManagedMsg.PrimitiveType.class_, 2830637u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("folderSecurity", XmlManagedMsg.PrimitiveType.class_, 5614030u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("folderRule", XmlManagedMsg.PrimitiveType.class_, 10764426u, false, false));
 			return allFields;
 		}
 

@@ -298,19 +298,19 @@ namespace AppMsg
 				if (fieldId == 3575610)
 				{
 					// isEnum must be true for both enum fields, matching PrimitiveType.enum_.
-					return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, isRepeated: false, isEnum: true);
+					return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true);
 				}
 				break;
 			case 6:
 				if (fieldId == 2064116)
 				{
-					return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.enum_, 2064116u, isRepeated: false, isEnum: true);
+					return new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.enum_, 2064116u, false, true);
 				}
 				break;
 			case 9:
 				if (fieldId == 251539)
 				{
-					return new XmlManagedMsg.Fdef("filterID", XmlManagedMsg.PrimitiveType.int_, 251539u, isRepeated: false, isEnum: false);
+					return new XmlManagedMsg.Fdef("filterID", XmlManagedMsg.PrimitiveType.int_, 251539u, false, false);
 				}
 				break;
 			}
@@ -326,9 +326,9 @@ namespace AppMsg
 		{
 			// Inherited fields first, then filterID, label and type in declaration order.
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("filterID", XmlManagedMsg.PrimitiveType.int_, 251539u, isRepeated: false, isEnum: false));
-			allFields.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.enum_, 2064116u, isRepeated: false, isEnum: true));
-			allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, isRepeated: false, isEnum: true));
+			allFields.Add(new XmlManagedMsg.Fdef("filterID", XmlManagedMsg.PrimitiveType.int_, 251539u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("label", XmlManagedMsg.PrimitiveType.enum_, 2064116u, false, true));
+			allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610u, false, true));
 			return allFields;
 		}
 

@@ -579,53 +579,53 @@ public class SmartFolderRuleGroup : ProcessingInfoBase
             case 2:
                 if (fieldId == 14020512)
                 {
-                    return new Fdef("secValue", PrimitiveType.string_, 14020512u, isArray: false);
+                    return new Fdef("secValue", PrimitiveType.string_, 14020512u, false);
                 }
                 if (fieldId == 11829342)
                 {
-                    return new Fdef("entityId", PrimitiveType.int_, 11829342u, isArray: false);
+                    return new Fdef("entityId", PrimitiveType.int_, 11829342u, false);
                 }
                 break;
             case 3:
                 if (fieldId == 3553)
                 {
-                    return new Fdef("op", PrimitiveType.enum_, 3553u, isArray: false, isPrimitive: true);
+                    return new Fdef("op", PrimitiveType.enum_, 3553u, false, true);
                 }
                 break;
             case 4:
                 if (fieldId == 1417014)
                 {
-                    return new Fdef("ruleIndex", PrimitiveType.int_, 1417014u, isArray: false);
+                    return new Fdef("ruleIndex", PrimitiveType.int_, 1417014u, false);
                 }
                 if (fieldId == 16295394)
                 {
-                    return new Fdef("ruleStringGenerated", PrimitiveType.string_, 16295394u, isArray: false);
+                    return new Fdef("ruleStringGenerated", PrimitiveType.string_, 16295394u, false);
                 }
                 break;
             case 5:
                 if (fieldId == 12991805)
                 {
-                    return new Fdef("propType", PrimitiveType.enum_, 12991805u, isArray: false, isPrimitive: true);
+                    return new Fdef("propType", PrimitiveType.enum_, 12991805u, false, true);
                 }
                 if (fieldId == 11309425)
                 {
-                    return new Fdef("value", PrimitiveType.string_, 11309425u, isArray: false);
+                    return new Fdef("value", PrimitiveType.string_, 11309425u, false);
                 }
                 break;
             case 8:
                 if (fieldId == 10051518)
                 {
-                    return new Fdef("propID", PrimitiveType.int_, 10051518u, isArray: false);
+                    return new Fdef("propID", PrimitiveType.int_, 10051518u, false);
                 }
                 break;
             case 9:
                 if (fieldId == 251539)
                 {
-                    return new Fdef("filterID", PrimitiveType.int_, 251539u, isArray: false);
+                    return new Fdef("filterID", PrimitiveType.int_, 251539u, false);
                 }
                 if (fieldId == 8210679)
                 {
-                    return new Fdef("rules", PrimitiveType.class_, 8210679u, isArray: true);
+                    return new Fdef("rules", PrimitiveType.class_, 8210679u, true);
                 }
                 break;
         }
@@ -639,16 +639,16 @@ public class SmartFolderRuleGroup : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("filterID", PrimitiveType.int_, 251539u, isArray: false));
-        allFields.Add(new Fdef("op", PrimitiveType.enum_, 3553u, isArray: false, isPrimitive: true));
-        allFields.Add(new Fdef("ruleIndex", PrimitiveType.int_, 1417014u, isArray: false));
-        allFields.Add(new Fdef("secValue", PrimitiveType.string_, 14020512u, isArray: false));
-        allFields.Add(new Fdef("propID", PrimitiveType.int_, 10051518u, isArray: false));
-        allFields.Add(new Fdef("entityId", PrimitiveType.int_, 11829342u, isArray: false));
-        allFields.Add(new Fdef("ruleStringGenerated", PrimitiveType.string_, 16295394u, isArray: false));
-        allFields.Add(new Fdef("propType", PrimitiveType.enum_, 12991805u, isArray: false, isPrimitive: true));
-        allFields.Add(new Fdef("value", PrimitiveType.string_, 11309425u, isArray: false));
-        allFields.Add(new Fdef("rules", PrimitiveType.class_, 8210679u, isArray: true));
+        allFields.Add(new Fdef("filterID", PrimitiveType.int_, 251539u, false));
+        allFields.Add(new Fdef("op", PrimitiveType.enum_, 3553u, false, true));
+        allFields.Add(new Fdef("ruleIndex", PrimitiveType.int_, 1417014u, false));
+        allFields.Add(new Fdef("secValue", PrimitiveType.string_, 14020512u, false));
+        allFields.Add(new Fdef("propID", PrimitiveType.int_, 10051518u, false));
+        allFields.Add(new Fdef("entityId", PrimitiveType.int_, 11829342u, false));
+        allFields.Add(new Fdef("ruleStringGenerated", PrimitiveType.string_, 16295394u, false));
+        allFields.Add(new Fdef("propType", PrimitiveType.enum_, 12991805u, false, true));
+        allFields.Add(new Fdef("value", PrimitiveType.string_, 11309425u, false));
+        allFields.Add(new Fdef("rules", PrimitiveType.class_, 8210679u, true));
         return allFields;
     }
 

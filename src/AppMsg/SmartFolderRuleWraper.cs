@@ -130,7 +130,7 @@ public class SmartFolderRuleWraper : ProcessingInfoBase
     {
         if (fieldId % 10 == 0 && fieldId == 3512060)
         {
-            return new Fdef("rule", PrimitiveType.class_, 3512060u, isArray: false);
+            return new Fdef("rule", PrimitiveType.class_, 3512060u, false);
         }
         return base.getFieldDef(fieldId);
     }
@@ -138,7 +138,7 @@ public class SmartFolderRuleWraper : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("rule", PrimitiveType.class_, 3512060u, isArray: false));
+        allFields.Add(new Fdef("rule", PrimitiveType.class_, 3512060u, false));
         return allFields;
     }
 

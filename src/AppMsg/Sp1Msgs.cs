@@ -130,12 +130,12 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 4: /* message */ 
                     if (fieldId == 10706424) {
-                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.class_, 10706424L, false, false);
+                        return new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.class_, 10706424, false, false);
                     }
                     break;
                 case 5: /* @primitive@ */ 
                     if (fieldId == 13153595) {
-                        return new XmlManagedMsg.Fdef("refreshClientGroupNode", XmlManagedMsg.PrimitiveType.boolean_, 13153595L, false, false);
+                        return new XmlManagedMsg.Fdef("refreshClientGroupNode", XmlManagedMsg.PrimitiveType.boolean_, 13153595, false, false);
                     }
                     break;
             }
@@ -144,8 +144,8 @@ namespace AppMsg {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("refreshClientGroupNode", XmlManagedMsg.PrimitiveType.boolean_, 13153595L, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.class_, 10706424L, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("refreshClientGroupNode", XmlManagedMsg.PrimitiveType.boolean_, 13153595, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("errorResp", XmlManagedMsg.PrimitiveType.class_, 10706424, false, false));
             return allFields;
         }
         
@@ -382,22 +382,22 @@ namespace AppMsg {
             switch(fieldId % 10) {
                 case 1: /* message */ 
                     if (fieldId == 9072811) {
-                        return new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.class_, 9072811L, false, false);
+                        return new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.class_, 9072811, false, false);
                     }
                     break;
                 case 5: /* @primitive@ */ 
                     if (fieldId == 6480315) {
-                        return new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.string_, 6480315L, false, false);
+                        return new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.string_, 6480315, false, false);
                     }
                     break;
                 case 7: /* message */ 
                     if (fieldId == 6437267) {
-                        return new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.class_, 6437267L, false, false);
+                        return new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.class_, 6437267, false, false);
                     }
                     break;
                 case 8: /* @primitive@ */ 
                     if (fieldId == 999538) {
-                        return new XmlManagedMsg.Fdef("roleNames", XmlManagedMsg.PrimitiveType.string_, 999538L, true, false);
+                        return new XmlManagedMsg.Fdef("roleNames", XmlManagedMsg.PrimitiveType.string_, 999538, true, false);
                     }
                     break;
             }
@@ -406,10 +406,10 @@ namespace AppMsg {
         
         public override List<XmlManagedMsg.Fdef> getAllFields() {
             List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.string_, 6480315L, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.class_, 6437267L, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.class_, 9072811L, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("roleNames", XmlManagedMsg.PrimitiveType.string_, 999538L, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("indexDirectory", XmlManagedMsg.PrimitiveType.string_, 6480315, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("indexServerClients", XmlManagedMsg.PrimitiveType.class_, 6437267, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("spInfo", XmlManagedMsg.PrimitiveType.class_, 9072811, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("roleNames", XmlManagedMsg.PrimitiveType.string_, 999538, true, false));
             return allFields;
         }
         

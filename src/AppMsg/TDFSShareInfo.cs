@@ -1353,136 +1353,136 @@ namespace AppMsg
                 case 1:
                     if (fieldId == 12336991)
                     {
-                        return new Fdef("copyPrecedence", PrimitiveType.string_, 12336991u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("copyPrecedence", PrimitiveType.string_, 12336991u, false, false);
                     }
 
                     if (fieldId == 12335291)
                     {
-                        return new Fdef("opType", PrimitiveType.enum_, 12335291u, isRepeated: false, isIntEnum: true);
+                        return new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true);
                     }
 
                     if (fieldId == 2909491)
                     {
-                        return new Fdef("indexingServer", PrimitiveType.class_, 2909491u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("indexingServer", PrimitiveType.class_, 2909491u, false, false);
                     }
 
                     break;
                 case 2:
                     if (fieldId == 13164352)
                     {
-                        return new Fdef("backupSet", PrimitiveType.class_, 13164352u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("backupSet", PrimitiveType.class_, 13164352u, false, false);
                     }
 
                     if (fieldId == 9320672)
                     {
-                        return new Fdef("tdfsServer", PrimitiveType.class_, 9320672u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("tdfsServer", PrimitiveType.class_, 9320672u, false, false);
                     }
 
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.longlong_, 633272u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("jobId", PrimitiveType.longlong_, 633272u, false, false);
                     }
 
                     if (fieldId == 11613962)
                     {
-                        return new Fdef("shareName", PrimitiveType.string_, 11613962u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("shareName", PrimitiveType.string_, 11613962u, false, false);
                     }
 
                     if (fieldId == 3547112)
                     {
-                        return new Fdef("toTime", PrimitiveType.class_, 3547112u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("toTime", PrimitiveType.class_, 3547112u, false, false);
                     }
 
                     break;
                 case 3:
                     if (fieldId == 14373813)
                     {
-                        return new Fdef("statusMessage", PrimitiveType.string_, 14373813u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("statusMessage", PrimitiveType.string_, 14373813u, false, false);
                     }
 
                     if (fieldId == 8264653)
                     {
-                        return new Fdef("nfsClients", PrimitiveType.string_, 8264653u, isRepeated: true, isIntEnum: false);
+                        return new Fdef("nfsClients", PrimitiveType.string_, 8264653u, true, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 96394)
                     {
-                        return new Fdef("acl", PrimitiveType.boolean_, 96394u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("acl", PrimitiveType.boolean_, 96394u, false, false);
                     }
 
                     if (fieldId == 3107074)
                     {
-                        return new Fdef("isForeverShare", PrimitiveType.boolean_, 3107074u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("isForeverShare", PrimitiveType.boolean_, 3107074u, false, false);
                     }
 
                     if (fieldId == 9242204)
                     {
-                        return new Fdef("showDeleted", PrimitiveType.boolean_, 9242204u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("showDeleted", PrimitiveType.boolean_, 9242204u, false, false);
                     }
 
                     if (fieldId == 13160474)
                     {
-                        return new Fdef("fsmSubtype", PrimitiveType.enum_, 13160474u, isRepeated: false, isIntEnum: true);
+                        return new Fdef("fsmSubtype", PrimitiveType.enum_, 13160474u, false, true);
                     }
 
                     if (fieldId == 691864)
                     {
-                        return new Fdef("protocol", PrimitiveType.enum_, 691864u, isRepeated: false, isIntEnum: true);
+                        return new Fdef("protocol", PrimitiveType.enum_, 691864u, false, true);
                     }
 
                     if (fieldId == 16767404)
                     {
-                        return new Fdef("isReadOnly", PrimitiveType.boolean_, 16767404u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("isReadOnly", PrimitiveType.boolean_, 16767404u, false, false);
                     }
 
                     if (fieldId == 13488114)
                     {
-                        return new Fdef("status", PrimitiveType.int_, 13488114u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("status", PrimitiveType.int_, 13488114u, false, false);
                     }
 
                     break;
                 case 6:
                     if (fieldId == 2158746)
                     {
-                        return new Fdef("fsmType", PrimitiveType.enum_, 2158746u, isRepeated: false, isIntEnum: true);
+                        return new Fdef("fsmType", PrimitiveType.enum_, 2158746u, false, true);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 15882327)
                     {
-                        return new Fdef("customParams", PrimitiveType.class_, 15882327u, isRepeated: true, isIntEnum: false);
+                        return new Fdef("customParams", PrimitiveType.class_, 15882327u, true, false);
                     }
 
                     if (fieldId == 13629847)
                     {
-                        return new Fdef("fromTime", PrimitiveType.class_, 13629847u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("fromTime", PrimitiveType.class_, 13629847u, false, false);
                     }
 
                     break;
                 case 8:
                     if (fieldId == 7396698)
                     {
-                        return new Fdef("shareId", PrimitiveType.uint_, 7396698u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("shareId", PrimitiveType.uint_, 7396698u, false, false);
                     }
 
                     if (fieldId == 9468488)
                     {
-                        return new Fdef("objectGUID", PrimitiveType.string_, 9468488u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("objectGUID", PrimitiveType.string_, 9468488u, false, false);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 9643159)
                     {
-                        return new Fdef("serverShareId", PrimitiveType.int_, 9643159u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("serverShareId", PrimitiveType.int_, 9643159u, false, false);
                     }
 
                     if (fieldId == 14483979)
                     {
-                        return new Fdef("subclient", PrimitiveType.class_, 14483979u, isRepeated: false, isIntEnum: false);
+                        return new Fdef("subclient", PrimitiveType.class_, 14483979u, false, false);
                     }
 
                     break;
@@ -1499,30 +1499,30 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("copyPrecedence", PrimitiveType.string_, 12336991u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("serverShareId", PrimitiveType.int_, 9643159u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, isRepeated: false, isIntEnum: true));
-            allFields.Add(new Fdef("shareId", PrimitiveType.uint_, 7396698u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("acl", PrimitiveType.boolean_, 96394u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("isForeverShare", PrimitiveType.boolean_, 3107074u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("statusMessage", PrimitiveType.string_, 14373813u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("showDeleted", PrimitiveType.boolean_, 9242204u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("jobId", PrimitiveType.longlong_, 633272u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("fsmSubtype", PrimitiveType.enum_, 13160474u, isRepeated: false, isIntEnum: true));
-            allFields.Add(new Fdef("protocol", PrimitiveType.enum_, 691864u, isRepeated: false, isIntEnum: true));
-            allFields.Add(new Fdef("isReadOnly", PrimitiveType.boolean_, 16767404u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("objectGUID", PrimitiveType.string_, 9468488u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("fsmType", PrimitiveType.enum_, 2158746u, isRepeated: false, isIntEnum: true));
-            allFields.Add(new Fdef("shareName", PrimitiveType.string_, 11613962u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("status", PrimitiveType.int_, 13488114u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("customParams", PrimitiveType.class_, 15882327u, isRepeated: true, isIntEnum: false));
-            allFields.Add(new Fdef("backupSet", PrimitiveType.class_, 13164352u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("tdfsServer", PrimitiveType.class_, 9320672u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("nfsClients", PrimitiveType.string_, 8264653u, isRepeated: true, isIntEnum: false));
-            allFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("fromTime", PrimitiveType.class_, 13629847u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("toTime", PrimitiveType.class_, 3547112u, isRepeated: false, isIntEnum: false));
-            allFields.Add(new Fdef("indexingServer", PrimitiveType.class_, 2909491u, isRepeated: false, isIntEnum: false));
+            allFields.Add(new Fdef("copyPrecedence", PrimitiveType.string_, 12336991u, false, false));
+            allFields.Add(new Fdef("serverShareId", PrimitiveType.int_, 9643159u, false, false));
+            allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true));
+            allFields.Add(new Fdef("shareId", PrimitiveType.uint_, 7396698u, false, false));
+            allFields.Add(new Fdef("acl", PrimitiveType.boolean_, 96394u, false, false));
+            allFields.Add(new Fdef("isForeverShare", PrimitiveType.boolean_, 3107074u, false, false));
+            allFields.Add(new Fdef("statusMessage", PrimitiveType.string_, 14373813u, false, false));
+            allFields.Add(new Fdef("showDeleted", PrimitiveType.boolean_, 9242204u, false, false));
+            allFields.Add(new Fdef("jobId", PrimitiveType.longlong_, 633272u, false, false));
+            allFields.Add(new Fdef("fsmSubtype", PrimitiveType.enum_, 13160474u, false, true));
+            allFields.Add(new Fdef("protocol", PrimitiveType.enum_, 691864u, false, true));
+            allFields.Add(new Fdef("isReadOnly", PrimitiveType.boolean_, 16767404u, false, false));
+            allFields.Add(new Fdef("objectGUID", PrimitiveType.string_, 9468488u, false, false));
+            allFields.Add(new Fdef("fsmType", PrimitiveType.enum_, 2158746u, false, true));
+            allFields.Add(new Fdef("shareName", PrimitiveType.string_, 11613962u, false, false));
+            allFields.Add(new Fdef("status", PrimitiveType.int_, 13488114u, false, false));
+            allFields.Add(new Fdef("customParams", PrimitiveType.class_, 15882327u, true, false));
+            allFields.Add(new Fdef("backupSet", PrimitiveType.class_, 13164352u, false, false));
+            allFields.Add(new Fdef("tdfsServer", PrimitiveType.class_, 9320672u, false, false));
+            allFields.Add(new Fdef("nfsClients", PrimitiveType.string_, 8264653u, true, false));
+            allFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979u, false, false));
+            allFields.Add(new Fdef("fromTime", PrimitiveType.class_, 13629847u, false, false));
+            allFields.Add(new Fdef("toTime", PrimitiveType.class_, 3547112u, false, false));
+            allFields.Add(new Fdef("indexingServer", PrimitiveType.class_, 2909491u, false, false));
             return allFields;
         }
 

@@ -122,7 +122,7 @@ public class UnixProxyHostSubclientProp : ProcessingInfoBase {
             case 0x0:
                 switch (fieldId) {
                     case 7666180:
-                        return new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, stateComposition : false);
+                        return new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, false);
                     default:
                         break;
                 }
@@ -136,7 +136,7 @@ public class UnixProxyHostSubclientProp : ProcessingInfoBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> fields = base.getAllFields();
-            fields.Add(new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, stateComposition : false));
+            fields.Add(new Fdef("proxyClientName", PrimitiveType.wstring_, 7666180, false, false));
         return fields;
     }
     /// <summary>

@@ -348,19 +348,19 @@ namespace AppMsg
                     {
                         // The id and flags must match the ProtoMember attribute on accessType and
                         // its entry in getAllFields.
-                        return (new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.enum_, 15623870, isModifyStateInvoved: false, isreference: true));
+                        return (new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.enum_, 15623870, false, true));
                     }
                     break;
                 case 1:
                     if (fieldId == 12335291)
                     {
-                        return (new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.enum_, 12335291, isModifyStateInvoved: false, isreference: true));
+                        return (new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.enum_, 12335291, false, true));
                     }
                     break;
                 case 3:
                     if (fieldId == 11180343)
                     {
-                        return (new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.class_, 11180343, isModifyStateInvoved: false, isreference: false));
+                        return (new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.class_, 11180343, false, false));
                     }
                     break;
                 case 4:
@@ -369,7 +369,7 @@ namespace AppMsg
                         // Only the list field is flagged isModifyStateInvoved true; the two enums
                         // are flagged isreference true and the pool false, and getAllFields must
                         // repeat these same values.
-                        return (new XmlManagedMsg.Fdef("selectedClientGroups", XmlManagedMsg.PrimitiveType.class_, 13609914, isModifyStateInvoved: true, isreference: false));
+                        return (new XmlManagedMsg.Fdef("selectedClientGroups", XmlManagedMsg.PrimitiveType.class_, 13609914, true, false));
                     }
                     break;
             }
@@ -380,10 +380,10 @@ namespace AppMsg
             // The base fields come first, then this class's fields in the order listed, which
             // differs from the numeric order of their ids.
             List<XmlManagedMsg.Fdef> l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.enum_, 15623870, isModifyStateInvoved: false, isreference: true));
-            l.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.enum_, 12335291, isModifyStateInvoved: false, isreference: true));
-            l.Add(new XmlManagedMsg.Fdef("selectedClientGroups", XmlManagedMsg.PrimitiveType.class_, 13609914, isModifyStateInvoved: true, isreference: false));
-            l.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.class_, 11180343, isModifyStateInvoved: false, isreference: false));
+            l.Add(new XmlManagedMsg.Fdef("accessType", XmlManagedMsg.PrimitiveType.enum_, 15623870, false, true));
+            l.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.enum_, 12335291, false, true));
+            l.Add(new XmlManagedMsg.Fdef("selectedClientGroups", XmlManagedMsg.PrimitiveType.class_, 13609914, true, false));
+            l.Add(new XmlManagedMsg.Fdef("storagePool", XmlManagedMsg.PrimitiveType.class_, 11180343, false, false));
             return (l);
         }
 

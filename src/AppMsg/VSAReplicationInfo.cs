@@ -2473,157 +2473,157 @@ namespace AppMsg
 				switch (fieldId)
 				{
 				case 4003510:
-					return new Fdef("destProxyGroupEntity", PrimitiveType.class_, 4003510u, isVector: false, isMap: false);
+					return new Fdef("destProxyGroupEntity", PrimitiveType.class_, 4003510u, false, false);
 				case 10866640:
-					return new Fdef("DRVendorType", PrimitiveType.enum_, 10866640u, isVector: false, isMap: true);
+					return new Fdef("DRVendorType", PrimitiveType.enum_, 10866640u, false, true);
 				}
 				break;
 			case 1:
 				switch (fieldId)
 				{
 				case 13192711:
-					return new Fdef("replicationId", PrimitiveType.int_, 13192711u, isVector: false, isMap: false);
+					return new Fdef("replicationId", PrimitiveType.int_, 13192711u, false, false);
 				case 473171:
-					return new Fdef("VMSyncedTillTime", PrimitiveType.ulong_, 473171u, isVector: false, isMap: false);
+					return new Fdef("VMSyncedTillTime", PrimitiveType.ulong_, 473171u, false, false);
 				case 15629241:
-					return new Fdef("destinationName", PrimitiveType.string_, 15629241u, isVector: false, isMap: false);
+					return new Fdef("destinationName", PrimitiveType.string_, 15629241u, false, false);
 				case 11357301:
-					return new Fdef("replicationGuid", PrimitiveType.string_, 11357301u, isVector: false, isMap: false);
+					return new Fdef("replicationGuid", PrimitiveType.string_, 11357301u, false, false);
 				case 9404141:
-					return new Fdef("snapCBTIds", PrimitiveType.class_, 9404141u, isVector: true, isMap: false);
+					return new Fdef("snapCBTIds", PrimitiveType.class_, 9404141u, true, false);
 				case 12336991:
-					return new Fdef("copyPrecedence", PrimitiveType.int_, 12336991u, isVector: false, isMap: false);
+					return new Fdef("copyPrecedence", PrimitiveType.int_, 12336991u, false, false);
 				case 12791731:
-					return new Fdef("RPOSecs", PrimitiveType.ulong_, 12791731u, isVector: false, isMap: false);
+					return new Fdef("RPOSecs", PrimitiveType.ulong_, 12791731u, false, false);
 				case 10347491:
-					return new Fdef("entity", PrimitiveType.class_, 10347491u, isVector: false, isMap: false);
+					return new Fdef("entity", PrimitiveType.class_, 10347491u, false, false);
 				}
 				break;
 			case 2:
 				switch (fieldId)
 				{
 				case 2848172:
-					return new Fdef("retainIntegritySnapshot", PrimitiveType.boolean_, 2848172u, isVector: false, isMap: false);
+					return new Fdef("retainIntegritySnapshot", PrimitiveType.boolean_, 2848172u, false, false);
 				case 5923832:
-					return new Fdef("ValidationFailCount", PrimitiveType.ulong_, 5923832u, isVector: false, isMap: false);
+					return new Fdef("ValidationFailCount", PrimitiveType.ulong_, 5923832u, false, false);
 				case 13877252:
-					return new Fdef("isWarmSyncPair", PrimitiveType.boolean_, 13877252u, isVector: false, isMap: false);
+					return new Fdef("isWarmSyncPair", PrimitiveType.boolean_, 13877252u, false, false);
 				case 10503262:
-					return new Fdef("copyPrecedenceApplicable", PrimitiveType.boolean_, 10503262u, isVector: false, isMap: false);
+					return new Fdef("copyPrecedenceApplicable", PrimitiveType.boolean_, 10503262u, false, false);
 				}
 				break;
 			case 3:
 				switch (fieldId)
 				{
 				case 613893:
-					return new Fdef("lastRestoreTime", PrimitiveType.ulong_, 613893u, isVector: false, isMap: false);
+					return new Fdef("lastRestoreTime", PrimitiveType.ulong_, 613893u, false, false);
 				case 4452173:
-					return new Fdef("RPOBehindSecs", PrimitiveType.ulong_, 4452173u, isVector: false, isMap: false);
+					return new Fdef("RPOBehindSecs", PrimitiveType.ulong_, 4452173u, false, false);
 				case 12987993:
-					return new Fdef("isFailbackAllowed", PrimitiveType.boolean_, 12987993u, isVector: false, isMap: false);
+					return new Fdef("isFailbackAllowed", PrimitiveType.boolean_, 12987993u, false, false);
 				case 16449043:
-					return new Fdef("replicationGroup", PrimitiveType.class_, 16449043u, isVector: false, isMap: false);
+					return new Fdef("replicationGroup", PrimitiveType.class_, 16449043u, false, false);
 				}
 				break;
 			case 4:
 				switch (fieldId)
 				{
 				case 14784454:
-					return new Fdef("lastSyncedBkpJob", PrimitiveType.ulong_, 14784454u, isVector: false, isMap: false);
+					return new Fdef("lastSyncedBkpJob", PrimitiveType.ulong_, 14784454u, false, false);
 				case 13488114:
-					return new Fdef("status", PrimitiveType.enum_, 13488114u, isVector: false, isMap: true);
+					return new Fdef("status", PrimitiveType.enum_, 13488114u, false, true);
 				case 8239414:
-					return new Fdef("isIndexingV2", PrimitiveType.boolean_, 8239414u, isVector: false, isMap: false);
+					return new Fdef("isIndexingV2", PrimitiveType.boolean_, 8239414u, false, false);
 				case 5755184:
-					return new Fdef("vmLastReplicationJobStatus", PrimitiveType.int_, 5755184u, isVector: false, isMap: false);
+					return new Fdef("vmLastReplicationJobStatus", PrimitiveType.int_, 5755184u, false, false);
 				}
 				break;
 			case 5:
 				switch (fieldId)
 				{
 				case 13252325:
-					return new Fdef("lastBackupTime", PrimitiveType.ulong_, 13252325u, isVector: false, isMap: false);
+					return new Fdef("lastBackupTime", PrimitiveType.ulong_, 13252325u, false, false);
 				case 10504165:
-					return new Fdef("subTask", PrimitiveType.class_, 10504165u, isVector: false, isMap: false);
+					return new Fdef("subTask", PrimitiveType.class_, 10504165u, false, false);
 				case 13627015:
-					return new Fdef("flags", PrimitiveType.int_, 13627015u, isVector: false, isMap: false);
+					return new Fdef("flags", PrimitiveType.int_, 13627015u, false, false);
 				case 4597565:
-					return new Fdef("SourceVendorType", PrimitiveType.enum_, 4597565u, isVector: false, isMap: true);
+					return new Fdef("SourceVendorType", PrimitiveType.enum_, 4597565u, false, true);
 				}
 				break;
 			case 6:
 				switch (fieldId)
 				{
 				case 16200316:
-					return new Fdef("associatedJobs", PrimitiveType.class_, 16200316u, isVector: true, isMap: false);
+					return new Fdef("associatedJobs", PrimitiveType.class_, 16200316u, true, false);
 				case 8816286:
-					return new Fdef("options", PrimitiveType.string_, 8816286u, isVector: false, isMap: false);
+					return new Fdef("options", PrimitiveType.string_, 8816286u, false, false);
 				case 14706116:
 					// powerOn is described as longlong_ to match its long property type.
-					return new Fdef("powerOn", PrimitiveType.longlong_, 14706116u, isVector: false, isMap: false);
+					return new Fdef("powerOn", PrimitiveType.longlong_, 14706116u, false, false);
 				case 6091126:
-					return new Fdef("numTestFailoverMachines", PrimitiveType.int_, 6091126u, isVector: false, isMap: false);
+					return new Fdef("numTestFailoverMachines", PrimitiveType.int_, 6091126u, false, false);
 				case 11605786:
-					return new Fdef("SLAStatus", PrimitiveType.enum_, 11605786u, isVector: false, isMap: true);
+					return new Fdef("SLAStatus", PrimitiveType.enum_, 11605786u, false, true);
 				case 9791546:
-					return new Fdef("spare1", PrimitiveType.string_, 9791546u, isVector: false, isMap: false);
+					return new Fdef("spare1", PrimitiveType.string_, 9791546u, false, false);
 				case 9822116:
-					return new Fdef("FailoverStatus", PrimitiveType.enum_, 9822116u, isVector: false, isMap: true);
+					return new Fdef("FailoverStatus", PrimitiveType.enum_, 9822116u, false, true);
 				case 8112936:
-					return new Fdef("DROperationPermission", PrimitiveType.int_, 8112936u, isVector: false, isMap: false);
+					return new Fdef("DROperationPermission", PrimitiveType.int_, 8112936u, false, false);
 				case 12250436:
-					return new Fdef("sourceGuid", PrimitiveType.string_, 12250436u, isVector: false, isMap: false);
+					return new Fdef("sourceGuid", PrimitiveType.string_, 12250436u, false, false);
 				}
 				break;
 			case 7:
 				switch (fieldId)
 				{
 				case 3634227:
-					return new Fdef("BkpJobsToSync", PrimitiveType.string_, 3634227u, isVector: false, isMap: false);
+					return new Fdef("BkpJobsToSync", PrimitiveType.string_, 3634227u, false, false);
 				case 12155827:
-					return new Fdef("isRecoveryGroupOwner", PrimitiveType.boolean_, 12155827u, isVector: false, isMap: false);
+					return new Fdef("isRecoveryGroupOwner", PrimitiveType.boolean_, 12155827u, false, false);
 				case 9791547:
-					return new Fdef("spare2", PrimitiveType.string_, 9791547u, isVector: false, isMap: false);
+					return new Fdef("spare2", PrimitiveType.string_, 9791547u, false, false);
 				case 14314727:
-					return new Fdef("VMReplInfoProperties", PrimitiveType.class_, 14314727u, isVector: true, isMap: false);
+					return new Fdef("VMReplInfoProperties", PrimitiveType.class_, 14314727u, true, false);
 				case 5388417:
-					return new Fdef("parentSubclient", PrimitiveType.class_, 5388417u, isVector: false, isMap: false);
+					return new Fdef("parentSubclient", PrimitiveType.class_, 5388417u, false, false);
 				case 3368167:
-					return new Fdef("snapEngineId", PrimitiveType.ulong_, 3368167u, isVector: false, isMap: false);
+					return new Fdef("snapEngineId", PrimitiveType.ulong_, 3368167u, false, false);
 				case 10837117:
-					return new Fdef("replicationTarget", PrimitiveType.class_, 10837117u, isVector: false, isMap: false);
+					return new Fdef("replicationTarget", PrimitiveType.class_, 10837117u, false, false);
 				}
 				break;
 			case 8:
 				switch (fieldId)
 				{
 				case 16232298:
-					return new Fdef("deployVmWhenFailover", PrimitiveType.boolean_, 16232298u, isVector: false, isMap: false);
+					return new Fdef("deployVmWhenFailover", PrimitiveType.boolean_, 16232298u, false, false);
 				case 9791548:
-					return new Fdef("spare3", PrimitiveType.string_, 9791548u, isVector: false, isMap: false);
+					return new Fdef("spare3", PrimitiveType.string_, 9791548u, false, false);
 				case 490538:
-					return new Fdef("isSnapshotV2", PrimitiveType.boolean_, 490538u, isVector: false, isMap: false);
+					return new Fdef("isSnapshotV2", PrimitiveType.boolean_, 490538u, false, false);
 				case 4562288:
-					return new Fdef("vmLastReplicationJobFailureReason", PrimitiveType.string_, 4562288u, isVector: false, isMap: false);
+					return new Fdef("vmLastReplicationJobFailureReason", PrimitiveType.string_, 4562288u, false, false);
 				case 9285868:
-					return new Fdef("destProxy", PrimitiveType.class_, 9285868u, isVector: false, isMap: false);
+					return new Fdef("destProxy", PrimitiveType.class_, 9285868u, false, false);
 				case 7971478:
-					return new Fdef("vmToolsinstalled", PrimitiveType.boolean_, 7971478u, isVector: false, isMap: false);
+					return new Fdef("vmToolsinstalled", PrimitiveType.boolean_, 7971478u, false, false);
 				case 6027688:
-					return new Fdef("slaNotApplicableCategory", PrimitiveType.enum_, 6027688u, isVector: false, isMap: true);
+					return new Fdef("slaNotApplicableCategory", PrimitiveType.enum_, 6027688u, false, true);
 				case 12439878:
-					return new Fdef("sourceName", PrimitiveType.string_, 12439878u, isVector: false, isMap: false);
+					return new Fdef("sourceName", PrimitiveType.string_, 12439878u, false, false);
 				}
 				break;
 			case 9:
 				switch (fieldId)
 				{
 				case 15814339:
-					return new Fdef("destinationInstance", PrimitiveType.class_, 15814339u, isVector: false, isMap: false);
+					return new Fdef("destinationInstance", PrimitiveType.class_, 15814339u, false, false);
 				case 15439799:
-					return new Fdef("destinationGuid", PrimitiveType.string_, 15439799u, isVector: false, isMap: false);
+					return new Fdef("destinationGuid", PrimitiveType.string_, 15439799u, false, false);
 				case 16609409:
-					return new Fdef("trackingIds", PrimitiveType.class_, 16609409u, isVector: true, isMap: false);
+					return new Fdef("trackingIds", PrimitiveType.class_, 16609409u, true, false);
 				}
 				break;
 			}
@@ -2640,59 +2640,59 @@ namespace AppMsg
 			// Appends to the list the base class returns. Each call builds new Fdef objects, so
 			// callers should not expect the same instances across calls.
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("BkpJobsToSync", PrimitiveType.string_, 3634227u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("retainIntegritySnapshot", PrimitiveType.boolean_, 2848172u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("isRecoveryGroupOwner", PrimitiveType.boolean_, 12155827u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("lastRestoreTime", PrimitiveType.ulong_, 613893u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("RPOBehindSecs", PrimitiveType.ulong_, 4452173u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("options", PrimitiveType.string_, 8816286u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("deployVmWhenFailover", PrimitiveType.boolean_, 16232298u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("isFailbackAllowed", PrimitiveType.boolean_, 12987993u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("ValidationFailCount", PrimitiveType.ulong_, 5923832u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("powerOn", PrimitiveType.longlong_, 14706116u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("lastSyncedBkpJob", PrimitiveType.ulong_, 14784454u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("spare3", PrimitiveType.string_, 9791548u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("numTestFailoverMachines", PrimitiveType.int_, 6091126u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("SLAStatus", PrimitiveType.enum_, 11605786u, isVector: false, isMap: true));
-			allFields.Add(new Fdef("isSnapshotV2", PrimitiveType.boolean_, 490538u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("spare2", PrimitiveType.string_, 9791547u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("lastBackupTime", PrimitiveType.ulong_, 13252325u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("spare1", PrimitiveType.string_, 9791546u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("FailoverStatus", PrimitiveType.enum_, 9822116u, isVector: false, isMap: true));
-			allFields.Add(new Fdef("vmLastReplicationJobFailureReason", PrimitiveType.string_, 4562288u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("status", PrimitiveType.enum_, 13488114u, isVector: false, isMap: true));
-			allFields.Add(new Fdef("flags", PrimitiveType.int_, 13627015u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("isIndexingV2", PrimitiveType.boolean_, 8239414u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("replicationId", PrimitiveType.int_, 13192711u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("DROperationPermission", PrimitiveType.int_, 8112936u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("VMSyncedTillTime", PrimitiveType.ulong_, 473171u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("snapEngineId", PrimitiveType.ulong_, 3368167u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("destinationName", PrimitiveType.string_, 15629241u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("isWarmSyncPair", PrimitiveType.boolean_, 13877252u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("replicationGuid", PrimitiveType.string_, 11357301u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("destinationGuid", PrimitiveType.string_, 15439799u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("copyPrecedence", PrimitiveType.int_, 12336991u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("vmLastReplicationJobStatus", PrimitiveType.int_, 5755184u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("vmToolsinstalled", PrimitiveType.boolean_, 7971478u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("RPOSecs", PrimitiveType.ulong_, 12791731u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("slaNotApplicableCategory", PrimitiveType.enum_, 6027688u, isVector: false, isMap: true));
-			allFields.Add(new Fdef("DRVendorType", PrimitiveType.enum_, 10866640u, isVector: false, isMap: true));
-			allFields.Add(new Fdef("sourceName", PrimitiveType.string_, 12439878u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("SourceVendorType", PrimitiveType.enum_, 4597565u, isVector: false, isMap: true));
-			allFields.Add(new Fdef("sourceGuid", PrimitiveType.string_, 12250436u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("copyPrecedenceApplicable", PrimitiveType.boolean_, 10503262u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("associatedJobs", PrimitiveType.class_, 16200316u, isVector: true, isMap: false));
-			allFields.Add(new Fdef("destProxyGroupEntity", PrimitiveType.class_, 4003510u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("destinationInstance", PrimitiveType.class_, 15814339u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("VMReplInfoProperties", PrimitiveType.class_, 14314727u, isVector: true, isMap: false));
-			allFields.Add(new Fdef("subTask", PrimitiveType.class_, 10504165u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("parentSubclient", PrimitiveType.class_, 5388417u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("replicationTarget", PrimitiveType.class_, 10837117u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("destProxy", PrimitiveType.class_, 9285868u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("snapCBTIds", PrimitiveType.class_, 9404141u, isVector: true, isMap: false));
-			allFields.Add(new Fdef("replicationGroup", PrimitiveType.class_, 16449043u, isVector: false, isMap: false));
-			allFields.Add(new Fdef("trackingIds", PrimitiveType.class_, 16609409u, isVector: true, isMap: false));
-			allFields.Add(new Fdef("entity", PrimitiveType.class_, 10347491u, isVector: false, isMap: false));
+			allFields.Add(new Fdef("BkpJobsToSync", PrimitiveType.string_, 3634227u, false, false));
+			allFields.Add(new Fdef("retainIntegritySnapshot", PrimitiveType.boolean_, 2848172u, false, false));
+			allFields.Add(new Fdef("isRecoveryGroupOwner", PrimitiveType.boolean_, 12155827u, false, false));
+			allFields.Add(new Fdef("lastRestoreTime", PrimitiveType.ulong_, 613893u, false, false));
+			allFields.Add(new Fdef("RPOBehindSecs", PrimitiveType.ulong_, 4452173u, false, false));
+			allFields.Add(new Fdef("options", PrimitiveType.string_, 8816286u, false, false));
+			allFields.Add(new Fdef("deployVmWhenFailover", PrimitiveType.boolean_, 16232298u, false, false));
+			allFields.Add(new Fdef("isFailbackAllowed", PrimitiveType.boolean_, 12987993u, false, false));
+			allFields.Add(new Fdef("ValidationFailCount", PrimitiveType.ulong_, 5923832u, false, false));
+			allFields.Add(new Fdef("powerOn", PrimitiveType.longlong_, 14706116u, false, false));
+			allFields.Add(new Fdef("lastSyncedBkpJob", PrimitiveType.ulong_, 14784454u, false, false));
+			allFields.Add(new Fdef("spare3", PrimitiveType.string_, 9791548u, false, false));
+			allFields.Add(new Fdef("numTestFailoverMachines", PrimitiveType.int_, 6091126u, false, false));
+			allFields.Add(new Fdef("SLAStatus", PrimitiveType.enum_, 11605786u, false, true));
+			allFields.Add(new Fdef("isSnapshotV2", PrimitiveType.boolean_, 490538u, false, false));
+			allFields.Add(new Fdef("spare2", PrimitiveType.string_, 9791547u, false, false));
+			allFields.Add(new Fdef("lastBackupTime", PrimitiveType.ulong_, 13252325u, false, false));
+			allFields.Add(new Fdef("spare1", PrimitiveType.string_, 9791546u, false, false));
+			allFields.Add(new Fdef("FailoverStatus", PrimitiveType.enum_, 9822116u, false, true));
+			allFields.Add(new Fdef("vmLastReplicationJobFailureReason", PrimitiveType.string_, 4562288u, false, false));
+			allFields.Add(new Fdef("status", PrimitiveType.enum_, 13488114u, false, true));
+			allFields.Add(new Fdef("flags", PrimitiveType.int_, 13627015u, false, false));
+			allFields.Add(new Fdef("isIndexingV2", PrimitiveType.boolean_, 8239414u, false, false));
+			allFields.Add(new Fdef("replicationId", PrimitiveType.int_, 13192711u, false, false));
+			allFields.Add(new Fdef("DROperationPermission", PrimitiveType.int_, 8112936u, false, false));
+			allFields.Add(new Fdef("VMSyncedTillTime", PrimitiveType.ulong_, 473171u, false, false));
+			allFields.Add(new Fdef("snapEngineId", PrimitiveType.ulong_, 3368167u, false, false));
+			allFields.Add(new Fdef("destinationName", PrimitiveType.string_, 15629241u, false, false));
+			allFields.Add(new Fdef("isWarmSyncPair", PrimitiveType.boolean_, 13877252u, false, false));
+			allFields.Add(new Fdef("replicationGuid", PrimitiveType.string_, 11357301u, false, false));
+			allFields.Add(new Fdef("destinationGuid", PrimitiveType.string_, 15439799u, false, false));
+			allFields.Add(new Fdef("copyPrecedence", PrimitiveType.int_, 12336991u, false, false));
+			allFields.Add(new Fdef("vmLastReplicationJobStatus", PrimitiveType.int_, 5755184u, false, false));
+			allFields.Add(new Fdef("vmToolsinstalled", PrimitiveType.boolean_, 7971478u, false, false));
+			allFields.Add(new Fdef("RPOSecs", PrimitiveType.ulong_, 12791731u, false, false));
+			allFields.Add(new Fdef("slaNotApplicableCategory", PrimitiveType.enum_, 6027688u, false, true));
+			allFields.Add(new Fdef("DRVendorType", PrimitiveType.enum_, 10866640u, false, true));
+			allFields.Add(new Fdef("sourceName", PrimitiveType.string_, 12439878u, false, false));
+			allFields.Add(new Fdef("SourceVendorType", PrimitiveType.enum_, 4597565u, false, true));
+			allFields.Add(new Fdef("sourceGuid", PrimitiveType.string_, 12250436u, false, false));
+			allFields.Add(new Fdef("copyPrecedenceApplicable", PrimitiveType.boolean_, 10503262u, false, false));
+			allFields.Add(new Fdef("associatedJobs", PrimitiveType.class_, 16200316u, true, false));
+			allFields.Add(new Fdef("destProxyGroupEntity", PrimitiveType.class_, 4003510u, false, false));
+			allFields.Add(new Fdef("destinationInstance", PrimitiveType.class_, 15814339u, false, false));
+			allFields.Add(new Fdef("VMReplInfoProperties", PrimitiveType.class_, 14314727u, true, false));
+			allFields.Add(new Fdef("subTask", PrimitiveType.class_, 10504165u, false, false));
+			allFields.Add(new Fdef("parentSubclient", PrimitiveType.class_, 5388417u, false, false));
+			allFields.Add(new Fdef("replicationTarget", PrimitiveType.class_, 10837117u, false, false));
+			allFields.Add(new Fdef("destProxy", PrimitiveType.class_, 9285868u, false, false));
+			allFields.Add(new Fdef("snapCBTIds", PrimitiveType.class_, 9404141u, true, false));
+			allFields.Add(new Fdef("replicationGroup", PrimitiveType.class_, 16449043u, false, false));
+			allFields.Add(new Fdef("trackingIds", PrimitiveType.class_, 16609409u, true, false));
+			allFields.Add(new Fdef("entity", PrimitiveType.class_, 10347491u, false, false));
 			return allFields;
 		}
 

@@ -213,7 +213,7 @@ namespace AppMsg
         /// </summary>
         public override Cdef getClassDef()
         {
-            return new Cdef(className: "VmBackupInfo", namespaceName: "AppMsg", classId: 506340295);
+            return new Cdef("VmBackupInfo", "AppMsg", 506340295);
         }
         /// <summary>
         /// Returns true only when the field was explicitly assigned. fieldValue still receives the
@@ -413,41 +413,41 @@ namespace AppMsg
             case 0:
                 if (fieldId == 13590680)
                 {
-                    return new Fdef(name: "vmProtectedCount", primitiveType: PrimitiveType.ulong_, fieldId: 13590680u, built: false, repeated: false);
+                    return new Fdef("vmProtectedCount", PrimitiveType.ulong_, 13590680u, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 3813821)
                 {
-                    return new Fdef(name: "vmNotProtectedCount", primitiveType: PrimitiveType.ulong_, fieldId: 3813821u, built: false, repeated: false);
+                    return new Fdef("vmNotProtectedCount", PrimitiveType.ulong_, 3813821u, false, false);
                 }
                 if (fieldId == 12076101)
                 {
-                    return new Fdef(name: "vmBackedUpWithErrorCount", primitiveType: PrimitiveType.ulong_, fieldId: 12076101u, built: false, repeated: false);
+                    return new Fdef("vmBackedUpWithErrorCount", PrimitiveType.ulong_, 12076101u, false, false);
                 }
                 break;
             case 3:
                 if (fieldId == 16598543)
                 {
-                    return new Fdef(name: "vmPendingCount", primitiveType: PrimitiveType.ulong_, fieldId: 16598543u, built: false, repeated: false);
+                    return new Fdef("vmPendingCount", PrimitiveType.ulong_, 16598543u, false, false);
                 }
                 break;
             case 4:
                 if (fieldId == 8135234)
                 {
-                    return new Fdef(name: "vmTotalCount", primitiveType: PrimitiveType.ulong_, fieldId: 8135234u, built: false, repeated: false);
+                    return new Fdef("vmTotalCount", PrimitiveType.ulong_, 8135234u, false, false);
                 }
                 break;
             case 5:
                 if (fieldId == 13748345)
                 {
-                    return new Fdef(name: "vmNeverBackedUpCount", primitiveType: PrimitiveType.ulong_, fieldId: 13748345u, built: false, repeated: false);
+                    return new Fdef("vmNeverBackedUpCount", PrimitiveType.ulong_, 13748345u, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 3420048)
                 {
-                    return new Fdef(name: "vmProtectedWithWarningCount", primitiveType: PrimitiveType.ulong_, fieldId: 3420048u, built: false, repeated: false);
+                    return new Fdef("vmProtectedWithWarningCount", PrimitiveType.ulong_, 3420048u, false, false);
                 }
                 break;
             }
@@ -460,13 +460,13 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef(name: "vmPendingCount", primitiveType: PrimitiveType.ulong_, fieldId: 16598543u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "vmProtectedWithWarningCount", primitiveType: PrimitiveType.ulong_, fieldId: 3420048u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "vmProtectedCount", primitiveType: PrimitiveType.ulong_, fieldId: 13590680u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "vmNotProtectedCount", primitiveType: PrimitiveType.ulong_, fieldId: 3813821u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "vmNeverBackedUpCount", primitiveType: PrimitiveType.ulong_, fieldId: 13748345u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "vmBackedUpWithErrorCount", primitiveType: PrimitiveType.ulong_, fieldId: 12076101u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "vmTotalCount", primitiveType: PrimitiveType.ulong_, fieldId: 8135234u, built: false, repeated: false));
+            allFields.Add(new Fdef("vmPendingCount", PrimitiveType.ulong_, 16598543u, false, false));
+            allFields.Add(new Fdef("vmProtectedWithWarningCount", PrimitiveType.ulong_, 3420048u, false, false));
+            allFields.Add(new Fdef("vmProtectedCount", PrimitiveType.ulong_, 13590680u, false, false));
+            allFields.Add(new Fdef("vmNotProtectedCount", PrimitiveType.ulong_, 3813821u, false, false));
+            allFields.Add(new Fdef("vmNeverBackedUpCount", PrimitiveType.ulong_, 13748345u, false, false));
+            allFields.Add(new Fdef("vmBackedUpWithErrorCount", PrimitiveType.ulong_, 12076101u, false, false));
+            allFields.Add(new Fdef("vmTotalCount", PrimitiveType.ulong_, 8135234u, false, false));
             return allFields;
         }
         /// <summary>

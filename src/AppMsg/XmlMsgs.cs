@@ -425,16 +425,16 @@ public class GetOffice365SLAResp : global::ProcessingInfoBase {
                       if (fieldId == 12006521) {  //GetOffice365SLAResp.content
                           // The fourth argument is true only for the two list fields, content and
                           // o365SLA.
-                          return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.string_, ((ulong)(12006521L)), true, false);
+                          return new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.string_, ((uint)(12006521L)), true, false);
                       }
                       break;
                   }
           case 3: {
                       if (fieldId == 5022633) {  //GetOffice365SLAResp.warningCode
-                          return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(5022633L)), false, false);
+                          return new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(5022633L)), false, false);
                       }
                       else if (fieldId == 10268693) {  //GetOffice365SLAResp.errorCode
-                          return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(10268693L)), false, false);
+                          return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10268693L)), false, false);
                       }
                       break;
                   }
@@ -442,15 +442,15 @@ public class GetOffice365SLAResp : global::ProcessingInfoBase {
                       if (fieldId == 12053727) {  //GetOffice365SLAResp.errorMessage
                           // errorMessage is typed wstring_, while warningMessage and content use
                           // string_.
-                          return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, ((ulong)(12053727L)), false, false);
+                          return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, ((uint)(12053727L)), false, false);
                       }
                       else if (fieldId == 15541957) {  //GetOffice365SLAResp.o365SLA
                           // class_ marks a list of complex elements, which getElementInstance
                           // supplies.
-                          return new XmlManagedMsg.Fdef("o365SLA", XmlManagedMsg.PrimitiveType.class_, ((ulong)(15541957L)), true, false);
+                          return new XmlManagedMsg.Fdef("o365SLA", XmlManagedMsg.PrimitiveType.class_, ((uint)(15541957L)), true, false);
                       }
                       else if (fieldId == 6447307) {  //GetOffice365SLAResp.warningMessage
-                          return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.string_, ((ulong)(6447307L)), false, false);
+                          return new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.string_, ((uint)(6447307L)), false, false);
                       }
                       break;
                   }
@@ -466,12 +466,12 @@ public class GetOffice365SLAResp : global::ProcessingInfoBase {
           // the declaration order and from getNameToFieldId.
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
           // Each entry must match the Fdef that getFieldDef returns for the same id.
-          fieldList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(5022633L)), false, false));
-          fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, ((ulong)(12053727L)), false, false));
-          fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(10268693L)), false, false));
-          fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.string_, ((ulong)(6447307L)), false, false));
-          fieldList.Add(new XmlManagedMsg.Fdef("o365SLA", XmlManagedMsg.PrimitiveType.class_, ((ulong)(15541957L)), true, false));
-          fieldList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.string_, ((ulong)(12006521L)), true, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("warningCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(5022633L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, ((uint)(12053727L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10268693L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("warningMessage", XmlManagedMsg.PrimitiveType.string_, ((uint)(6447307L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("o365SLA", XmlManagedMsg.PrimitiveType.class_, ((uint)(15541957L)), true, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("content", XmlManagedMsg.PrimitiveType.string_, ((uint)(12006521L)), true, false));
           return fieldList;
       }
 
@@ -740,7 +740,7 @@ public class CSFailoverAddTestNodeInfoReq : global::ProcessingInfoBase {
           {
           case 2: {
                       if (fieldId == 12135672) {  //CSFailoverAddTestNodeInfoReq.testClientId
-                          return new XmlManagedMsg.Fdef("testClientId", XmlManagedMsg.PrimitiveType.int_, ((ulong)(12135672L)), false, false);
+                          return new XmlManagedMsg.Fdef("testClientId", XmlManagedMsg.PrimitiveType.int_, ((uint)(12135672L)), false, false);
                       }
                       break;
                   }
@@ -754,7 +754,7 @@ public class CSFailoverAddTestNodeInfoReq : global::ProcessingInfoBase {
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
           // This is appended after the base fields and must match getFieldDef for 12135672.
-          fieldList.Add(new XmlManagedMsg.Fdef("testClientId", XmlManagedMsg.PrimitiveType.int_, ((ulong)(12135672L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("testClientId", XmlManagedMsg.PrimitiveType.int_, ((uint)(12135672L)), false, false));
           return fieldList;
       }
 
@@ -957,7 +957,7 @@ public class CSFailoverAddTestNodeInfoResp : global::ProcessingInfoBase {
           {
           case 3: {
                       if (fieldId == 10268693) {  //CSFailoverAddTestNodeInfoResp.errorCode
-                          return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(10268693L)), false, false);
+                          return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10268693L)), false, false);
                       }
                       break;
                   }
@@ -971,7 +971,7 @@ public class CSFailoverAddTestNodeInfoResp : global::ProcessingInfoBase {
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           // Base fields come first, then errorCode.
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-          fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(10268693L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10268693L)), false, false));
           return fieldList;
       }
 
@@ -1321,7 +1321,7 @@ public class CSFailoverDeleteTestNodeInfoResp : global::ProcessingInfoBase {
           {
           case 3: {
                       if (fieldId == 10268693) {  //CSFailoverDeleteTestNodeInfoResp.errorCode
-                          return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(10268693L)), false, false);
+                          return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10268693L)), false, false);
                       }
                       break;
                   }
@@ -1335,7 +1335,7 @@ public class CSFailoverDeleteTestNodeInfoResp : global::ProcessingInfoBase {
       public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
           // Base fields come first, then errorCode.
           System.Collections.Generic.List<XmlManagedMsg.Fdef> fieldList = base.getAllFields();
-          fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((ulong)(10268693L)), false, false));
+          fieldList.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, ((uint)(10268693L)), false, false));
           return fieldList;
       }
 
