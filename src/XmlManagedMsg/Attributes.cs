@@ -141,4 +141,16 @@ namespace XmlManagedMsg
         public IsvManagedType type { get; set; }
         public IsvManagedAttribute(IsvManagedType type) { this.type = type; }
     }
+
+    public enum SchemaLimit
+    {
+        FIELD_DIGIT2 = 2,
+        FIELD_DIGIT3 = 3,
+        FIELD_DIGIT4 = 4,
+        FIELD_DIGIT5 = 5,
+        FIELD_DIGIT6 = 6,
+        FIELD_DIGIT7 = 7,
+        FIELD_DIGIT8 = 8,
+        FIELD_DIGIT9 = 9
+    }
 }

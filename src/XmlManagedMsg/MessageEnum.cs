@@ -60,7 +60,12 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        MapAttribute,
+        XmlIncludeAttribute,
+        JsonPropertyName,
+        JsonConverterAttribute,
+        NotNullAttribute
     }
 
     /// <summary>
