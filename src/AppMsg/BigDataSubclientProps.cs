@@ -1,7 +1,6 @@
 using System;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using IdaMsg;
 
 using System.Collections.Generic;
 
