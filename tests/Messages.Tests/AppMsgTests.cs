@@ -1,0 +1,39 @@
+using System.Collections.Generic;
+using Xunit;
+using XmlManagedMsg;
+using AppMsg;
+
+namespace Messages.Tests
+{
+    public class AppMsgTests
+    {
+        [Fact]
+        public void CheckNetworkConnectivityFieldsGoThroughTheContractAndTheEncoder()
+        {
+            var msg = new CheckNetworkConnectivity();
+            var host = new ConnectionInfo();
+            host.setFieldValue(host.getNameToFieldId("hostname"), "cs1.example");
+            host.setFieldValue(host.getNameToFieldId("port"), 8403);
+            var option = new FirewallConnectivityCheckOption();
+            var hosts = new List<ConnectionInfo> { host };
+
+            msg.setFieldValue(msg.getNameToFieldId("remoteHosts"), hosts);
+            msg.setFieldValue(msg.getNameToFieldId("advanceOptions"), option);
+            msg.setFieldValue(msg.getNameToFieldId("type"), CheckNetworkConnectivityType.FIREWALL);
+
+            object value = null;
+            Assert.True(msg.getFieldValue(msg.getNameToFieldId("remoteHosts"), ref value));
+            Assert.Same(hosts, value);
+            Assert.True(msg.getFieldValue(msg.getNameToFieldId("advanceOptions"), ref value));
+            Assert.Same(option, value);
+            Assert.True(msg.getFieldValue(msg.getNameToFieldId("type"), ref value));
+            Assert.Equal(CheckNetworkConnectivityType.FIREWALL, value);
+
+            string xml = new CVXMLEncoder().SerializeObject(msg, false);
+            Assert.Contains("<App_CheckNetworkConnectivity", xml);
+            Assert.Contains("type=\"2\"", xml);
+            Assert.Contains("<remoteHosts hostname=\"cs1.example\" port=\"8403\" />", xml);
+            Assert.Contains("<advanceOptions", xml);
+        }
+    }
+}
