@@ -4,7 +4,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg = XmlManagedMsgCoreStub.XmlManagedMsg;
-using CvEntitiesMsg = XmlCvEntitiesMsg.CvEntitiesMsg;
 
 /// <summary>
 /// Request message that asks for virtual servers to be detected through a given media agent on

@@ -6,7 +6,6 @@ using CvContentServerMsg;
 using CvCfgMsg;
 using CvClientMsg;
 using CvEntitiesMsg;
-using CvEntitiesMsg2;
 using CvEventsMsg;
 
 namespace AppMsg 

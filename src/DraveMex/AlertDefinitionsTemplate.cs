@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
+using CvEntitiesMsg;
 using System.Xml.Schema;
 
 namespace DraveMex

@@ -6,7 +6,6 @@ using AppMsg = MsgAppMgrMsg;
 using CapuaNdmpEntMsg = MsgCapuaNDMPAccMsg;
 using CapuaStorageMsg = MsgCapuaStorageMsg;
 using CDRoMsg = CVPrivateDataProtectionMgrMsg;
-using CvEntitiesMsg = MsgCommonEntMgrMsg;
 using CvStorageMsg = MsgCVStorageMsg;
 using ECommDMUIMsg = MsgECommDMUIMsg;
 using ECommMsg = ECommMsgMsg;

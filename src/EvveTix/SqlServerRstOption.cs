@@ -1,4 +1,3 @@
-using CvEntitiesMsg = com.garsato.cventitiesdotnetcorestub;
 using System;
 using com.garsato.xmlmanagedmsg;
 using XmlManagedMsg = com.garsato.xmlmanagedmsg;

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using CommonMsg;
 using CvEntitiesMsg;
-using CvEntitiesToCvEntitiesMsg;
 namespace IdaMsg
 {
     [System.SerializableAttribute()]

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using NorroFenMsg;
+using CvEntitiesMsg;
 using XmlManagedMsg;
 
 namespace VelraTro
