@@ -105,7 +105,7 @@ namespace AppMsg {
                         // Same null rule as above: an empty NetworkThrottle is returned with false
                         // instead of null.
                         if ((this.networkThrottle == null)) {
-                            fieldValue = new CvEntitiesMsg.NetworkThrottle();
+                            fieldValue = new NetworkThrottle();
                             return false;
                         }
                         fieldValue = this.networkThrottle;
@@ -113,7 +113,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 14935750)) {
                         if ((this.httpProxy == null)) {
-                            fieldValue = new CvEntitiesMsg.HTTPProxySettings();
+                            fieldValue = new HTTPProxySettings();
                             return false;
                         }
                         fieldValue = this.httpProxy;
@@ -155,7 +155,7 @@ namespace AppMsg {
                         if ((this.clientRoles == null)) {
                             // This new list is detached from the message, so adding items to it
                             // does not populate clientRoles.
-                            fieldValue = new System.Collections.Generic.List<CvEntitiesMsg.IdName>();
+                            fieldValue = new System.Collections.Generic.List<IdName>();
                             return false;
                         }
                         fieldValue = this.clientRoles;
@@ -190,7 +190,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 14722890)) {
                         if ((this.jobThrottleSettings == null)) {
-                            fieldValue = new CvEntitiesMsg.JobThrottleSettings();
+                            fieldValue = new JobThrottleSettings();
                             return false;
                         }
                         fieldValue = this.jobThrottleSettings;
@@ -405,7 +405,7 @@ namespace AppMsg {
                         // When dm2CacheDir is null, a new FilePath is returned with false, so path
                         // consumers get an object rather than null.
                         if ((this.dm2CacheDir == null)) {
-                            fieldValue = new CvEntitiesMsg.FilePath();
+                            fieldValue = new FilePath();
                             return false;
                         }
                         fieldValue = this.dm2CacheDir;
@@ -433,7 +433,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 14187332)) {
                         if ((this.fsxStorageVirtualMachineProps == null)) {
-                            fieldValue = new CvEntitiesMsg.FSxStorageVirtualMachineProps();
+                            fieldValue = new FSxStorageVirtualMachineProps();
                             return false;
                         }
                         fieldValue = this.fsxStorageVirtualMachineProps;
@@ -493,7 +493,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 936782)) {
                         if ((this.activityControl == null)) {
-                            fieldValue = new CvEntitiesMsg.ActivityControl();
+                            fieldValue = new ActivityControl();
                             return false;
                         }
                         fieldValue = this.activityControl;
@@ -633,7 +633,7 @@ namespace AppMsg {
                 case 4:
                     if ((fieldId == 13941724)) {
                         if ((this.networkReadiness == null)) {
-                            fieldValue = new CvEntitiesMsg.NetworkReadiness();
+                            fieldValue = new NetworkReadiness();
                             return false;
                         }
                         fieldValue = this.networkReadiness;
@@ -730,7 +730,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 307964)) {
                         if ((this.emailWebAppProperties == null)) {
-                            fieldValue = new CvEntitiesMsg.EmailWebAppProperties();
+                            fieldValue = new EmailWebAppProperties();
                             return false;
                         }
                         fieldValue = this.emailWebAppProperties;
@@ -1068,7 +1068,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 2151467)) {
                         if ((this.clientSecurity == null)) {
-                            fieldValue = new CvEntitiesMsg.EntitySecurity();
+                            fieldValue = new EntitySecurity();
                             return false;
                         }
                         fieldValue = this.clientSecurity;
@@ -1260,7 +1260,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 8805239)) {
                         if ((this.ciServerinfo == null)) {
-                            fieldValue = new CvEntitiesMsg.CIServerInfo();
+                            fieldValue = new CIServerInfo();
                             return false;
                         }
                         fieldValue = this.ciServerinfo;

@@ -91,7 +91,7 @@ namespace AppMsg {
                             // A null response reads back as a new empty GenericEntityResponse and
                             // returns false.
                             if (response == null) {
-                                fieldValue = new CvEntitiesMsg.GenericEntityResponse();
+                                fieldValue = new GenericEntityResponse();
                                 return false;
                             } else {
                                 fieldValue = response;

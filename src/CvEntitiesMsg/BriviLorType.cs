@@ -1,0 +1,9 @@
+using System.Xml.Serialization;
+
+namespace CvEntitiesMsg
+{
+    [XmlType]
+    public enum BriviLorType
+    {
+    }
+}
