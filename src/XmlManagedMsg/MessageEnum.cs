@@ -57,7 +57,10 @@ namespace XmlManagedMsg {
         StoredProcedureAttribute,
         RequiredAttribute,
         AuditFlagsAttribute,
-        SensitiveAttribute
+        SensitiveAttribute,
+        XmlTypeAttribute,
+        OptionalAttribute,
+        ProtoMap
     }
 
     /// <summary>
