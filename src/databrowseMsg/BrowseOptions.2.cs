@@ -4,10 +4,6 @@ namespace databrowseMsg
     using System.Xml.Serialization;
     
     
-    [System.SerializableAttribute()]
-    [System.Xml.Serialization.XmlRootAttribute("databrowse_BrowseOptions", Namespace="", IsNullable=false)]
-    [XmlManagedMsg.ProtoContract()]
-    [XmlManagedMsg.ProtoClass(1686378644L)]
     public partial class BrowseOptions : ProcessingInfoBase
     {
         

@@ -152,9 +152,9 @@ return;
 }
 if ( fieldId == 10948451 /* includeVersions */)
 {
-// includeVersions is not a bool. The caller must pass a boxed XmlManagedMsg.findVersions, not a
+// includeVersions is not a bool. The caller must pass a boxed findVersions, not a
 // bool or a plain int.
-includeVersions = (XmlManagedMsg.findVersions) fieldValue;
+includeVersions = (findVersions) fieldValue;
 return;
 }
 if ( fieldId == 2493431 /* includeMetadata */)
@@ -293,8 +293,8 @@ return;
 if ( fieldId == 7818403 /* browseFromJobType */)
 {
 // Unlike its neighbours this field is an enum, so the value must be a boxed
-// XmlManagedMsg.BrowseFromJobType.
-browseFromJobType = (XmlManagedMsg.BrowseFromJobType) fieldValue;
+// BrowseFromJobType.
+browseFromJobType = (BrowseFromJobType) fieldValue;
 return;
 }
 break;
@@ -313,8 +313,8 @@ return;
 }
 if ( fieldId == 10938014 /* threatBrowseType */)
 {
-// The value must be a boxed XmlManagedMsg.ThreatBrowseType.
-threatBrowseType = (XmlManagedMsg.ThreatBrowseType) fieldValue;
+// The value must be a boxed ThreatBrowseType.
+threatBrowseType = (ThreatBrowseType) fieldValue;
 return;
 }
 if ( fieldId == 1358694 /* allowRegexInPathForEraseByBrowse */)
@@ -385,8 +385,8 @@ return;
 }
 if ( fieldId == 12321885 /* nasSynthDirRestore */)
 {
-// The value must be a boxed XmlManagedMsg.SynthRestoreOptions.
-nasSynthDirRestore = (XmlManagedMsg.SynthRestoreOptions ) fieldValue;
+// The value must be a boxed SynthRestoreOptions.
+nasSynthDirRestore = (SynthRestoreOptions ) fieldValue;
 return;
 }
 if ( fieldId == 6183615 /* verifyArchiverQuery */)
@@ -560,8 +560,8 @@ return;
 }
 if ( fieldId == 14628168 /* vsaBrowseType */)
 {
-// The value must be a boxed XmlManagedMsg.VSABrowseType.
-vsaBrowseType = (XmlManagedMsg.VSABrowseType) fieldValue;
+// The value must be a boxed VSABrowseType.
+vsaBrowseType = (VSABrowseType) fieldValue;
 return;
 }
 if ( fieldId == 9187118 /* vsLiveSyncBrowse */)

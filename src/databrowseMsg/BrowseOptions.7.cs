@@ -1,11 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using anyArrayMsg;
-using caseValueMsg;
-using List_of_string_containerMsg;
-using Managed_array_wrapper_stringMsg;
-using Wrapped_stringMsg;
 
 namespace databrowseMsg {
 	public partial class BrowseOptions : global::ProcessingInfoBase {

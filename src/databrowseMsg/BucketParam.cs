@@ -1,4 +1,3 @@
-using XmlDNXMessage;
 using System;
 using System.Xml.Serialization;
 

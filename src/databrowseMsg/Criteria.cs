@@ -228,11 +228,11 @@ namespace databrowseMsg
                  {
                     // The last two Fdef flags stay the same in getFieldDef and getAllFields; the
                     // enum field has the second flag true and the class field has it false.
-                    return new Fdef("connector", PrimitiveType.enum_, 7992397L, false, true);
+                    return new Fdef("connector", PrimitiveType.enum_, 7992397u, false, true);
                   }
                  if (fieldId == 5889887) 
                  {
-                    return new Fdef("criteria", PrimitiveType.class_, 5889887L, false, false);
+                    return new Fdef("criteria", PrimitiveType.class_, 5889887u, false, false);
                   }
                  break;
 
@@ -245,8 +245,8 @@ namespace databrowseMsg
         {
             System.Collections.Generic.List<Fdef> fl = base.getAllFields();
 
-            fl.Add(new Fdef("connector", PrimitiveType.enum_, 7992397L, false, true)); 
-            fl.Add(new Fdef("criteria", PrimitiveType.class_, 5889887L, false, false)); 
+            fl.Add(new Fdef("connector", PrimitiveType.enum_, 7992397u, false, true)); 
+            fl.Add(new Fdef("criteria", PrimitiveType.class_, 5889887u, false, false)); 
 
             return fl;
         }

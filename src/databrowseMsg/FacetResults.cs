@@ -210,13 +210,13 @@ namespace databrowseMsg {
             case 0:
                 if(fieldId == 1656220)
                 {
-                    return new Fdef("statsResult", PrimitiveType.class_, 1656220, tmp:true);
+                    return new Fdef("statsResult", PrimitiveType.class_, 1656220, true);
                 }
                 break;
             case 8:
                 if(fieldId == 4605108)
                 {
-                    return new Fdef("facetResult", PrimitiveType.class_, 4605108, tmp:true);
+                    return new Fdef("facetResult", PrimitiveType.class_, 4605108, true);
                 }
                 break;
             }
@@ -230,8 +230,8 @@ namespace databrowseMsg {
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
             System.Collections.Generic.List<Fdef> retList = base.getAllFields();
-            retList.Add(new Fdef("facetResult", PrimitiveType.class_, 4605108, tmp:true));
-            retList.Add(new Fdef("statsResult", PrimitiveType.class_, 1656220, tmp:true));
+            retList.Add(new Fdef("facetResult", PrimitiveType.class_, 4605108, true));
+            retList.Add(new Fdef("statsResult", PrimitiveType.class_, 1656220, true));
             return retList;
         }
         

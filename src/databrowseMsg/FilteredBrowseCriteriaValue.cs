@@ -402,37 +402,37 @@ namespace databrowseMsg
                   {
                       // Here the fourth argument true marks values as a list field. The primitive
                       // type string_ describes each element.
-                      return new Fdef("values", PrimitiveType.string_, 15047970L, true, false);
+                      return new Fdef("values", PrimitiveType.string_, 15047970u, true, false);
                    } else if (fieldId == 4600430) 
                   {
-                      return new Fdef("dataOperator", PrimitiveType.enum_, 4600430L, false, true);
+                      return new Fdef("dataOperator", PrimitiveType.enum_, 4600430u, false, true);
                    } else if (fieldId == 21240) 
                   {
-                      return new Fdef("legalhold", PrimitiveType.boolean_, 21240L, false, false);
+                      return new Fdef("legalhold", PrimitiveType.boolean_, 21240u, false, false);
                    } 
                   break;
              case 3:
                   if (fieldId == 2077813) 
                   {
-                      return new Fdef("RetentionDays", PrimitiveType.ulong_, 2077813L, false, false);
+                      return new Fdef("RetentionDays", PrimitiveType.ulong_, 2077813u, false, false);
                    } 
                   break;
              case 5:
                   if (fieldId == 13087205) 
                   {
-                      return new Fdef("dataUnits", PrimitiveType.enum_, 13087205L, false, true);
+                      return new Fdef("dataUnits", PrimitiveType.enum_, 13087205u, false, true);
                    } 
                   break;
              case 6:
                   if (fieldId == 13541626) 
                   {
-                      return new Fdef("field", PrimitiveType.enum_, 13541626L, false, true);
+                      return new Fdef("field", PrimitiveType.enum_, 13541626u, false, true);
                    } 
                   break;
              case 7:
                   if (fieldId == 12049157) 
                   {
-                      return new Fdef("selectAll", PrimitiveType.boolean_, 12049157L, false, false);
+                      return new Fdef("selectAll", PrimitiveType.boolean_, 12049157u, false, false);
                    } 
                   break;
 
@@ -449,13 +449,13 @@ namespace databrowseMsg
         {
             System.Collections.Generic.List<Fdef> fl = base.getAllFields();
 
-            fl.Add(new Fdef("dataUnits", PrimitiveType.enum_, 13087205L, false, true)); 
-            fl.Add(new Fdef("selectAll", PrimitiveType.boolean_, 12049157L, false, false)); 
-            fl.Add(new Fdef("field", PrimitiveType.enum_, 13541626L, false, true)); 
-            fl.Add(new Fdef("dataOperator", PrimitiveType.enum_, 4600430L, false, true)); 
-            fl.Add(new Fdef("legalhold", PrimitiveType.boolean_, 21240L, false, false)); 
-            fl.Add(new Fdef("RetentionDays", PrimitiveType.ulong_, 2077813L, false, false)); 
-            fl.Add(new Fdef("values", PrimitiveType.string_, 15047970L, true, false)); 
+            fl.Add(new Fdef("dataUnits", PrimitiveType.enum_, 13087205u, false, true)); 
+            fl.Add(new Fdef("selectAll", PrimitiveType.boolean_, 12049157u, false, false)); 
+            fl.Add(new Fdef("field", PrimitiveType.enum_, 13541626u, false, true)); 
+            fl.Add(new Fdef("dataOperator", PrimitiveType.enum_, 4600430u, false, true)); 
+            fl.Add(new Fdef("legalhold", PrimitiveType.boolean_, 21240u, false, false)); 
+            fl.Add(new Fdef("RetentionDays", PrimitiveType.ulong_, 2077813u, false, false)); 
+            fl.Add(new Fdef("values", PrimitiveType.string_, 15047970u, true, false)); 
 
             return fl;
         }

@@ -226,13 +226,13 @@ namespace databrowseMsg
                   {
                       // sortBy is marked as a list (true) and as an enum (true), unlike values in
                       // FilteredBrowseCriteriaValue, which is a list of strings.
-                      return new Fdef("sortBy", PrimitiveType.enum_, 9375381L, true, true);
+                      return new Fdef("sortBy", PrimitiveType.enum_, 9375381u, true, true);
                    } 
                   break;
              case 6:
                   if (fieldId == 11845336) 
                   {
-                      return new Fdef("ascending", PrimitiveType.boolean_, 11845336L, false, false);
+                      return new Fdef("ascending", PrimitiveType.boolean_, 11845336u, false, false);
                    } 
                   break;
 
@@ -247,8 +247,8 @@ namespace databrowseMsg
 
             // ascending is added before sortBy, so getAllFields lists fields in the opposite order
             // to their declaration.
-            fl.Add(new Fdef("ascending", PrimitiveType.boolean_, 11845336L, false, false)); 
-            fl.Add(new Fdef("sortBy", PrimitiveType.enum_, 9375381L, true, true)); 
+            fl.Add(new Fdef("ascending", PrimitiveType.boolean_, 11845336u, false, false)); 
+            fl.Add(new Fdef("sortBy", PrimitiveType.enum_, 9375381u, true, true)); 
 
             return fl;
         }

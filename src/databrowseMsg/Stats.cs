@@ -1,5 +1,3 @@
-using CvDotNetConversion;
-using CvDotNetCore;
 
 using System;
 using System.Xml;

@@ -256,19 +256,19 @@ namespace databrowseMsg
 				case 4:
 					if (fieldId == 2589004)
 					{
-						return new XmlManagedMsg.Fdef("conflictingObjs", XmlManagedMsg.PrimitiveType.longlong_, 2589004u, boolIsList: true, boolIsMap: false);
+						return new XmlManagedMsg.Fdef("conflictingObjs", XmlManagedMsg.PrimitiveType.longlong_, 2589004u, true, false);
 					}
 					break;
 				case 5:
 					if (fieldId == 16608665)
 					{
-						return new XmlManagedMsg.Fdef("handleConflicts", XmlManagedMsg.PrimitiveType.boolean_, 16608665u, boolIsList: false, boolIsMap: false);
+						return new XmlManagedMsg.Fdef("handleConflicts", XmlManagedMsg.PrimitiveType.boolean_, 16608665u, false, false);
 					}
 					break;
 				case 7:
 					if (fieldId == 6444057)
 					{
-						return new XmlManagedMsg.Fdef("SendConflictResolutionItem", XmlManagedMsg.PrimitiveType.boolean_, 6444057u, boolIsList: false, boolIsMap: false);
+						return new XmlManagedMsg.Fdef("SendConflictResolutionItem", XmlManagedMsg.PrimitiveType.boolean_, 6444057u, false, false);
 					}
 					break;
 			}
@@ -280,9 +280,9 @@ namespace databrowseMsg
 			// Base fields come first in the list, followed by this class's fields in declaration
 			// order.
 			List<XmlManagedMsg.Fdef> list = base.getAllFields();
-			list.Add(new XmlManagedMsg.Fdef("handleConflicts", XmlManagedMsg.PrimitiveType.boolean_, 16608665u, boolIsList: false, boolIsMap: false));
-			list.Add(new XmlManagedMsg.Fdef("SendConflictResolutionItem", XmlManagedMsg.PrimitiveType.boolean_, 6444057u, boolIsList: false, boolIsMap: false));
-			list.Add(new XmlManagedMsg.Fdef("conflictingObjs", XmlManagedMsg.PrimitiveType.longlong_, 2589004u, boolIsList: true, boolIsMap: false));
+			list.Add(new XmlManagedMsg.Fdef("handleConflicts", XmlManagedMsg.PrimitiveType.boolean_, 16608665u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("SendConflictResolutionItem", XmlManagedMsg.PrimitiveType.boolean_, 6444057u, false, false));
+			list.Add(new XmlManagedMsg.Fdef("conflictingObjs", XmlManagedMsg.PrimitiveType.longlong_, 2589004u, true, false));
 			return list;
 		}
 

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using CvDotNetCoreStub;
 using XmlManagedMsg;
 using System.Xml.Serialization;
+using System.Xml.Schema;
 using System.Xml;
 using databrowseMsg;
 

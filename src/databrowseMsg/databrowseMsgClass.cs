@@ -6,7 +6,7 @@ namespace databrowseMsg
     /// </summary>
     [System.Serializable]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(_protoId:1681050707L)]
+    [XmlManagedMsg.ProtoClass(1681050707L)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_AdditionalFlag", Namespace="", IsNullable=false)]
     public class AdditionalFlag : ProcessingInfoBase
     {
@@ -25,7 +25,7 @@ namespace databrowseMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 36569621L)]
         //'flagType':
-    	[XmlManagedMsg.ProtoMember(_tag:3304646L)]
+    	[XmlManagedMsg.ProtoMember(3304646L)]
         public AdditionalFlagType flagType {
             get {
                 return this.flagTypeField;
@@ -49,10 +49,10 @@ namespace databrowseMsg
         }
         
         [System.Xml.Serialization.XmlElementAttribute("values", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List(_typeName:"String")]
+        [XmlManagedMsg.List("String")]
         [XmlManagedMsg.LocaleMsg(messageId = 36570019L)]
         //'values':
-    	[XmlManagedMsg.ProtoMember(_tag:15047970L)]
+    	[XmlManagedMsg.ProtoMember(15047970L)]
         public System.Collections.Generic.List<string> values {
             get {
                 return this.valuesField;
@@ -77,7 +77,7 @@ namespace databrowseMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 36569623L)]
         //'value':
-    	[XmlManagedMsg.ProtoMember(_tag:11309425L)]
+    	[XmlManagedMsg.ProtoMember(11309425L)]
         public string value {
             get {
                 return this.valueField;
@@ -99,7 +99,7 @@ namespace databrowseMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId = 36569622L)]
         //'key':
-    	[XmlManagedMsg.ProtoMember(_tag:106079L)]
+    	[XmlManagedMsg.ProtoMember(106079L)]
         public string key {
             get {
                 return this.keyField;
@@ -331,13 +331,13 @@ namespace databrowseMsg
     							Form = System.Xml.Schema.XmlSchemaForm.Unqualified
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ListAttribute:
-    						return new XmlManagedMsg.ListAttribute(_typeName:"String");
+    						return new XmlManagedMsg.ListAttribute("String");
     	    			case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
     	    				return new XmlManagedMsg.LocaleMsgAttribute() {
     							messageId = 36570019L
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:15047970L);
+    						return new XmlManagedMsg.ProtoMember(15047970L);
     	    			default:
     	    			return null;
     	    		}
@@ -352,7 +352,7 @@ namespace databrowseMsg
     							messageId = 36569623L
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:11309425L);
+    						return new XmlManagedMsg.ProtoMember(11309425L);
     	    			default:
     	    			break;
     	    		}
@@ -373,7 +373,7 @@ namespace databrowseMsg
     							messageId = 36569621L
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:3304646L);
+    						return new XmlManagedMsg.ProtoMember(3304646L);
     	    			default:
     	    			break;
     	    		}
@@ -392,7 +392,7 @@ namespace databrowseMsg
     							messageId = 36569622L
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:106079L);
+    						return new XmlManagedMsg.ProtoMember(106079L);
     	    			default:
     	    			break;
     	    		}
@@ -415,7 +415,7 @@ namespace databrowseMsg
     			case XmlManagedMsg.AttributeEnum.ProtoContract:
     				return new XmlManagedMsg.ProtoContract();
     			case XmlManagedMsg.AttributeEnum.ProtoClass:
-    				return new XmlManagedMsg.ProtoClass(_protoId:1681050707L);
+    				return new XmlManagedMsg.ProtoClass(1681050707L);
     			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
     				return new System.SerializableAttribute();
     			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -436,7 +436,7 @@ namespace databrowseMsg
     /// </summary>
     [System.Serializable]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(_protoId:1689389446L)]
+    [XmlManagedMsg.ProtoClass(1689389446L)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_CSVOutFileConfig", Namespace="", IsNullable=false)]
     public class CSVOutFileConfig : ProcessingInfoBase
     {
@@ -453,9 +453,9 @@ namespace databrowseMsg
         private bool includeHeaderFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute("columns", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List(_typeName:"databrowseMsg.OutputFileField")]
+        [XmlManagedMsg.List("databrowseMsg.OutputFileField")]
         //'columns':
-    	[XmlManagedMsg.ProtoMember(_tag:10196957L)]
+    	[XmlManagedMsg.ProtoMember(10196957L)]
         public System.Collections.Generic.List<OutputFileField> columns {
             get {
                 return this.columnsField;
@@ -479,7 +479,7 @@ namespace databrowseMsg
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         //'separator':
-    	[XmlManagedMsg.ProtoMember(_tag:4776677L)]
+    	[XmlManagedMsg.ProtoMember(4776677L)]
         public string separator {
             get {
                 return this.separatorField;
@@ -501,7 +501,7 @@ namespace databrowseMsg
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.DefaultValue(defaultValue = true)]
         //'includeHeader':
-    	[XmlManagedMsg.ProtoMember(_tag:2819413L)]
+    	[XmlManagedMsg.ProtoMember(2819413L)]
         public bool includeHeader {
             get {
                 return this.includeHeaderField;
@@ -687,7 +687,7 @@ namespace databrowseMsg
     							defaultValue = true
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:2819413L);
+    						return new XmlManagedMsg.ProtoMember(2819413L);
     	    			default:
     	    			break;
     	    		}
@@ -702,13 +702,13 @@ namespace databrowseMsg
     			if (fieldId == 10196957) {
     	    		switch(attributeName) {
     	    			case XmlManagedMsg.AttributeEnum.ListAttribute:
-    						return new XmlManagedMsg.ListAttribute(_typeName:"databrowseMsg.OutputFileField");
+    						return new XmlManagedMsg.ListAttribute("databrowseMsg.OutputFileField");
     	    			case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
     	    				return new System.Xml.Serialization.XmlElementAttribute("columns") {
     							Form = System.Xml.Schema.XmlSchemaForm.Unqualified
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:10196957L);
+    						return new XmlManagedMsg.ProtoMember(10196957L);
     	    			default:
     	    			break;
     	    		}
@@ -722,7 +722,7 @@ namespace databrowseMsg
     	    			return new System.Xml.Serialization.XmlAttributeAttribute();
     	    		}
     	    		if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-    					return new XmlManagedMsg.ProtoMember(_tag:4776677L);
+    					return new XmlManagedMsg.ProtoMember(4776677L);
     	    		}
     	    		return null;
     			}
@@ -736,7 +736,7 @@ namespace databrowseMsg
     			case XmlManagedMsg.AttributeEnum.ProtoContract:
     				return new XmlManagedMsg.ProtoContract();
     			case XmlManagedMsg.AttributeEnum.ProtoClass:
-    				return new XmlManagedMsg.ProtoClass(_protoId:1689389446L);
+    				return new XmlManagedMsg.ProtoClass(1689389446L);
     			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
     				return new System.SerializableAttribute();
     			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
@@ -757,7 +757,7 @@ namespace databrowseMsg
     /// </summary>
     [System.Serializable]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(_protoId:1687028703L)]
+    [XmlManagedMsg.ProtoClass(1687028703L)]
     [System.Xml.Serialization.XmlRootAttribute("databrowse_OutputFileConfig", Namespace="", IsNullable=false)]
     public class OutputFileConfig : ProcessingInfoBase
     {
@@ -767,7 +767,7 @@ namespace databrowseMsg
         private bool csvConfigFieldSpecified;
         [System.Xml.Serialization.XmlAttributeAttribute()]
         //'customCachePath':
-    	[XmlManagedMsg.ProtoMember(_tag:7461462L)]
+    	[XmlManagedMsg.ProtoMember(7461462L)]
         public string customCachePath {
             get {
                 return this.customCachePathField;
@@ -795,7 +795,7 @@ namespace databrowseMsg
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         //'csvConfig':
-    	[XmlManagedMsg.ProtoMember(_tag:6411496L)]
+    	[XmlManagedMsg.ProtoMember(6411496L)]
         public CSVOutFileConfig csvConfig {
             get {
                 return this.csvConfigField;
@@ -938,7 +938,7 @@ namespace databrowseMsg
     	    			return new System.Xml.Serialization.XmlAttributeAttribute();
     	    		}
     	    		if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-    					return new XmlManagedMsg.ProtoMember(_tag:7461462L);
+    					return new XmlManagedMsg.ProtoMember(7461462L);
     	    		}
     	    		return null;
     			}
@@ -952,7 +952,7 @@ namespace databrowseMsg
     							Form = System.Xml.Schema.XmlSchemaForm.Unqualified
     	    				};
     	    			case XmlManagedMsg.AttributeEnum.ProtoMember:
-    						return new XmlManagedMsg.ProtoMember(_tag:6411496L);
+    						return new XmlManagedMsg.ProtoMember(6411496L);
     	    			default:
     	    			break;
     	    		}
@@ -968,7 +968,7 @@ namespace databrowseMsg
     			case XmlManagedMsg.AttributeEnum.ProtoContract:
     				return new XmlManagedMsg.ProtoContract();
     			case XmlManagedMsg.AttributeEnum.ProtoClass:
-    				return new XmlManagedMsg.ProtoClass(_protoId:1687028703L);
+    				return new XmlManagedMsg.ProtoClass(1687028703L);
     			case XmlManagedMsg.AttributeEnum.SerializableAttribute:
     				return new System.SerializableAttribute();
     			case XmlManagedMsg.AttributeEnum.XmlRootAttribute:
