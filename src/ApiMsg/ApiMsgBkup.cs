@@ -3,15 +3,10 @@ using System.Xml.Serialization;
 
 using System.Collections.Generic;
 using AppMsg;
-using ArchMsg;
-using CaironfodbMsg;
 
 
 
 using CvEntitiesMsg;
-using DMCSettingsMsg;
-using OlaAgentOpsMsg;
-using SnapInfoPolicyMsg;
 using XmlManagedMsg;
 namespace ApiMsg
 {

@@ -4,12 +4,7 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvEnumMsg;
 using CvEntitiesMsg;
-using CvTypedefMsg;
-using EsxMsg;
-using CvApplicationMessages;
-using ecx.ecxMessage;
 
 namespace ApiMsg
 {

@@ -5,14 +5,6 @@ using System.Xml.Schema;
 using System.Xml;
 using CvEntitiesMsg;
 using AppMsg;
-using JobMsg;
-using CVTransactionMsg;
-using SIOMsg;
-using NotifyMsg;
-using ConfigMsg;
-using EntityMsg;
-using UtilityMsg;
-using CVAlertMsgs;
 using XmlManagedMsg;
 
 namespace ApiMsg {

@@ -2,9 +2,7 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using ProcessingMessageNs;
 using ApiMsg;
-using HelperNs;
 
 // FilesDiff implementation class for message: Api_FilesDiff
 

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using ApiMsg;
 using CommonMsg;
-using CvInfraMsg;
 
 
 namespace ApiMsg

@@ -1,6 +1,4 @@
-using CVEnumUtil;
 using CvEntitiesMsg;
-using CVLibDotNetV4;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;

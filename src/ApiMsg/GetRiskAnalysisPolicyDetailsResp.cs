@@ -1,16 +1,12 @@
 namespace ApiMsg;
 
-using App;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using PelvevelEntities;
 using CvEntitiesMsg;
-using PelvevelEntities;
 using ApiMsg;
 using XmlManagedMsg;
-using PelvevelEntities;
 using AppMsg;
 /// <summary>
 /// Response carrying the details of one risk-analysis policy, plus error code, message and entity.

@@ -1,16 +1,12 @@
 namespace ApiMsg;
 
-using App;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using PelvevelEntities;
 using CvEntitiesMsg;
-using PelvevelEntities;
 using ApiMsg;
 using XmlManagedMsg;
-using PelvevelEntities;
 using AppMsg;
 /// <summary>
 /// Response listing risk-analysis policies one page at a time. Each field pairs a value with a

@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Linq;
 
-using Gallanix.ErrorHandling;
 
 
 namespace ApiMsg {

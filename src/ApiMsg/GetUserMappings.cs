@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using AppMsg;
 using CvEntitiesMsg;
 using XmlManagedMsg;
-using CopyModMsg;
 
 namespace ApiMsg {
     /// <summary>

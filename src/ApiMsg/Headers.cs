@@ -1,6 +1,5 @@
 namespace ApiMsg {
 	//*****************************************************************************
-	using Cov;
 	using System;
 	using System.Collections.Generic;
 	using System.Xml.Serialization;

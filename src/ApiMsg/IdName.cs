@@ -2,10 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CvDerivedMsg;
-using CvDerivedEntities;
 using ApiMsg;
-using CvMsg;
 using CvEntitiesMsg;
 
 namespace ApiMsg

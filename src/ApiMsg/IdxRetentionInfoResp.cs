@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesMsg;
 using System.Xml;
-using Utils;
 
 namespace ApiMsg
 {

@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Collections.Generic;
-using Ds;
-using Ds.Ops;
 using XmlManagedMsg;
 
 namespace ApiMsg {

@@ -3,8 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using CvMsgSys;
-using CvConfigParams;
 using XmlManagedMsg;
 
 namespace ApiMsg {

@@ -3,10 +3,6 @@ using System.Collections.Generic;
 using System.Linq;
 using static System.Math;
 using AppMsg;
-using CvDotNetCore;
-using CvStd;
-using CvBaseEnums;
-using CvBaseMsg;
 using CvEntitiesMsg;
 
 namespace ApiMsg

@@ -2,9 +2,6 @@ namespace ApiMsg {
     using System;
     using System.Xml.Serialization;
     using System.Collections.Generic;
-    using Utility;
-    using XmlRpcHttpMgr;
-    using XmlRepresentation;
     using XmlManagedMsg;
     
 

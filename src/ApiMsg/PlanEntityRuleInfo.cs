@@ -3,14 +3,7 @@ namespace ApiMsg {
     using System.Collections.Generic;
     using ApiMsg;
     using AppMsg;
-    using ArcMsg;
-    using AuditMsg;
     using CvEntitiesMsg;
-    using CvMsg;
-    using CvMultMsg;
-    using EntityMsg;
-    using LicMsg;
-    using StatMsg;
     using System;
     
     

@@ -7,8 +7,6 @@ using XmlManagedMsg;
 using AppMsg;
 using ApiMsg;
 using CvEntitiesMsg;
-using CvTypesMsg; 
-using GrpcCgsDataExchange;
 using System.Collections.Generic;
 
 namespace ApiMsg {

@@ -4,7 +4,6 @@ namespace ApiMsg
   using System.Xml.Serialization;
   using System.Xml.Schema;
   using XmlManagedMsg;
-  using CoreMsg;
   using CvEntitiesMsg;
   
   

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using XmlManagedMsg;
 using AppMsg;
 using CvEntitiesMsg;
-using VaultApiMsg;
 using ApiMsg;
 namespace ApiMsg
 {

@@ -4,8 +4,8 @@ namespace ApiMsg {
     /// Message for single sign-on that carries a client number, a user name and a timestamp. All
     /// three go on the root element as XML attributes, not as child elements.
     /// </summary>
-    [global::CvDotNetCoreStub.XmlManagedMsg.ProtoContract]
-    [global::CvDotNetCoreStub.XmlManagedMsg.ProtoClass(
+    [global::XmlManagedMsg.ProtoContract]
+    [global::XmlManagedMsg.ProtoClass(
         1980850610
     )]
     [global::System.Serializable]
@@ -26,8 +26,8 @@ namespace ApiMsg {
           private bool timestampFieldSpecified;
     
     [global::System.Xml.Serialization.XmlAttribute]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716132)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(2438726)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716132)]
+        [global::XmlManagedMsg.ProtoMember(2438726)]
     public int clientId {
       get {
         return this.clientIdField;
@@ -50,8 +50,8 @@ namespace ApiMsg {
     }
 
     [global::System.Xml.Serialization.XmlAttribute]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716130)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(2722006)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716130)]
+        [global::XmlManagedMsg.ProtoMember(2722006)]
     public string username {
       get {
         return this.usernameField;
@@ -75,10 +75,10 @@ namespace ApiMsg {
     /// Marked XDate on top of being a plain long attribute. getFieldAttribute reports that marker
     /// only for this field.
     /// </summary>
-    [global::CvDotNetCoreStub.XmlManagedMsg.XDate]
+    [global::XmlManagedMsg.XDate]
         [global::System.Xml.Serialization.XmlAttribute]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716131)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(4794646)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716131)]
+        [global::XmlManagedMsg.ProtoMember(4794646)]
     public long timestamp {
       get {
         return this.timestampField;
@@ -100,8 +100,8 @@ namespace ApiMsg {
         /// Must match the ProtoClass value 1980850610 declared on the class and in
         /// getClassAttribute.
         /// </summary>
-        public override global::CvDotNetCoreStub.XmlManagedMsg.Cdef getClassDef() {
-            return new global::CvDotNetCoreStub.XmlManagedMsg.Cdef("SSOEncryptedMessage", "ApiMsg", 1980850610);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new global::XmlManagedMsg.Cdef("SSOEncryptedMessage", "ApiMsg", 1980850610);
         }
         
         /// <summary>
@@ -203,17 +203,17 @@ namespace ApiMsg {
         /// The primitive kinds int_, string_ and long_ must agree with the property types and with
         /// getAllFields.
         /// </summary>
-        public override global::CvDotNetCoreStub.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 6:
                     if((fieldId == 2438726)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("clientId", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.int_, 2438726, false, false);
+                        return new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.int_, 2438726, false, false);
                     }
                     if((fieldId == 2722006)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("username", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.string_, 2722006, false, false);
+                        return new global::XmlManagedMsg.Fdef("username", global::XmlManagedMsg.PrimitiveType.string_, 2722006, false, false);
                     }
                     if((fieldId == 4794646)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("timestamp", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.long_, 4794646, false, false);
+                        return new global::XmlManagedMsg.Fdef("timestamp", global::XmlManagedMsg.PrimitiveType.long_, 4794646, false, false);
                     }
                     break;
             }
@@ -223,11 +223,11 @@ namespace ApiMsg {
         /// <summary>
         /// Adds the three fields after the base class fields, in declaration order.
         /// </summary>
-        public override global::System.Collections.Generic.List<global::CvDotNetCoreStub.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<global::CvDotNetCoreStub.XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("clientId", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.int_, 2438726, false, false));
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("username", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.string_, 2722006, false, false));
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("timestamp", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.long_, 4794646, false, false));
+        public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
+            allFields.Add(new global::XmlManagedMsg.Fdef("clientId", global::XmlManagedMsg.PrimitiveType.int_, 2438726, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("username", global::XmlManagedMsg.PrimitiveType.string_, 2722006, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("timestamp", global::XmlManagedMsg.PrimitiveType.long_, 4794646, false, false));
             return allFields;
         }
 
@@ -235,41 +235,41 @@ namespace ApiMsg {
         /// For known ids, kinds other than those listed return null. In particular, XDateAttribute
         /// returns non-null only for timestamp.
         /// </summary>
-        public override global::System.Attribute getFieldAttribute(int fieldId, global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 6:
                     if((fieldId == 2438726)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716132}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(2438726);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716132}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(2438726);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if((fieldId == 2722006)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716130}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(2722006);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716130}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(2722006);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
                         }
                         return null;
                     }
                     if((fieldId == 4794646)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716131}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(4794646);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716131}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(4794646);
+                            case global::XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XDateAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.XDateAttribute(); 
+                            case global::XmlManagedMsg.AttributeEnum.XDateAttribute:
+                                return new global::XmlManagedMsg.XDateAttribute(); 
                         }
                         return null;
                     }
@@ -281,15 +281,15 @@ namespace ApiMsg {
         /// <summary>
         /// Any attribute kind the class does not declare returns null.
         /// </summary>
-        public override global::System.Attribute getClassAttribute(global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoContract();
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoClass(1980850610);
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case global::XmlManagedMsg.AttributeEnum.ProtoContract:
+                    return new global::XmlManagedMsg.ProtoContract();
+                case global::XmlManagedMsg.AttributeEnum.ProtoClass:
+                    return new global::XmlManagedMsg.ProtoClass(1980850610);
+                case global::XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new global::System.SerializableAttribute();
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new global::System.Xml.Serialization.XmlRootAttribute("Api_SSOEncryptedMessage") {Namespace="", IsNullable=false};
             }
             return null;

@@ -6,8 +6,8 @@ namespace ApiMsg {
     /// class name, so renaming the class leaves the wire name unchanged. Changing the root string
     /// breaks peers that expect it.
     /// </summary>
-    [global::CvDotNetCoreStub.XmlManagedMsg.ProtoContract]
-    [global::CvDotNetCoreStub.XmlManagedMsg.ProtoClass(
+    [global::XmlManagedMsg.ProtoContract]
+    [global::XmlManagedMsg.ProtoClass(
         1986174053
     )]
     [global::System.Serializable]
@@ -33,8 +33,8 @@ namespace ApiMsg {
           private bool backupsetIDFieldSpecified;
     
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716124)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(2438694)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716124)]
+        [global::XmlManagedMsg.ProtoMember(2438694)]
     public global::ApiMsg.IdName clientID {
       get {
         return this.clientIDField;
@@ -59,8 +59,8 @@ namespace ApiMsg {
     }
 
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716126)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(12831856)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716126)]
+        [global::XmlManagedMsg.ProtoMember(12831856)]
     public global::ApiMsg.IdName instanceID {
       get {
         return this.instanceIDField;
@@ -79,8 +79,8 @@ namespace ApiMsg {
     }
 
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716125)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(6306646)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716125)]
+        [global::XmlManagedMsg.ProtoMember(6306646)]
     public global::ApiMsg.IdName appTypeID {
       get {
         return this.appTypeIDField;
@@ -104,9 +104,9 @@ namespace ApiMsg {
     /// will disagree.
     /// </summary>
     [global::System.Xml.Serialization.XmlElement("association", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.List("ApiMsg.SubClientAndFFGAssociation")]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716128)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(13163649)]
+        [global::XmlManagedMsg.List("ApiMsg.SubClientAndFFGAssociation")]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716128)]
+        [global::XmlManagedMsg.ProtoMember(13163649)]
     public global::System.Collections.Generic.List<global::ApiMsg.SubClientAndFFGAssociation> association {
       get {
         return this.associationField;
@@ -127,8 +127,8 @@ namespace ApiMsg {
     }
 
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716127)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(13699195)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716127)]
+        [global::XmlManagedMsg.ProtoMember(13699195)]
     public global::ApiMsg.IdName backupsetID {
       get {
         return this.backupsetIDField;
@@ -150,8 +150,8 @@ namespace ApiMsg {
         /// The number here must match the ProtoClass attribute on the class and the one in
         /// getClassAttribute. All three identify this message type.
         /// </summary>
-        public override global::CvDotNetCoreStub.XmlManagedMsg.Cdef getClassDef() {
-            return new global::CvDotNetCoreStub.XmlManagedMsg.Cdef("SetSQLSubclientFFGAssociationReq", "ApiMsg", 1986174053);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new global::XmlManagedMsg.Cdef("SetSQLSubclientFFGAssociationReq", "ApiMsg", 1986174053);
         }
         
         /// <summary>
@@ -323,29 +323,29 @@ namespace ApiMsg {
         /// The fourth argument is true only for association, the one list-valued field. The same
         /// values must appear in getAllFields.
         /// </summary>
-        public override global::CvDotNetCoreStub.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 4:
                     if((fieldId == 2438694)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("clientID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 2438694, false, false);
+                        return new global::XmlManagedMsg.Fdef("clientID", global::XmlManagedMsg.PrimitiveType.class_, 2438694, false, false);
                     }
                     break;
                 case 5:
                     if((fieldId == 13699195)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("backupsetID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 13699195, false, false);
+                        return new global::XmlManagedMsg.Fdef("backupsetID", global::XmlManagedMsg.PrimitiveType.class_, 13699195, false, false);
                     }
                     break;
                 case 6:
                     if((fieldId == 12831856)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("instanceID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 12831856, false, false);
+                        return new global::XmlManagedMsg.Fdef("instanceID", global::XmlManagedMsg.PrimitiveType.class_, 12831856, false, false);
                     }
                     if((fieldId == 6306646)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("appTypeID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 6306646, false, false);
+                        return new global::XmlManagedMsg.Fdef("appTypeID", global::XmlManagedMsg.PrimitiveType.class_, 6306646, false, false);
                     }
                     break;
                 case 9:
                     if((fieldId == 13163649)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("association", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 13163649, true, false);
+                        return new global::XmlManagedMsg.Fdef("association", global::XmlManagedMsg.PrimitiveType.class_, 13163649, true, false);
                     }
                     break;
             }
@@ -356,13 +356,13 @@ namespace ApiMsg {
         /// Appends this type's fields after those of the base class, in declaration order. The ids
         /// and flags must stay identical to getFieldDef.
         /// </summary>
-        public override global::System.Collections.Generic.List<global::CvDotNetCoreStub.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<global::CvDotNetCoreStub.XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("clientID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 2438694, false, false));
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("instanceID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 12831856, false, false));
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("appTypeID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 6306646, false, false));
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("association", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 13163649, true, false));
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("backupsetID", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 13699195, false, false));
+        public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
+            allFields.Add(new global::XmlManagedMsg.Fdef("clientID", global::XmlManagedMsg.PrimitiveType.class_, 2438694, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("instanceID", global::XmlManagedMsg.PrimitiveType.class_, 12831856, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("appTypeID", global::XmlManagedMsg.PrimitiveType.class_, 6306646, false, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("association", global::XmlManagedMsg.PrimitiveType.class_, 13163649, true, false));
+            allFields.Add(new global::XmlManagedMsg.Fdef("backupsetID", global::XmlManagedMsg.PrimitiveType.class_, 13699195, false, false));
             return allFields;
         }
 
@@ -370,16 +370,16 @@ namespace ApiMsg {
         /// For a known field id, an attribute kind the field does not carry returns null and does
         /// not ask the base class. Only unknown ids fall through.
         /// </summary>
-        public override global::System.Attribute getFieldAttribute(int fieldId, global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 4:
                     if((fieldId == 2438694)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716124}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(2438694);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716124}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(2438694);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
@@ -388,11 +388,11 @@ namespace ApiMsg {
                 case 5:
                     if((fieldId == 13699195)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716127}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(13699195);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716127}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(13699195);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
@@ -401,22 +401,22 @@ namespace ApiMsg {
                 case 6:
                     if((fieldId == 12831856)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716126}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(12831856);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716126}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(12831856);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
                     }
                     if((fieldId == 6306646)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716125}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(6306646);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716125}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(6306646);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
@@ -425,16 +425,16 @@ namespace ApiMsg {
                 case 9:
                     if((fieldId == 13163649)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716128}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(13163649);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716128}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(13163649);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 // The element name must match the XmlElement attribute on the
                                 // association property.
                                 return new global::System.Xml.Serialization.XmlElementAttribute("association") {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ListAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ListAttribute("ApiMsg.SubClientAndFFGAssociation"); 
+                            case global::XmlManagedMsg.AttributeEnum.ListAttribute:
+                                return new global::XmlManagedMsg.ListAttribute("ApiMsg.SubClientAndFFGAssociation"); 
                         }
                         return null;
                     }
@@ -447,15 +447,15 @@ namespace ApiMsg {
         /// Mirrors the attributes on the class declaration. A kind the class does not carry returns
         /// null, and the base class is never asked.
         /// </summary>
-        public override global::System.Attribute getClassAttribute(global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoContract();
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoClass(1986174053);
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case global::XmlManagedMsg.AttributeEnum.ProtoContract:
+                    return new global::XmlManagedMsg.ProtoContract();
+                case global::XmlManagedMsg.AttributeEnum.ProtoClass:
+                    return new global::XmlManagedMsg.ProtoClass(1986174053);
+                case global::XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new global::System.SerializableAttribute();
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new global::System.Xml.Serialization.XmlRootAttribute("Api_SetSQLSubclientFFGAssociationReq") {Namespace="", IsNullable=false};
             }
             return null;

@@ -4,8 +4,8 @@ namespace ApiMsg {
     /// Response to the association request. It holds one GenericEntityResponse, and its XML root is
     /// "Api_SetSQLSubclientFFGAssociationResp".
     /// </summary>
-    [global::CvDotNetCoreStub.XmlManagedMsg.ProtoContract]
-    [global::CvDotNetCoreStub.XmlManagedMsg.ProtoClass(
+    [global::XmlManagedMsg.ProtoContract]
+    [global::XmlManagedMsg.ProtoClass(
         1995501801
     )]
     [global::System.Serializable]
@@ -22,8 +22,8 @@ namespace ApiMsg {
           private bool responseFieldSpecified;
     
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsg(messageId = 39716129)]
-        [global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(11998273)]
+        [global::XmlManagedMsg.LocaleMsg(messageId = 39716129)]
+        [global::XmlManagedMsg.ProtoMember(11998273)]
     public global::AppMsg.GenericEntityResponse response {
       get {
         return this.responseField;
@@ -48,8 +48,8 @@ namespace ApiMsg {
         /// <summary>
         /// Must match the ProtoClass value 1995501801 on the class and in getClassAttribute.
         /// </summary>
-        public override global::CvDotNetCoreStub.XmlManagedMsg.Cdef getClassDef() {
-            return new global::CvDotNetCoreStub.XmlManagedMsg.Cdef("SetSQLSubclientFFGAssociationResp", "ApiMsg", 1995501801);
+        public override global::XmlManagedMsg.Cdef getClassDef() {
+            return new global::XmlManagedMsg.Cdef("SetSQLSubclientFFGAssociationResp", "ApiMsg", 1995501801);
         }
         
         /// <summary>
@@ -127,20 +127,20 @@ namespace ApiMsg {
             }
         }
         
-        public override global::CvDotNetCoreStub.XmlManagedMsg.Fdef getFieldDef(int fieldId) {
+        public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 3:
                     if((fieldId == 11998273)) {
-                        return new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("response", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 11998273, false, false);
+                        return new global::XmlManagedMsg.Fdef("response", global::XmlManagedMsg.PrimitiveType.class_, 11998273, false, false);
                     }
                     break;
             }
             return base.getFieldDef(fieldId);
         }
 
-        public override global::System.Collections.Generic.List<global::CvDotNetCoreStub.XmlManagedMsg.Fdef> getAllFields() {
-            System.Collections.Generic.List<global::CvDotNetCoreStub.XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new global::CvDotNetCoreStub.XmlManagedMsg.Fdef("response", global::CvDotNetCoreStub.XmlManagedMsg.PrimitiveType.class_, 11998273, false, false));
+        public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields() {
+            System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
+            allFields.Add(new global::XmlManagedMsg.Fdef("response", global::XmlManagedMsg.PrimitiveType.class_, 11998273, false, false));
             return allFields;
         }
 
@@ -148,16 +148,16 @@ namespace ApiMsg {
         /// Attribute kinds the response field does not carry return null and do not reach the base
         /// class.
         /// </summary>
-        public override global::System.Attribute getFieldAttribute(int fieldId, global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getFieldAttribute(int fieldId, global::XmlManagedMsg.AttributeEnum attributeName) {
             switch(fieldId % 10) {
                 case 3:
                     if((fieldId == 11998273)) {
                         switch (attributeName) {
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.LocaleMsgAttribute() {messageId=39716129}; 
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoMember:
-                                return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoMember(11998273);
-                            case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlElementAttribute:
+                            case global::XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                return new global::XmlManagedMsg.LocaleMsgAttribute() {messageId=39716129}; 
+                            case global::XmlManagedMsg.AttributeEnum.ProtoMember:
+                                return new global::XmlManagedMsg.ProtoMember(11998273);
+                            case global::XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                                 return new global::System.Xml.Serialization.XmlElementAttribute() {Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
                         return null;
@@ -167,15 +167,15 @@ namespace ApiMsg {
             return base.getFieldAttribute(fieldId, attributeName);
         }
 
-        public override global::System.Attribute getClassAttribute(global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum attributeName) {
+        public override global::System.Attribute getClassAttribute(global::XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoContract:
-                    return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoContract();
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.ProtoClass:
-                    return new global::CvDotNetCoreStub.XmlManagedMsg.ProtoClass(1995501801);
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.SerializableAttribute:
+                case global::XmlManagedMsg.AttributeEnum.ProtoContract:
+                    return new global::XmlManagedMsg.ProtoContract();
+                case global::XmlManagedMsg.AttributeEnum.ProtoClass:
+                    return new global::XmlManagedMsg.ProtoClass(1995501801);
+                case global::XmlManagedMsg.AttributeEnum.SerializableAttribute:
                     return new global::System.SerializableAttribute();
-                case global::CvDotNetCoreStub.XmlManagedMsg.AttributeEnum.XmlRootAttribute:
+                case global::XmlManagedMsg.AttributeEnum.XmlRootAttribute:
                     return new global::System.Xml.Serialization.XmlRootAttribute("Api_SetSQLSubclientFFGAssociationResp") {Namespace="", IsNullable=false};
             }
             return null;

@@ -3,7 +3,6 @@ namespace ApiMsg
   using System;
   using System.Xml.Serialization;
   using XmlManagedMsg;
-  using CoreMsg;
   using CvEntitiesMsg;
   
   

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CvCliParser;
 using XmlManagedMsg;
 
 namespace ApiMsg

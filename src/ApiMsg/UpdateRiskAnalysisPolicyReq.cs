@@ -1,16 +1,12 @@
 namespace ApiMsg;
 
-using App;
 using System;
 using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
-using PelvevelEntities;
 using CvEntitiesMsg;
-using PelvevelEntities;
 using ApiMsg;
 using XmlManagedMsg;
-using PelvevelEntities;
 using AppMsg;
 /// <summary>
 /// Request that carries one risk-analysis policy to be updated. policyFieldSpecified records
