@@ -11,10 +11,6 @@ using ApiMsg;
 
 namespace ApiMsg
 {
-    [ProtoContract]
-    [ProtoClass(1983405798)]
-    [Serializable]
-    [XmlRoot(ElementName = "Api_OrganizationProperties", Namespace="", IsNullable = false)]
     public partial class OrganizationProperties : ProcessingInfoBase
     {
         /// <summary>

@@ -1,7 +1,6 @@
 using System; using System.Collections.Generic; using XmlManagedMsg; using AppMsg; using CvEntitiesMsg;
 namespace ApiMsg {
 public partial class OrganizationProperties : ProcessingInfoBase {
-public CvEntitiesMsg.RegionEntity clientGroupRegion { get; set; }
 /// <summary>
 /// Returns the base class's field definitions with this class's own fields appended after them, so
 /// inherited fields always come first and a subclass overriding this in turn gets this whole list
@@ -107,9 +106,6 @@ public override List<Fdef> getAllFields() {
   l.Add(new Fdef("workloadMaxStreams", PrimitiveType.class_, 13060550, false, false));
   l.Add(new Fdef("passkeySettings", PrimitiveType.class_, 16189169, false, false));
   l.Add(new Fdef("cloudConfigDiscoveryPlan", PrimitiveType.class_, 4407394, false, false));
-  // Of the class_ fields named here, clientGroupRegion is the one whose property, typed as
-  // RegionEntity, is declared in this part of the class; the name string must keep matching that
-  // property name.
   l.Add(new Fdef("clientGroupRegion", PrimitiveType.class_, 10741128, false, false));
   l.Add(new Fdef("autoRetireDevices", PrimitiveType.class_, 15611603, false, false));
   l.Add(new Fdef("companySCGDetails", PrimitiveType.class_, 11877000, false, false));

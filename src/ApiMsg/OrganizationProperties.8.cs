@@ -7,10 +7,6 @@ namespace ApiMsg
     /// <remarks>
     ///<key>Requirement OrganizationProperties.XmlDNXMessage#</key>
     ///</remarks>
-    [Serializable]
-    [XmlManagedMsg.ProtoContract]
-    [ProtoClass(1983405798)]
-    [XmlRoot("Api_OrganizationProperties", Namespace="", IsNullable=false)]
     public partial class OrganizationProperties:  global::ProcessingInfoBase {
         /// <remarks>
         /// <key>Requirement OrganizationProperties.XmlDNXMessage#.1</key>
