@@ -122,7 +122,7 @@ namespace ApiMsg {
 			int level1 = fieldId % 10;
 		
 			if(level1 == 7 && fieldId == 10959997) {
-				return new Fdef("company",PrimitiveType.class_,10959997L,false,false);
+				return new Fdef("company",PrimitiveType.class_,10959997u,false,false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -130,7 +130,7 @@ namespace ApiMsg {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> c = base.getAllFields();
 			// The base fields come first and this class's field is appended after them.
-			c.Add(new Fdef("company",PrimitiveType.class_,10959997L,false,false));
+			c.Add(new Fdef("company",PrimitiveType.class_,10959997u,false,false));
 			return c;
 		}
 		

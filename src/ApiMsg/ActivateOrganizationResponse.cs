@@ -123,7 +123,7 @@ namespace ApiMsg {
 			int level1 = fieldId % 10;
 		
 			if(level1 == 3 && fieldId == 11998273) {
-				return new Fdef("response",PrimitiveType.class_,11998273L,false,false);
+				return new Fdef("response",PrimitiveType.class_,11998273u,false,false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -131,7 +131,7 @@ namespace ApiMsg {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> c = base.getAllFields();
 			// The base fields come first and this class's field is appended after them.
-			c.Add(new Fdef("response",PrimitiveType.class_,11998273L,false,false));
+			c.Add(new Fdef("response",PrimitiveType.class_,11998273u,false,false));
 			return c;
 		}
 		

@@ -4,6 +4,7 @@ namespace ApiMsg
   using System.Xml.Serialization;
   using System.Xml;
   using XmlManagedMsg;
+  using ClassId = System.UInt64;
 
   using ApiMsg;
   using AppMsg;

@@ -105,12 +105,12 @@ using System;
         
         /// <summary>
         /// Field lookup picks a switch case by the remainder of fieldId modulo
-        /// XmlManagedMsg.Globals.fieldIdDelta, then compares the full id inside that case. The case
+        /// XmlManagedMsg.ManagedMsg.FIELD_MODULUS, then compares the full id inside that case. The case
         /// labels must equal the remainder each id gives. Moving an id under the wrong label makes
         /// it fall through to base.getFieldValue without an error.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -170,7 +170,7 @@ using System;
         /// accepted and still marks the field as set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -226,7 +226,7 @@ using System;
         /// </summary>
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -237,7 +237,7 @@ using System;
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -245,14 +245,14 @@ using System;
 
         public override System.Object getMapKeyInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             return null;
         }
 
         public override System.Object getMapValueInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -283,7 +283,7 @@ using System;
         /// property change breaks the casts.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -334,7 +334,7 @@ using System;
         /// asking the base class. Only unknown ids reach base.getFieldAttribute.
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -492,7 +492,7 @@ using System;
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 9:
                 {
                     if ((fieldId==1479829)) {
@@ -538,7 +538,7 @@ using System;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 9:
                 {
                     if ((fieldId==1479829)) {
@@ -570,7 +570,7 @@ using System;
 
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -582,7 +582,7 @@ using System;
         /// </summary>
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                     case 0:
             {
                 if ((fieldId==3267670)) {  
@@ -599,14 +599,14 @@ using System;
 
         public override System.Object getMapKeyInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             return null;
         }
 
         public override System.Object getMapValueInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -624,7 +624,7 @@ using System;
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 9:
                 {
                     if ((fieldId==1479829)) {
@@ -656,7 +656,7 @@ using System;
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 9:
                 {
                     if ((fieldId==1479829)) {
@@ -789,7 +789,7 @@ using System;
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -819,7 +819,7 @@ using System;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -852,14 +852,14 @@ using System;
 
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -867,14 +867,14 @@ using System;
 
         public override System.Object getMapKeyInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             return null;
         }
 
         public override System.Object getMapValueInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -892,7 +892,7 @@ using System;
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -923,7 +923,7 @@ using System;
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 2:
                 {
                     if ((fieldId==633272)) {
@@ -1040,7 +1040,7 @@ using System;
         }
         
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 // count is checked before name because its id gives the lower remainder. The
                 // switch order does not affect which field matches.
                 case 3:
@@ -1072,7 +1072,7 @@ using System;
         }
         
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 3:
                 {
                     if ((fieldId==10965263)) {
@@ -1106,14 +1106,14 @@ using System;
 
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
 
         public override System.Object getElementInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -1121,14 +1121,14 @@ using System;
 
         public override System.Object getMapKeyInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             return null;
         }
 
         public override System.Object getMapValueInstance(int fieldId)
         {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
             }
             
             return null;
@@ -1146,7 +1146,7 @@ using System;
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 3:
                 {
                     if ((fieldId==10965263)) {
@@ -1177,7 +1177,7 @@ using System;
         }
         
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-            switch ((fieldId % XmlManagedMsg.Globals.fieldIdDelta)) {
+            switch ((fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)) {
                 case 3:
                 {
                     if ((fieldId==10965263)) {

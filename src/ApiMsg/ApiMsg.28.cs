@@ -625,6 +625,7 @@ namespace ApiMsg
     /// tested with bitwise AND. Keep new bit members below 65536, because the numbered block starts
     /// there.
     /// </summary>
+    Unknown = 0,
     StoragePolicy = 1,
     SubclientPolicy = 2,
     SchedulePolicy = 4,

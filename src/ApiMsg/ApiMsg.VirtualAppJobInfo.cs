@@ -488,7 +488,7 @@ namespace ApiMsg
 					switch(fieldId)
 					{
 						case 1251560:
-							return new XmlManagedMsg.Fdef("drType", XmlManagedMsg.PrimitiveType.enum_, 1251560U,false,isLimitedValues:true);
+							return new XmlManagedMsg.Fdef("drType", XmlManagedMsg.PrimitiveType.enum_, 1251560U,false,true);
 						default: break;
 					}
 					break;
@@ -557,7 +557,7 @@ namespace ApiMsg
 			result.Add(new XmlManagedMsg.Fdef("aFileId", XmlManagedMsg.PrimitiveType.longlong_, 11136888U,false,false));
 			result.Add(new XmlManagedMsg.Fdef("processID", XmlManagedMsg.PrimitiveType.int_, 12535754U,false,false));
 			result.Add(new XmlManagedMsg.Fdef("opType", XmlManagedMsg.PrimitiveType.int_, 12335291U,false,false));
-			result.Add(new XmlManagedMsg.Fdef("drType", XmlManagedMsg.PrimitiveType.enum_, 1251560U,false,isLimitedValues:true));
+			result.Add(new XmlManagedMsg.Fdef("drType", XmlManagedMsg.PrimitiveType.enum_, 1251560U,false,true));
 			result.Add(new XmlManagedMsg.Fdef("runbookInfo", XmlManagedMsg.PrimitiveType.class_, 4683458U,false,false));
 			result.Add(new XmlManagedMsg.Fdef("failure", XmlManagedMsg.PrimitiveType.class_, 3944842U,false,false));
 			result.Add(new XmlManagedMsg.Fdef("backupset", XmlManagedMsg.PrimitiveType.class_, 13195104U,false,false));

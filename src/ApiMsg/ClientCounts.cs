@@ -338,25 +338,25 @@ public class ClientCounts : ProcessingInfoBase
 	switch (fieldId%10) {
 	case 0:
 	  if (fieldId == 6742800)
-	     return new Fdef("k8AppsCount", PrimitiveType.int_, 6742800L, false, false);
+	     return new Fdef("k8AppsCount", PrimitiveType.int_, 6742800u, false, false);
 		break;
 	case 2:
 	  if (fieldId == 3949452)
-	     return new Fdef("serverCount", PrimitiveType.int_, 3949452L, false, false);
+	     return new Fdef("serverCount", PrimitiveType.int_, 3949452u, false, false);
 	  if (fieldId == 1495662)
-	     return new Fdef("brivilor", PrimitiveType.class_, 1495662L, false, false);
+	     return new Fdef("brivilor", PrimitiveType.class_, 1495662u, false, false);
 		break;
 	case 4:
 	  if (fieldId == 6746224)
-	     return new Fdef("fileServerCount", PrimitiveType.int_, 6746224L, false, false);
+	     return new Fdef("fileServerCount", PrimitiveType.int_, 6746224u, false, false);
 		break;
 	case 6:
 	  if (fieldId == 257176)
-	     return new Fdef("vmCount", PrimitiveType.int_, 257176L, false, false);
+	     return new Fdef("vmCount", PrimitiveType.int_, 257176u, false, false);
 		break;
 	case 9:
 	  if (fieldId == 2032469)
-	     return new Fdef("laptopCount", PrimitiveType.int_, 2032469L, false, false);
+	     return new Fdef("laptopCount", PrimitiveType.int_, 2032469u, false, false);
 		break;
 	}
 	return base.getFieldDef(fieldId);
@@ -368,12 +368,12 @@ public class ClientCounts : ProcessingInfoBase
     override public List<Fdef> getAllFields()
     {
         List<Fdef> resultFields = base.getAllFields();
-	    resultFields.Add(new Fdef("serverCount", PrimitiveType.int_, 3949452L, false, false));
-	    resultFields.Add(new Fdef("fileServerCount", PrimitiveType.int_, 6746224L, false, false));
-	    resultFields.Add(new Fdef("k8AppsCount", PrimitiveType.int_, 6742800L, false, false));
-	    resultFields.Add(new Fdef("laptopCount", PrimitiveType.int_, 2032469L, false, false));
-	    resultFields.Add(new Fdef("vmCount", PrimitiveType.int_, 257176L, false, false));
-	    resultFields.Add(new Fdef("brivilor", PrimitiveType.class_, 1495662L, false, false));
+	    resultFields.Add(new Fdef("serverCount", PrimitiveType.int_, 3949452u, false, false));
+	    resultFields.Add(new Fdef("fileServerCount", PrimitiveType.int_, 6746224u, false, false));
+	    resultFields.Add(new Fdef("k8AppsCount", PrimitiveType.int_, 6742800u, false, false));
+	    resultFields.Add(new Fdef("laptopCount", PrimitiveType.int_, 2032469u, false, false));
+	    resultFields.Add(new Fdef("vmCount", PrimitiveType.int_, 257176u, false, false));
+	    resultFields.Add(new Fdef("brivilor", PrimitiveType.class_, 1495662u, false, false));
         return resultFields;
     }
 

@@ -315,22 +315,22 @@ namespace ApiMsg {
             switch(fieldId % 10) {
                 case 1:
                     if (fieldId == 10347491L) {
-                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491L, false, false);
+                        return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491u, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 10268693L) {
-                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693L, false, false);
+                        return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 7185714L) {
-                        return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.class_, 7185714L, false, false);
+                        return new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12053727L) {
-                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, 12053727L, false, false);
+                        return new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, 12053727u, false, false);
                     }
                     break;
             }
@@ -340,10 +340,10 @@ namespace ApiMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Inherited fields come first, and this type's fields follow in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields(); // Add inherited fields first
-            fl.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, 12053727L, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693L, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491L, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.class_, 7185714L, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("errorMessage", XmlManagedMsg.PrimitiveType.wstring_, 12053727u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("policy", XmlManagedMsg.PrimitiveType.class_, 7185714u, false, false));
             return fl;
         }
         

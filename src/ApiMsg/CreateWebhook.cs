@@ -10,7 +10,7 @@ namespace ApiMsg {
         
         private bool headersFieldSpecified;
         
-        private ApiMsg.AppMsg.SensitiveNameValues headerListField;
+        private AppMsg.SensitiveNameValues headerListField;
         
         private bool headerListFieldSpecified;
         
@@ -67,7 +67,7 @@ namespace ApiMsg {
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(14350539u)]
-        public ApiMsg.AppMsg.SensitiveNameValues headerList {
+        public AppMsg.SensitiveNameValues headerList {
             get {
                 return this.headerListField;
             }
@@ -304,7 +304,7 @@ namespace ApiMsg {
                     switch( fieldId) {
                         case 14350539:
                             if( headerList == null) {
-                                fieldValue = (object)new ApiMsg.AppMsg.SensitiveNameValues();
+                                fieldValue = (object)new AppMsg.SensitiveNameValues();
                                 return false;
                             }
                             fieldValue = (object)( headerList);
@@ -371,7 +371,7 @@ namespace ApiMsg {
                 case 9:
                     switch( fieldId) {
                         case 14350539:
-                            headerList = (ApiMsg.AppMsg.SensitiveNameValues)fieldValue;
+                            headerList = (AppMsg.SensitiveNameValues)fieldValue;
                             return;
                         case 116079:
                             url = (string)fieldValue;

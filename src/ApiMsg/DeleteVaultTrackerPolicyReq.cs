@@ -90,7 +90,7 @@ namespace ApiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "DeleteVaultTrackerPolicyReq", package: "ApiMsg", 1980492539);
+            return new XmlManagedMsg.Cdef("DeleteVaultTrackerPolicyReq", "ApiMsg", 1980492539);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -190,13 +190,13 @@ namespace ApiMsg
                 case 4:
                     if (fieldId == 2482294)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "forceDelete", primitiveType: XmlManagedMsg.PrimitiveType.boolean_, fieldId: 2482294, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.boolean_, 2482294, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 9603785)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "trackingPolicy", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 9603785, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("trackingPolicy", XmlManagedMsg.PrimitiveType.class_, 9603785, false, false);
                     }
                     break;
             }
@@ -207,8 +207,8 @@ namespace ApiMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "forceDelete", primitiveType: XmlManagedMsg.PrimitiveType.boolean_, fieldId: 2482294, isList: false, isMap: false));
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "trackingPolicy", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 9603785, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef("forceDelete", XmlManagedMsg.PrimitiveType.boolean_, 2482294, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("trackingPolicy", XmlManagedMsg.PrimitiveType.class_, 9603785, false, false));
 
             return fieldList;
         }

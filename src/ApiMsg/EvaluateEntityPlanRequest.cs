@@ -658,19 +658,19 @@ namespace ApiMsg
                         // 'findIndexingPlan'
                         if ((fieldId == (Int32)11991410L))
                         {
-                            return new XmlManagedMsg.Fdef("findIndexingPlan", XmlManagedMsg.PrimitiveType.boolean_, 11991410L, false, false);
+                            return new XmlManagedMsg.Fdef("findIndexingPlan", XmlManagedMsg.PrimitiveType.boolean_, 11991410u, false, false);
                         }
 
                         // 'lastRefTime'
                         if ((fieldId == (Int32)15928970L))
                         {
-                            return new XmlManagedMsg.Fdef("lastRefTime", XmlManagedMsg.PrimitiveType.long_, 15928970L, false, false);
+                            return new XmlManagedMsg.Fdef("lastRefTime", XmlManagedMsg.PrimitiveType.long_, 15928970u, false, false);
                         }
 
                         // 'isViaMaintainenceThread'
                         if ((fieldId == (Int32)15624740L))
                         {
-                            return new XmlManagedMsg.Fdef("isViaMaintainenceThread", XmlManagedMsg.PrimitiveType.boolean_, 15624740L, false, false);
+                            return new XmlManagedMsg.Fdef("isViaMaintainenceThread", XmlManagedMsg.PrimitiveType.boolean_, 15624740u, false, false);
                         }
 
 
@@ -683,7 +683,7 @@ namespace ApiMsg
                         {
                             // The flag is true here because entity is the only repeated field in
                             // the class.
-                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.@class_, 10347491L, true, false);
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.@class_, 10347491u, true, false);
                         }
 
                         break;
@@ -693,7 +693,7 @@ namespace ApiMsg
                         // 'ignorePreviousPlanAssociation'
                         if ((fieldId == (Int32)11064175L))
                         {
-                            return new XmlManagedMsg.Fdef("ignorePreviousPlanAssociation", XmlManagedMsg.PrimitiveType.boolean_, 11064175L, false, false);
+                            return new XmlManagedMsg.Fdef("ignorePreviousPlanAssociation", XmlManagedMsg.PrimitiveType.boolean_, 11064175u, false, false);
                         }
 
                         break;
@@ -703,7 +703,7 @@ namespace ApiMsg
                         // 'isPreviewOnly'
                         if ((fieldId == (Int32)16510986L))
                         {
-                            return new XmlManagedMsg.Fdef("isPreviewOnly", XmlManagedMsg.PrimitiveType.boolean_, 16510986L, false, false);
+                            return new XmlManagedMsg.Fdef("isPreviewOnly", XmlManagedMsg.PrimitiveType.boolean_, 16510986u, false, false);
                         }
 
                         break;
@@ -713,7 +713,7 @@ namespace ApiMsg
                         // 'findBackupPlan'
                         if ((fieldId == (Int32)15368868L))
                         {
-                            return new XmlManagedMsg.Fdef("findBackupPlan", XmlManagedMsg.PrimitiveType.boolean_, 15368868L, false, false);
+                            return new XmlManagedMsg.Fdef("findBackupPlan", XmlManagedMsg.PrimitiveType.boolean_, 15368868u, false, false);
                         }
 
                         break;
@@ -730,13 +730,13 @@ namespace ApiMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("isPreviewOnly", XmlManagedMsg.PrimitiveType.boolean_, 16510986L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("findIndexingPlan", XmlManagedMsg.PrimitiveType.boolean_, 11991410L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("ignorePreviousPlanAssociation", XmlManagedMsg.PrimitiveType.boolean_, 11064175L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("lastRefTime", XmlManagedMsg.PrimitiveType.long_, 15928970L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("isViaMaintainenceThread", XmlManagedMsg.PrimitiveType.boolean_, 15624740L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("findBackupPlan", XmlManagedMsg.PrimitiveType.boolean_, 15368868L, false, false));
-            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.@class_, 10347491L, true, false));
+            fields.Add(new XmlManagedMsg.Fdef("isPreviewOnly", XmlManagedMsg.PrimitiveType.boolean_, 16510986u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("findIndexingPlan", XmlManagedMsg.PrimitiveType.boolean_, 11991410u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("ignorePreviousPlanAssociation", XmlManagedMsg.PrimitiveType.boolean_, 11064175u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("lastRefTime", XmlManagedMsg.PrimitiveType.long_, 15928970u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("isViaMaintainenceThread", XmlManagedMsg.PrimitiveType.boolean_, 15624740u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("findBackupPlan", XmlManagedMsg.PrimitiveType.boolean_, 15368868u, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.@class_, 10347491u, true, false));
             return fields;
         }
 

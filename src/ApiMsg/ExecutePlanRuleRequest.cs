@@ -218,7 +218,7 @@ namespace ApiMsg
                             // The two false flags match the non-list entry in getAllFields; in
                             // EvaluateEntityPlanRequest the list field passes true in the first
                             // flag.
-                            return new XmlManagedMsg.Fdef("evaluateRequest", XmlManagedMsg.PrimitiveType.@class_, 1912758L, false, false);
+                            return new XmlManagedMsg.Fdef("evaluateRequest", XmlManagedMsg.PrimitiveType.@class_, 1912758u, false, false);
                         }
 
                         break;
@@ -232,7 +232,7 @@ namespace ApiMsg
         {
             // Base fields come first, and this class's own fields are appended after them.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-            fields.Add(new XmlManagedMsg.Fdef("evaluateRequest", XmlManagedMsg.PrimitiveType.@class_, 1912758L, false, false));
+            fields.Add(new XmlManagedMsg.Fdef("evaluateRequest", XmlManagedMsg.PrimitiveType.@class_, 1912758u, false, false));
             return fields;
         }
 

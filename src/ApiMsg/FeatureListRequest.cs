@@ -155,7 +155,7 @@ public override Fdef	getFieldDef(int fieldId)
 			{
 				// isList marks this field as repeated, so generic readers add elements one at a
 				// time by using getElementInstance.
-				return new Fdef(name: "featuresList", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 1745531, isList: true, isMap: false);
+				return new Fdef("featuresList", XmlManagedMsg.PrimitiveType.class_, 1745531, true, false);
 			}
 			break;
 	}
@@ -164,7 +164,7 @@ public override Fdef	getFieldDef(int fieldId)
 public override List<Fdef>	getAllFields()
 {
 	List<Fdef> fieldList = base.getAllFields();
-	fieldList.Add(new Fdef(name: "featuresList", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 1745531, isList: true, isMap: false));
+	fieldList.Add(new Fdef("featuresList", XmlManagedMsg.PrimitiveType.class_, 1745531, true, false));
 	return fieldList;
 }
 public override System.Attribute	getFieldAttribute(int fieldId,  AttributeEnum attributeName)
@@ -184,7 +184,7 @@ public override System.Attribute	getFieldAttribute(int fieldId,  AttributeEnum a
 					// This names the element class for the list. It must match the generic type
 					// argument of featuresList.
 					case AttributeEnum.ListAttribute:
-						return new ListAttribute(className: "CvEntitiesMsg.NameValue");
+						return new ListAttribute("CvEntitiesMsg.NameValue");
 					case AttributeEnum.ProtoMember:
 						return new ProtoMember( 1745531);
 

@@ -37,7 +37,7 @@ namespace ApiMsg {
 		/// </summary>
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[XmlManagedMsg.ProtoMember(13776849)]
-		public ApiEntitiesMsg.FileHashMode hashMode {
+		public ApiMsg.FileHashMode hashMode {
 			get {
 				return this.hashModeField;
 			}
@@ -123,7 +123,7 @@ namespace ApiMsg {
 						case 13776849:
 							// Unboxes without checking, so a null value or a boxed value of
 							// another enum type throws.
-							this.hashMode = ((ApiEntitiesMsg.FileHashMode)(fieldValue));
+							this.hashMode = ((ApiMsg.FileHashMode)(fieldValue));
 							return;
 						default:
 							break;

@@ -38,11 +38,11 @@ public class FreeUpADSSOCredHandleReq : ProcessingInfoBase {
         }
 
         /// <summary>
-        /// 15903887 leaves remainder 7 under fieldMod; that is the only bucket this class handles
+        /// 15903887 leaves remainder 7 under FIELD_MODULUS; that is the only bucket this class handles
         /// itself.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 7:
         	if ((fieldId == 15903887L)) {
         	  fieldValue = this.phCredMem;
@@ -58,7 +58,7 @@ public class FreeUpADSSOCredHandleReq : ProcessingInfoBase {
         /// set.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 7:
         	if ((fieldId == 15903887L)) {
                 this.phCredMem = (string)fieldValue;
@@ -70,27 +70,27 @@ public class FreeUpADSSOCredHandleReq : ProcessingInfoBase {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         }
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
         public override object getElementInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapKeyInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapValueInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
@@ -107,7 +107,7 @@ public class FreeUpADSSOCredHandleReq : ProcessingInfoBase {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 7:
         	if ((fieldId == 15903887L)) {
         	  return new XmlManagedMsg.Fdef("phCredMem", XmlManagedMsg.PrimitiveType.string_, 15903887, false, false);
@@ -129,7 +129,7 @@ public class FreeUpADSSOCredHandleReq : ProcessingInfoBase {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 7:
         	if ((fieldId == 15903887L)) {
         	  switch (attributeName){

@@ -251,22 +251,22 @@ namespace ApiMsg {
             switch ((fieldId % 10)) {
                 case 1:
                     if ((fieldId == 4359671)) {
-                        return new XmlManagedMsg.Fdef("subscriptionType", XmlManagedMsg.PrimitiveType.@enum, 4359671, false, true);
+                        return new XmlManagedMsg.Fdef("subscriptionType", XmlManagedMsg.PrimitiveType.enum_, 4359671, false, true);
                     }
                     break;
                 case 4:
                     if ((fieldId == 12898824)) {
-                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.@class, 12898824, false, false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 15400967)) {
-                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.@string, 15400967, false, false);
+                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 14603709)) {
-                        return new XmlManagedMsg.Fdef("subscriptionSubType", XmlManagedMsg.PrimitiveType.@enum, 14603709, false, true);
+                        return new XmlManagedMsg.Fdef("subscriptionSubType", XmlManagedMsg.PrimitiveType.enum_, 14603709, false, true);
                     }
                     break;
             }
@@ -279,10 +279,10 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("subscriptionSubType", XmlManagedMsg.PrimitiveType.@enum, 14603709, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("subscriptionType", XmlManagedMsg.PrimitiveType.@enum, 4359671, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.@string, 15400967, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.@class, 12898824, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subscriptionSubType", XmlManagedMsg.PrimitiveType.enum_, 14603709, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("subscriptionType", XmlManagedMsg.PrimitiveType.enum_, 4359671, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false));
             return allFields;
         }
         

@@ -214,7 +214,7 @@ namespace ApiMsg;
         public override Fdef? getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 1:
-                    if (fieldId == 13455181) { return new Fdef("getSqlInstance", PrimitiveType.boolean_, 13455181, frequired:false); }
+                    if (fieldId == 13455181) { return new Fdef("getSqlInstance", PrimitiveType.boolean_, 13455181); }
                 break;
                 case 4:
                     // The fourth argument is true for the list field only. It is passed
@@ -222,7 +222,7 @@ namespace ApiMsg;
                     if (fieldId == 7937624) { return new Fdef("databases", PrimitiveType.string_, 7937624, true); }
                 break;
                 case 6:
-                    if (fieldId == 7738006) { return new Fdef("sqlCvInstance", PrimitiveType.string_, 7738006, frequired:false); }
+                    if (fieldId == 7738006) { return new Fdef("sqlCvInstance", PrimitiveType.string_, 7738006); }
                 break;
                 default:
                     return base.getFieldDef(fieldId);
@@ -236,8 +236,8 @@ namespace ApiMsg;
         public override List<Fdef> getAllFields() {
             // The order is the base fields, then sqlCvInstance, getSqlInstance and databases.
             List<Fdef> resultList = base.getAllFields();
-            resultList.Add(new Fdef("sqlCvInstance", PrimitiveType.string_, 7738006, frequired:false));
-            resultList.Add(new Fdef("getSqlInstance", PrimitiveType.boolean_, 13455181, frequired:false));
+            resultList.Add(new Fdef("sqlCvInstance", PrimitiveType.string_, 7738006));
+            resultList.Add(new Fdef("getSqlInstance", PrimitiveType.boolean_, 13455181));
             resultList.Add(new Fdef("databases", PrimitiveType.string_, 7937624, true));
             return resultList;
         }

@@ -59,7 +59,7 @@ namespace ApiMsg {
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[XmlManagedMsg.ProtoMember(12898824)]
 		[XmlManagedMsg.LocaleMsg(39716283)]
-		public ApiEntitiesMsg.GenericResp error {
+		public ApiMsg.GenericResp error {
 			get {
 				return this.errorField;
 			}
@@ -100,7 +100,7 @@ namespace ApiMsg {
 						case 12898824:
 							// A null error comes back as a new GenericResp along with false.
 							if ((this.error == null)) {
-								fieldValue = new ApiEntitiesMsg.GenericResp();
+								fieldValue = new ApiMsg.GenericResp();
 								return false;
 							}
 							else {
@@ -136,7 +136,7 @@ namespace ApiMsg {
 				case 4:
 					switch (fieldId) {
 						case 12898824:
-							this.error = ((ApiEntitiesMsg.GenericResp)(fieldValue));
+							this.error = ((ApiMsg.GenericResp)(fieldValue));
 							return;
 						default:
 							break;

@@ -420,7 +420,7 @@ namespace ApiMsg
     /// </summary>
     public override Cdef getClassDef()
     {
-         return new Cdef(ClassName:"GetEligiblePlanFilterResp", NamespaceName: "ApiMsg", ChecksumValue:1985855486);
+         return new Cdef("GetEligiblePlanFilterResp", "ApiMsg", 1985855486);
     }
 
     public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -900,12 +900,12 @@ namespace ApiMsg
             {
                 case 8142200: 
                 {
-                    return new Fdef(FieldName: "isMutlipleSubclientsSiblingsPresent", FieldType: PrimitiveType.boolean_, FieldId: (uint)8142200, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("isMutlipleSubclientsSiblingsPresent", PrimitiveType.boolean_, (uint)8142200, false, false);
                 }
                 
                 case 203480: 
                 {
-                    return new Fdef(FieldName: "appTypes", FieldType: PrimitiveType.int_, FieldId: (uint)203480, IsListOrMap: true, IsEnum: false);
+                    return new Fdef("appTypes", PrimitiveType.int_, (uint)203480, true, false);
                 }
                 
                 default: 
@@ -917,7 +917,7 @@ namespace ApiMsg
             {
                 case 12345882: 
                 {
-                    return new Fdef(FieldName: "solutions", FieldType: PrimitiveType.class_, FieldId: (uint)12345882, IsListOrMap: true, IsEnum: false);
+                    return new Fdef("solutions", PrimitiveType.class_, (uint)12345882, true, false);
                 }
                 
                 default: 
@@ -931,7 +931,7 @@ namespace ApiMsg
                 {
                     // Workload groups are described as a list of enum values, so both IsListOrMap
                     // and IsEnum are true.
-                    return new Fdef(FieldName: "workloadGroups", FieldType: PrimitiveType.enum_, FieldId: (uint)2534443, IsListOrMap: true, IsEnum: true);
+                    return new Fdef("workloadGroups", PrimitiveType.enum_, (uint)2534443, true, true);
                 }
                 
                 default: 
@@ -943,17 +943,17 @@ namespace ApiMsg
             {
                 case 12898824: 
                 {
-                    return new Fdef(FieldName: "error", FieldType: PrimitiveType.class_, FieldId: (uint)12898824, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("error", PrimitiveType.class_, (uint)12898824, false, false);
                 }
                 
                 case 4728564: 
                 {
-                    return new Fdef(FieldName: "region", FieldType: PrimitiveType.class_, FieldId: (uint)4728564, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("region", PrimitiveType.class_, (uint)4728564, false, false);
                 }
                 
                 case 3754324: 
                 {
-                    return new Fdef(FieldName: "arrayId", FieldType: PrimitiveType.int_, FieldId: (uint)3754324, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("arrayId", PrimitiveType.int_, (uint)3754324, false, false);
                 }
                 
                 default: 
@@ -965,7 +965,7 @@ namespace ApiMsg
             {
                 case 11850716: 
                 {
-                    return new Fdef(FieldName: "workloads", FieldType: PrimitiveType.class_, FieldId: (uint)11850716, IsListOrMap: true, IsEnum: false);
+                    return new Fdef("workloads", PrimitiveType.class_, (uint)11850716, true, false);
                 }
                 
                 default: 
@@ -977,7 +977,7 @@ namespace ApiMsg
             {
                 case 9726877: 
                 {
-                    return new Fdef(FieldName: "clientStatus", FieldType: PrimitiveType.int_, FieldId: (uint)9726877, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("clientStatus", PrimitiveType.int_, (uint)9726877, false, false);
                 }
                 
                 default: 
@@ -989,17 +989,17 @@ namespace ApiMsg
             {
                 case 7680989: 
                 {
-                    return new Fdef(FieldName: "cloudVendor", FieldType: PrimitiveType.enum_, FieldId: (uint)7680989, IsListOrMap: false, IsEnum: true);
+                    return new Fdef("cloudVendor", PrimitiveType.enum_, (uint)7680989, false, true);
                 }
                 
                 case 1242059: 
                 {
-                    return new Fdef(FieldName: "client", FieldType: PrimitiveType.class_, FieldId: (uint)1242059, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("client", PrimitiveType.class_, (uint)1242059, false, false);
                 }
                 
                 case 3419679: 
                 {
-                    return new Fdef(FieldName: "osId", FieldType: PrimitiveType.int_, FieldId: (uint)3419679, IsListOrMap: false, IsEnum: false);
+                    return new Fdef("osId", PrimitiveType.int_, (uint)3419679, false, false);
                 }
                 
                 default: 
@@ -1018,18 +1018,18 @@ namespace ApiMsg
     {
         System.Collections.Generic.List<Fdef> lt = base.getAllFields();
         
-        lt.Add(new Fdef(FieldName: "isMutlipleSubclientsSiblingsPresent", FieldType: PrimitiveType.boolean_, FieldId: (uint)8142200, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "cloudVendor", FieldType: PrimitiveType.enum_, FieldId: (uint)7680989, IsListOrMap: false, IsEnum: true));
-        lt.Add(new Fdef(FieldName: "clientStatus", FieldType: PrimitiveType.int_, FieldId: (uint)9726877, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "osId", FieldType: PrimitiveType.int_, FieldId: (uint)3419679, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "arrayId", FieldType: PrimitiveType.int_, FieldId: (uint)3754324, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "solutions", FieldType: PrimitiveType.class_, FieldId: (uint)12345882, IsListOrMap: true, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "workloads", FieldType: PrimitiveType.class_, FieldId: (uint)11850716, IsListOrMap: true, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "client", FieldType: PrimitiveType.class_, FieldId: (uint)1242059, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "appTypes", FieldType: PrimitiveType.int_, FieldId: (uint)203480, IsListOrMap: true, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "error", FieldType: PrimitiveType.class_, FieldId: (uint)12898824, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "region", FieldType: PrimitiveType.class_, FieldId: (uint)4728564, IsListOrMap: false, IsEnum: false));
-        lt.Add(new Fdef(FieldName: "workloadGroups", FieldType: PrimitiveType.enum_, FieldId: (uint)2534443, IsListOrMap: true, IsEnum: true));
+        lt.Add(new Fdef("isMutlipleSubclientsSiblingsPresent", PrimitiveType.boolean_, (uint)8142200, false, false));
+        lt.Add(new Fdef("cloudVendor", PrimitiveType.enum_, (uint)7680989, false, true));
+        lt.Add(new Fdef("clientStatus", PrimitiveType.int_, (uint)9726877, false, false));
+        lt.Add(new Fdef("osId", PrimitiveType.int_, (uint)3419679, false, false));
+        lt.Add(new Fdef("arrayId", PrimitiveType.int_, (uint)3754324, false, false));
+        lt.Add(new Fdef("solutions", PrimitiveType.class_, (uint)12345882, true, false));
+        lt.Add(new Fdef("workloads", PrimitiveType.class_, (uint)11850716, true, false));
+        lt.Add(new Fdef("client", PrimitiveType.class_, (uint)1242059, false, false));
+        lt.Add(new Fdef("appTypes", PrimitiveType.int_, (uint)203480, true, false));
+        lt.Add(new Fdef("error", PrimitiveType.class_, (uint)12898824, false, false));
+        lt.Add(new Fdef("region", PrimitiveType.class_, (uint)4728564, false, false));
+        lt.Add(new Fdef("workloadGroups", PrimitiveType.enum_, (uint)2534443, true, true));
         return lt;
     }
 

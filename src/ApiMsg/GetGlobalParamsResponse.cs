@@ -133,7 +133,7 @@ namespace ApiMsg {
             switch ((fieldId % 10)) {
                 case 6:
                     if ((fieldId == 15031876)) {
-                        return new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.@class, 15031876, true, false);
+                        return new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.class_, 15031876, true, false);
                     }
                     break;
             }
@@ -142,7 +142,7 @@ namespace ApiMsg {
         
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.@class, 15031876, true, false));
+            allFields.Add(new XmlManagedMsg.Fdef("globalParamsResultList", XmlManagedMsg.PrimitiveType.class_, 15031876, true, false));
             return allFields;
         }
         

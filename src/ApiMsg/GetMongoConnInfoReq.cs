@@ -251,19 +251,19 @@ public override Fdef	getFieldDef(int fieldId)
 		case 6:
 			if (fieldId == 2438726)
 			{
-				return new Fdef(name: "clientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 2438726, isList: false, isMap: false);
+				return new Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 4867825)
 			{
-				return new Fdef(name: "callerClientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 4867825, isList: false, isMap: false);
+				return new Fdef("callerClientId", XmlManagedMsg.PrimitiveType.int_, 4867825, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 6259329)
 			{
-				return new Fdef(name: "getClientsInReplicaSet", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 6259329, isList: false, isMap: false);
+				return new Fdef("getClientsInReplicaSet", XmlManagedMsg.PrimitiveType.int_, 6259329, false, false);
 			}
 			break;
 	}
@@ -274,9 +274,9 @@ public override List<Fdef>	getAllFields()
 	// This class's own fields are added after the base class's fields, so the base fields come
 	// first in the list.
 	List<Fdef> fieldList = base.getAllFields();
-	fieldList.Add(new Fdef(name: "clientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 2438726, isList: false, isMap: false));
-	fieldList.Add(new Fdef(name: "callerClientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 4867825, isList: false, isMap: false));
-	fieldList.Add(new Fdef(name: "getClientsInReplicaSet", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 6259329, isList: false, isMap: false));
+	fieldList.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, false, false));
+	fieldList.Add(new Fdef("callerClientId", XmlManagedMsg.PrimitiveType.int_, 4867825, false, false));
+	fieldList.Add(new Fdef("getClientsInReplicaSet", XmlManagedMsg.PrimitiveType.int_, 6259329, false, false));
 	return fieldList;
 }
 /// <summary>

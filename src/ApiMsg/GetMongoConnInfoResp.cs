@@ -194,11 +194,11 @@ public override Fdef	getFieldDef(int fieldId)
 			{
 				// class_ tells generic readers that this field is a nested message rather than a
 				// primitive.
-				return new Fdef(name: "mongoConnInfo", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 16147214, isList: false, isMap: false);
+				return new Fdef("mongoConnInfo", XmlManagedMsg.PrimitiveType.class_, 16147214, false, false);
 			}
 			if (fieldId == 12898824)
 			{
-				return new Fdef(name: "error", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 12898824, isList: false, isMap: false);
+				return new Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false);
 			}
 			break;
 	}
@@ -207,8 +207,8 @@ public override Fdef	getFieldDef(int fieldId)
 public override List<Fdef>	getAllFields()
 {
 	List<Fdef> fieldList = base.getAllFields();
-	fieldList.Add(new Fdef(name: "mongoConnInfo", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 16147214, isList: false, isMap: false));
-	fieldList.Add(new Fdef(name: "error", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 12898824, isList: false, isMap: false));
+	fieldList.Add(new Fdef("mongoConnInfo", XmlManagedMsg.PrimitiveType.class_, 16147214, false, false));
+	fieldList.Add(new Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false));
 	return fieldList;
 }
 public override System.Attribute	getFieldAttribute(int fieldId,  AttributeEnum attributeName)

@@ -297,20 +297,20 @@ namespace ApiMsg {
             switch(fieldId % 10) {
                 case 2:
                     if (fieldId == 10627702L) {
-                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.class_, 10627702L, false, false);
+                        return new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.class_, 10627702u, false, false);
                     }
                     if (fieldId == 9681412L) {
                         // The first flag is true only here, which matches the filterInfoList field
                         // being the request's only list.
-                        return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.class_, 9681412L, true, false);
+                        return new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.class_, 9681412u, true, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 10111578L) {
-                        return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.class_, 10111578L, false, false);
+                        return new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.class_, 10111578u, false, false);
                     }
                     if (fieldId == 577388L) {
-                        return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.class_, 577388L, false, false);
+                        return new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.class_, 577388u, false, false);
                     }
                     break;
             }
@@ -320,10 +320,10 @@ namespace ApiMsg {
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Inherited fields come first, and this type's fields follow in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fl = base.getAllFields(); // Add inherited fields first
-            fl.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.class_, 10111578L, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.class_, 10627702L, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.class_, 577388L, false, false));
-            fl.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.class_, 9681412L, true, false));
+            fl.Add(new XmlManagedMsg.Fdef("pagingInfo", XmlManagedMsg.PrimitiveType.class_, 10111578u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("searchInfo", XmlManagedMsg.PrimitiveType.class_, 10627702u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("sortInfo", XmlManagedMsg.PrimitiveType.class_, 577388u, false, false));
+            fl.Add(new XmlManagedMsg.Fdef("filterInfoList", XmlManagedMsg.PrimitiveType.class_, 9681412u, true, false));
             return fl;
         }
         

@@ -104,7 +104,7 @@ namespace ApiMsg {
 
 		public override bool getFieldValue(int fieldId, ref Object fieldValue) {
 			// gridId, 3857153, falls under case 3. Any other id goes to the base class.
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 2:
 					switch (fieldId) {
 						// TableFilterType
@@ -141,7 +141,7 @@ namespace ApiMsg {
 		}
 
 		public override void setFieldValue(int fieldId, Object fieldValue) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 2:
 					switch (fieldId) {
 						// TableFilterType
@@ -172,25 +172,25 @@ namespace ApiMsg {
 		}
 		
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-		    switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+		    switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 		        default: base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent); break;  // pour listes de base
 		    }
 		}
 		
 		public override object getElementInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
 		
 		public override object getMapKeyInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
 		
 		public override object getMapValueInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
@@ -206,7 +206,7 @@ namespace ApiMsg {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-	        switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+	        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 	            case 2:
 	                switch (fieldId) {
 						// TableFilterType
@@ -241,7 +241,7 @@ namespace ApiMsg {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-	        switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+	        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 	            case 2:
 	                switch (fieldId) {
 	                    // TableFilterType

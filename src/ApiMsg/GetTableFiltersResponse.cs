@@ -55,7 +55,7 @@ namespace ApiMsg {
 		}
 
 		public override bool getFieldValue(int fieldId, ref Object fieldValue) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 5:
 					switch (fieldId) {
 						// List<TableFilter>
@@ -76,7 +76,7 @@ namespace ApiMsg {
 		}
 
 		public override void setFieldValue(int fieldId, Object fieldValue) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 5:
 					switch (fieldId) {
 						// List<TableFilter>
@@ -90,13 +90,13 @@ namespace ApiMsg {
 		}
 		
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-		    switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+		    switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 		        default: base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent); break;  // pour listes de base
 		    }
 		}
 		
 		public override object getElementInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 5:
 					switch (fieldId) {
 						// List<TableFilter>
@@ -111,13 +111,13 @@ namespace ApiMsg {
 		}
 		
 		public override object getMapKeyInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
 		
 		public override object getMapValueInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
@@ -130,7 +130,7 @@ namespace ApiMsg {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-	        switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+	        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 	            case 5:
 	                switch (fieldId) {
 						// List<TableFilter>
@@ -151,7 +151,7 @@ namespace ApiMsg {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 5: switch (fieldId) {
 					// List<TableFilter>
 					case 1090555:

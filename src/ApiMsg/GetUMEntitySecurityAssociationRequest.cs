@@ -106,7 +106,7 @@ public class GetUMEntitySecurityAssociationRequest : ProcessingInfoBase  {
 					if (fieldId == 428187) {
 						// A null entity is reported as a new GenericEntity with false, so callers
 						// always get an object.
-						if (((XmlManagedMsg.XmlManagedMsg)this.UMEntity) == null) {
+						if (((global::CSMessageBase)this.UMEntity) == null) {
 							fieldValue = new CvEntitiesMsg.GenericEntity();
 							return false;
 						}

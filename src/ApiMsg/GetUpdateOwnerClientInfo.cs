@@ -43,7 +43,7 @@ public class GetUpdateOwnerClientInfo : ProcessingInfoBase {
         /// actually supplied.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 9:
         	if ((fieldId == 1242059L)) {
                 if(this.client == null){  
@@ -64,7 +64,7 @@ public class GetUpdateOwnerClientInfo : ProcessingInfoBase {
         /// value makes the cast throw.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 9:
         	if ((fieldId == 1242059L)) {
                 this.client = (CvEntitiesMsg.ClientEntity)fieldValue;
@@ -76,27 +76,27 @@ public class GetUpdateOwnerClientInfo : ProcessingInfoBase {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         }
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
         public override object getElementInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapKeyInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapValueInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
@@ -116,7 +116,7 @@ public class GetUpdateOwnerClientInfo : ProcessingInfoBase {
         /// The client field is typed class_ because it holds a nested message, not a primitive.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 9:
         	if ((fieldId == 1242059L)) {
         	  return new XmlManagedMsg.Fdef("client", XmlManagedMsg.PrimitiveType.class_, 1242059, false, false);
@@ -138,7 +138,7 @@ public class GetUpdateOwnerClientInfo : ProcessingInfoBase {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 9:
         	if ((fieldId == 1242059L)) {
         	  switch (attributeName){

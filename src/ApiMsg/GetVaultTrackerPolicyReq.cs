@@ -60,7 +60,7 @@ namespace ApiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "GetVaultTrackerPolicyReq", package: "ApiMsg", 1982097008);
+            return new XmlManagedMsg.Cdef("GetVaultTrackerPolicyReq", "ApiMsg", 1982097008);
         }
 
         /// <summary>
@@ -159,7 +159,7 @@ namespace ApiMsg
                 case 5:
                     if (fieldId == 9603785)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "trackingPolicy", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 9603785, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("trackingPolicy", XmlManagedMsg.PrimitiveType.class_, 9603785, false, false);
                     }
                     break;
             }
@@ -173,7 +173,7 @@ namespace ApiMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "trackingPolicy", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 9603785, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef("trackingPolicy", XmlManagedMsg.PrimitiveType.class_, 9603785, false, false));
 
             return fieldList;
         }

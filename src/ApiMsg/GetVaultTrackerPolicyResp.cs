@@ -88,7 +88,7 @@ namespace ApiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "GetVaultTrackerPolicyResp", package: "ApiMsg", 1986553918);
+            return new XmlManagedMsg.Cdef("GetVaultTrackerPolicyResp", "ApiMsg", 1986553918);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -211,13 +211,13 @@ namespace ApiMsg
                 case 2:
                     if (fieldId == 3051542)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "vaultTrackerPolicies", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 3051542, isList: true, isMap: false);
+                        return new XmlManagedMsg.Fdef("vaultTrackerPolicies", XmlManagedMsg.PrimitiveType.class_, 3051542, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "error", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 12898824, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false);
                     }
                     break;
             }
@@ -228,8 +228,8 @@ namespace ApiMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "vaultTrackerPolicies", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 3051542, isList: true, isMap: false));
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "error", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 12898824, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef("vaultTrackerPolicies", XmlManagedMsg.PrimitiveType.class_, 3051542, true, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824, false, false));
 
             return fieldList;
         }

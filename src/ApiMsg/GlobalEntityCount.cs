@@ -162,13 +162,13 @@ public class GlobalEntityCount : ProcessingInfoBase
 	switch (fieldId%10) {
 	case 3:
 	  if (fieldId == 10965263)
-	     return new Fdef("count", PrimitiveType.int_, 10965263L, false, false);
+	     return new Fdef("count", PrimitiveType.int_, 10965263u, false, false);
 		break;
 	case 7:
 	  // The last Fdef argument is true only for this enum-typed field. It keeps the field's
 	  // definition apart from those of the plain int and class fields.
 	  if (fieldId == 10678217)
-	     return new Fdef("gsEntityType", PrimitiveType.enum_, 10678217L, false, true);
+	     return new Fdef("gsEntityType", PrimitiveType.enum_, 10678217u, false, true);
 		break;
 	}
 	return base.getFieldDef(fieldId);
@@ -177,10 +177,10 @@ public class GlobalEntityCount : ProcessingInfoBase
     override public List<Fdef> getAllFields()
     {
         List<Fdef> resultFields = base.getAllFields();
-	    resultFields.Add(new Fdef("count", PrimitiveType.int_, 10965263L, false, false));
+	    resultFields.Add(new Fdef("count", PrimitiveType.int_, 10965263u, false, false));
 	    // This entry must stay identical to the one in getFieldDef, so that a lookup by id and the
 	    // full field list agree.
-	    resultFields.Add(new Fdef("gsEntityType", PrimitiveType.enum_, 10678217L, false, true));
+	    resultFields.Add(new Fdef("gsEntityType", PrimitiveType.enum_, 10678217u, false, true));
         return resultFields;
     }
 

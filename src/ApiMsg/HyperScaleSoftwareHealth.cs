@@ -287,40 +287,40 @@ namespace ApiMsg
                     if (fieldId == 13541610) {
                         // isOptional is false even though each field keeps a Specified flag. The
                         // flag only records whether the setter ran.
-                        return new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", global::XmlManagedMsg.PrimitiveType.int_, 13541610, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", global::XmlManagedMsg.PrimitiveType.int_, 13541610, false);
                     }
                     goto default;
 
                 case 1: //fieldsed end with 1.
                     if (fieldId == 15319891) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 15319891, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 15319891, false);
                     }
                     goto default;
 
                 case 2: //fieldsed end with 2.
                     if (fieldId == 10512032) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 10512032, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 10512032, false);
                     }
                     goto default;
 
                 case 4: //fieldsed end with 4.
                     if (fieldId == 13262154) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", global::XmlManagedMsg.PrimitiveType.int_, 13262154, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", global::XmlManagedMsg.PrimitiveType.int_, 13262154, false);
                     }
                     if (fieldId == 2174534) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 2174534, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 2174534, false);
                     }
                     goto default;
 
                 case 5: //fieldsed end with 5.
                     if (fieldId == 13014675) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfOfflineNodes", global::XmlManagedMsg.PrimitiveType.int_, 13014675, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfOfflineNodes", global::XmlManagedMsg.PrimitiveType.int_, 13014675, false);
                     }
                     if (fieldId == 12348825) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", global::XmlManagedMsg.PrimitiveType.int_, 12348825, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", global::XmlManagedMsg.PrimitiveType.int_, 12348825, false);
                     }
                     if (fieldId == 5588595) {
-                        return new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 5588595, isOptional: false, isList: false);
+                        return new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 5588595, false);
                     }
                     goto default;
 
@@ -337,14 +337,14 @@ namespace ApiMsg
         {
             var res = base.getAllFields();
 
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", global::XmlManagedMsg.PrimitiveType.int_, 13262154, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 10512032, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", global::XmlManagedMsg.PrimitiveType.int_, 13541610, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfOfflineNodes", global::XmlManagedMsg.PrimitiveType.int_, 13014675, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", global::XmlManagedMsg.PrimitiveType.int_, 12348825, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 5588595, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 2174534, isOptional: false, isList: false));
-            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 15319891, isOptional: false, isList: false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfUnderMaintNode", global::XmlManagedMsg.PrimitiveType.int_, 13262154, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 10512032, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceFull", global::XmlManagedMsg.PrimitiveType.int_, 13541610, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfOfflineNodes", global::XmlManagedMsg.PrimitiveType.int_, 13014675, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfSysMntpointsDiskSpaceLow", global::XmlManagedMsg.PrimitiveType.int_, 12348825, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 5588595, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvServiceOffline", global::XmlManagedMsg.PrimitiveType.int_, 2174534, false));
+            res.Add(new global::XmlManagedMsg.Fdef("totalNosOfCvFsServiceUnderMaint", global::XmlManagedMsg.PrimitiveType.int_, 15319891, false));
             return res;
         }
         /// <summary>

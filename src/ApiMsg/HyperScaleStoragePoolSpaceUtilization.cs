@@ -491,47 +491,47 @@ namespace ApiMsg
 				case 1:
 					if (fieldId == 14488761)
 					{
-						return new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.string_, 14488761u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.string_, 14488761u, false);
 					}
 					if (fieldId == 13867881)
 					{
-						return new XmlManagedMsg.Fdef("spaceUsedPerc", XmlManagedMsg.PrimitiveType.double_, 13867881u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("spaceUsedPerc", XmlManagedMsg.PrimitiveType.double_, 13867881u, false);
 					}
 					break;
 				case 2:
 					if (fieldId == 9368152)
 					{
-						return new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.longlong_, 9368152u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.longlong_, 9368152u, false);
 					}
 					break;
 				case 4:
 					if (fieldId == 765394)
 					{
-						return new XmlManagedMsg.Fdef("sizeOnDiskMB", XmlManagedMsg.PrimitiveType.longlong_, 765394u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("sizeOnDiskMB", XmlManagedMsg.PrimitiveType.longlong_, 765394u, false);
 					}
 					break;
 				case 5:
 					if (fieldId == 12133655)
 					{
-						return new XmlManagedMsg.Fdef("storagepool", XmlManagedMsg.PrimitiveType.class_, 12133655u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("storagepool", XmlManagedMsg.PrimitiveType.class_, 12133655u, false);
 					}
 					break;
 				case 6:
 					if (fieldId == 8263866)
 					{
-						return new XmlManagedMsg.Fdef("totalUsedSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 8263866u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("totalUsedSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 8263866u, false);
 					}
 					break;
 				case 7:
 					if (fieldId == 15958287)
 					{
-						return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 15958287u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 15958287u, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 9783859)
 					{
-						return new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.longlong_, 9783859u, repeated: false, optional: false);
+						return new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.longlong_, 9783859u, false);
 					}
 					break;
 			}
@@ -543,14 +543,14 @@ namespace ApiMsg
 			// The base list is extended in place, so inherited fields come first, followed by this
 			// class's fields in declaration order.
 			List<XmlManagedMsg.Fdef> list = base.getAllFields();
-			list.Add(new XmlManagedMsg.Fdef("totalUsedSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 8263866u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.string_, 14488761u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.longlong_, 9783859u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.longlong_, 9368152u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("sizeOnDiskMB", XmlManagedMsg.PrimitiveType.longlong_, 765394u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("spaceUsedPerc", XmlManagedMsg.PrimitiveType.double_, 13867881u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 15958287u, repeated: false, optional: false));
-			list.Add(new XmlManagedMsg.Fdef("storagepool", XmlManagedMsg.PrimitiveType.class_, 12133655u, repeated: false, optional: false));
+			list.Add(new XmlManagedMsg.Fdef("totalUsedSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 8263866u, false));
+			list.Add(new XmlManagedMsg.Fdef("estimatedFullTimeStr", XmlManagedMsg.PrimitiveType.string_, 14488761u, false));
+			list.Add(new XmlManagedMsg.Fdef("totalCapacityMB", XmlManagedMsg.PrimitiveType.longlong_, 9783859u, false));
+			list.Add(new XmlManagedMsg.Fdef("estimatedFullTime", XmlManagedMsg.PrimitiveType.longlong_, 9368152u, false));
+			list.Add(new XmlManagedMsg.Fdef("sizeOnDiskMB", XmlManagedMsg.PrimitiveType.longlong_, 765394u, false));
+			list.Add(new XmlManagedMsg.Fdef("spaceUsedPerc", XmlManagedMsg.PrimitiveType.double_, 13867881u, false));
+			list.Add(new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 15958287u, false));
+			list.Add(new XmlManagedMsg.Fdef("storagepool", XmlManagedMsg.PrimitiveType.class_, 12133655u, false));
 			return list;
 		}
 

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace ApiMsg {
-    using IdaMsg = ApiMsg;
-    using XmlRPCMsg = ApiMsg;
 
         /// <summary>
         /// Policy plus the retention entities it covers, in generic form. Class id 1986425167 must

@@ -90,7 +90,7 @@ namespace ApiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "LocationInfo", package: "ApiMsg", 1984752163);
+            return new XmlManagedMsg.Cdef("LocationInfo", "ApiMsg", 1984752163);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -187,12 +187,12 @@ namespace ApiMsg
                 case 9:
                     if (fieldId == 5218229)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "location", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 5218229, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.class_, 5218229, false, false);
                     }
 
                     if (fieldId == 14105929)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "isTransit", primitiveType: XmlManagedMsg.PrimitiveType.boolean_, fieldId: 14105929, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("isTransit", XmlManagedMsg.PrimitiveType.boolean_, 14105929, false, false);
                     }
                     break;
             }
@@ -207,8 +207,8 @@ namespace ApiMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "isTransit", primitiveType: XmlManagedMsg.PrimitiveType.boolean_, fieldId: 14105929, isList: false, isMap: false));
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "location", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 5218229, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef("isTransit", XmlManagedMsg.PrimitiveType.boolean_, 14105929, false, false));
+            fieldList.Add(new XmlManagedMsg.Fdef("location", XmlManagedMsg.PrimitiveType.class_, 5218229, false, false));
 
             return fieldList;
         }

@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace ApiMsg {
-    using IdaMsg = ApiMsg;
-    using XmlRPCMsg = ApiMsg;
 
         /// <summary>
         /// Retention policy applied to a set of OneDrive users. Class id 1993054259 must agree

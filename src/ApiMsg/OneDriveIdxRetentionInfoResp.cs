@@ -5,8 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace ApiMsg {
-    using CvEntitiesMsg = ApiMsg;
-    using XmlRPCMsg = ApiMsg;
 
         /// <summary>
         /// Response pairing one subclient with a list of OneDriveIdxRetentionInfo entries. Class id

@@ -319,19 +319,19 @@ public class PlanComponentUpdateRules : ProcessingInfoBase
 	switch (fieldId%10) {
 	case 7:
 	  if (fieldId == 3443497)
-	     return new Fdef("plan", PrimitiveType.class_, 3443497L, false, false);
+	     return new Fdef("plan", PrimitiveType.class_, 3443497u, false, false);
 		break;
 	case 8:
 	  if (fieldId == 9265608)
-	     return new Fdef("entitesToUpdate", PrimitiveType.class_, 9265608L, true, false);
+	     return new Fdef("entitesToUpdate", PrimitiveType.class_, 9265608u, true, false);
 	  if (fieldId == 11403688)
-	     return new Fdef("allowed", PrimitiveType.boolean_, 11403688L, false, false);
+	     return new Fdef("allowed", PrimitiveType.boolean_, 11403688u, false, false);
 		break;
 	case 9:
 	  if (fieldId == 9379069)
-	     return new Fdef("component", PrimitiveType.string_, 9379069L, false, false);
+	     return new Fdef("component", PrimitiveType.string_, 9379069u, false, false);
 	  if (fieldId == 14483979)
-	     return new Fdef("subclient", PrimitiveType.class_, 14483979L, false, false);
+	     return new Fdef("subclient", PrimitiveType.class_, 14483979u, false, false);
 		break;
 	}
 	return base.getFieldDef(fieldId);
@@ -342,11 +342,11 @@ public class PlanComponentUpdateRules : ProcessingInfoBase
         // The base fields come first, and this class's fields are appended after them. The order
         // of the appended fields differs from the declaration order.
         List<Fdef> resultFields = base.getAllFields();
-	    resultFields.Add(new Fdef("component", PrimitiveType.string_, 9379069L, false, false));
-	    resultFields.Add(new Fdef("allowed", PrimitiveType.boolean_, 11403688L, false, false));
-	    resultFields.Add(new Fdef("entitesToUpdate", PrimitiveType.class_, 9265608L, true, false));
-	    resultFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979L, false, false));
-	    resultFields.Add(new Fdef("plan", PrimitiveType.class_, 3443497L, false, false));
+	    resultFields.Add(new Fdef("component", PrimitiveType.string_, 9379069u, false, false));
+	    resultFields.Add(new Fdef("allowed", PrimitiveType.boolean_, 11403688u, false, false));
+	    resultFields.Add(new Fdef("entitesToUpdate", PrimitiveType.class_, 9265608u, true, false));
+	    resultFields.Add(new Fdef("subclient", PrimitiveType.class_, 14483979u, false, false));
+	    resultFields.Add(new Fdef("plan", PrimitiveType.class_, 3443497u, false, false));
         return resultFields;
     }
 

@@ -285,33 +285,33 @@ public class PlanUser : ProcessingInfoBase {
         switch (fieldId % 10) {
             case 0:
                 if (fieldId == 12733340L) {
-                    return new Fdef("email", PrimitiveType.string_, 12733340L, false, false);
+                    return new Fdef("email", PrimitiveType.string_, 12733340u, false, false);
                 }
                 break;
             case 1:
                 if (fieldId == 8725681L) {
-                    return new Fdef("sendInvite", PrimitiveType.boolean_, 8725681L, false, false);
+                    return new Fdef("sendInvite", PrimitiveType.boolean_, 8725681u, false, false);
                 }
                 break;
             case 2:
                 if (fieldId == 15319412L) {
-                    return new Fdef("userGroup", PrimitiveType.class_, 15319412L, false, false);
+                    return new Fdef("userGroup", PrimitiveType.class_, 15319412u, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 2360817L) {
-                    return new Fdef("provider", PrimitiveType.class_, 2360817L, false, false);
+                    return new Fdef("provider", PrimitiveType.class_, 2360817u, false, false);
                 }
                 if (fieldId == 16683497L) {
-                    return new Fdef("externalUserGroup", PrimitiveType.class_, 16683497L, false, false);
+                    return new Fdef("externalUserGroup", PrimitiveType.class_, 16683497u, false, false);
                 }
                 if (fieldId == 3599307L) {
-                    return new Fdef("user", PrimitiveType.class_, 3599307L, false, false);
+                    return new Fdef("user", PrimitiveType.class_, 3599307u, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 6151468L) {
-                    return new Fdef("sendForceInvite", PrimitiveType.boolean_, 6151468L, false, false);
+                    return new Fdef("sendForceInvite", PrimitiveType.boolean_, 6151468u, false, false);
                 }
                 break;
         }
@@ -324,13 +324,13 @@ public class PlanUser : ProcessingInfoBase {
     /// </summary>
     override public System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-        fdefList.Add(new Fdef("sendForceInvite", PrimitiveType.boolean_, 6151468L, false, false));
-        fdefList.Add(new Fdef("sendInvite", PrimitiveType.boolean_, 8725681L, false, false));
-        fdefList.Add(new Fdef("email", PrimitiveType.string_, 12733340L, false, false));
-        fdefList.Add(new Fdef("provider", PrimitiveType.class_, 2360817L, false, false));
-        fdefList.Add(new Fdef("externalUserGroup", PrimitiveType.class_, 16683497L, false, false));
-        fdefList.Add(new Fdef("user", PrimitiveType.class_, 3599307L, false, false));
-        fdefList.Add(new Fdef("userGroup", PrimitiveType.class_, 15319412L, false, false));
+        fdefList.Add(new Fdef("sendForceInvite", PrimitiveType.boolean_, 6151468u, false, false));
+        fdefList.Add(new Fdef("sendInvite", PrimitiveType.boolean_, 8725681u, false, false));
+        fdefList.Add(new Fdef("email", PrimitiveType.string_, 12733340u, false, false));
+        fdefList.Add(new Fdef("provider", PrimitiveType.class_, 2360817u, false, false));
+        fdefList.Add(new Fdef("externalUserGroup", PrimitiveType.class_, 16683497u, false, false));
+        fdefList.Add(new Fdef("user", PrimitiveType.class_, 3599307u, false, false));
+        fdefList.Add(new Fdef("userGroup", PrimitiveType.class_, 15319412u, false, false));
         return fdefList;
     }
 

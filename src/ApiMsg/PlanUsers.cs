@@ -121,7 +121,7 @@ public class PlanUsers : ProcessingInfoBase {
         switch (fieldId % 10) {
             case 6:
                 if (fieldId == 10915336L) {
-                    return new Fdef("users", PrimitiveType.class_, 10915336L, true, false);
+                    return new Fdef("users", PrimitiveType.class_, 10915336u, true, false);
                 }
                 break;
         }
@@ -130,7 +130,7 @@ public class PlanUsers : ProcessingInfoBase {
 
     override public System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-        fdefList.Add(new Fdef("users", PrimitiveType.class_, 10915336L, true, false));
+        fdefList.Add(new Fdef("users", PrimitiveType.class_, 10915336u, true, false));
         return fdefList;
     }
 

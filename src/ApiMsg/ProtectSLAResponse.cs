@@ -176,10 +176,10 @@ namespace ApiMsg {
 			if(level1 == 3 && fieldId == 6845483) {
 				// The true flag marks this field as a list, unlike the single-value fields, where
 				// it is false.
-				return new Fdef("successSubclients",PrimitiveType.class_,6845483L,true,false);
+				return new Fdef("successSubclients",PrimitiveType.class_,6845483u,true,false);
 			}
 			if(level1 == 9 && fieldId == 8472549) {
-				return new Fdef("failedSubclients",PrimitiveType.class_,8472549L,true,false);
+				return new Fdef("failedSubclients",PrimitiveType.class_,8472549u,true,false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -187,8 +187,8 @@ namespace ApiMsg {
 		public override List<Fdef> getAllFields() {
 			// The base fields come first, then the success and failed lists in that order.
 			List<Fdef> c = base.getAllFields();
-			c.Add(new Fdef("successSubclients",PrimitiveType.class_,6845483L,true,false));
-			c.Add(new Fdef("failedSubclients",PrimitiveType.class_,8472549L,true,false));
+			c.Add(new Fdef("successSubclients",PrimitiveType.class_,6845483u,true,false));
+			c.Add(new Fdef("failedSubclients",PrimitiveType.class_,8472549u,true,false));
 			return c;
 		}
 		

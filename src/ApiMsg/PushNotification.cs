@@ -171,12 +171,12 @@ namespace ApiMsg {
             switch ((fieldId % 10)) {
                 case 7:
                     if ((fieldId == 15400967)) {
-                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.@string, 15400967, false, false);
+                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false);
                     }
                     break;
                 case 9:
                     if ((fieldId == 5658909)) {
-                        return new XmlManagedMsg.Fdef("subscription", XmlManagedMsg.PrimitiveType.@class, 5658909, false, false);
+                        return new XmlManagedMsg.Fdef("subscription", XmlManagedMsg.PrimitiveType.class_, 5658909, false, false);
                     }
                     break;
             }
@@ -189,8 +189,8 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.@string, 15400967, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("subscription", XmlManagedMsg.PrimitiveType.@class, 5658909, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subscription", XmlManagedMsg.PrimitiveType.class_, 5658909, false, false));
             return allFields;
         }
         

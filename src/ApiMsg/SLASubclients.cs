@@ -163,10 +163,10 @@ namespace ApiMsg {
 			int level1 = fieldId % 10;
 		
 			if(level1 == 2 && fieldId == 633272) {
-				return new Fdef("jobId",PrimitiveType.int_,633272L,false,false);
+				return new Fdef("jobId",PrimitiveType.int_,633272u,false,false);
 			}
 			if(level1 == 9 && fieldId == 14483979) {
-				return new Fdef("subclient",PrimitiveType.class_,14483979L,false,false);
+				return new Fdef("subclient",PrimitiveType.class_,14483979u,false,false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -176,8 +176,8 @@ namespace ApiMsg {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> c = base.getAllFields();
-			c.Add(new Fdef("jobId",PrimitiveType.int_,633272L,false,false));
-			c.Add(new Fdef("subclient",PrimitiveType.class_,14483979L,false,false));
+			c.Add(new Fdef("jobId",PrimitiveType.int_,633272u,false,false));
+			c.Add(new Fdef("subclient",PrimitiveType.class_,14483979u,false,false));
 			return c;
 		}
 		

@@ -218,7 +218,7 @@ namespace ApiMsg
 				}
 				break;
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
 		}
 
 		public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -227,7 +227,7 @@ namespace ApiMsg
 			{
 			}
 
-			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+			base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
 		}
 
 		/// <summary>

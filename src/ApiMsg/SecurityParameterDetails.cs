@@ -11,7 +11,7 @@ namespace ApiMsg
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "Api_SecurityParameterDetails")]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass(classId: 1990751705)]
+[XmlManagedMsg.ProtoClass(1990751705)]
 public class SecurityParameterDetails : global::ProcessingInfoBase {
 
     private string activeField;
@@ -48,7 +48,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     private bool statusFieldSpecified;
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 3112710)]
+    [XmlManagedMsg.ProtoMember(3112710)]
     public string active {
         // Reading never changes the Specified flag. An unassigned string returns null and an
         // unassigned int or enum returns 0.
@@ -76,7 +76,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 11550649)]
+    [XmlManagedMsg.ProtoMember(11550649)]
     public string recommendation {
         get {
             return this.recommendationField;
@@ -96,7 +96,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 7600312)]
+    [XmlManagedMsg.ProtoMember(7600312)]
     public string paramName {
         get {
             return this.paramNameField;
@@ -116,7 +116,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 10190487)]
+    [XmlManagedMsg.ProtoMember(10190487)]
     public string currentSetting {
         get {
             return this.currentSettingField;
@@ -140,7 +140,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     /// the field was simply never assigned.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 11809416)]
+    [XmlManagedMsg.ProtoMember(11809416)]
     public int paramId {
         get {
             return this.paramIdField;
@@ -160,7 +160,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 896243)]
+    [XmlManagedMsg.ProtoMember(896243)]
     public string remarks {
         get {
             return this.remarksField;
@@ -184,7 +184,7 @@ public class SecurityParameterDetails : global::ProcessingInfoBase {
     /// value, so use isstatusSet to tell the cases apart.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 13488114)]
+    [XmlManagedMsg.ProtoMember(13488114)]
     public SecurityParamStatus status {
         get {
             return this.statusField;

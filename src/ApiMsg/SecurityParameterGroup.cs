@@ -11,7 +11,7 @@ namespace ApiMsg
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "Api_SecurityParameterGroup")]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass(classId: 1981445078)]
+[XmlManagedMsg.ProtoClass(1981445078)]
 public class SecurityParameterGroup : global::ProcessingInfoBase {
 
     private CvEntitiesMsg.BriviLorEntity briviLorField;
@@ -31,7 +31,7 @@ public class SecurityParameterGroup : global::ProcessingInfoBase {
     private bool categoryFieldSpecified;
 
     [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMember(fieldId: 542350)]
+    [XmlManagedMsg.ProtoMember(542350)]
     public CvEntitiesMsg.BriviLorEntity briviLor {
         get {
             return this.briviLorField;
@@ -55,8 +55,8 @@ public class SecurityParameterGroup : global::ProcessingInfoBase {
     /// element, with no wrapping element around them.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("parameter", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.List(itemType: "ApiMsg.SecurityParameterDetails")]
-    [XmlManagedMsg.ProtoMember(fieldId: 8303529)]
+    [XmlManagedMsg.List("ApiMsg.SecurityParameterDetails")]
+    [XmlManagedMsg.ProtoMember(8303529)]
     public System.Collections.Generic.List<SecurityParameterDetails> parameter {
         get {
             return this.parameterField;
@@ -76,7 +76,7 @@ public class SecurityParameterGroup : global::ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 179454)]
+    [XmlManagedMsg.ProtoMember(179454)]
     public SecurityCategory category {
         get {
             return this.categoryField;
@@ -325,7 +325,7 @@ public class SecurityParameterGroup : global::ProcessingInfoBase {
                     // Only the list field answers ListAttribute. Its itemType string must name the
                     // element class exactly as the List attribute on the property does.
                     if (attributeName == XmlManagedMsg.AttributeEnum.ListAttribute) {
-                        return new XmlManagedMsg.ListAttribute(itemType: "ApiMsg.SecurityParameterDetails");
+                        return new XmlManagedMsg.ListAttribute("ApiMsg.SecurityParameterDetails");
                     }
                     else if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
                         return new XmlManagedMsg.ProtoMember(8303529);

@@ -11,7 +11,7 @@ namespace ApiMsg
 [System.Serializable()]
 [System.Xml.Serialization.XmlRootAttribute(Namespace = "", IsNullable = false, ElementName = "Api_SecurityPostureDetails")]
 [XmlManagedMsg.ProtoContract()]
-[XmlManagedMsg.ProtoClass(classId: 1981345754)]
+[XmlManagedMsg.ProtoClass(1981345754)]
 public class SecurityPostureDetails : global::ProcessingInfoBase {
 
     private int companyIdField;
@@ -35,7 +35,7 @@ public class SecurityPostureDetails : global::ProcessingInfoBase {
     /// was supplied.
     /// </summary>
     [System.Xml.Serialization.XmlAttributeAttribute()]
-    [XmlManagedMsg.ProtoMember(fieldId: 13245048)]
+    [XmlManagedMsg.ProtoMember(13245048)]
     public int companyId {
         get {
             return this.companyIdField;
@@ -59,8 +59,8 @@ public class SecurityPostureDetails : global::ProcessingInfoBase {
     /// Api_SecurityPostureDetails.
     /// </summary>
     [System.Xml.Serialization.XmlElementAttribute("securityCategories", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.List(itemType: "ApiMsg.SecurityParameterGroup")]
-    [XmlManagedMsg.ProtoMember(fieldId: 7309692)]
+    [XmlManagedMsg.List("ApiMsg.SecurityParameterGroup")]
+    [XmlManagedMsg.ProtoMember(7309692)]
     public System.Collections.Generic.List<SecurityParameterGroup> securityCategories {
         get {
             return this.securityCategoriesField;
@@ -80,7 +80,7 @@ public class SecurityPostureDetails : global::ProcessingInfoBase {
     }
 
     [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-    [XmlManagedMsg.ProtoMember(fieldId: 12898824)]
+    [XmlManagedMsg.ProtoMember(12898824)]
     public GenericResp error {
         get {
             return this.errorField;
@@ -295,7 +295,7 @@ public class SecurityPostureDetails : global::ProcessingInfoBase {
             case 2:
                 if (fieldId == 7309692) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ListAttribute) {
-                        return new XmlManagedMsg.ListAttribute(itemType: "ApiMsg.SecurityParameterGroup");
+                        return new XmlManagedMsg.ListAttribute("ApiMsg.SecurityParameterGroup");
                     }
                     else if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
                         return new XmlManagedMsg.ProtoMember(7309692);

@@ -5,9 +5,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 
 namespace ApiMsg {
-    using CvEntitiesMsg = ApiMsg;
-    using IdaMsg = ApiMsg;
-    using XmlRPCMsg = ApiMsg;
 
         /// <summary>
         /// Response carrying retention info for indexed SharePoint webs and sites plus the

@@ -297,17 +297,17 @@ namespace ApiMsg;
         public override Fdef? getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 3:
-                    if (fieldId == 116513) { return new Fdef("val", PrimitiveType.string_, 116513, frequired:false); }
-                    if (fieldId == 3004913) { return new Fdef("attr", PrimitiveType.string_, 3004913, frequired:false); }
+                    if (fieldId == 116513) { return new Fdef("val", PrimitiveType.string_, 116513); }
+                    if (fieldId == 3004913) { return new Fdef("attr", PrimitiveType.string_, 3004913); }
                 break;
                 case 4:
-                    if (fieldId == 9846294) { return new Fdef("encode", PrimitiveType.int_, 9846294, frequired:false); }
+                    if (fieldId == 9846294) { return new Fdef("encode", PrimitiveType.int_, 9846294); }
                 break;
                 case 5:
-                    if (fieldId == 3355) { return new Fdef("id", PrimitiveType.int_, 3355, frequired:false); }
+                    if (fieldId == 3355) { return new Fdef("id", PrimitiveType.int_, 3355); }
                 break;
                 case 7:
-                    if (fieldId == 359627) { return new Fdef("attrType", PrimitiveType.int_, 359627, frequired:false); }
+                    if (fieldId == 359627) { return new Fdef("attrType", PrimitiveType.int_, 359627); }
                 break;
             } // switch
             return base.getFieldDef(fieldId);
@@ -320,11 +320,11 @@ namespace ApiMsg;
             // The base class fields come first, followed by this class's fields in declaration
             // order.
             List<Fdef> resultList = base.getAllFields();
-            resultList.Add(new Fdef("val", PrimitiveType.string_, 116513, frequired:false));
-            resultList.Add(new Fdef("encode", PrimitiveType.int_, 9846294, frequired:false));
-            resultList.Add(new Fdef("id", PrimitiveType.int_, 3355, frequired:false));
-            resultList.Add(new Fdef("attr", PrimitiveType.string_, 3004913, frequired:false));
-            resultList.Add(new Fdef("attrType", PrimitiveType.int_, 359627, frequired:false));
+            resultList.Add(new Fdef("val", PrimitiveType.string_, 116513));
+            resultList.Add(new Fdef("encode", PrimitiveType.int_, 9846294));
+            resultList.Add(new Fdef("id", PrimitiveType.int_, 3355));
+            resultList.Add(new Fdef("attr", PrimitiveType.string_, 3004913));
+            resultList.Add(new Fdef("attrType", PrimitiveType.int_, 359627));
             return resultList;
         }
 

@@ -179,10 +179,10 @@ namespace ApiMsg;
         public override Fdef? getFieldDef(int fieldId) {
             switch(fieldId % 10) {
                 case 2:
-                    if (fieldId == 5097152) { return new Fdef("retVal", PrimitiveType.int_, 5097152, frequired:false); }
+                    if (fieldId == 5097152) { return new Fdef("retVal", PrimitiveType.int_, 5097152); }
                 break;
                 case 5:
-                    if (fieldId == 13334585) { return new Fdef("errorString", PrimitiveType.string_, 13334585, frequired:false); }
+                    if (fieldId == 13334585) { return new Fdef("errorString", PrimitiveType.string_, 13334585); }
                 break;
                 default:
                     return base.getFieldDef(fieldId);
@@ -196,8 +196,8 @@ namespace ApiMsg;
         public override List<Fdef> getAllFields() {
             // The base fields come first, then errorString and retVal.
             List<Fdef> resultList = base.getAllFields();
-            resultList.Add(new Fdef("errorString", PrimitiveType.string_, 13334585, frequired:false));
-            resultList.Add(new Fdef("retVal", PrimitiveType.int_, 5097152, frequired:false));
+            resultList.Add(new Fdef("errorString", PrimitiveType.string_, 13334585));
+            resultList.Add(new Fdef("retVal", PrimitiveType.int_, 5097152));
             return resultList;
         }
 

@@ -188,7 +188,7 @@ namespace ApiMsg {
 			// The remainder of the field id picks the case to search first. For example 5144620
 			// falls under 0 and 9094289 under 9. An id that matches no case here is passed to the
 			// base class.
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 0:
 					switch (fieldId) {
 						// UserEntity
@@ -258,7 +258,7 @@ namespace ApiMsg {
 		}
 
 		public override void setFieldValue(int fieldId, Object fieldValue) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				case 0:
 					switch (fieldId) {
 						// UserEntity
@@ -312,27 +312,27 @@ namespace ApiMsg {
 		}
 		
 		public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-		    switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+		    switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 		        // No field of this class holds a map, so every entry goes to the base class.
 		        default: base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent); break;  // pour listes de base
 		    }
 		}
 		
 		public override object getElementInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				// No field of this class is a list, so there is no element type to create.
 				default: return null;
 			}
 		}
 		
 		public override object getMapKeyInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
 		
 		public override object getMapValueInstance(int fieldId) {
-			switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+			switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 				default: return null;
 			}
 		}
@@ -352,7 +352,7 @@ namespace ApiMsg {
 		}
 		
 		public override Fdef getFieldDef(int fieldId) {
-	        switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+	        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 	            case 0:
 	                switch (fieldId) {
 						// UserEntity
@@ -413,7 +413,7 @@ namespace ApiMsg {
 		}
 
 		public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-	        switch (fieldId % Cdef.NUM_FIELDS_BITS) {
+	        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
 	            case 0:
 	                switch (fieldId) {
 	                    // UserEntity

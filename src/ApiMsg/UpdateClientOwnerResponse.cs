@@ -142,10 +142,10 @@ public class UpdateClientOwnerResponse : ProcessingInfoBase {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        // Field ids are grouped by their remainder modulo fieldMod, and the exact id is then
+        // Field ids are grouped by their remainder modulo FIELD_MODULUS, and the exact id is then
         // compared. Ids 11317652 and 10077112 share bucket 2, so both are checked there. Ids not
         // matched here fall through to the base class.
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
         	  fieldValue = this.usergroup;
@@ -194,7 +194,7 @@ public class UpdateClientOwnerResponse : ProcessingInfoBase {
         /// is null or the default.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
                 this.usergroup = (string)fieldValue;
@@ -231,7 +231,7 @@ public class UpdateClientOwnerResponse : ProcessingInfoBase {
         /// This type has no map fields, so the switch is empty and every id goes to the base class.
         /// </summary>
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         }
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
@@ -241,21 +241,21 @@ public class UpdateClientOwnerResponse : ProcessingInfoBase {
         /// create for any id.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapKeyInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapValueInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
@@ -288,7 +288,7 @@ public class UpdateClientOwnerResponse : ProcessingInfoBase {
         /// in step with getAllFields.
         /// </summary>
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
         	  return new XmlManagedMsg.Fdef("usergroup", XmlManagedMsg.PrimitiveType.string_, 11317652, false, false);
@@ -337,7 +337,7 @@ public class UpdateClientOwnerResponse : ProcessingInfoBase {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
         	  switch (attributeName){

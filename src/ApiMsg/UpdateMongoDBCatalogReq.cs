@@ -227,17 +227,17 @@ public override Fdef	getFieldDef(int fieldId)
 		case 6:
 			if (fieldId == 2438726)
 			{
-				return new Fdef(name: "clientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 2438726, isList: false, isMap: false);
+				return new Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 3050537)
 			{
-				return new Fdef(name: "dbName", type: XmlManagedMsg.PrimitiveType.string_, fieldId: 3050537, isList: false, isMap: false);
+				return new Fdef("dbName", XmlManagedMsg.PrimitiveType.string_, 3050537, false, false);
 			}
 			if (fieldId == 5847667)
 			{
-				return new Fdef(name: "enableDRBackup", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 5847667, isList: false, isMap: false);
+				return new Fdef("enableDRBackup", XmlManagedMsg.PrimitiveType.int_, 5847667, false, false);
 			}
 			break;
 	}
@@ -248,9 +248,9 @@ public override List<Fdef>	getAllFields()
 	// This class's own fields are added after the base class's fields, in the order they are
 	// declared.
 	List<Fdef> fieldList = base.getAllFields();
-	fieldList.Add(new Fdef(name: "clientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 2438726, isList: false, isMap: false));
-	fieldList.Add(new Fdef(name: "dbName", type: XmlManagedMsg.PrimitiveType.string_, fieldId: 3050537, isList: false, isMap: false));
-	fieldList.Add(new Fdef(name: "enableDRBackup", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 5847667, isList: false, isMap: false));
+	fieldList.Add(new Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, false, false));
+	fieldList.Add(new Fdef("dbName", XmlManagedMsg.PrimitiveType.string_, 3050537, false, false));
+	fieldList.Add(new Fdef("enableDRBackup", XmlManagedMsg.PrimitiveType.int_, 5847667, false, false));
 	return fieldList;
 }
 /// <summary>

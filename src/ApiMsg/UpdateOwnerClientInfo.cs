@@ -116,11 +116,11 @@ public class UpdateOwnerClientInfo : ProcessingInfoBase {
         }
 
         /// <summary>
-        /// Ids 11317652 and 10077112 both leave remainder 2 under fieldMod, so case 2 has to test
+        /// Ids 11317652 and 10077112 both leave remainder 2 under FIELD_MODULUS, so case 2 has to test
         /// both exact ids. The return value says whether the field was assigned at all.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
         	  fieldValue = this.usergroup;
@@ -152,7 +152,7 @@ public class UpdateOwnerClientInfo : ProcessingInfoBase {
         /// boxed int fails. Assigning a value also marks the field as specified.
         /// </summary>
         public override void setFieldValue(int fieldId, object fieldValue) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
                 this.usergroup = (string)fieldValue;
@@ -180,27 +180,27 @@ public class UpdateOwnerClientInfo : ProcessingInfoBase {
         }
         
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         }
         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         
         public override object getElementInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapKeyInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
         }
         
         public override object getMapValueInstance(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         default:
             return null;
         }
@@ -227,7 +227,7 @@ public class UpdateOwnerClientInfo : ProcessingInfoBase {
         }
         
         public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 11317652L)) {
         	  return new XmlManagedMsg.Fdef("usergroup", XmlManagedMsg.PrimitiveType.string_, 11317652, false, false);
@@ -268,7 +268,7 @@ public class UpdateOwnerClientInfo : ProcessingInfoBase {
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
 
-        switch(fieldId % XmlManagedMsg.Cdef.fieldMod){
+        switch(fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS){
         case 2:
         	if ((fieldId == 10077112L)) {
         	  switch (attributeName){

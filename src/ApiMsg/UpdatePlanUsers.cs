@@ -176,17 +176,17 @@ public class UpdatePlanUsers : ProcessingInfoBase {
                 if (fieldId == 10015542L) {
                     // The last flag is true only for the enum field, and the list flag is true
                     // only for users.
-                    return new Fdef("userOperationType", PrimitiveType.enum_, 10015542L, false, true);
+                    return new Fdef("userOperationType", PrimitiveType.enum_, 10015542u, false, true);
                 }
                 break;
             case 5:
                 if (fieldId == 6970235L) {
-                    return new Fdef("updateAssociations", PrimitiveType.boolean_, 6970235L, false, false);
+                    return new Fdef("updateAssociations", PrimitiveType.boolean_, 6970235u, false, false);
                 }
                 break;
             case 6:
                 if (fieldId == 10915336L) {
-                    return new Fdef("users", PrimitiveType.class_, 10915336L, true, false);
+                    return new Fdef("users", PrimitiveType.class_, 10915336u, true, false);
                 }
                 break;
         }
@@ -195,9 +195,9 @@ public class UpdatePlanUsers : ProcessingInfoBase {
 
     override public System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fdefList = base.getAllFields();
-        fdefList.Add(new Fdef("updateAssociations", PrimitiveType.boolean_, 6970235L, false, false));
-        fdefList.Add(new Fdef("userOperationType", PrimitiveType.enum_, 10015542L, false, true));
-        fdefList.Add(new Fdef("users", PrimitiveType.class_, 10915336L, true, false));
+        fdefList.Add(new Fdef("updateAssociations", PrimitiveType.boolean_, 6970235u, false, false));
+        fdefList.Add(new Fdef("userOperationType", PrimitiveType.enum_, 10015542u, false, true));
+        fdefList.Add(new Fdef("users", PrimitiveType.class_, 10915336u, true, false));
         return fdefList;
     }
 

@@ -236,18 +236,18 @@ namespace ApiMsg {
             switch ((fieldId % 10)) {
                 case 0:
                     if ((fieldId == 5276310)) {
-                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.@class, 5276310, false, false);
+                        return new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.class_, 5276310, false, false);
                     }
                     if ((fieldId == 10527130)) {
-                        return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.@enum, 10527130, false, true);
+                        return new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.enum_, 10527130, false, true);
                     }
                     if ((fieldId == 3575610)) {
-                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@enum, 3575610, false, true);
+                        return new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610, false, true);
                     }
                     break;
                 case 7:
                     if ((fieldId == 15400967)) {
-                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.@string, 15400967, false, false);
+                        return new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false);
                     }
                     break;
             }
@@ -260,10 +260,10 @@ namespace ApiMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-            allFields.Add(new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.@enum, 10527130, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.@string, 15400967, false, false));
-            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.@enum, 3575610, false, true));
-            allFields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.@class, 5276310, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("subType", XmlManagedMsg.PrimitiveType.enum_, 10527130, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false));
+            allFields.Add(new XmlManagedMsg.Fdef("type", XmlManagedMsg.PrimitiveType.enum_, 3575610, false, true));
+            allFields.Add(new XmlManagedMsg.Fdef("session", XmlManagedMsg.PrimitiveType.class_, 5276310, false, false));
             return allFields;
         }
         

@@ -53,7 +53,7 @@ namespace ApiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "UpdateVaultTrackerPolicyReq", package: "ApiMsg", 1983641245);
+            return new XmlManagedMsg.Cdef("UpdateVaultTrackerPolicyReq", "ApiMsg", 1983641245);
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue)
@@ -141,7 +141,7 @@ namespace ApiMsg
                 case 5:
                     if (fieldId == 9603785)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "trackingPolicy", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 9603785, isList: false, isMap: false);
+                        return new XmlManagedMsg.Fdef("trackingPolicy", XmlManagedMsg.PrimitiveType.class_, 9603785, false, false);
                     }
                     break;
             }
@@ -152,7 +152,7 @@ namespace ApiMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var fieldList = base.getAllFields();
-            fieldList.Add(new XmlManagedMsg.Fdef(fieldName: "trackingPolicy", primitiveType: XmlManagedMsg.PrimitiveType.class_, fieldId: 9603785, isList: false, isMap: false));
+            fieldList.Add(new XmlManagedMsg.Fdef("trackingPolicy", XmlManagedMsg.PrimitiveType.class_, 9603785, false, false));
 
             return fieldList;
         }

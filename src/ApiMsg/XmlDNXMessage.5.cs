@@ -305,34 +305,34 @@ namespace ApiMsg {
 			switch (fieldId % 10) {
 				case 1: {
 						if (fieldId == 13631601) {
-							return new global::XmlManagedMsg.Fdef("renameCount", global::XmlManagedMsg.PrimitiveType.longlong_, 13631601U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("renameCount", global::XmlManagedMsg.PrimitiveType.longlong_, 13631601U, false, false);
 						}
 						if (fieldId == 6811691) {
-							return new global::XmlManagedMsg.Fdef("totalCount", global::XmlManagedMsg.PrimitiveType.longlong_, 6811691U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("totalCount", global::XmlManagedMsg.PrimitiveType.longlong_, 6811691U, false, false);
 						}
 						break;
 					}
 				case 2: {
 						if (fieldId == 2677462) {
-							return new global::XmlManagedMsg.Fdef("fileType", global::XmlManagedMsg.PrimitiveType.string_, 2677462U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("fileType", global::XmlManagedMsg.PrimitiveType.string_, 2677462U, false, false);
 						}
 						break;
 					}
 				case 3: {
 						if (fieldId == 3984173) {
-							return new global::XmlManagedMsg.Fdef("modCount", global::XmlManagedMsg.PrimitiveType.longlong_, 3984173U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("modCount", global::XmlManagedMsg.PrimitiveType.longlong_, 3984173U, false, false);
 						}
 						break;
 					}
 				case 4: {
 						if (fieldId == 9809444) {
-							return new global::XmlManagedMsg.Fdef("deleteCount", global::XmlManagedMsg.PrimitiveType.longlong_, 9809444U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("deleteCount", global::XmlManagedMsg.PrimitiveType.longlong_, 9809444U, false, false);
 						}
 						break;
 					}
 				case 5: {
 						if (fieldId == 523635) {
-							return new global::XmlManagedMsg.Fdef("createCount", global::XmlManagedMsg.PrimitiveType.longlong_, 523635U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("createCount", global::XmlManagedMsg.PrimitiveType.longlong_, 523635U, false, false);
 						}
 						break;
 					}
@@ -344,12 +344,12 @@ namespace ApiMsg {
 		/// </summary>
 		public override List<global::XmlManagedMsg.Fdef> getAllFields() {
 			List<global::XmlManagedMsg.Fdef> Response = base.getAllFields();
-			Response.Add(new global::XmlManagedMsg.Fdef("deleteCount", global::XmlManagedMsg.PrimitiveType.longlong_, 9809444U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("modCount", global::XmlManagedMsg.PrimitiveType.longlong_, 3984173U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("renameCount", global::XmlManagedMsg.PrimitiveType.longlong_, 13631601U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("createCount", global::XmlManagedMsg.PrimitiveType.longlong_, 523635U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("totalCount", global::XmlManagedMsg.PrimitiveType.longlong_, 6811691U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("fileType", global::XmlManagedMsg.PrimitiveType.string_, 2677462U, isRepeating: false, isMap: false));
+			Response.Add(new global::XmlManagedMsg.Fdef("deleteCount", global::XmlManagedMsg.PrimitiveType.longlong_, 9809444U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("modCount", global::XmlManagedMsg.PrimitiveType.longlong_, 3984173U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("renameCount", global::XmlManagedMsg.PrimitiveType.longlong_, 13631601U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("createCount", global::XmlManagedMsg.PrimitiveType.longlong_, 523635U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("totalCount", global::XmlManagedMsg.PrimitiveType.longlong_, 6811691U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("fileType", global::XmlManagedMsg.PrimitiveType.string_, 2677462U, false, false));
 			return Response;
 		}
 		/// <summary>
@@ -606,19 +606,19 @@ namespace ApiMsg {
 			switch (fieldId % 10) {
 				case 3: {
 						if (fieldId == 542063) {
-							return new global::XmlManagedMsg.Fdef("instanceType", global::XmlManagedMsg.PrimitiveType.string_, 542063U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("instanceType", global::XmlManagedMsg.PrimitiveType.string_, 542063U, false, false);
 						}
 						break;
 					}
 				case 6: {
 						if (fieldId == 16692046) {
-							return new global::XmlManagedMsg.Fdef("readyClient", global::XmlManagedMsg.PrimitiveType.class_, 16692046U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("readyClient", global::XmlManagedMsg.PrimitiveType.class_, 16692046U, false, false);
 						}
 						break;
 					}
 				case 9: {
 						if (fieldId == 1479829) {
-							return new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829U, isRepeating: false, isMap: false);
+							return new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829U, false, false);
 						}
 						break;
 					}
@@ -631,9 +631,9 @@ namespace ApiMsg {
 		/// </summary>
 		public override List<global::XmlManagedMsg.Fdef> getAllFields() {
 			List<global::XmlManagedMsg.Fdef> Response = base.getAllFields();
-			Response.Add(new global::XmlManagedMsg.Fdef("instanceType", global::XmlManagedMsg.PrimitiveType.string_, 542063U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("readyClient", global::XmlManagedMsg.PrimitiveType.class_, 16692046U, isRepeating: false, isMap: false));
-			Response.Add(new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829U, isRepeating: false, isMap: false));
+			Response.Add(new global::XmlManagedMsg.Fdef("instanceType", global::XmlManagedMsg.PrimitiveType.string_, 542063U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("readyClient", global::XmlManagedMsg.PrimitiveType.class_, 16692046U, false, false));
+			Response.Add(new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829U, false, false));
 			return Response;
 		}
 		/// <summary>
@@ -790,7 +790,7 @@ namespace ApiMsg {
 			switch (fieldId % 10) {
 				case 9: {
 						if (fieldId == 3002589) {
-							return new global::XmlManagedMsg.Fdef("args", global::XmlManagedMsg.PrimitiveType.string_, 3002589U, isRepeating: true, isMap: false);
+							return new global::XmlManagedMsg.Fdef("args", global::XmlManagedMsg.PrimitiveType.string_, 3002589U, true, false);
 						}
 						break;
 					}
@@ -799,7 +799,7 @@ namespace ApiMsg {
 		}
 		public override List<global::XmlManagedMsg.Fdef> getAllFields() {
 			List<global::XmlManagedMsg.Fdef> Response = base.getAllFields();
-			Response.Add(new global::XmlManagedMsg.Fdef("args", global::XmlManagedMsg.PrimitiveType.string_, 3002589U, isRepeating: true, isMap: false));
+			Response.Add(new global::XmlManagedMsg.Fdef("args", global::XmlManagedMsg.PrimitiveType.string_, 3002589U, true, false));
 			return Response;
 		}
 		/// <summary>

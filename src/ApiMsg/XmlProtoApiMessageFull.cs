@@ -122,7 +122,7 @@ namespace ApiMsg
 					return;
 				}
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
     }
 
     /// <summary>
@@ -131,7 +131,7 @@ namespace ApiMsg
     /// </summary>
     public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
 			var lastDigit = fieldId%10;
-			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+			base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
     }
 
     /// <summary>
@@ -362,12 +362,12 @@ namespace ApiMsg
 					return;
 				}
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
     }
 
     public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
 			var lastDigit = fieldId%10;
-			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+			base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
     }
 
     /// <summary>
@@ -660,12 +660,12 @@ namespace ApiMsg
 					return;
 				}
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
     }
 
     public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
 			var lastDigit = fieldId%10;
-			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+			base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
     }
 
     public override dynamic getElementInstance(int fieldId) {

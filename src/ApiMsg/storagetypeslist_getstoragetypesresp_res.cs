@@ -452,7 +452,7 @@ public class GetStorageTypesResp : ProcessingInfoBase  {
 					if (fieldId == 12898824) {
 						// A null error is reported as a new GenericResp with false, so callers get
 						// an object to read either way.
-						if (((XmlManagedMsg.XmlManagedMsg)this.error) == null) {
+						if (((global::CSMessageBase)this.error) == null) {
 							fieldValue = new GenericResp();
 							return false;
 						}
@@ -541,7 +541,7 @@ public class GetStorageTypesResp : ProcessingInfoBase  {
 					if (fieldId == 11960979) {
 						// Gives the generic layer a template of the element type so getClassDef
 						// need not run for each added entry.
-						return (XmlManagedMsg.XmlManagedMsg)new DeviceTypeListForStorageType();
+						return (global::CSMessageBase)new DeviceTypeListForStorageType();
 					}
 				break;
 			}
