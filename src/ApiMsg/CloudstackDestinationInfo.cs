@@ -1,3 +1,4 @@
+using IdaMsg;
 using System.Xml.Serialization;
 
 #pragma warning disable 1591

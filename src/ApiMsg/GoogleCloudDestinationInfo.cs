@@ -1,3 +1,4 @@
+using IdaMsg;
 using System;
 using XmlManagedMsg;
 

@@ -1,3 +1,4 @@
+using IdaMsg;
 namespace ApiMsg
 {
     /// <summary>

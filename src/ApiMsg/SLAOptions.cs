@@ -1,3 +1,4 @@
+using AppMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -1,3 +1,4 @@
+using IdaMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
