@@ -17,7 +17,6 @@ namespace ApiMsg {
 	using System.Collections.Generic;
 	using XmlManagedMsg;
 	using EvveTix = EvveTix;
-	using TMMsg = TMMsg;
 	
 	
 	/// <summary>
