@@ -3,7 +3,6 @@ namespace AppMsg
 	/*C#:AppMsg */
 	using System;
 	using XmlManagedMsg;
-	using ApiMsg;
 
 	// Response with the roles of the Analytics servers and the ZooKeeper clients.
 	[System.SerializableAttribute()]

@@ -1,5 +1,4 @@
 namespace AppMsg {
-  using ApiMsg;
   
   
   /// <summary>

@@ -7,9 +7,8 @@ using ProtoClass = XmlManagedMsg.ProtoClass;
 using ProtoContract = XmlManagedMsg.ProtoContract;
 using ProtoMember = XmlManagedMsg.ProtoMember;
 using Serializable = System.SerializableAttribute;
-using XmlAttribute = System.Xml.Serialization.XmlAttributeAttribute;
+using System.Xml.Serialization;
 using XmlAttributes = XmlManagedMsg.AttributeEnum;
-using XmlElement = System.Xml.Serialization.XmlElementAttribute;
 using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;
 using XmlSchemaForm = System.Xml.Schema.XmlSchemaForm;
 

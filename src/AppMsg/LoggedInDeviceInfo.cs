@@ -7,7 +7,7 @@ using ProtoClass = XmlManagedMsg.ProtoClass;
 using ProtoContract = XmlManagedMsg.ProtoContract;
 using ProtoMember = XmlManagedMsg.ProtoMember;
 using Serializable = System.SerializableAttribute;
-using XmlAttribute = System.Xml.Serialization.XmlAttributeAttribute;
+using System.Xml.Serialization;
 using XmlAttributes = XmlManagedMsg.AttributeEnum;
 using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;
 

@@ -5,7 +5,6 @@ namespace AppMsg
     using System.Xml.Serialization;
     using CvEntitiesMsg;
     using XmlManagedMsg;
-    using ApiMsg;
 
     /// <summary>
     /// The XML root name, the ProtoClass id and the values returned by getClassDef and

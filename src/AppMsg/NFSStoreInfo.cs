@@ -2,7 +2,6 @@ using System;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using AccessType = ApiMsg.AccessType;
 
 namespace AppMsg
 {

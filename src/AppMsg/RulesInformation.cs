@@ -1,7 +1,6 @@
 namespace AppMsg
 {
     using System.Xml.Serialization;
-    using ApiMsg;
     
     
     /// <summary>

@@ -8,7 +8,7 @@ using ProtoContract = XmlManagedMsg.ProtoContract;
 using ProtoMember = XmlManagedMsg.ProtoMember;
 using Sensitive = XmlManagedMsg.SensitiveAttribute;
 using Serializable = System.SerializableAttribute;
-using XmlAttribute = System.Xml.Serialization.XmlAttributeAttribute;
+using System.Xml.Serialization;
 using XmlAttributes = XmlManagedMsg.AttributeEnum;
 using XmlRootAttribute = System.Xml.Serialization.XmlRootAttribute;
 

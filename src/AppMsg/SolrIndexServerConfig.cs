@@ -1,6 +1,5 @@
 namespace AppMsg
 {
-    using ApiMsg;
     /// <summary>
     /// Message that configures a search index server: which analytics engines run, Java heap, port,
     /// index directory, and the old and new server clients. Each property has a paired Specified

@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Schema;
 using AppMsg;
-using ApiMsg;
 namespace AppMsg {
 /// <summary>
 ///This is request structure of Update Storage Policy
