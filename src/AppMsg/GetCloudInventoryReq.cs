@@ -905,55 +905,55 @@ namespace AppMsg {
         public override XmlManagedMsg.Fdef getFieldDef(System.Int32 fieldId)
         {
             if (fieldId == 16122039) {
-                return new XmlManagedMsg.Fdef("cloudVendorType" , XmlManagedMsg.PrimitiveType.enum_ , 16122039L , false , true);
+                return new XmlManagedMsg.Fdef("cloudVendorType" , XmlManagedMsg.PrimitiveType.enum_ , 16122039 , false , true);
             }
             if (fieldId == 542063) {
-                return new XmlManagedMsg.Fdef("instanceType" , XmlManagedMsg.PrimitiveType.enum_ , 542063L , false , true);
+                return new XmlManagedMsg.Fdef("instanceType" , XmlManagedMsg.PrimitiveType.enum_ , 542063 , false , true);
             }
             if (fieldId == 8727469) {
-                return new XmlManagedMsg.Fdef("accessNodes" , XmlManagedMsg.PrimitiveType.class_ , 8727469L , false , false);
+                return new XmlManagedMsg.Fdef("accessNodes" , XmlManagedMsg.PrimitiveType.class_ , 8727469 , false , false);
             }
             if (fieldId == 6586254) {
-                return new XmlManagedMsg.Fdef("clientEntity" , XmlManagedMsg.PrimitiveType.class_ , 6586254L , false , false);
+                return new XmlManagedMsg.Fdef("clientEntity" , XmlManagedMsg.PrimitiveType.class_ , 6586254 , false , false);
             }
             if (fieldId == 5572028) {
-                return new XmlManagedMsg.Fdef("contentEntity" , XmlManagedMsg.PrimitiveType.class_ , 5572028L , false , false);
+                return new XmlManagedMsg.Fdef("contentEntity" , XmlManagedMsg.PrimitiveType.class_ , 5572028 , false , false);
             }
             if (fieldId == 7971477) {
-                return new XmlManagedMsg.Fdef("browseTargetType" , XmlManagedMsg.PrimitiveType.class_ , 7971477L , false , false);
+                return new XmlManagedMsg.Fdef("browseTargetType" , XmlManagedMsg.PrimitiveType.class_ , 7971477 , false , false);
             }
             if (fieldId == 1415768) {
-                return new XmlManagedMsg.Fdef("amazonCredentials" , XmlManagedMsg.PrimitiveType.class_ , 1415768L , false , false);
+                return new XmlManagedMsg.Fdef("amazonCredentials" , XmlManagedMsg.PrimitiveType.class_ , 1415768 , false , false);
             }
             if (fieldId == 10859659) {
-                return new XmlManagedMsg.Fdef("includeEmptyAccounts" , XmlManagedMsg.PrimitiveType.boolean_ , 10859659L , false , false);
+                return new XmlManagedMsg.Fdef("includeEmptyAccounts" , XmlManagedMsg.PrimitiveType.boolean_ , 10859659 , false , false);
             }
             if (fieldId == 13615742) {
-                return new XmlManagedMsg.Fdef("aliCredentials" , XmlManagedMsg.PrimitiveType.class_ , 13615742L , false , false);
+                return new XmlManagedMsg.Fdef("aliCredentials" , XmlManagedMsg.PrimitiveType.class_ , 13615742 , false , false);
             }
             if (fieldId == 7103743) {
-                return new XmlManagedMsg.Fdef("cloudInventoryFilter" , XmlManagedMsg.PrimitiveType.class_ , 7103743L , false , false);
+                return new XmlManagedMsg.Fdef("cloudInventoryFilter" , XmlManagedMsg.PrimitiveType.class_ , 7103743 , false , false);
             }
             if (fieldId == 9142044) {
-                return new XmlManagedMsg.Fdef("appId" , XmlManagedMsg.PrimitiveType.class_ , 9142044L , false , false);
+                return new XmlManagedMsg.Fdef("appId" , XmlManagedMsg.PrimitiveType.class_ , 9142044 , false , false);
             }
             if (fieldId == 7646275) {
-                return new XmlManagedMsg.Fdef("httpsProxy" , XmlManagedMsg.PrimitiveType.class_ , 7646275L , false , false);
+                return new XmlManagedMsg.Fdef("httpsProxy" , XmlManagedMsg.PrimitiveType.class_ , 7646275 , false , false);
             }
             if (fieldId == 4610239) {
-                return new XmlManagedMsg.Fdef("useResourcePoolInfo" , XmlManagedMsg.PrimitiveType.boolean_ , 4610239L , false , false);
+                return new XmlManagedMsg.Fdef("useResourcePoolInfo" , XmlManagedMsg.PrimitiveType.boolean_ , 4610239 , false , false);
             }
             if (fieldId == 9732207) {
-                return new XmlManagedMsg.Fdef("discoverRedshiftServerlessClusters" , XmlManagedMsg.PrimitiveType.boolean_ , 9732207L , false , false);
+                return new XmlManagedMsg.Fdef("discoverRedshiftServerlessClusters" , XmlManagedMsg.PrimitiveType.boolean_ , 9732207 , false , false);
             }
             if (fieldId == 4728564) {
-                return new XmlManagedMsg.Fdef("region" , XmlManagedMsg.PrimitiveType.string_ , 4728564L , false , false);
+                return new XmlManagedMsg.Fdef("region" , XmlManagedMsg.PrimitiveType.string_ , 4728564 , false , false);
             }
             if (fieldId == 3221967) {
-                return new XmlManagedMsg.Fdef("browsePath" , XmlManagedMsg.PrimitiveType.string_ , 3221967L , false , false);
+                return new XmlManagedMsg.Fdef("browsePath" , XmlManagedMsg.PrimitiveType.string_ , 3221967 , false , false);
             }
             if (fieldId == 15933819) {
-                return new XmlManagedMsg.Fdef("filterEntity" , XmlManagedMsg.PrimitiveType.class_ , 15933819L , false , false);
+                return new XmlManagedMsg.Fdef("filterEntity" , XmlManagedMsg.PrimitiveType.class_ , 15933819 , false , false);
             }
             return base.getFieldDef(fieldId);
         }
@@ -968,23 +968,23 @@ namespace AppMsg {
             List<XmlManagedMsg.Fdef> fieldDefs = base.getAllFields();
             // Each entry here must stay identical to what getFieldDef returns for the same number,
             // so per-field lookup and full enumeration describe the field the same way.
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudVendorType" , XmlManagedMsg.PrimitiveType.enum_ , 16122039L , false , true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("instanceType" , XmlManagedMsg.PrimitiveType.enum_ , 542063L , false , true));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("includeEmptyAccounts" , XmlManagedMsg.PrimitiveType.boolean_ , 10859659L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("useResourcePoolInfo" , XmlManagedMsg.PrimitiveType.boolean_ , 4610239L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("discoverRedshiftServerlessClusters" , XmlManagedMsg.PrimitiveType.boolean_ , 9732207L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("region" , XmlManagedMsg.PrimitiveType.string_ , 4728564L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("browsePath" , XmlManagedMsg.PrimitiveType.string_ , 3221967L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("filterEntity" , XmlManagedMsg.PrimitiveType.class_ , 15933819L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("accessNodes" , XmlManagedMsg.PrimitiveType.class_ , 8727469L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("contentEntity" , XmlManagedMsg.PrimitiveType.class_ , 5572028L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("clientEntity" , XmlManagedMsg.PrimitiveType.class_ , 6586254L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("browseTargetType" , XmlManagedMsg.PrimitiveType.class_ , 7971477L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("amazonCredentials" , XmlManagedMsg.PrimitiveType.class_ , 1415768L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("aliCredentials" , XmlManagedMsg.PrimitiveType.class_ , 13615742L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudInventoryFilter" , XmlManagedMsg.PrimitiveType.class_ , 7103743L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("appId" , XmlManagedMsg.PrimitiveType.class_ , 9142044L , false , false));
-            fieldDefs.Add(new XmlManagedMsg.Fdef("httpsProxy" , XmlManagedMsg.PrimitiveType.class_ , 7646275L , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudVendorType" , XmlManagedMsg.PrimitiveType.enum_ , 16122039 , false , true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("instanceType" , XmlManagedMsg.PrimitiveType.enum_ , 542063 , false , true));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("includeEmptyAccounts" , XmlManagedMsg.PrimitiveType.boolean_ , 10859659 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("useResourcePoolInfo" , XmlManagedMsg.PrimitiveType.boolean_ , 4610239 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("discoverRedshiftServerlessClusters" , XmlManagedMsg.PrimitiveType.boolean_ , 9732207 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("region" , XmlManagedMsg.PrimitiveType.string_ , 4728564 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("browsePath" , XmlManagedMsg.PrimitiveType.string_ , 3221967 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("filterEntity" , XmlManagedMsg.PrimitiveType.class_ , 15933819 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("accessNodes" , XmlManagedMsg.PrimitiveType.class_ , 8727469 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("contentEntity" , XmlManagedMsg.PrimitiveType.class_ , 5572028 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("clientEntity" , XmlManagedMsg.PrimitiveType.class_ , 6586254 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("browseTargetType" , XmlManagedMsg.PrimitiveType.class_ , 7971477 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("amazonCredentials" , XmlManagedMsg.PrimitiveType.class_ , 1415768 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("aliCredentials" , XmlManagedMsg.PrimitiveType.class_ , 13615742 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("cloudInventoryFilter" , XmlManagedMsg.PrimitiveType.class_ , 7103743 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("appId" , XmlManagedMsg.PrimitiveType.class_ , 9142044 , false , false));
+            fieldDefs.Add(new XmlManagedMsg.Fdef("httpsProxy" , XmlManagedMsg.PrimitiveType.class_ , 7646275 , false , false));
             return fieldDefs;
         }
         
