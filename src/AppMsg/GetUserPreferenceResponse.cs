@@ -183,12 +183,12 @@ namespace AppMsg
 					switch (fieldId) {
 						// The true fourth argument marks this field as a list, matching its List
 						// attribute.
-						case 10534554:return new Fdef("consoleSettings", PrimitiveType.@class, 10534554, true, false);
+						case 10534554:return new Fdef("consoleSettings", PrimitiveType.class_, 10534554, true, false);
 					}
 					break;
 				case 8:
 					switch (fieldId) {
-						case 949718:return new Fdef("nameValueMap", PrimitiveType.@class, 949718, false, false);
+						case 949718:return new Fdef("nameValueMap", PrimitiveType.class_, 949718, false, false);
 					}
 					break;
 			}
@@ -199,8 +199,8 @@ namespace AppMsg
 			List<Fdef> fields = base.getAllFields();
 
 			// Fields are appended after the base's, nameValueMap before consoleSettings.
-			fields.Add(new Fdef("nameValueMap", PrimitiveType.@class, 949718, false, false)); 
-			fields.Add(new Fdef("consoleSettings", PrimitiveType.@class, 10534554, true, false)); 
+			fields.Add(new Fdef("nameValueMap", PrimitiveType.class_, 949718, false, false)); 
+			fields.Add(new Fdef("consoleSettings", PrimitiveType.class_, 10534554, true, false)); 
 			return fields;
 		}
 

@@ -270,7 +270,7 @@ public class LoggedInDeviceInfo : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(15105854);
 						}
@@ -284,7 +284,7 @@ public class LoggedInDeviceInfo : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(9564128);
 						}
@@ -298,7 +298,7 @@ public class LoggedInDeviceInfo : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(5218229);
 						}
@@ -307,7 +307,7 @@ public class LoggedInDeviceInfo : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(1894929);
 						}

@@ -321,7 +321,7 @@ public class SensitiveProps : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(16469680);
 							case XmlAttributes.SensitiveAttribute:
@@ -337,7 +337,7 @@ public class SensitiveProps : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(127433);
 							case XmlAttributes.SensitiveAttribute:
@@ -348,7 +348,7 @@ public class SensitiveProps : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(78603);
 						}
@@ -362,7 +362,7 @@ public class SensitiveProps : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(10137394);
 						}
@@ -376,7 +376,7 @@ public class SensitiveProps : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(3522646);
 						}
