@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 using XmlManagedMsg;
-using XmlManagedMsg.helper;
 using AppMsg;
 
 namespace EVGuiMsg;

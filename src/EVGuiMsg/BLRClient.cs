@@ -3,14 +3,7 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using XmlManagedMsg;
-using CvDefaultsMsg;
 using CvEntitiesMsg;
-using CvObjectNamesCtrMsg;
-using CvObjectNamesMsg;
-using CvPoliciesMsg;
-using CvProvisioningMsg;
-using CvReportsMsg;
-using DetectedLinkMsg;
 
 namespace EVGuiMsg {
     /// <summary>

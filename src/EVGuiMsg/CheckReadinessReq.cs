@@ -3,7 +3,6 @@ namespace EVGuiMsg {
   using System;
   using System.Xml.Serialization;
   using XmlManagedMsg;
-  using CvUtilsMsg;
   using CvEntitiesMsg;
   using System.Xml;
   

@@ -4,9 +4,7 @@
 
 using System;
 using XmlManagedMsg;
-using Cv.Entities;
 using CvEntitiesMsg;
-using Cv.Messages;
 using System.Collections.Generic;
 
 

@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 using system = global::System;
 using system_collections_generic = global::System.Collections.Generic;
 using system_xml_serialization = global::System.Xml.Serialization;
-using XmlManagedMsg = global::XmlManagedMsg;
-using CommonMsg = global::CommonMsg;
-using CvEntitiesMsg = global::CvEntitiesMsg;
 
 namespace EVGuiMsg
 {

@@ -1,8 +1,6 @@
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CvBase;
-using CaseUtils;
 using System.Collections.Generic;
 using System;
 

@@ -5,13 +5,6 @@ using System.Xml;
 using CvDotNetCoreStub;
 using CvEntitiesMsg;
 using EVGuiMsg;
-using YesNo = EVGuiMsg.ValueTypes.YesNo;
-using DayForMonth = EVGuiMsg.ValueTypes.DayForMonth;
-using DayInWeek = EVGuiMsg.ValueTypes.DayInWeek;
-using WeekOfMonth = EVGuiMsg.ValueTypes.WeekOfMonth;
-using MonthOfQuarter = EVGuiMsg.ValueTypes.MonthOfQuarter;
-using MonthOfYear = EVGuiMsg.ValueTypes.MonthOfYear;
-using IndexJobType = EVGuiMsg.ValueTypes.IndexJobType;
 
 namespace EVGuiMsg
 {

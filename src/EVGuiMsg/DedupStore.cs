@@ -4,13 +4,6 @@ using System.Collections.Generic;
 using System.Xml;
 using CvDotNetCoreStub;
 using CvEntitiesMsg;
-using YesNo = EVGuiMsg.ValueTypes.YesNo;
-using DayForMonth = EVGuiMsg.ValueTypes.DayForMonth;
-using DayInWeek = EVGuiMsg.ValueTypes.DayInWeek;
-using WeekOfMonth = EVGuiMsg.ValueTypes.WeekOfMonth;
-using MonthOfQuarter = EVGuiMsg.ValueTypes.MonthOfQuarter;
-using MonthOfYear = EVGuiMsg.ValueTypes.MonthOfYear;
-using IndexJobType = EVGuiMsg.ValueTypes.IndexJobType;
 
 namespace EVGuiMsg
 {

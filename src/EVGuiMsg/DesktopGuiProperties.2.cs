@@ -5,8 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using XmlManagedMsg;
-using Level = XmlManagedMsg.Level;
-using CodecIF = XmlManagedMsg.CodecIF;
 
 namespace EVGuiMsg
 {

@@ -2,20 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using CvBaseTypes;
-using CvBaseMsg;
-using CvEnumMsg;
-using CvExceptionMsg;
-using CvMetadataMsg;
 using CvEntitiesMsg;
-using CvRefDataMsg;
-using CvReportersMsg;
-using CvRequestsMsg;
-using CvSchedulesShiftsMsg;
-using CvOrdersMsg;
-using CvAdvancedSchedulingMsg;
-using CvStagingContentMsg;
-using CvParamsAdminMsg;
 namespace EVGuiMsg
 {
 	/// <summary>

@@ -1,5 +1,4 @@
 using System;
-using EVCommonMsg;
 using System.Collections.Generic;
 using XmlManagedMsg;
 

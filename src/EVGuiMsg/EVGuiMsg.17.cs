@@ -7,7 +7,7 @@ namespace EVGuiMsg
 
 	[System.SerializableAttribute()]
 	[ProtoContract()]
-	[ProtoClass(typeId=227900274)]
+	[ProtoClass(227900274)]
 	[XmlRoot("EVGui_DDBEngineInfo", Namespace="", IsNullable = false)]
 	public class DDBEngineInfo : ProcessingInfoBase
 	{
@@ -332,7 +332,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName) 
 	/// </summary>
 	[System.SerializableAttribute()]
 	[ProtoContract()]
-	[ProtoClass(typeId=223073188)]
+	[ProtoClass(223073188)]
 	[XmlRoot("EVGui_IsBriviLorRegisteredReq", Namespace="", IsNullable = false)]
 	public class IsBriviLorRegisteredReq : ProcessingInfoBase
 	{
@@ -499,7 +499,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName) 
 	/// </summary>
 	[System.SerializableAttribute()]
 	[ProtoContract()]
-	[ProtoClass(typeId=221159818)]
+	[ProtoClass(221159818)]
 	[XmlRoot("EVGui_IsBriviLorRegisteredResp", Namespace="", IsNullable = false)]
 	public class IsBriviLorRegisteredResp : ProcessingInfoBase
 	{
@@ -705,7 +705,7 @@ public override System.Attribute getClassAttribute(AttributeEnum attributeName) 
 	/// </summary>
 	[System.SerializableAttribute()]
 	[ProtoContract()]
-	[ProtoClass(typeId=225434460)]
+	[ProtoClass(225434460)]
 	[XmlRoot("EVGui_SeverityTypes", Namespace="", IsNullable = false)]
 	public class SeverityTypes : ProcessingInfoBase
 	{

@@ -4,29 +4,7 @@ using System.Runtime.CompilerServices;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using libMsgConvBase;
 using XmlManagedMsg;
-using XmlMsgEntityLinks;
-using XmlMsgMetrics;
-using XmlMsgAlertsDetails;
-using XmlMsgActionAudit;
-using XmlMsgServerControl;
-using XmlMsgRestoreVm;
-using XmlMsgGetVersions;
-using XmlMsgGetVms;
-using XmlMsgLogout;
-using XmlMsgAlertEvents;
-using XmlMsgCreateAlertEvent;
-using XmlMsgSearch;
-using XmlMsgGetAlerts;
-using XmlMsgGetAlertEvents;
-using XmlMsgGetAlertEvent;
-using XmlMsgGetAlertRule;
-using XmlMsgCreateAlertRule;
-using XmlMsgUpdateAlertRule;
-using XmlMsgDeleteAlertRule;
-using XmlMsgGetStoragePool;
-using XmlMsgGetStoragePools;
 
 namespace EVGuiMsg {
 /// <summary>

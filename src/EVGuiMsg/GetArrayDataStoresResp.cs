@@ -1,4 +1,3 @@
-using __contentHash = XmlManagedMsg.__contentHash;
 namespace EVGuiMsg
 {
     using System;
@@ -23,7 +22,7 @@ namespace EVGuiMsg
         /// </summary>
         public bool dataStoresFieldSpecified;
         [System.Xml.Serialization.XmlElementAttribute("dataStores", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.List(typeName="EVGuiMsg.ArrayDataStore")]
+        [XmlManagedMsg.List("EVGuiMsg.ArrayDataStore")]
         [XmlManagedMsg.LocaleMsg(messageId=1996491927)]
         [XmlManagedMsg.ProtoMember(1841148)]
         public System.Collections.Generic.List<ArrayDataStore> dataStores

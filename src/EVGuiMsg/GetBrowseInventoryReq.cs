@@ -15,7 +15,7 @@ namespace EVGuiMsg
     public class GetBrowseInventoryReq : ProcessingInfoBase 
     {
 
-        private EVGuiMsg.CommonMsg.UserPassword userPasswordField;
+        private CommonMsg.UserPassword userPasswordField;
 
         public bool userPasswordFieldSpecified = false;
 
@@ -62,7 +62,7 @@ namespace EVGuiMsg
         [LocaleMsg(messageId=1996489153L)]
         [ProtoMember(12849030L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EVGuiMsg.CommonMsg.UserPassword userPassword {
+        public CommonMsg.UserPassword userPassword {
             get {
                 return this.userPasswordField;
             }
@@ -302,7 +302,7 @@ namespace EVGuiMsg
                     {
                         if ((this.userPassword == null))
                         {
-                            fieldValue = new EVGuiMsg.CommonMsg.UserPassword();
+                            fieldValue = new CommonMsg.UserPassword();
                             return false;
                         }
                         fieldValue = this.userPassword;
@@ -417,7 +417,7 @@ namespace EVGuiMsg
                 case 0:
                     if (fieldId == 12849030)
                     {
-                        this.userPassword = ((EVGuiMsg.CommonMsg.UserPassword)(fieldValue));
+                        this.userPassword = ((CommonMsg.UserPassword)(fieldValue));
                         return;
                     }
 

@@ -3,6 +3,7 @@ namespace EVGuiMsg
     using System;
     using System.Xml.Serialization;
     using XmlManagedMsg;
+    using Agents = GarroRio.Agents;
 
     /// <summary>
     /// Response carrying a list of Agents. The numeric id must match getClassDef and

@@ -4,8 +4,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Microsoft.Extensions.Logging;
-using CvDotNetCore.CvMessaging;
 using XmlManagedMsg;
 
 namespace EVGuiMsg

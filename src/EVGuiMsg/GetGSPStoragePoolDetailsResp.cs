@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Runtime;
-using HelperFunctions;
-using CommonExceptions;
-using CvEnumsEvGui;
 
 namespace EVGuiMsg {
 

@@ -17,7 +17,7 @@ namespace EVGuiMsg
     public class GetIndexFileListResp : ProcessingInfoBase 
     {
 
-        private List<CommonMsg.FileData>  fileDataField;
+        private List<DM2ContentIndexingMsg.FileData>  fileDataField;
         /// <summary>
         /// The Specified flags record whether each property was ever assigned. Assigning null also
         /// sets the flag.
@@ -37,10 +37,10 @@ namespace EVGuiMsg
         /// Each list entry is written as its own "fileData" element with no wrapper element.
         /// </summary>
         [XmlElement("fileData", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [List("CommonMsg.FileData")]
+        [List("DM2ContentIndexingMsg.FileData")]
         [LocaleMsg(messageId=1996488825)]
         [ProtoMember(2177862)]
-        public List<CommonMsg.FileData> fileData
+        public List<DM2ContentIndexingMsg.FileData> fileData
         {
             get
             {
@@ -174,7 +174,7 @@ namespace EVGuiMsg
                         if(this.fileData == null)
                         {
                             // This new list is not stored, so items added to it are lost.
-                            fieldValue = new List<CommonMsg.FileData>();
+                            fieldValue = new List<DM2ContentIndexingMsg.FileData>();
                             
                             return false;
                         }
@@ -245,7 +245,7 @@ namespace EVGuiMsg
                 case 2: 
                     if(fieldId == (int)2177862)
                     {
-                        this.fileData = (List<CommonMsg.FileData> )fieldValue;
+                        this.fileData = (List<DM2ContentIndexingMsg.FileData> )fieldValue;
                         return;                    
                     }
                     break;
@@ -293,7 +293,7 @@ namespace EVGuiMsg
                 case 2: 
                     if(fieldId == (int)2177862)
                     {
-                        return new CommonMsg.FileData();
+                        return new DM2ContentIndexingMsg.FileData();
                     }
                     break;
             }
@@ -391,7 +391,7 @@ namespace EVGuiMsg
                         switch(attributeName)
                         {
                             case AttributeEnum.ListAttribute: 
-                                return new ListAttribute("CommonMsg.FileData");
+                                return new ListAttribute("DM2ContentIndexingMsg.FileData");
                             case AttributeEnum.ProtoMember: 
                                 return new ProtoMember(2177862);
                             case AttributeEnum.XmlElementAttribute: 

@@ -3,9 +3,7 @@ namespace EVGuiMsg {
   using System;
   using System.Xml.Serialization;
   using XmlManagedMsg;
-  using CvDataGenericMsg;
   using CvEntitiesMsg;
-  using CvJobsMsg;
   
   /// <summary>
   /// GetJobRetentionInfoResp

@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.ComponentModel;
 using System.Xml;
+using ThrottleScheduleOptionList = GarroRio.ThrottleScheduleOptionList;
  
 namespace EVGuiMsg
 {

@@ -2,8 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CommonMsgPrefix;
-using EvGuiMsgPrefix;
 
 namespace EVGuiMsg {
     /// <summary>

@@ -1,4 +1,3 @@
-using __contentHash = XmlManagedMsg.__contentHash;
 namespace EVGuiMsg
 {
     using System;

@@ -1,4 +1,3 @@
-using XmlDNXMessage;
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;

@@ -19,7 +19,7 @@ namespace EVGuiMsg
 
         public bool sqlDatabaseFieldSpecified = false;
 
-        private EVGuiMsg.CommonMsg.UserPassword userPasswordField;
+        private CommonMsg.UserPassword userPasswordField;
 
         public bool userPasswordFieldSpecified = false;
 
@@ -53,7 +53,7 @@ namespace EVGuiMsg
         [LocaleMsg(messageId=1996489136L)]
         [ProtoMember(12849030L)]
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        public EVGuiMsg.CommonMsg.UserPassword userPassword {
+        public CommonMsg.UserPassword userPassword {
             get {
                 return this.userPasswordField;
             }
@@ -108,7 +108,7 @@ namespace EVGuiMsg
                     {
                         if ((this.userPassword == null))
                         {
-                            fieldValue = new EVGuiMsg.CommonMsg.UserPassword();
+                            fieldValue = new CommonMsg.UserPassword();
                             return false;
                         }
                         fieldValue = this.userPassword;
@@ -143,7 +143,7 @@ namespace EVGuiMsg
                 case 0:
                     if (fieldId == 12849030)
                     {
-                        this.userPassword = ((EVGuiMsg.CommonMsg.UserPassword)(fieldValue));
+                        this.userPassword = ((CommonMsg.UserPassword)(fieldValue));
                         return;
                     }
 

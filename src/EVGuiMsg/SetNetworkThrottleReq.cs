@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
+using ThrottleScheduleOptionList = GarroRio.ThrottleScheduleOptionList;
 
 namespace EVGuiMsg
 {

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using XmlManagedMsg;
 
-using EVMsg;
 
 
 namespace EVGuiMsg

@@ -1,7 +1,6 @@
 #pragma warning disable 108
 #pragma warning disable 1591 // Disable "CS1591 Missing XML comment for publicly visible type or member 'Type_or_Member'" for DTO property XML doc that are not represented
 
-using System = global::System;
 
 
 namespace EVGuiMsg

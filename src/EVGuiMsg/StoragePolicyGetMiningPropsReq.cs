@@ -6,9 +6,7 @@ using EVGuiMsg;
 namespace EVGuiMsg
 {
   using System.Xml.Serialization;
-  using Gidx;
   using System.ComponentModel.DataAnnotations;
-  using Ex;
 
 
   /// <summary>

@@ -4,9 +4,7 @@ using XmlManagedMsg;
 using System;
 using EVGuiMsg;
 using System.Collections.Generic;
-using SocTpLib;
 using System.Xml.Serialization;
-using IQServices;
 namespace EVGuiMsg
 {
   /// <summary>

@@ -1,8 +1,7 @@
 namespace EVGuiMsg
 {
   using System.Xml;
-  using System.Serialization;
-  using XmlManagedMsg = global::XmlManagedMsg;
+  using XmlManagedMsg;
   using System.Collections.Generic;
   
   

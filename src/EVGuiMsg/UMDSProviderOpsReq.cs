@@ -1,7 +1,6 @@
 namespace EVGuiMsg
 {
   using System.Xml;
-  using System.Serialization;
   using XmlManagedMsg = global::XmlManagedMsg;
   using System.Collections.Generic;
   

@@ -1,19 +1,4 @@
 namespace EVGuiMsg {
-    using CvNetXmlMsg = global::CvNetBase.CvNetXmlMsg;
-    using MsgFieldSetter = global::CvNetBase.MsgFieldSetter;
-    using MsgFieldGetter = global::CvNetBase.MsgFieldGetter;
-    using MsgMethodWithResult = global::CvNetBase.MsgMethodWithResult;
-    using MsgMethodResult_void = global::CvNetBase.MsgMethodResult_void;
-    using MsgMethodWithResult_string = global::CvNetBase.MsgMethodWithResult_string;
-    using OneBool = global::CvNetBase.OneBool;
-    using Tuple2_CvQueRing_CvRosterObject_FQueMethodWithOneParam_OneBool_ = global::CvNetBase.Tuple2_CvQueRing_CvRosterObject_FQueMethodWithOneParam_OneBool_;
-    using Tuple2_CvQueRing_CvRosterObject_FQueMethodWithTwoParam_OneBool_OneBool_ = global::CvNetBase.Tuple2_CvQueRing_CvRosterObject_FQueMethodWithTwoParam_OneBool_OneBool_;
-    using Tuple2_CvRosterObject_CvRosterObject = global::CvNetBase.Tuple2_CvRosterObject_CvRosterObject;
-    using Task_CvPar4_ProcessingDone = global::CvNetBase.Task_CvPar4_ProcessingDone;
-    using Task_CvRosterManager_ProcessingDone = global::CvNetBase.Task_CvRosterManager_ProcessingDone;
-    using Task_CvQueRing_ProcessingDone = global::CvNetBase.Task_CvQueRing_ProcessingDone;
-    using Task_CvLog14_ProcessingDone = global::CvNetBase.Task_CvLog14_ProcessingDone;
-    using Task_CvDebugLog0_ProcessingDone = global::CvNetBase.Task_CvDebugLog0_ProcessingDone;
 
 
     /// <summary>

@@ -7,35 +7,9 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using Microsoft.Win32;
 using XmlManagedMsg;
-using ControlViewMsg;
 using AppMsg;
-using MsgApp;
-using CvProtoImpl;
-using CvNetMsg;
-using CvMsgApp;
-using CvCommonMsg;
 using CommonMsg;
-using AppProcessMsg;
-using MsgServerUtils;
-using RefMsg;
-using EVMessages;
-using DcpQuery;
-using IncrementTimeCounterMsg;
-using CvGui;
 using System.Diagnostics;
-using SysConfigMsg;
-using EnumSettingMsg;
-using SetSysConfigMsg;
-using ListSysConfigMsg;
-using NotifyLogMsg;
-using EVMessages_Enums_v1_U4;
-using EVMessages_v1_U4;
-using VaultDMQMsg;
-using DMQMessages_Enums;
-using DMQSubscribeMsg;
-using DMQBeServerMsg;
-using DAO_Backup_Restore;
-using ATTAddPoolDCPAppApplication;
 
 
 namespace EVGuiMsg
