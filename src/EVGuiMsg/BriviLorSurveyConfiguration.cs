@@ -423,7 +423,7 @@ namespace EVGuiMsg
 				{
 					// Like the list case, a null cloud yields a new empty CloudConfiguration and
 					// false, so callers never receive null for this field.
-					case 10870325: if(this.cloud == null) { fieldValue = new XmlManagedMsg.CloudConfiguration(); return false; } fieldValue = this.cloud; return cloudFieldSpecified;
+					case 10870325: if(this.cloud == null) { fieldValue = new CloudConfiguration(); return false; } fieldValue = this.cloud; return cloudFieldSpecified;
 				}
 				break;
 				case 7: switch(fieldId)

@@ -257,19 +257,19 @@ namespace EVGuiMsg
                 case 0:
                     if (fieldId == 9475840)
                     {
-                        return new Fdef("SourcePath", PrimitiveType.string_, 9475840u, isList: false, isMap: false);
+                        return new Fdef("SourcePath", PrimitiveType.string_, 9475840u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3373707)
                     {
-                        return new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false);
+                        return new Fdef("name", PrimitiveType.string_, 3373707u, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 10181699)
                     {
-                        return new Fdef("checksum", PrimitiveType.string_, 10181699u, isList: false, isMap: false);
+                        return new Fdef("checksum", PrimitiveType.string_, 10181699u, false, false);
                     }
                     break;
             }
@@ -284,9 +284,9 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("SourcePath", PrimitiveType.string_, 9475840u, isList: false, isMap: false));
-            allFields.Add(new Fdef("checksum", PrimitiveType.string_, 10181699u, isList: false, isMap: false));
-            allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false));
+            allFields.Add(new Fdef("SourcePath", PrimitiveType.string_, 9475840u, false, false));
+            allFields.Add(new Fdef("checksum", PrimitiveType.string_, 10181699u, false, false));
+            allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, false, false));
             return allFields;
         }
 

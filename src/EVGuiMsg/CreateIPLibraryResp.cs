@@ -327,28 +327,28 @@ public class CreateIPLibraryResp : ProcessingInfoBase
 			switch (fieldId)
 			{
 			case 6510102:
-				return new Fdef("driveInfoList", PrimitiveType.class_, 6510102u, isList: true, isMap: false);
+				return new Fdef("driveInfoList", PrimitiveType.class_, 6510102u, true, false);
 			}
 			break;
 		case 4:
 			switch (fieldId)
 			{
 			case 12898824:
-				return new Fdef("error", PrimitiveType.class_, 12898824u, isList: false, isMap: false);
+				return new Fdef("error", PrimitiveType.class_, 12898824u, false, false);
 			}
 			break;
 		case 5:
 			switch (fieldId)
 			{
 			case 15213755:
-				return new Fdef("library", PrimitiveType.class_, 15213755u, isList: false, isMap: false);
+				return new Fdef("library", PrimitiveType.class_, 15213755u, false, false);
 			}
 			break;
 		case 9:
 			switch (fieldId)
 			{
 			case 15917699:
-				return new Fdef("driveIdList", PrimitiveType.string_, 15917699u, isList: true, isMap: false);
+				return new Fdef("driveIdList", PrimitiveType.string_, 15917699u, true, false);
 			}
 			break;
 		}
@@ -358,10 +358,10 @@ public class CreateIPLibraryResp : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("driveIdList", PrimitiveType.string_, 15917699u, isList: true, isMap: false));
-		allFields.Add(new Fdef("library", PrimitiveType.class_, 15213755u, isList: false, isMap: false));
-		allFields.Add(new Fdef("driveInfoList", PrimitiveType.class_, 6510102u, isList: true, isMap: false));
-		allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u, isList: false, isMap: false));
+		allFields.Add(new Fdef("driveIdList", PrimitiveType.string_, 15917699u, true, false));
+		allFields.Add(new Fdef("library", PrimitiveType.class_, 15213755u, false, false));
+		allFields.Add(new Fdef("driveInfoList", PrimitiveType.class_, 6510102u, true, false));
+		allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u, false, false));
 		return allFields;
 	}
 

@@ -176,12 +176,12 @@ public class DiskEncryptionTypeInfo : ProcessingInfoBase
 		{
 			if (fieldId == 3373707)
 			{
-				return new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false);
+				return new Fdef("name", PrimitiveType.string_, 3373707u, false, false);
 			}
 		}
 		else if (num == 5 && fieldId == 3355)
 		{
-			return new Fdef("id", PrimitiveType.string_, 3355u, isList: false, isMap: false);
+			return new Fdef("id", PrimitiveType.string_, 3355u, false, false);
 		}
 		return base.getFieldDef(fieldId);
 	}
@@ -189,8 +189,8 @@ public class DiskEncryptionTypeInfo : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false));
-		allFields.Add(new Fdef("id", PrimitiveType.string_, 3355u, isList: false, isMap: false));
+		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, false, false));
+		allFields.Add(new Fdef("id", PrimitiveType.string_, 3355u, false, false));
 		return allFields;
 	}
 

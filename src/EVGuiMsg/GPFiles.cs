@@ -181,7 +181,7 @@ namespace EVGuiMsg
                 case 7:
                     if (fieldId == 3542017)
                     {
-                        return new Fdef("binary", PrimitiveType.class_, 3542017u, isList: true, isMap: false);
+                        return new Fdef("binary", PrimitiveType.class_, 3542017u, true, false);
                     }
                     break;
             }
@@ -192,7 +192,7 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("binary", PrimitiveType.class_, 3542017u, isList: true, isMap: false));
+            allFields.Add(new Fdef("binary", PrimitiveType.class_, 3542017u, true, false));
             return allFields;
         }
 

@@ -328,25 +328,25 @@ namespace EVGuiMsg
                 case 3:
                     if (fieldId == 11296323)
                     {
-                        return new Fdef("spTranID", PrimitiveType.string_, 11296323u, isList: false, isMap: false);
+                        return new Fdef("spTranID", PrimitiveType.string_, 11296323u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 16063704)
                     {
-                        return new Fdef("version", PrimitiveType.string_, 16063704u, isList: false, isMap: false);
+                        return new Fdef("version", PrimitiveType.string_, 16063704u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 3677)
                     {
-                        return new Fdef("sp", PrimitiveType.string_, 3677u, isList: false, isMap: false);
+                        return new Fdef("sp", PrimitiveType.string_, 3677u, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3419679)
                     {
-                        return new Fdef("osId", PrimitiveType.int_, 3419679u, isList: false, isMap: false);
+                        return new Fdef("osId", PrimitiveType.int_, 3419679u, false, false);
                     }
                     break;
             }
@@ -361,10 +361,10 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("osId", PrimitiveType.int_, 3419679u, isList: false, isMap: false));
-            allFields.Add(new Fdef("version", PrimitiveType.string_, 16063704u, isList: false, isMap: false));
-            allFields.Add(new Fdef("sp", PrimitiveType.string_, 3677u, isList: false, isMap: false));
-            allFields.Add(new Fdef("spTranID", PrimitiveType.string_, 11296323u, isList: false, isMap: false));
+            allFields.Add(new Fdef("osId", PrimitiveType.int_, 3419679u, false, false));
+            allFields.Add(new Fdef("version", PrimitiveType.string_, 16063704u, false, false));
+            allFields.Add(new Fdef("sp", PrimitiveType.string_, 3677u, false, false));
+            allFields.Add(new Fdef("spTranID", PrimitiveType.string_, 11296323u, false, false));
             return allFields;
         }
 

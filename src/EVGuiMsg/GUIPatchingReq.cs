@@ -334,25 +334,25 @@ namespace EVGuiMsg
                 case 2:
                     if (fieldId == 450762)
                     {
-                        return new Fdef("updates", PrimitiveType.class_, 450762u, isList: false, isMap: false);
+                        return new Fdef("updates", PrimitiveType.class_, 450762u, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 12926853)
                     {
-                        return new Fdef("dvdFiles", PrimitiveType.class_, 12926853u, isList: false, isMap: false);
+                        return new Fdef("dvdFiles", PrimitiveType.class_, 12926853u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 16063704)
                     {
-                        return new Fdef("version", PrimitiveType.class_, 16063704u, isList: false, isMap: false);
+                        return new Fdef("version", PrimitiveType.class_, 16063704u, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 11879349)
                     {
-                        return new Fdef("isCacheEmpty", PrimitiveType.boolean_, 11879349u, isList: false, isMap: false);
+                        return new Fdef("isCacheEmpty", PrimitiveType.boolean_, 11879349u, false, false);
                     }
                     break;
             }
@@ -367,10 +367,10 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("isCacheEmpty", PrimitiveType.boolean_, 11879349u, isList: false, isMap: false));
-            allFields.Add(new Fdef("dvdFiles", PrimitiveType.class_, 12926853u, isList: false, isMap: false));
-            allFields.Add(new Fdef("updates", PrimitiveType.class_, 450762u, isList: false, isMap: false));
-            allFields.Add(new Fdef("version", PrimitiveType.class_, 16063704u, isList: false, isMap: false));
+            allFields.Add(new Fdef("isCacheEmpty", PrimitiveType.boolean_, 11879349u, false, false));
+            allFields.Add(new Fdef("dvdFiles", PrimitiveType.class_, 12926853u, false, false));
+            allFields.Add(new Fdef("updates", PrimitiveType.class_, 450762u, false, false));
+            allFields.Add(new Fdef("version", PrimitiveType.class_, 16063704u, false, false));
             return allFields;
         }
 

@@ -55,7 +55,7 @@ namespace EVGuiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "GetArrayDataStoresResp", nameSpace: "EVGuiMsg", hash: 220381583);
+            return new XmlManagedMsg.Cdef("GetArrayDataStoresResp", "EVGuiMsg", 220381583);
         }
         /// <summary>
         /// Returns true only when the field holds a value and was set. Ids this class does not own
@@ -146,7 +146,7 @@ namespace EVGuiMsg
             {
                 if (fieldId == 1841148)
                 {
-                    return new XmlManagedMsg.Fdef(fieldName: "dataStores", type: XmlManagedMsg.PrimitiveType.class_, id: 1841148u, islist: true, ismap: false);
+                    return new XmlManagedMsg.Fdef("dataStores", XmlManagedMsg.PrimitiveType.class_, 1841148u, true, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -157,7 +157,7 @@ namespace EVGuiMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> __req = base.getAllFields();
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "dataStores", type: XmlManagedMsg.PrimitiveType.class_, id: 1841148u, islist: true, ismap: false));
+            __req.Add(item: new XmlManagedMsg.Fdef("dataStores", XmlManagedMsg.PrimitiveType.class_, 1841148u, true, false));
             return __req;
         }
         /// <summary>
@@ -172,7 +172,7 @@ namespace EVGuiMsg
                 {
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ListAttribute))
                     {
-                        return new XmlManagedMsg.ListAttribute(typeName: "EVGuiMsg.ArrayDataStore");
+                        return new XmlManagedMsg.ListAttribute("EVGuiMsg.ArrayDataStore");
                     }
                     if ((attributeName == XmlManagedMsg.AttributeEnum.ProtoMember))
                     {

@@ -931,91 +931,91 @@ namespace EVGuiMsg
                             // This field is typed longlong_ while the other long properties are
                             // long_. The C# property type is long in both cases, so the difference
                             // exists only in the field metadata.
-                            return new Fdef("snapshotUsedSpaceBytes", PrimitiveType.longlong_, 1756550u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("snapshotUsedSpaceBytes", PrimitiveType.longlong_, 1756550u, false, false);
                     }
                     break;
                 case 1: 
                     switch (fieldId)
                     {
                         case 5871841: 
-                            return new Fdef("appDetails", PrimitiveType.class_, 5871841u, _isContainer: true, _isDeprecated: false);
+                            return new Fdef("appDetails", PrimitiveType.class_, 5871841u, true, false);
                     }
                     break;
                 case 2: 
                     switch (fieldId)
                     {
                         case 9987962: 
-                            return new Fdef("hostDetails", PrimitiveType.class_, 9987962u, _isContainer: true, _isDeprecated: false);
+                            return new Fdef("hostDetails", PrimitiveType.class_, 9987962u, true, false);
                         case 8606152: 
-                            return new Fdef("volumeDetails", PrimitiveType.class_, 8606152u, _isContainer: true, _isDeprecated: false);
+                            return new Fdef("volumeDetails", PrimitiveType.class_, 8606152u, true, false);
                     }
                     break;
                 case 3: 
                     switch (fieldId)
                     {
                         case 11325933: 
-                            return new Fdef("biosVersion", PrimitiveType.string_, 11325933u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("biosVersion", PrimitiveType.string_, 11325933u, false, false);
                         case 2496823: 
-                            return new Fdef("totalSpaceMB", PrimitiveType.long_, 2496823u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("totalSpaceMB", PrimitiveType.long_, 2496823u, false, false);
                         case 3406633: 
-                            return new Fdef("model", PrimitiveType.string_, 3406633u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("model", PrimitiveType.string_, 3406633u, false, false);
                     }
                     break;
                 case 4: 
                     switch (fieldId)
                     {
                         case 3754324: 
-                            return new Fdef("arrayId", PrimitiveType.long_, 3754324u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("arrayId", PrimitiveType.long_, 3754324u, false, false);
                         case 12730014: 
-                            return new Fdef("usedSpaceMB", PrimitiveType.long_, 12730014u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("usedSpaceMB", PrimitiveType.long_, 12730014u, false, false);
                         case 13488114: 
                             // status is declared wstring_ while the other strings are string_. On
                             // the C# side it is an ordinary string either way.
-                            return new Fdef("status", PrimitiveType.wstring_, 13488114u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("status", PrimitiveType.wstring_, 13488114u, false, false);
                         case 13835884: 
-                            return new Fdef("lastUpdateTime", PrimitiveType.uint_, 13835884u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("lastUpdateTime", PrimitiveType.uint_, 13835884u, false, false);
                     }
                     break;
                 case 5: 
                     switch (fieldId)
                     {
                         case 8018645: 
-                            return new Fdef("serialNo", PrimitiveType.string_, 8018645u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("serialNo", PrimitiveType.string_, 8018645u, false, false);
                         case 12886975: 
-                            return new Fdef("arrayClientId", PrimitiveType.long_, 12886975u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("arrayClientId", PrimitiveType.long_, 12886975u, false, false);
                     }
                     break;
                 case 6: 
                     switch (fieldId)
                     {
                         case 13151146: 
-                            return new Fdef("systemId", PrimitiveType.string_, 13151146u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("systemId", PrimitiveType.string_, 13151146u, false, false);
                         case 953476: 
-                            return new Fdef("arrayName", PrimitiveType.string_, 953476u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("arrayName", PrimitiveType.string_, 953476u, false, false);
                         case 11010566: 
-                            return new Fdef("snapProtectSnapshotCount", PrimitiveType.long_, 11010566u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("snapProtectSnapshotCount", PrimitiveType.long_, 11010566u, false, false);
                         case 8487326: 
-                            return new Fdef("endPoints", PrimitiveType.class_, 8487326u, _isContainer: true, _isDeprecated: false);
+                            return new Fdef("endPoints", PrimitiveType.class_, 8487326u, true, false);
                     }
                     break;
                 case 7: 
                     switch (fieldId)
                     {
                         case 15958287: 
-                            return new Fdef("freeSpaceMB", PrimitiveType.long_, 15958287u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("freeSpaceMB", PrimitiveType.long_, 15958287u, false, false);
                         case 12700927: 
-                            return new Fdef("arrayControlId", PrimitiveType.long_, 12700927u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("arrayControlId", PrimitiveType.long_, 12700927u, false, false);
                         case 13471027: 
-                            return new Fdef("properties", PrimitiveType.class_, 13471027u, _isContainer: true, _isDeprecated: false);
+                            return new Fdef("properties", PrimitiveType.class_, 13471027u, true, false);
                     }
                     break;
                 case 8: 
                     switch (fieldId)
                     {
                         case 11334408: 
-                            return new Fdef("adminConsole", PrimitiveType.string_, 11334408u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("adminConsole", PrimitiveType.string_, 11334408u, false, false);
                         case 65108: 
-                            return new Fdef("osVersion", PrimitiveType.string_, 65108u, _isContainer: false, _isDeprecated: false);
+                            return new Fdef("osVersion", PrimitiveType.string_, 65108u, false, false);
                     }
                     break;
             }

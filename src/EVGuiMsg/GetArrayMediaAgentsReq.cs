@@ -115,7 +115,7 @@ namespace EVGuiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "GetArrayMediaAgentsReq", nameSpace: "EVGuiMsg", hash: 220612559);
+            return new XmlManagedMsg.Cdef("GetArrayMediaAgentsReq", "EVGuiMsg", 220612559);
         }
         /// <summary>
         /// Dispatch uses fieldId % 10 and then an exact compare. For example, 15937921 lands in
@@ -244,19 +244,19 @@ namespace EVGuiMsg
                 case 1:
                     if (fieldId == 15937921)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "mediaAgent", type: XmlManagedMsg.PrimitiveType.class_, id: 15937921u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.class_, 15937921u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 3079404)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "deep", type: XmlManagedMsg.PrimitiveType.boolean_, id: 3079404u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("deep", XmlManagedMsg.PrimitiveType.boolean_, 3079404u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 12700927)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "arrayControlId", type: XmlManagedMsg.PrimitiveType.long_, id: 12700927u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("arrayControlId", XmlManagedMsg.PrimitiveType.long_, 12700927u, false, false);
                     }
                     break;
             }
@@ -269,9 +269,9 @@ namespace EVGuiMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> __req = base.getAllFields();
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "deep", type: XmlManagedMsg.PrimitiveType.boolean_, id: 3079404u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "arrayControlId", type: XmlManagedMsg.PrimitiveType.long_, id: 12700927u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "mediaAgent", type: XmlManagedMsg.PrimitiveType.class_, id: 15937921u, islist: false, ismap: false));
+            __req.Add(item: new XmlManagedMsg.Fdef("deep", XmlManagedMsg.PrimitiveType.boolean_, 3079404u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("arrayControlId", XmlManagedMsg.PrimitiveType.long_, 12700927u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("mediaAgent", XmlManagedMsg.PrimitiveType.class_, 15937921u, false, false));
             return __req;
         }
         /// <summary>

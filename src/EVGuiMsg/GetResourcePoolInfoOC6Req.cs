@@ -283,7 +283,7 @@ namespace EVGuiMsg
                }
                break;
          }
-         base.setFieldValue(fieldId, fieldValue);
+         base.setFieldValue(fieldId, (object)fieldValue);
       }
 
       /// <summary>
@@ -294,7 +294,7 @@ namespace EVGuiMsg
          switch (fieldId % 10)
          {
          }
-         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+         base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
       }
 
       /// <summary>

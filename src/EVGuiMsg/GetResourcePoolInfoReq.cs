@@ -295,7 +295,7 @@ namespace EVGuiMsg
                }
                break;
          }
-         base.setFieldValue(fieldId, fieldValue);
+         base.setFieldValue(fieldId, (object)fieldValue);
       }
 
       /// <summary>
@@ -306,7 +306,7 @@ namespace EVGuiMsg
          switch (fieldId % 10)
          {
          }
-         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+         base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
       }
 
       /// <summary>

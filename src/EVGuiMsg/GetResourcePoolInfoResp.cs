@@ -213,7 +213,7 @@ namespace EVGuiMsg
                }
                break;
          }
-         base.setFieldValue(fieldId, fieldValue);
+         base.setFieldValue(fieldId, (object)fieldValue);
       }
 
       /// <summary>
@@ -224,7 +224,7 @@ namespace EVGuiMsg
          switch (fieldId % 10)
          {
          }
-         base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+         base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
       }
 
       /// <summary>

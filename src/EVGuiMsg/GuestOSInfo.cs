@@ -182,12 +182,12 @@ public class GuestOSInfo : ProcessingInfoBase
 		{
 			if (fieldId == 3373707)
 			{
-				return new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false);
+				return new Fdef("name", PrimitiveType.string_, 3373707u, false, false);
 			}
 		}
 		else if (num == 5 && fieldId == 3355)
 		{
-			return new Fdef("id", PrimitiveType.string_, 3355u, isList: false, isMap: false);
+			return new Fdef("id", PrimitiveType.string_, 3355u, false, false);
 		}
 		return base.getFieldDef(fieldId);
 	}
@@ -196,8 +196,8 @@ public class GuestOSInfo : ProcessingInfoBase
 	{
 		// Base fields come first, then this class's fields in declaration order.
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false));
-		allFields.Add(new Fdef("id", PrimitiveType.string_, 3355u, isList: false, isMap: false));
+		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, false, false));
+		allFields.Add(new Fdef("id", PrimitiveType.string_, 3355u, false, false));
 		return allFields;
 	}
 

@@ -474,41 +474,41 @@ public class IPLibraryDriveInfo : ProcessingInfoBase
 			switch (fieldId)
 			{
 			case 7744590:
-				return new Fdef("ScsiAddress", PrimitiveType.string_, 7744590u, isList: false, isMap: false);
+				return new Fdef("ScsiAddress", PrimitiveType.string_, 7744590u, false, false);
 			case 8622440:
-				return new Fdef("Vendor", PrimitiveType.string_, 8622440u, isList: false, isMap: false);
+				return new Fdef("Vendor", PrimitiveType.string_, 8622440u, false, false);
 			}
 			break;
 		case 1:
 			switch (fieldId)
 			{
 			case 13226621:
-				return new Fdef("SerialNumber", PrimitiveType.string_, 13226621u, isList: false, isMap: false);
+				return new Fdef("SerialNumber", PrimitiveType.string_, 13226621u, false, false);
 			case 11670011:
-				return new Fdef("FirmWare", PrimitiveType.string_, 11670011u, isList: false, isMap: false);
+				return new Fdef("FirmWare", PrimitiveType.string_, 11670011u, false, false);
 			}
 			break;
 		case 3:
 			switch (fieldId)
 			{
 			case 7408393:
-				return new Fdef("Model", PrimitiveType.string_, 7408393u, isList: false, isMap: false);
+				return new Fdef("Model", PrimitiveType.string_, 7408393u, false, false);
 			}
 			break;
 		case 5:
 			switch (fieldId)
 			{
 			case 15504655:
-				return new Fdef("ScsiAccessPath", PrimitiveType.string_, 15504655u, isList: false, isMap: false);
+				return new Fdef("ScsiAccessPath", PrimitiveType.string_, 15504655u, false, false);
 			}
 			break;
 		case 7:
 			switch (fieldId)
 			{
 			case 12789187:
-				return new Fdef("DetectedMediaAgent", PrimitiveType.string_, 12789187u, isList: false, isMap: false);
+				return new Fdef("DetectedMediaAgent", PrimitiveType.string_, 12789187u, false, false);
 			case 11468837:
-				return new Fdef("DriveId", PrimitiveType.string_, 11468837u, isList: false, isMap: false);
+				return new Fdef("DriveId", PrimitiveType.string_, 11468837u, false, false);
 			}
 			break;
 		}
@@ -521,14 +521,14 @@ public class IPLibraryDriveInfo : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("DetectedMediaAgent", PrimitiveType.string_, 12789187u, isList: false, isMap: false));
-		allFields.Add(new Fdef("ScsiAccessPath", PrimitiveType.string_, 15504655u, isList: false, isMap: false));
-		allFields.Add(new Fdef("SerialNumber", PrimitiveType.string_, 13226621u, isList: false, isMap: false));
-		allFields.Add(new Fdef("Model", PrimitiveType.string_, 7408393u, isList: false, isMap: false));
-		allFields.Add(new Fdef("ScsiAddress", PrimitiveType.string_, 7744590u, isList: false, isMap: false));
-		allFields.Add(new Fdef("FirmWare", PrimitiveType.string_, 11670011u, isList: false, isMap: false));
-		allFields.Add(new Fdef("DriveId", PrimitiveType.string_, 11468837u, isList: false, isMap: false));
-		allFields.Add(new Fdef("Vendor", PrimitiveType.string_, 8622440u, isList: false, isMap: false));
+		allFields.Add(new Fdef("DetectedMediaAgent", PrimitiveType.string_, 12789187u, false, false));
+		allFields.Add(new Fdef("ScsiAccessPath", PrimitiveType.string_, 15504655u, false, false));
+		allFields.Add(new Fdef("SerialNumber", PrimitiveType.string_, 13226621u, false, false));
+		allFields.Add(new Fdef("Model", PrimitiveType.string_, 7408393u, false, false));
+		allFields.Add(new Fdef("ScsiAddress", PrimitiveType.string_, 7744590u, false, false));
+		allFields.Add(new Fdef("FirmWare", PrimitiveType.string_, 11670011u, false, false));
+		allFields.Add(new Fdef("DriveId", PrimitiveType.string_, 11468837u, false, false));
+		allFields.Add(new Fdef("Vendor", PrimitiveType.string_, 8622440u, false, false));
 		return allFields;
 	}
 

@@ -279,24 +279,24 @@ namespace EVGuiMsg
             switch (fieldId % 10)
             {
             case 1:
-                if (fieldId == 8442551L) { return new Fdef("isEnabled", PrimitiveType.boolean_, 8442551L, false, false); }
+                if (fieldId == 8442551L) { return new Fdef("isEnabled", PrimitiveType.boolean_, 8442551, false, false); }
                 break;
             case 2:
-                if (fieldId == 6058192L) { return new Fdef("isActive", PrimitiveType.boolean_, 6058192L, false, false); }
+                if (fieldId == 6058192L) { return new Fdef("isActive", PrimitiveType.boolean_, 6058192, false, false); }
                 break;
             case 6:
-                if (fieldId == 16386876L) { return new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876L, false, false); }
-                else if (fieldId == 3208616L) { return new Fdef("host", PrimitiveType.class_, 3208616L, false, false); }
+                if (fieldId == 16386876L) { return new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876, false, false); }
+                else if (fieldId == 3208616L) { return new Fdef("host", PrimitiveType.class_, 3208616, false, false); }
                 break;
             case 9:
-                if (fieldId == 7944289L) { return new Fdef("SCSIId", PrimitiveType.string_, 7944289L, false, false); }
-                else if (fieldId == 9853659L) { return new Fdef("libControllerType", PrimitiveType.enum_, 9853659L, false, true); }
+                if (fieldId == 7944289L) { return new Fdef("SCSIId", PrimitiveType.string_, 7944289, false, false); }
+                else if (fieldId == 9853659L) { return new Fdef("libControllerType", PrimitiveType.enum_, 9853659, false, true); }
                 break;
             case 7:
-                if (fieldId == 15333047L) { return new Fdef("libraryController", PrimitiveType.class_, 15333047L, false, false); }
+                if (fieldId == 15333047L) { return new Fdef("libraryController", PrimitiveType.class_, 15333047, false, false); }
                 break;
             case 8:
-                if (fieldId == 6020868L) { return new Fdef("ndmpClient", PrimitiveType.class_, 6020868L, false, false); }
+                if (fieldId == 6020868L) { return new Fdef("ndmpClient", PrimitiveType.class_, 6020868, false, false); }
                 break;
             default:
                 return base.getFieldDef(fieldId);
@@ -311,14 +311,14 @@ namespace EVGuiMsg
         override public List<Fdef> getAllFields()
         {
             List<Fdef> temp = base.getAllFields();
-            temp.Add(new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876L, false, false));
-            temp.Add(new Fdef("isEnabled", PrimitiveType.boolean_, 8442551L, false, false));
-            temp.Add(new Fdef("SCSIId", PrimitiveType.string_, 7944289L, false, false));
-            temp.Add(new Fdef("isActive", PrimitiveType.boolean_, 6058192L, false, false));
-            temp.Add(new Fdef("libControllerType", PrimitiveType.enum_, 9853659L, false, true));
-            temp.Add(new Fdef("host", PrimitiveType.class_, 3208616L, false, false));
-            temp.Add(new Fdef("libraryController", PrimitiveType.class_, 15333047L, false, false));
-            temp.Add(new Fdef("ndmpClient", PrimitiveType.class_, 6020868L, false, false));
+            temp.Add(new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876, false, false));
+            temp.Add(new Fdef("isEnabled", PrimitiveType.boolean_, 8442551, false, false));
+            temp.Add(new Fdef("SCSIId", PrimitiveType.string_, 7944289, false, false));
+            temp.Add(new Fdef("isActive", PrimitiveType.boolean_, 6058192, false, false));
+            temp.Add(new Fdef("libControllerType", PrimitiveType.enum_, 9853659, false, true));
+            temp.Add(new Fdef("host", PrimitiveType.class_, 3208616, false, false));
+            temp.Add(new Fdef("libraryController", PrimitiveType.class_, 15333047, false, false));
+            temp.Add(new Fdef("ndmpClient", PrimitiveType.class_, 6020868, false, false));
             return temp;
         }
         /// <summary>

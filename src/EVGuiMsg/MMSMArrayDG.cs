@@ -343,25 +343,25 @@ namespace EVGuiMsg
                 case 0:
                 {
                     if (fieldId != 11165310) break;
-                    return new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, isElementList: false, isMapList: false);
+                    return new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, false, false);
                 }
                 case 5:
                 {
                     if (fieldId == 13627015) {
-                        return new Fdef("flags", PrimitiveType.ulong_, 13627015U, isElementList: false, isMapList: false);
+                        return new Fdef("flags", PrimitiveType.ulong_, 13627015U, false, false);
                     }
                     if (fieldId != 10555755) break;
-                    return new Fdef("disableDG", PrimitiveType.boolean_, 10555755U, isElementList: false, isMapList: false);
+                    return new Fdef("disableDG", PrimitiveType.boolean_, 10555755U, false, false);
                 }
                 case 7:
                 {
                     if (fieldId != 13465057) break;
-                    return new Fdef("useDevicesFromThisDG", PrimitiveType.boolean_, 13465057U, isElementList: false, isMapList: false);
+                    return new Fdef("useDevicesFromThisDG", PrimitiveType.boolean_, 13465057U, false, false);
                 }
                 case 9:
                 {
                     if (fieldId != 1083719) break;
-                    return new Fdef("arrayDGName", PrimitiveType.wstring_, 1083719U, isElementList: false, isMapList: false);
+                    return new Fdef("arrayDGName", PrimitiveType.wstring_, 1083719U, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -374,11 +374,11 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
            List<Fdef> fdefs = base.getAllFields();
-           fdefs.Add(new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("arrayDGName", PrimitiveType.wstring_, 1083719U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("flags", PrimitiveType.ulong_, 13627015U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("disableDG", PrimitiveType.boolean_, 10555755U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("useDevicesFromThisDG", PrimitiveType.boolean_, 13465057U, isElementList: false, isMapList: false));
+           fdefs.Add(new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, false, false));
+           fdefs.Add(new Fdef("arrayDGName", PrimitiveType.wstring_, 1083719U, false, false));
+           fdefs.Add(new Fdef("flags", PrimitiveType.ulong_, 13627015U, false, false));
+           fdefs.Add(new Fdef("disableDG", PrimitiveType.boolean_, 10555755U, false, false));
+           fdefs.Add(new Fdef("useDevicesFromThisDG", PrimitiveType.boolean_, 13465057U, false, false));
            return fdefs;
         }
 

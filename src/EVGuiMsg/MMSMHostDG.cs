@@ -369,28 +369,28 @@ namespace EVGuiMsg
                 case 0:
                 {
                     if (fieldId == 11165310) {
-                        return new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, isElementList: false, isMapList: false);
+                        return new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, false, false);
                     }
                     if (fieldId != 6596510) break;
-                    return new Fdef("deviceGroupOption", PrimitiveType.enum_, 6596510U, isElementList: false, isMapList: true);
+                    return new Fdef("deviceGroupOption", PrimitiveType.enum_, 6596510U, false, true);
                 }
                 case 1:
                 {
                     if (fieldId != 4231541) break;
-                    return new Fdef("useOnlySpouseDevices", PrimitiveType.boolean_, 4231541U, isElementList: false, isMapList: false);
+                    return new Fdef("useOnlySpouseDevices", PrimitiveType.boolean_, 4231541U, false, false);
                 }
                 case 5:
                 {
                     if (fieldId != 13627015) break;
-                    return new Fdef("flags", PrimitiveType.ulong_, 13627015U, isElementList: false, isMapList: false);
+                    return new Fdef("flags", PrimitiveType.ulong_, 13627015U, false, false);
                 }
                 case 6:
                 {
                     if (fieldId == 3465316) {
-                        return new Fdef("doNotMoveDevices", PrimitiveType.boolean_, 3465316U, isElementList: false, isMapList: false);
+                        return new Fdef("doNotMoveDevices", PrimitiveType.boolean_, 3465316U, false, false);
                     }
                     if (fieldId != 1250646) break;
-                    return new Fdef("hostDGName", PrimitiveType.wstring_, 1250646U, isElementList: false, isMapList: false);
+                    return new Fdef("hostDGName", PrimitiveType.wstring_, 1250646U, false, false);
                 }
             }
             return base.getFieldDef(fieldId);
@@ -402,12 +402,12 @@ namespace EVGuiMsg
         public override List<Fdef> getAllFields()
         {
            List<Fdef> fdefs = base.getAllFields();
-           fdefs.Add(new Fdef("doNotMoveDevices", PrimitiveType.boolean_, 3465316U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("hostDGName", PrimitiveType.wstring_, 1250646U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("useOnlySpouseDevices", PrimitiveType.boolean_, 4231541U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("flags", PrimitiveType.ulong_, 13627015U, isElementList: false, isMapList: false));
-           fdefs.Add(new Fdef("deviceGroupOption", PrimitiveType.enum_, 6596510U, isElementList: false, isMapList: true));
+           fdefs.Add(new Fdef("doNotMoveDevices", PrimitiveType.boolean_, 3465316U, false, false));
+           fdefs.Add(new Fdef("isOverridden", PrimitiveType.boolean_, 11165310U, false, false));
+           fdefs.Add(new Fdef("hostDGName", PrimitiveType.wstring_, 1250646U, false, false));
+           fdefs.Add(new Fdef("useOnlySpouseDevices", PrimitiveType.boolean_, 4231541U, false, false));
+           fdefs.Add(new Fdef("flags", PrimitiveType.ulong_, 13627015U, false, false));
+           fdefs.Add(new Fdef("deviceGroupOption", PrimitiveType.enum_, 6596510U, false, true));
            return fdefs;
         }
 

@@ -60,7 +60,7 @@ namespace EVGuiMsg
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name: "MSSQLAuthenticationReq", getpathfull: "EVGuiMsg", getTag: 218105438);
+            return new XmlManagedMsg.Cdef("MSSQLAuthenticationReq", "EVGuiMsg", 218105438);
         }
 
         /// <summary>
@@ -185,7 +185,7 @@ namespace EVGuiMsg
                 case 1:
                     switch (fieldId) {
                         case 9057711:
-                            return new XmlManagedMsg.Fdef(name: "clientGroupId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 9057711, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.int_, 9057711, false, false);
                     }
                     break;
             }
@@ -421,7 +421,7 @@ namespace EVGuiMsg
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name: "MSSQLAuthenticationResp", getpathfull: "EVGuiMsg", getTag: 218105439);
+            return new XmlManagedMsg.Cdef("MSSQLAuthenticationResp", "EVGuiMsg", 218105439);
         }
 
         /// <summary>
@@ -680,31 +680,31 @@ namespace EVGuiMsg
                 case 0:
                     switch (fieldId) {
                         case 4153660:
-                            return new XmlManagedMsg.Fdef(name: "overrideCS", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 4153660, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("overrideCS", XmlManagedMsg.PrimitiveType.int_, 4153660, false, false);
                     }
                     break;
                 case 1:
                     switch (fieldId) {
                         case 9057711:
-                            return new XmlManagedMsg.Fdef(name: "clientGroupId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 9057711, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("clientGroupId", XmlManagedMsg.PrimitiveType.int_, 9057711, false, false);
                     }
                     break;
                 case 4:
                     switch (fieldId) {
                         case 1768694:
-                            return new XmlManagedMsg.Fdef(name: "userName", type: XmlManagedMsg.PrimitiveType.string_, fieldId: 1768694, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("userName", XmlManagedMsg.PrimitiveType.string_, 1768694, false, false);
                     }
                     break;
                 case 5:
                     switch (fieldId) {
                         case 12430365:
-                            return new XmlManagedMsg.Fdef(name: "useWinAuth", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 12430365, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("useWinAuth", XmlManagedMsg.PrimitiveType.int_, 12430365, false, false);
                     }
                     break;
                 case 6:
                     switch (fieldId) {
                         case 9780466:
-                            return new XmlManagedMsg.Fdef(name: "isValid", type: XmlManagedMsg.PrimitiveType.boolean_, fieldId: 9780466, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("isValid", XmlManagedMsg.PrimitiveType.boolean_, 9780466, false, false);
                     }
                     break;
             }

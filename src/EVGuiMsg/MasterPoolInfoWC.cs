@@ -257,25 +257,25 @@ namespace EVGuiMsg
             switch (fieldId % 10)
             {
             case 5:
-                if (fieldId == 561035L) { return new Fdef("hardwareEncryption", PrimitiveType.int_, 561035L, false, false); }
+                if (fieldId == 561035L) { return new Fdef("hardwareEncryption", PrimitiveType.int_, 561035, false, false); }
                 break;
             case 9:
-                if (fieldId == 2451429L) { return new Fdef("numHosts", PrimitiveType.int_, 2451429L, false, false); }
+                if (fieldId == 2451429L) { return new Fdef("numHosts", PrimitiveType.int_, 2451429, false, false); }
                 break;
             case 1:
-                if (fieldId == 8442551L) { return new Fdef("isEnabled", PrimitiveType.boolean_, 8442551L, false, false); }
+                if (fieldId == 8442551L) { return new Fdef("isEnabled", PrimitiveType.boolean_, 8442551, false, false); }
                 break;
             case 7:
-                if (fieldId == 7330957L) { return new Fdef("totalDrives", PrimitiveType.int_, 7330957L, false, false); }
+                if (fieldId == 7330957L) { return new Fdef("totalDrives", PrimitiveType.int_, 7330957, false, false); }
                 break;
             case 2:
-                if (fieldId == 8570852L) { return new Fdef("driveType", PrimitiveType.class_, 8570852L, false, false); }
+                if (fieldId == 8570852L) { return new Fdef("driveType", PrimitiveType.class_, 8570852, false, false); }
                 break;
             case 6:
-                if (fieldId == 16386876L) { return new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876L, false, false); }
+                if (fieldId == 16386876L) { return new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876, false, false); }
                 break;
             case 8:
-                if (fieldId == 8503678L) { return new Fdef("masterpool", PrimitiveType.class_, 8503678L, false, false); }
+                if (fieldId == 8503678L) { return new Fdef("masterpool", PrimitiveType.class_, 8503678, false, false); }
                 break;
             default:
                 return base.getFieldDef(fieldId);
@@ -289,13 +289,13 @@ namespace EVGuiMsg
         override public List<Fdef> getAllFields()
         {
             List<Fdef> temp = base.getAllFields();
-            temp.Add(new Fdef("numHosts", PrimitiveType.int_, 2451429L, false, false));
-            temp.Add(new Fdef("totalDrives", PrimitiveType.int_, 7330957L, false, false));
-            temp.Add(new Fdef("hardwareEncryption", PrimitiveType.int_, 561035L, false, false));
-            temp.Add(new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876L, false, false));
-            temp.Add(new Fdef("isEnabled", PrimitiveType.boolean_, 8442551L, false, false));
-            temp.Add(new Fdef("driveType", PrimitiveType.class_, 8570852L, false, false));
-            temp.Add(new Fdef("masterpool", PrimitiveType.class_, 8503678L, false, false));
+            temp.Add(new Fdef("numHosts", PrimitiveType.int_, 2451429, false, false));
+            temp.Add(new Fdef("totalDrives", PrimitiveType.int_, 7330957, false, false));
+            temp.Add(new Fdef("hardwareEncryption", PrimitiveType.int_, 561035, false, false));
+            temp.Add(new Fdef("isSoftStateOn", PrimitiveType.boolean_, 16386876, false, false));
+            temp.Add(new Fdef("isEnabled", PrimitiveType.boolean_, 8442551, false, false));
+            temp.Add(new Fdef("driveType", PrimitiveType.class_, 8570852, false, false));
+            temp.Add(new Fdef("masterpool", PrimitiveType.class_, 8503678, false, false));
             return temp;
         }
         /// <summary>

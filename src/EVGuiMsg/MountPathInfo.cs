@@ -228,7 +228,7 @@ namespace EVGuiMsg
 
         public override XmlManagedMsg.Cdef getClassDef()
         {
-            return new XmlManagedMsg.Cdef(className: "MountPathInfo", nameSpace: "EVGuiMsg", hash: 233785740);
+            return new XmlManagedMsg.Cdef("MountPathInfo", "EVGuiMsg", 233785740);
         }
         /// <summary>
         /// Buckets by the last digit of the id. Bucket 2 holds two fields, 11200282 and 3956702, so
@@ -449,41 +449,41 @@ namespace EVGuiMsg
                 case 0:
                     if (fieldId == 7158910)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "libraryEntity", type: XmlManagedMsg.PrimitiveType.class_, id: 7158910u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("libraryEntity", XmlManagedMsg.PrimitiveType.class_, 7158910u, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 11200282)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "volume", type: XmlManagedMsg.PrimitiveType.class_, id: 11200282u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("volume", XmlManagedMsg.PrimitiveType.class_, 11200282u, false, false);
                     }
                     if (fieldId == 3956702)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "mountPath", type: XmlManagedMsg.PrimitiveType.class_, id: 3956702u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.class_, 3956702u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12730014)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "usedSpaceMB", type: XmlManagedMsg.PrimitiveType.longlong_, id: 12730014u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 12730014u, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 107525)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "lun", type: XmlManagedMsg.PrimitiveType.class_, id: 107525u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("lun", XmlManagedMsg.PrimitiveType.class_, 107525u, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 15958287)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "freeSpaceMB", type: XmlManagedMsg.PrimitiveType.longlong_, id: 15958287u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 15958287u, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 186319)
                     {
-                        return new XmlManagedMsg.Fdef(fieldName: "capacityMB", type: XmlManagedMsg.PrimitiveType.longlong_, id: 186319u, islist: false, ismap: false);
+                        return new XmlManagedMsg.Fdef("capacityMB", XmlManagedMsg.PrimitiveType.longlong_, 186319u, false, false);
                     }
                     break;
             }
@@ -496,13 +496,13 @@ namespace EVGuiMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> __req = base.getAllFields();
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "freeSpaceMB", type: XmlManagedMsg.PrimitiveType.longlong_, id: 15958287u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "usedSpaceMB", type: XmlManagedMsg.PrimitiveType.longlong_, id: 12730014u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "capacityMB", type: XmlManagedMsg.PrimitiveType.longlong_, id: 186319u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "volume", type: XmlManagedMsg.PrimitiveType.class_, id: 11200282u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "mountPath", type: XmlManagedMsg.PrimitiveType.class_, id: 3956702u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "libraryEntity", type: XmlManagedMsg.PrimitiveType.class_, id: 7158910u, islist: false, ismap: false));
-            __req.Add(item: new XmlManagedMsg.Fdef(fieldName: "lun", type: XmlManagedMsg.PrimitiveType.class_, id: 107525u, islist: false, ismap: false));
+            __req.Add(item: new XmlManagedMsg.Fdef("freeSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 15958287u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("usedSpaceMB", XmlManagedMsg.PrimitiveType.longlong_, 12730014u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("capacityMB", XmlManagedMsg.PrimitiveType.longlong_, 186319u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("volume", XmlManagedMsg.PrimitiveType.class_, 11200282u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("mountPath", XmlManagedMsg.PrimitiveType.class_, 3956702u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("libraryEntity", XmlManagedMsg.PrimitiveType.class_, 7158910u, false, false));
+            __req.Add(item: new XmlManagedMsg.Fdef("lun", XmlManagedMsg.PrimitiveType.class_, 107525u, false, false));
             return __req;
         }
         /// <summary>

@@ -155,7 +155,7 @@ namespace EVGuiMsg
         }
 
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name: "SetVMDynamicContentReq", getpathfull: "EVGuiMsg", getTag: 221733259);
+            return new XmlManagedMsg.Cdef("SetVMDynamicContentReq", "EVGuiMsg", 221733259);
         }
 
         /// <summary>
@@ -354,21 +354,21 @@ namespace EVGuiMsg
                 case 6:
                     switch (fieldId) {
                         case 10097566:
-                            return new XmlManagedMsg.Fdef(name: "diskFilters", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 10097566, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("diskFilters", XmlManagedMsg.PrimitiveType.class_, 10097566, false, false);
                     }
                     break;
                 case 8:
                     switch (fieldId) {
                             case 10794118:
-                                return new XmlManagedMsg.Fdef(name: "subclientId", type: XmlManagedMsg.PrimitiveType.int_, fieldId: 10794118, isArray: false, isMap: false);
+                                return new XmlManagedMsg.Fdef("subclientId", XmlManagedMsg.PrimitiveType.int_, 10794118, false, false);
                             case 5572028:
-                                return new XmlManagedMsg.Fdef(name: "contentEntity", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 5572028, isArray: false, isMap: false);
+                                return new XmlManagedMsg.Fdef("contentEntity", XmlManagedMsg.PrimitiveType.class_, 5572028, false, false);
                         }
                     break;
                 case 9:
                     switch (fieldId) {
                         case 15933819:
-                            return new XmlManagedMsg.Fdef(name: "filterEntity", type: XmlManagedMsg.PrimitiveType.class_, fieldId: 15933819, isArray: false, isMap: false);
+                            return new XmlManagedMsg.Fdef("filterEntity", XmlManagedMsg.PrimitiveType.class_, 15933819, false, false);
                     }
                     break;
             }

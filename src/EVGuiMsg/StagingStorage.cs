@@ -118,7 +118,7 @@ public class StagingStorage : ProcessingInfoBase
 	{
 		if (fieldId % 10 == 7 && fieldId == 3373707)
 		{
-			return new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false);
+			return new Fdef("name", PrimitiveType.string_, 3373707u, false, false);
 		}
 		return base.getFieldDef(fieldId);
 	}
@@ -126,7 +126,7 @@ public class StagingStorage : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false));
+		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, false, false));
 		return allFields;
 	}
 

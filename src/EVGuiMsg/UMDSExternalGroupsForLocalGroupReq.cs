@@ -188,7 +188,7 @@ public class UMDSExternalGroupsForLocalGroupReq : ProcessingInfoBase  {
                 switch(fieldId) {
                         
                     case 6427092:
-                    return new Fdef(@"localGroup", global::XmlManagedMsg.PrimitiveType.@class,6427092, false, false);
+                    return new Fdef(@"localGroup", global::XmlManagedMsg.PrimitiveType.class_,6427092, false, false);
                         
                 }
                 break;
@@ -197,7 +197,7 @@ public class UMDSExternalGroupsForLocalGroupReq : ProcessingInfoBase  {
                 switch(fieldId) {
                         
                     case 3465869:
-                    return new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.@class,3465869, false, false);
+                    return new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.class_,3465869, false, false);
                         
                 }
                 break;
@@ -208,9 +208,9 @@ public class UMDSExternalGroupsForLocalGroupReq : ProcessingInfoBase  {
     public override System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fields = base.getAllFields();
 
-        fields.Add(new Fdef(@"localGroup", global::XmlManagedMsg.PrimitiveType.@class,6427092, false, false));
+        fields.Add(new Fdef(@"localGroup", global::XmlManagedMsg.PrimitiveType.class_,6427092, false, false));
         
-        fields.Add(new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.@class,3465869, false, false));
+        fields.Add(new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.class_,3465869, false, false));
         
         return fields;
     }

@@ -360,13 +360,13 @@ public class VolumeEncryptionKeyInfo : ProcessingInfoBase
 		case 2:
 			if (fieldId == 14555432)
 			{
-				return new Fdef("isDefaultKey", PrimitiveType.boolean_, 14555432u, isList: false, isMap: false);
+				return new Fdef("isDefaultKey", PrimitiveType.boolean_, 14555432u, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 3355)
 			{
-				return new Fdef("id", PrimitiveType.string_, 3355u, isList: false, isMap: false);
+				return new Fdef("id", PrimitiveType.string_, 3355u, false, false);
 			}
 			break;
 		case 7:
@@ -376,19 +376,19 @@ public class VolumeEncryptionKeyInfo : ProcessingInfoBase
 				if (fieldId == 1415517)
 				{
 					// class_ marks the nested message. Every other field here is a primitive.
-					return new Fdef("encryptionType", PrimitiveType.class_, 1415517u, isList: false, isMap: false);
+					return new Fdef("encryptionType", PrimitiveType.class_, 1415517u, false, false);
 				}
 				break;
 			case 9439667:
-				return new Fdef("protectionType", PrimitiveType.string_, 9439667u, isList: false, isMap: false);
+				return new Fdef("protectionType", PrimitiveType.string_, 9439667u, false, false);
 			case 3373707:
-				return new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false);
+				return new Fdef("name", PrimitiveType.string_, 3373707u, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 5218229)
 			{
-				return new Fdef("location", PrimitiveType.string_, 5218229u, isList: false, isMap: false);
+				return new Fdef("location", PrimitiveType.string_, 5218229u, false, false);
 			}
 			break;
 		}
@@ -399,12 +399,12 @@ public class VolumeEncryptionKeyInfo : ProcessingInfoBase
 	{
 		// encryptionType is listed last, after the scalar fields, not in declaration order.
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("protectionType", PrimitiveType.string_, 9439667u, isList: false, isMap: false));
-		allFields.Add(new Fdef("isDefaultKey", PrimitiveType.boolean_, 14555432u, isList: false, isMap: false));
-		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, isList: false, isMap: false));
-		allFields.Add(new Fdef("location", PrimitiveType.string_, 5218229u, isList: false, isMap: false));
-		allFields.Add(new Fdef("id", PrimitiveType.string_, 3355u, isList: false, isMap: false));
-		allFields.Add(new Fdef("encryptionType", PrimitiveType.class_, 1415517u, isList: false, isMap: false));
+		allFields.Add(new Fdef("protectionType", PrimitiveType.string_, 9439667u, false, false));
+		allFields.Add(new Fdef("isDefaultKey", PrimitiveType.boolean_, 14555432u, false, false));
+		allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707u, false, false));
+		allFields.Add(new Fdef("location", PrimitiveType.string_, 5218229u, false, false));
+		allFields.Add(new Fdef("id", PrimitiveType.string_, 3355u, false, false));
+		allFields.Add(new Fdef("encryptionType", PrimitiveType.class_, 1415517u, false, false));
 		return allFields;
 	}
 

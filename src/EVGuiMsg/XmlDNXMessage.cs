@@ -228,20 +228,20 @@ public class VMStoragePolicyInfo : global::ProcessingInfoBase {
     switch (fieldId % 10) {
       case 4:
         if (fieldId == 7185714) {
-          return new Fdef("policy", PrimitiveType.@string, 7185714, false, false);
+          return new Fdef("policy", PrimitiveType.string_, 7185714, false, false);
         }
         break;
       case 5:
         if (fieldId == 8723895) {
-          return new Fdef("isDefault", PrimitiveType.@boolean, 8723895, false, false);
+          return new Fdef("isDefault", PrimitiveType.boolean_, 8723895, false, false);
         }
         break;
       case 6:
         if (fieldId == 3507196) {
-          return new Fdef("description", PrimitiveType.@string, 3507196, false, false);
+          return new Fdef("description", PrimitiveType.string_, 3507196, false, false);
         }
         if (fieldId == 7482296) {
-          return new Fdef("storagePolicyName", PrimitiveType.@string, 7482296, false, false);
+          return new Fdef("storagePolicyName", PrimitiveType.string_, 7482296, false, false);
         }
         break;
     }
@@ -252,10 +252,10 @@ public class VMStoragePolicyInfo : global::ProcessingInfoBase {
   List<Fdef> all = base.getAllFields();
     // Base fields come first, then these in declaration order. Callers that walk this list see
     // that order.
-    all.Add(new Fdef("isDefault", PrimitiveType.@boolean, 8723895, false, false));
-    all.Add(new Fdef("description", PrimitiveType.@string, 3507196, false, false));
-    all.Add(new Fdef("storagePolicyName", PrimitiveType.@string, 7482296, false, false));
-    all.Add(new Fdef("policy", PrimitiveType.@string, 7185714, false, false));
+    all.Add(new Fdef("isDefault", PrimitiveType.boolean_, 8723895, false, false));
+    all.Add(new Fdef("description", PrimitiveType.string_, 3507196, false, false));
+    all.Add(new Fdef("storagePolicyName", PrimitiveType.string_, 7482296, false, false));
+    all.Add(new Fdef("policy", PrimitiveType.string_, 7185714, false, false));
     return all;
   }
 
@@ -517,15 +517,15 @@ public class VMFilters : global::ProcessingInfoBase {
     switch (fieldId % 10) {
       case 4:
         if (fieldId == 5092914) {
-          return new Fdef("apiFilter", PrimitiveType.@class, 5092914, false, false);
+          return new Fdef("apiFilter", PrimitiveType.class_, 5092914, false, false);
         }
         break;
       case 5:
         if (fieldId == 16261045) {
-          return new Fdef("bootMode", PrimitiveType.@string, 16261045, false, false);
+          return new Fdef("bootMode", PrimitiveType.string_, 16261045, false, false);
         }
         if (fieldId == 813395) {
-          return new Fdef("architecture", PrimitiveType.@string, 813395, false, false);
+          return new Fdef("architecture", PrimitiveType.string_, 813395, false, false);
         }
         break;
     }
@@ -534,9 +534,9 @@ public class VMFilters : global::ProcessingInfoBase {
 
   public override List<Fdef> getAllFields() {
   List<Fdef> all = base.getAllFields();
-    all.Add(new Fdef("bootMode", PrimitiveType.@string, 16261045, false, false));
-    all.Add(new Fdef("architecture", PrimitiveType.@string, 813395, false, false));
-    all.Add(new Fdef("apiFilter", PrimitiveType.@class, 5092914, false, false));
+    all.Add(new Fdef("bootMode", PrimitiveType.string_, 16261045, false, false));
+    all.Add(new Fdef("architecture", PrimitiveType.string_, 813395, false, false));
+    all.Add(new Fdef("apiFilter", PrimitiveType.class_, 5092914, false, false));
     return all;
   }
 
@@ -772,12 +772,12 @@ public class VirtualMachineDestination : global::ProcessingInfoBase {
       case 0:
         if (fieldId == 1096310) {
           // The fourth argument is true only for the list-typed fields in these classes.
-          return new Fdef("hostInfo", PrimitiveType.@class, 1096310, true, false);
+          return new Fdef("hostInfo", PrimitiveType.class_, 1096310, true, false);
         }
         break;
       case 4:
         if (fieldId == 975914) {
-          return new Fdef("inventoryInfo", PrimitiveType.@class, 975914, true, false);
+          return new Fdef("inventoryInfo", PrimitiveType.class_, 975914, true, false);
         }
         break;
     }
@@ -786,8 +786,8 @@ public class VirtualMachineDestination : global::ProcessingInfoBase {
 
   public override List<Fdef> getAllFields() {
   List<Fdef> all = base.getAllFields();
-    all.Add(new Fdef("inventoryInfo", PrimitiveType.@class, 975914, true, false));
-    all.Add(new Fdef("hostInfo", PrimitiveType.@class, 1096310, true, false));
+    all.Add(new Fdef("inventoryInfo", PrimitiveType.class_, 975914, true, false));
+    all.Add(new Fdef("hostInfo", PrimitiveType.class_, 1096310, true, false));
     return all;
   }
 
@@ -962,7 +962,7 @@ public class BrowseInventory : global::ProcessingInfoBase {
     switch (fieldId % 10) {
       case 4:
         if (fieldId == 975914) {
-          return new Fdef("inventoryInfo", PrimitiveType.@class, 975914, true, false);
+          return new Fdef("inventoryInfo", PrimitiveType.class_, 975914, true, false);
         }
         break;
     }
@@ -971,7 +971,7 @@ public class BrowseInventory : global::ProcessingInfoBase {
 
   public override List<Fdef> getAllFields() {
   List<Fdef> all = base.getAllFields();
-    all.Add(new Fdef("inventoryInfo", PrimitiveType.@class, 975914, true, false));
+    all.Add(new Fdef("inventoryInfo", PrimitiveType.class_, 975914, true, false));
     return all;
   }
 

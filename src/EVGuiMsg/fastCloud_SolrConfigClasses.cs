@@ -132,7 +132,7 @@ namespace EVGuiMsg {
 				case 4: {
 					switch (fieldId) {
 						case (int)13488114UL: {
-							return (new Fdef("status", PrimitiveType.string_, (ulong)13488114UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("status", PrimitiveType.string_, (uint)13488114U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -144,7 +144,7 @@ namespace EVGuiMsg {
 		public override List<Fdef> getAllFields() {
 			// The base fields come first, then this class's fields in declaration order.
 			List<Fdef> r0 = base.getAllFields();
-			r0.Add(new Fdef("status", PrimitiveType.string_, (ulong)13488114UL, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("status", PrimitiveType.string_, (uint)13488114U, /*encrypted =*/ false, /*hashed =*/ false));
 			return r0;
 		}
 
@@ -306,7 +306,7 @@ namespace EVGuiMsg {
 				case 9: {
 					switch (fieldId) {
 						case (int)12811799UL: {
-							return (new Fdef("fastCloudServerId", PrimitiveType.ulong_, (ulong)12811799UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("fastCloudServerId", PrimitiveType.ulong_, (uint)12811799U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -317,7 +317,7 @@ namespace EVGuiMsg {
 
 		public override List<Fdef> getAllFields() {
 			List<Fdef> r0 = base.getAllFields();
-			r0.Add(new Fdef("fastCloudServerId", PrimitiveType.ulong_, (ulong)12811799UL, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("fastCloudServerId", PrimitiveType.ulong_, (uint)12811799U, /*encrypted =*/ false, /*hashed =*/ false));
 			return r0;
 		}
 
@@ -505,7 +505,7 @@ namespace EVGuiMsg {
 				case 1: {
 					switch (fieldId) {
 						case (int)9685491UL: {
-							return (new Fdef("minMemory", PrimitiveType.long_, (ulong)9685491UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("minMemory", PrimitiveType.long_, (uint)9685491U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -513,7 +513,7 @@ namespace EVGuiMsg {
 				case 3: {
 					switch (fieldId) {
 						case (int)8958853UL: {
-							return (new Fdef("maxMemory", PrimitiveType.long_, (ulong)8958853UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("maxMemory", PrimitiveType.long_, (uint)8958853U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -525,8 +525,8 @@ namespace EVGuiMsg {
 		public override List<Fdef> getAllFields() {
 			List<Fdef> r0 = base.getAllFields();
 			// The order here is minMemory, then maxMemory, matching the declarations.
-			r0.Add(new Fdef("minMemory", PrimitiveType.long_, (ulong)9685491UL, /*encrypted =*/ false, /*hashed =*/ false));
-			r0.Add(new Fdef("maxMemory", PrimitiveType.long_, (ulong)8958853UL, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("minMemory", PrimitiveType.long_, (uint)9685491U, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("maxMemory", PrimitiveType.long_, (uint)8958853U, /*encrypted =*/ false, /*hashed =*/ false));
 			return r0;
 		}
 
@@ -768,7 +768,7 @@ namespace EVGuiMsg {
 				case 1: {
 					switch (fieldId) {
 						case (int)9685491UL: {
-							return (new Fdef("minMemory", PrimitiveType.long_, (ulong)9685491UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("minMemory", PrimitiveType.long_, (uint)9685491U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -776,7 +776,7 @@ namespace EVGuiMsg {
 				case 3: {
 					switch (fieldId) {
 						case (int)8958853UL: {
-							return (new Fdef("maxMemory", PrimitiveType.long_, (ulong)8958853UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("maxMemory", PrimitiveType.long_, (uint)8958853U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -784,7 +784,7 @@ namespace EVGuiMsg {
 				case 9: {
 					switch (fieldId) {
 						case (int)12811799UL: {
-							return (new Fdef("fastCloudServerId", PrimitiveType.ulong_, (ulong)12811799UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("fastCloudServerId", PrimitiveType.ulong_, (uint)12811799U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -797,9 +797,9 @@ namespace EVGuiMsg {
 			// The order here follows declaration order (minMemory, fastCloudServerId, maxMemory),
 			// not the bucket order used by the switches.
 			List<Fdef> r0 = base.getAllFields();
-			r0.Add(new Fdef("minMemory", PrimitiveType.long_, (ulong)9685491UL, /*encrypted =*/ false, /*hashed =*/ false));
-			r0.Add(new Fdef("fastCloudServerId", PrimitiveType.ulong_, (ulong)12811799UL, /*encrypted =*/ false, /*hashed =*/ false));
-			r0.Add(new Fdef("maxMemory", PrimitiveType.long_, (ulong)8958853UL, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("minMemory", PrimitiveType.long_, (uint)9685491U, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("fastCloudServerId", PrimitiveType.ulong_, (uint)12811799U, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("maxMemory", PrimitiveType.long_, (uint)8958853U, /*encrypted =*/ false, /*hashed =*/ false));
 			return r0;
 		}
 
@@ -985,7 +985,7 @@ namespace EVGuiMsg {
 				case 4: {
 					switch (fieldId) {
 						case (int)13488114UL: {
-							return (new Fdef("status", PrimitiveType.string_, (ulong)13488114UL, /*encrypted =*/ false, /*hashed =*/ false));
+							return (new Fdef("status", PrimitiveType.string_, (uint)13488114U, /*encrypted =*/ false, /*hashed =*/ false));
 						}
 					}
 					break;
@@ -996,7 +996,7 @@ namespace EVGuiMsg {
 
 		public override List<Fdef> getAllFields() {
 			List<Fdef> r0 = base.getAllFields();
-			r0.Add(new Fdef("status", PrimitiveType.string_, (ulong)13488114UL, /*encrypted =*/ false, /*hashed =*/ false));
+			r0.Add(new Fdef("status", PrimitiveType.string_, (uint)13488114U, /*encrypted =*/ false, /*hashed =*/ false));
 			return r0;
 		}
 

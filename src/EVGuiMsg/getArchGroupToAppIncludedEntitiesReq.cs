@@ -95,7 +95,7 @@ private List<CvEntitiesMsg.GenericEntity> listEntitiesField;
         // The return value reports whether the field was set. For a null list, fieldValue receives
         // a fresh empty list and false is returned, so callers never get null back. For value
         // fields, fieldValue is always filled and only the Specified flag decides the result.
-        return fieldId % 10 switch {
+        return (fieldId % 10) switch {
             1 => fieldId switch {
                 5103231 => ((fieldValue = listEntities) == null)? (fieldValue = new List<CvEntitiesMsg.GenericEntity>()) is var _ && false : (fieldValue = listEntities) is var _ && listEntitiesFieldSpecified,
                 _ => base.getFieldValue(fieldId, ref fieldValue),
@@ -158,7 +158,7 @@ private List<CvEntitiesMsg.GenericEntity> listEntitiesField;
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             1 => fieldId switch {
                 5103231 => new CvEntitiesMsg.GenericEntity(),
                 _ => null,
@@ -199,7 +199,7 @@ private List<CvEntitiesMsg.GenericEntity> listEntitiesField;
     
     public override Fdef getFieldDef(int fieldId)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             1 => fieldId switch {
                 5103231 => new Fdef("listEntities", PrimitiveType.class_, 5103231, true, false),
                 _ => base.getFieldDef(fieldId),
@@ -239,7 +239,7 @@ private List<CvEntitiesMsg.GenericEntity> listEntitiesField;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             1 => fieldId switch {
                 5103231 => attributeName switch {
                     AttributeEnum.ListAttribute => new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity"),

@@ -69,7 +69,7 @@ private GenericResp errorRespField;
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        return fieldId % 10 switch {
+        return (fieldId % 10) switch {
             2 => fieldId switch {
                 10755912 => ((fieldValue = archGroupToAppIncludes) == null)? (fieldValue = new List<CvEntitiesMsg.GenericEntity>()) is var _ && false : (fieldValue = archGroupToAppIncludes) is var _ && archGroupToAppIncludesFieldSpecified,
                 _ => base.getFieldValue(fieldId, ref fieldValue),
@@ -121,7 +121,7 @@ private GenericResp errorRespField;
     /// </summary>
     public override object getElementInstance(int fieldId)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             2 => fieldId switch {
                 10755912 => new CvEntitiesMsg.GenericEntity(),
                 _ => null,
@@ -157,7 +157,7 @@ private GenericResp errorRespField;
     
     public override Fdef getFieldDef(int fieldId)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             2 => fieldId switch {
                 10755912 => new Fdef("archGroupToAppIncludes", PrimitiveType.class_, 10755912, true, false),
                 _ => base.getFieldDef(fieldId),
@@ -189,7 +189,7 @@ private GenericResp errorRespField;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             2 => fieldId switch {
                 10755912 => attributeName switch {
                     AttributeEnum.ListAttribute => new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity"),

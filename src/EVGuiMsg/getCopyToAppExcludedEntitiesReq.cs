@@ -97,7 +97,7 @@ private System.UInt32 copyIdField;
     /// </summary>
     public override bool getFieldValue(int fieldId, ref object fieldValue)
     {
-        return fieldId % 10 switch {
+        return (fieldId % 10) switch {
             1 => fieldId switch {
                 5103231 => ((fieldValue = listEntities) == null)? (fieldValue = new List<CvEntitiesMsg.GenericEntity>()) is var _ && false : (fieldValue = listEntities) is var _ && listEntitiesFieldSpecified,
                 _ => base.getFieldValue(fieldId, ref fieldValue),
@@ -159,7 +159,7 @@ private System.UInt32 copyIdField;
     
     public override object getElementInstance(int fieldId)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             1 => fieldId switch {
                 5103231 => new CvEntitiesMsg.GenericEntity(),
                 _ => null,
@@ -201,7 +201,7 @@ private System.UInt32 copyIdField;
     
     public override Fdef getFieldDef(int fieldId)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             1 => fieldId switch {
                 5103231 => new Fdef("listEntities", PrimitiveType.class_, 5103231, true, false),
                 _ => base.getFieldDef(fieldId),
@@ -239,7 +239,7 @@ private System.UInt32 copyIdField;
     /// </summary>
     public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-        return fieldId%10 switch {
+        return (fieldId%10) switch {
             1 => fieldId switch {
                 5103231 => attributeName switch {
                     AttributeEnum.ListAttribute => new XmlManagedMsg.ListAttribute("CvEntitiesMsg.GenericEntity"),

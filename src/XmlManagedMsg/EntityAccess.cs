@@ -70,6 +70,11 @@ public class Fdef
 	public bool isList { get { return elementFlag; } }
 	public bool isMap { get { return mapTypeFlag; } }
 	public PrimitiveType MapValueType { get { return mapValueType; } }
+	// Field ids (and their id % 10 buckets) that the EVGuiMsg RemoteBrowse messages name through Fdef.
+	public enum FieldId { RBSESSIONID = 10569217, DESTCLIENTID = 10409736, ERRCODE = 12873970, LOCALIZEDERRMSG = 15587127,
+		CVLOCALEID = 1586856, ITEMID = 12520334, PAGESIZE = 3790640, DATAPATH = 10543855, DATAPATHCONTENTS = 9192233 }
+	public enum FieldIdMod { MOD_RBSESSIONID = 7, MOD_DESTCLIENTID = 6, MOD_ERRCODE = 0, MOD_CVLOCALEID = 6,
+		MOD_ITEMID = 4, MOD_PAGESIZE = 0, MOD_DATAPATH = 5, MOD_DATAPATHCONTENTS = 3 }
 } // Fdef
 
 //--------------------------------
