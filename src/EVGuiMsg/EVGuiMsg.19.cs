@@ -43,7 +43,7 @@ namespace EVGuiMsg {
         
         public bool storagePoolFieldSpecified;
         
-        private global::MMLibraryAndDevicePathInfo libAndDeviceInfoField;
+        private global::EVGuiMsg.MMLibraryAndDevicePathInfo libAndDeviceInfoField;
         
         public bool libAndDeviceInfoFieldSpecified;
         
@@ -178,7 +178,7 @@ namespace EVGuiMsg {
         [global::System.Xml.Serialization.XmlElement(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ global::XmlManagedMsg.LocaleMsg ( messageId = 1996493010 ) ]
         [ global::XmlManagedMsg.ProtoMember ( 12295894 ) ]
-        public global::MMLibraryAndDevicePathInfo libAndDeviceInfo 
+        public global::EVGuiMsg.MMLibraryAndDevicePathInfo libAndDeviceInfo 
         {
             get
             {
@@ -344,7 +344,7 @@ namespace EVGuiMsg {
                     if ( fieldId == 12295894 ) {
                         if ( this.libAndDeviceInfo == null )
                         {
-                            fieldValue = new global::MMLibraryAndDevicePathInfo();
+                            fieldValue = new global::EVGuiMsg.MMLibraryAndDevicePathInfo();
                             return false;
                         }
                         else 
@@ -420,7 +420,7 @@ namespace EVGuiMsg {
                     break;
                 case 4:
                     if ( fieldId == 12295894 ) {
-                        this.libAndDeviceInfo = ((global::MMLibraryAndDevicePathInfo)(fieldValue));
+                        this.libAndDeviceInfo = ((global::EVGuiMsg.MMLibraryAndDevicePathInfo)(fieldValue));
                         return ;
                     }
                     break;

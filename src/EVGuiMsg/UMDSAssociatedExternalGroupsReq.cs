@@ -329,7 +329,7 @@ public class UMDSAssociatedExternalGroupsReq : ProcessingInfoBase  {
                 switch(fieldId) {
                         
                     case 2828975:
-                    return new Fdef(@"propertyLevel", global::XmlManagedMsg.PrimitiveType.@enum,2828975, false, true);
+                    return new Fdef(@"propertyLevel", global::XmlManagedMsg.PrimitiveType.enum_,2828975, false, true);
                         
                 }
                 break;
@@ -338,13 +338,13 @@ public class UMDSAssociatedExternalGroupsReq : ProcessingInfoBase  {
                 switch(fieldId) {
                         
                     case 2360817:
-                    return new Fdef(@"provider", global::XmlManagedMsg.PrimitiveType.@class,2360817, false, false);
+                    return new Fdef(@"provider", global::XmlManagedMsg.PrimitiveType.class_,2360817, false, false);
                         
                     case 16683497:
-                    return new Fdef(@"externalUserGroup", global::XmlManagedMsg.PrimitiveType.@class,16683497, false, false);
+                    return new Fdef(@"externalUserGroup", global::XmlManagedMsg.PrimitiveType.class_,16683497, false, false);
                         
                     case 14743167:
-                    return new Fdef(@"group", global::XmlManagedMsg.PrimitiveType.@class,14743167, false, false);
+                    return new Fdef(@"group", global::XmlManagedMsg.PrimitiveType.class_,14743167, false, false);
                         
                 }
                 break;
@@ -353,7 +353,7 @@ public class UMDSAssociatedExternalGroupsReq : ProcessingInfoBase  {
                 switch(fieldId) {
                         
                     case 3465869:
-                    return new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.@class,3465869, false, false);
+                    return new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.class_,3465869, false, false);
                         
                 }
                 break;
@@ -367,15 +367,15 @@ public class UMDSAssociatedExternalGroupsReq : ProcessingInfoBase  {
     public override System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fields = base.getAllFields();
 
-        fields.Add(new Fdef(@"propertyLevel", global::XmlManagedMsg.PrimitiveType.@enum,2828975, false, true));
+        fields.Add(new Fdef(@"propertyLevel", global::XmlManagedMsg.PrimitiveType.enum_,2828975, false, true));
         
-        fields.Add(new Fdef(@"provider", global::XmlManagedMsg.PrimitiveType.@class,2360817, false, false));
+        fields.Add(new Fdef(@"provider", global::XmlManagedMsg.PrimitiveType.class_,2360817, false, false));
         
-        fields.Add(new Fdef(@"externalUserGroup", global::XmlManagedMsg.PrimitiveType.@class,16683497, false, false));
+        fields.Add(new Fdef(@"externalUserGroup", global::XmlManagedMsg.PrimitiveType.class_,16683497, false, false));
         
-        fields.Add(new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.@class,3465869, false, false));
+        fields.Add(new Fdef(@"header", global::XmlManagedMsg.PrimitiveType.class_,3465869, false, false));
         
-        fields.Add(new Fdef(@"group", global::XmlManagedMsg.PrimitiveType.@class,14743167, false, false));
+        fields.Add(new Fdef(@"group", global::XmlManagedMsg.PrimitiveType.class_,14743167, false, false));
         
         return fields;
     }

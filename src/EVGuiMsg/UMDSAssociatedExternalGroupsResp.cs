@@ -136,7 +136,7 @@ public class UMDSAssociatedExternalGroupsResp : ProcessingInfoBase  {
                     case 4053460:
                     // The fourth argument is true only for this list field, unlike the
                     // single-valued fields in the request types.
-                    return new Fdef(@"groups", global::XmlManagedMsg.PrimitiveType.@class,4053460, true, false);
+                    return new Fdef(@"groups", global::XmlManagedMsg.PrimitiveType.class_,4053460, true, false);
                         
                 }
                 break;
@@ -147,7 +147,7 @@ public class UMDSAssociatedExternalGroupsResp : ProcessingInfoBase  {
     public override System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fields = base.getAllFields();
 
-        fields.Add(new Fdef(@"groups", global::XmlManagedMsg.PrimitiveType.@class,4053460, true, false));
+        fields.Add(new Fdef(@"groups", global::XmlManagedMsg.PrimitiveType.class_,4053460, true, false));
         
         return fields;
     }

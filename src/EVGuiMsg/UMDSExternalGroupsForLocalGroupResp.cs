@@ -134,7 +134,7 @@ public class UMDSExternalGroupsForLocalGroupResp : ProcessingInfoBase  {
                         
                     case 14083455:
                     // Marked as a list (true). Keep it identical to the entry in getAllFields.
-                    return new Fdef(@"externalGroups", global::XmlManagedMsg.PrimitiveType.@class,14083455, true, false);
+                    return new Fdef(@"externalGroups", global::XmlManagedMsg.PrimitiveType.class_,14083455, true, false);
                         
                 }
                 break;
@@ -145,7 +145,7 @@ public class UMDSExternalGroupsForLocalGroupResp : ProcessingInfoBase  {
     public override System.Collections.Generic.List<Fdef> getAllFields() {
         System.Collections.Generic.List<Fdef> fields = base.getAllFields();
 
-        fields.Add(new Fdef(@"externalGroups", global::XmlManagedMsg.PrimitiveType.@class,14083455, true, false));
+        fields.Add(new Fdef(@"externalGroups", global::XmlManagedMsg.PrimitiveType.class_,14083455, true, false));
         
         return fields;
     }

@@ -1,7 +1,7 @@
 namespace EVGuiMsg
 {
   using System.Xml;
-  using XmlManagedMsg = global::XmlManagedMsg;
+  using XmlManagedMsg;
   using System.Collections.Generic;
   
   

@@ -1107,7 +1107,7 @@ namespace EVGuiMsg
                 case XmlManagedMsg.AttributeEnum.XmlElementAttribute:
                     return isXmlAttribute ? null : new System.Xml.Serialization.XmlElementAttribute() { Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
                 case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                    return new XmlManagedMsg.LocaleMsgAttribute() { messageId = messageId };
+                    return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (ulong)messageId };
                 case XmlManagedMsg.AttributeEnum.ProtoMember:
                     return new XmlManagedMsg.ProtoMember(fieldId);
                 default:

@@ -60,7 +60,11 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute
     }
 
     /// <summary>
