@@ -51,6 +51,10 @@ namespace XmlManagedMsg {
         XmlAttributeAttribute,
         XmlElementAttribute,
         XmlIgnoreAttribute,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute,
         DataContract,
         DataMember,
         MarkAsCDATAAttribute,
@@ -60,11 +64,7 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap,
-        ProtoSerializer,
-        ProtoReflector,
-        XmlSerializerAttribute,
-        XmlIgnoreMemberAttribute
+        ProtoMap
     }
 
     /// <summary>
