@@ -51,10 +51,6 @@ namespace XmlManagedMsg {
         XmlAttributeAttribute,
         XmlElementAttribute,
         XmlIgnoreAttribute,
-        ProtoSerializer,
-        ProtoReflector,
-        XmlSerializerAttribute,
-        XmlIgnoreMemberAttribute,
         DataContract,
         DataMember,
         MarkAsCDATAAttribute,
@@ -64,7 +60,11 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute
     }
 
     /// <summary>
