@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using IdaMsg;
-using CustBasic;
 using System.Xml;
 using System.Web;
 namespace IdaMsg

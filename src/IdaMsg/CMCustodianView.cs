@@ -6,11 +6,7 @@ namespace IdaMsg
 	using System.Linq.Expressions;
 	using XmlManagedMsg;
 	using System.Reflection.Emit;
-	using CvSerializable;
 	using CvEntitiesMsg;
-	using XmlDNXEntities;
-	using static XmlDNXEntities.DNXEntitiesMetaMsg;
-	using XmlDNXMsg;
 
 	/// <raw_name>Ida_CMCustodianView</raw_name>
 	[Serializable]

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.XPath;
 using XmlManagedMsg;
-using XmlManagedMsg.Collections.Generic;
 using CvEntitiesMsg;
 using DM2ContentIndexingMsg;
 

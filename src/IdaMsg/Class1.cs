@@ -1,4 +1,3 @@
-using CsXmlBase;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;

@@ -6,7 +6,6 @@ using System.Xml.Schema;
 using XmlManagedMsg;
 using IdaMsg;
 using CvEntitiesMsg;
-using CvStatsMsg;
 
 namespace IdaMsg
 {

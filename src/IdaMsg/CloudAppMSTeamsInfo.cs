@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CV.CVNET;
 using System.Xml.Schema;
 using System.Xml;
 using System.Xml.Serialization;

@@ -2,13 +2,9 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using FieldAttributes=XmlManagedMsg.FieldAttributes;
-using XmlClassNames=XmlManagedMsg.XmlClassNames;
 using Cdef=XmlManagedMsg.Cdef;
 using Fdef=XmlManagedMsg.Fdef;
-using NDef=XmlManagedMsg.NDef;
 using AttributeEnum=XmlManagedMsg.AttributeEnum;
-using EnumeratedType=XmlManagedMsg.EnumeratedType;
 using PrimitiveType=XmlManagedMsg.PrimitiveType;
 namespace IdaMsg {
    using System;
@@ -18,13 +14,9 @@ namespace IdaMsg {
    using System.Xml;
    using System.Collections.Generic;
    using System.Xml.Serialization;
-   using FieldAttributes=XmlManagedMsg.FieldAttributes;
-   using XmlClassNames=XmlManagedMsg.XmlClassNames;
    using Cdef=XmlManagedMsg.Cdef;
    using Fdef=XmlManagedMsg.Fdef;
-   using NDef=XmlManagedMsg.NDef;
    using AttributeEnum=XmlManagedMsg.AttributeEnum;
-   using EnumeratedType=XmlManagedMsg.EnumeratedType;
    using PrimitiveType=XmlManagedMsg.PrimitiveType;
 	[System.Serializable()]
 	[ProtoContract]

@@ -2,7 +2,6 @@ namespace IdaMsg {
     using System;
     using System.Xml.Serialization;
     using XmlManagedMsg;
-    using CSharpUtilities;
     using System.Xml.Schema;
     using System.Collections.Generic;
     

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using static XmlManagedMsg.XmlUtilityLib;
 
 namespace IdaMsg {
 	[Serializable]

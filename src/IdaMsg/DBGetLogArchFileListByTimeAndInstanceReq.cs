@@ -4,9 +4,6 @@ using System.Linq;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using Cv30EntitiesMsg;
-using SearchEntitiesMsg;
-using ArchDBJobMsg;            
 
 namespace IdaMsg
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using BackupsetAttributeMsg;
 using XmlManagedMsg;
 using protoMember = XmlManagedMsg.ProtoMember;
 using protoClass = XmlManagedMsg.ProtoClass;

@@ -2,9 +2,6 @@ using System;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using IdaMsg.idaim_mtxServices.mtxApiRun;
-using IdaMsg.idaim_mtxServices.mtxApiRunService;
-using IdaMsg.mtxApiMqM3;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 

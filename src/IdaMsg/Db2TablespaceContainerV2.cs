@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using IdaMsgInterface;
 namespace IdaMsg {
     /// <summary>
     /// Class id 384529105 appears here, in getClassDef and in getClassAttribute. All three must

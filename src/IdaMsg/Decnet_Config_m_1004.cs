@@ -1,5 +1,3 @@
-using EnumsCVman;
-using root;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

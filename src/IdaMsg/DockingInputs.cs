@@ -4,8 +4,6 @@ using System.Xml.Serialization;
 using System;
 using CommonMsg;
 using IdaMsg;
-using OperationType = IdaMsg.OperationType;
-using DataStatus = IdaMsg.DataStatus;
 namespace IdaMsg
 {
     /// <summary>

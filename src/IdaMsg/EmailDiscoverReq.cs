@@ -5,11 +5,6 @@ using System.Dynamic;
 using System.Xml.Serialization;
 using System.Xml;
 using CvEntitiesMsg;
-using CvConst;
-using CvMethod;
-using CvExtMsg;
-using CvLibs;
-using CvConfig;
 
 namespace IdaMsg {
     /// <summary>

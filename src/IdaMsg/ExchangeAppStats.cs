@@ -1,4 +1,3 @@
-using jabberMessages;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using static XmlManagedMsg.Utility;
 namespace IdaMsg {
 	/// <summary>
 	/// Request to look up a mail cloud-app user by subclient, app type and user. It can optionally

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using static XmlManagedMsg.Utility;
 namespace IdaMsg {
 	/// <summary>
 	/// Response to a mail cloud-app user lookup. It carries the generic result, the app type, the

@@ -5,7 +5,6 @@ using System.Xml.XPath;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using CvEntianableXMessage;
 using CvEntitiesMsg;
 
 namespace IdaMsg

@@ -37,7 +37,7 @@ namespace IdaMsg
         #region properties
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(field_id: 13461227)]
+        [XmlManagedMsg.ProtoMember(13461227)]
         public CloudAppDiscoverInfo orgUnits
         {
             get
@@ -61,7 +61,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 12053727)]
+        [XmlManagedMsg.ProtoMember(12053727)]
         public string errorMessage
         {
             get
@@ -83,7 +83,7 @@ namespace IdaMsg
         /// long_ in getFieldDef.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 10965263)]
+        [XmlManagedMsg.ProtoMember(10965263)]
         public long count
         {
             get
@@ -101,7 +101,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         public int errorCode
         {
             get

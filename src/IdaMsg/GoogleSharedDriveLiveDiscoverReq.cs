@@ -41,7 +41,7 @@ namespace IdaMsg
         /// A ulong id: setFieldValue unboxes it with (ulong), so a boxed long or int throws.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 12831888)]
+        [XmlManagedMsg.ProtoMember(12831888)]
         public ulong instanceId
         {
             get
@@ -63,7 +63,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 4132396)]
+        [XmlManagedMsg.ProtoMember(4132396)]
         public bool shouldGetCount
         {
             get
@@ -83,7 +83,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 1510400)]
+        [XmlManagedMsg.ProtoMember(1510400)]
         public string searchQuery
         {
             get
@@ -101,7 +101,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 3790640)]
+        [XmlManagedMsg.ProtoMember(3790640)]
         public int pageSize
         {
             get
@@ -126,7 +126,7 @@ namespace IdaMsg
         /// </summary>
         [XmlManagedMsg.Sensitive()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 1157290)]
+        [XmlManagedMsg.ProtoMember(1157290)]
         public string pageToken
         {
             get

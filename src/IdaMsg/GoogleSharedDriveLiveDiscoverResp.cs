@@ -38,7 +38,7 @@ namespace IdaMsg
         #region properties
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(field_id: 4886766)]
+        [XmlManagedMsg.ProtoMember(4886766)]
         public CloudAppDiscoverInfo sharedDrives
         {
             get
@@ -61,7 +61,7 @@ namespace IdaMsg
         /// </summary>
         [XmlManagedMsg.Sensitive()]
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 6414071)]
+        [XmlManagedMsg.ProtoMember(6414071)]
         public string nextPageToken
         {
             get
@@ -84,7 +84,7 @@ namespace IdaMsg
         /// replies.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 12053727)]
+        [XmlManagedMsg.ProtoMember(12053727)]
         public string errorMessage
         {
             get
@@ -102,7 +102,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlElementAttribute(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(field_id: 3496925)]
+        [XmlManagedMsg.ProtoMember(3496925)]
         public GooglePageInfo pageInfo
         {
             get
@@ -122,7 +122,7 @@ namespace IdaMsg
 
 
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(field_id: 10268693)]
+        [XmlManagedMsg.ProtoMember(10268693)]
         public int errorCode
         {
             get

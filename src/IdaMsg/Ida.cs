@@ -1,4 +1,3 @@
-using General;
 
 using System;
 using System.Collections.Generic;
@@ -7,7 +6,6 @@ using System.Xml.Serialization;
 using System.Net.Sockets;
 using System.Net.NetworkInformation;
 
-using XmlReaderUtil.Extensions;
 using XmlManagedMsg;
 using CvEntitiesMsg;
 

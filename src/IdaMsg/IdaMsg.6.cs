@@ -4,13 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
-using CVXmlUtilsSource;
-using CVCommCoreAPI.CVReplicationMetaDataStub;
-using CVCommCoreAPI;
-using CVCommCoreAPI.Exceptions;
-using CVCommCoreAPI.AppLogger;
-using CVCommCoreAPI.BaseClasses;
-using CvMsgUtilsCoreSource;
 using XmlManagedMsg;
 using CvEntitiesMsg;
 namespace IdaMsg {

@@ -4,7 +4,7 @@ namespace IdaMsg
 	using System.CodeDom.Compiler;
 	using System.Xml.Serialization;
 
-	using ArcApiLocalMsg; using GdmTypes; using CvslMessage; using DataMoverMsg; using DaudMsg; using DaudApiCliMsg; using ManagedRequestorMsg; using SilvermanLocalMsg; using StoragePolicyMsg; using DaudApiLocalTypes; using EnterpriseMsg; using PolicyCriteriaMsg; using TsaMsg; using JobMsg; using OperationalDatabase; using MediaClientMsg; using XmlDNXTypes; using IdaTypes; using CvChecks; using MediaAllocationMgrMsg; using DataProtectionMgrMsg; using DownloadMgmtTestMsg; using InterruptMgrMsg; using Communication_Msg; using SyntheticFullMsg; using DM2ContentIndexingMsg; 
+	using DM2ContentIndexingMsg; 
 	
 
 

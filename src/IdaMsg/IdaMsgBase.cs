@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using CvDotNetCore;
 using XmlManagedMsg;
 
 namespace IdaMsg {

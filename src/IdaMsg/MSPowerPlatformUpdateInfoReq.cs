@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using static XmlManagedMsg.Utility;
 namespace IdaMsg {
 	/// <summary>
 	/// Message asking to update a power-platform app's settings and policy link. Each field has a

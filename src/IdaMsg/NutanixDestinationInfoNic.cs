@@ -5,7 +5,6 @@ namespace IdaMsg {
 	using System.Xml;
 	using System.Collections.Generic;
 	using System.Collections.Concurrent;
-	using AnycastXmlMessage;
 
 	/// <summary>
 	/// Message type for one network adapter on a Nutanix target. It shares the ids for name,

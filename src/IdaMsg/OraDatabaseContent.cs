@@ -1,10 +1,5 @@
 using System.Xml;
-using XmlBaseMsg;
-using BaseMsgHelper;
-using CommonMsgHelper;
 using XmlManagedMsg;
-using VersionInfoMessaging;
-using CvMacro;
 using CvDotNetCoreStub;
 using System;
 using System.Collections.Generic;

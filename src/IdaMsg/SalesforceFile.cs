@@ -6,11 +6,9 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using CommonMsg;
 using IdaMsg;
-using MsgFilterLib;
 using Hashtable = System.Collections.Hashtable;
 using System.Web;
 using System.Text.Json;
-using CvLogger;
 
 namespace IdaMsg
 {

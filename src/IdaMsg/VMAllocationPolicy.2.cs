@@ -4,13 +4,8 @@ using System.Collections.Generic;
 using XmlManagedMsg;
 using CommonMsg;
 using CvEntitiesMsg;
-using CvEntitiesToCvEntitiesMsg;
 namespace IdaMsg
 {
-    [System.SerializableAttribute()]
-    [ProtoContract()]
-    [ProtoClass(371899145)]
-    [System.Xml.Serialization.XmlRootAttribute("Ida_VMAllocationPolicy", Namespace="", IsNullable=false)]
     public partial class VMAllocationPolicy : ProcessingInfoBase {
 
 

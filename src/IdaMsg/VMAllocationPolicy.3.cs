@@ -5,10 +5,6 @@ using XmlManagedMsg;
 
 namespace IdaMsg
 {
-    [Serializable]
-    [ProtoClass(371899145L)]
-    [ProtoContract]
-    [XmlRootAttribute("Ida_VMAllocationPolicy", Namespace = "", IsNullable = false)]
     public partial class VMAllocationPolicy : ProcessingInfoBase
     {
         /// <summary>

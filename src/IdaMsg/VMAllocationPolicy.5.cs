@@ -2,11 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Net.Sockets;
 using XmlManagedMsg;
-using XmlManagedMsg.Iface;
-using XmlManagedMsg.XmlManagedMsgEx;
-using XmlManagedMsg.Util;
-using XmlManagedMsg.Mem;
-using XmlManagedMsg.Debug;
 
 
 

@@ -5,10 +5,6 @@ using XmlManagedMsg;
 
 namespace IdaMsg
 {
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(371899145L)]
-    [XmlRoot("Ida_VMAllocationPolicy", Namespace = "", IsNullable = false)]
     public partial class VMAllocationPolicy  : ProcessingInfoBase
     {
         /// <summary>

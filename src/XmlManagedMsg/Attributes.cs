@@ -40,6 +40,7 @@ namespace XmlManagedMsg
         public string packageGroup { get; set; }
         public HideType hide { get; set; }
         public ComponentType compType { get; set; }
+        public string supports { get; set; }
     }
 
     public class ValidateAttribute : Attribute
@@ -76,6 +77,13 @@ namespace XmlManagedMsg
     public class IndexAttrAttribute : Attribute
     {
         public bool indexedMetadata { get; set; }
+    }
+
+    public class MapAttribute : Attribute
+    {
+        public string keyType { get; set; }
+        public string valueType { get; set; }
+        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
     }
 
     public class SensitiveAttribute : Attribute { }
