@@ -86,6 +86,13 @@ namespace XmlManagedMsg
         public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
     }
 
+    public class ColumnAttribute : Attribute
+    {
+        public string name { get; set; }
+        public bool optional { get; set; }
+        public string userdata { get; set; }
+    }
+
     public class SensitiveAttribute : Attribute { }
     public class PasswordAttribute : Attribute { }
     public class SuppressAttribute : Attribute { }
@@ -101,5 +108,18 @@ namespace XmlManagedMsg
     public class SuppressMetadataAttribute : Attribute { }
     public class ToStringFieldAttribute : Attribute { }
     public class MarkAsCDATAAttribute : Attribute { }
-    public class RequiredAttribute : Attribute { }
+    public class MandatoryFieldsAttribute : Attribute
+    {
+        public string[] fields { get; set; }
+        public MandatoryFieldsAttribute(params string[] fields) { this.fields = fields; }
+    }
+
+    public enum DataType { Enum }
+
+    public class MarshalAsAttribute : Attribute
+    {
+        public DataType type { get; set; }
+        public string name { get; set; }
+        public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
+    }
 }
