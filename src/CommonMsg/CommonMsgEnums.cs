@@ -85,6 +85,11 @@ namespace CommonMsg
     }
 
     [XmlTypeAttribute]
+    public enum OSType
+    {
+    }
+
+    [XmlTypeAttribute]
     public enum DBVendor
     {
         NONE

@@ -1,3 +1,4 @@
+using GarroRa;
 using XmlManagedMsg;
 using System.Reflection;
 using System;

@@ -1,3 +1,4 @@
+using GarroRa;
 namespace IdaMsg{
 	using System.Xml.Serialization;
 	using System.Xml.Schema;

@@ -271,21 +271,21 @@ public class DBClusterOperationReq : global::ProcessingInfoBase
 			switch (fieldId)
 			{
 			case 4330161:
-				return new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, isList: true, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, true, false);
 			}
 			break;
 		case 7:
 			switch (fieldId)
 			{
 			case 1758567:
-				return new global::XmlManagedMsg.Fdef("operation", global::XmlManagedMsg.PrimitiveType.enum_, 1758567u, isList: false, isEnum: true);
+				return new global::XmlManagedMsg.Fdef("operation", global::XmlManagedMsg.PrimitiveType.enum_, 1758567u, false, true);
 			}
 			break;
 		case 9:
 			switch (fieldId)
 			{
 			case 1479829:
-				return new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829u, isList: false, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829u, false, false);
 			}
 			break;
 		}
@@ -299,9 +299,9 @@ public class DBClusterOperationReq : global::ProcessingInfoBase
 	public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
 	{
 		global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		allFields.Add(new global::XmlManagedMsg.Fdef("operation", global::XmlManagedMsg.PrimitiveType.enum_, 1758567u, isList: false, isEnum: true));
-		allFields.Add(new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829u, isList: false, isEnum: false));
-		allFields.Add(new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, isList: true, isEnum: false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("operation", global::XmlManagedMsg.PrimitiveType.enum_, 1758567u, false, true));
+		allFields.Add(new global::XmlManagedMsg.Fdef("instance", global::XmlManagedMsg.PrimitiveType.class_, 1479829u, false, false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, true, false));
 		return allFields;
 	}
 

@@ -248,16 +248,16 @@ public class DisableBlockLevelOnDbClusterNodeWorkQReq : global::ProcessingInfoBa
 			switch (fieldId)
 			{
 			case 11228817:
-				return new global::XmlManagedMsg.Fdef("genericerror", global::XmlManagedMsg.PrimitiveType.class_, 11228817u, isList: false, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("genericerror", global::XmlManagedMsg.PrimitiveType.class_, 11228817u, false, false);
 			}
 			break;
 		case 9:
 			switch (fieldId)
 			{
 			case 14483979:
-				return new global::XmlManagedMsg.Fdef("subclient", global::XmlManagedMsg.PrimitiveType.class_, 14483979u, isList: false, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("subclient", global::XmlManagedMsg.PrimitiveType.class_, 14483979u, false, false);
 			case 1242059:
-				return new global::XmlManagedMsg.Fdef("client", global::XmlManagedMsg.PrimitiveType.class_, 1242059u, isList: false, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("client", global::XmlManagedMsg.PrimitiveType.class_, 1242059u, false, false);
 			}
 			break;
 		}
@@ -270,9 +270,9 @@ public class DisableBlockLevelOnDbClusterNodeWorkQReq : global::ProcessingInfoBa
 	public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
 	{
 		global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		allFields.Add(new global::XmlManagedMsg.Fdef("subclient", global::XmlManagedMsg.PrimitiveType.class_, 14483979u, isList: false, isEnum: false));
-		allFields.Add(new global::XmlManagedMsg.Fdef("client", global::XmlManagedMsg.PrimitiveType.class_, 1242059u, isList: false, isEnum: false));
-		allFields.Add(new global::XmlManagedMsg.Fdef("genericerror", global::XmlManagedMsg.PrimitiveType.class_, 11228817u, isList: false, isEnum: false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("subclient", global::XmlManagedMsg.PrimitiveType.class_, 14483979u, false, false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("client", global::XmlManagedMsg.PrimitiveType.class_, 1242059u, false, false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("genericerror", global::XmlManagedMsg.PrimitiveType.class_, 11228817u, false, false));
 		return allFields;
 	}
 

@@ -557,7 +557,7 @@ namespace IdaMsg
 				if (fieldId == 8113473)
 				{
 					// The only enum field, so it is the only one built with isEnum set.
-					return new Fdef("operationType", PrimitiveType.enum_, 8113473u, isList: false, isEnum: true);
+					return new Fdef("operationType", PrimitiveType.enum_, 8113473u, false, true);
 				}
 				break;
 			case 4:
@@ -608,7 +608,7 @@ namespace IdaMsg
 			allFields.Add(new Fdef("recurse", PrimitiveType.boolean_, 9034303u));
 			allFields.Add(new Fdef("backupsetGUID", PrimitiveType.string_, 11548137u));
 			allFields.Add(new Fdef("appendFullPath", PrimitiveType.boolean_, 13079694u));
-			allFields.Add(new Fdef("operationType", PrimitiveType.enum_, 8113473u, isList: false, isEnum: true));
+			allFields.Add(new Fdef("operationType", PrimitiveType.enum_, 8113473u, false, true));
 			return allFields;
 		}
 

@@ -117,7 +117,7 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
 
 
     public override Cdef getClassDef() {
-        return new Cdef(p0: "FileExtentBackupInfo", p1: "IdaMsg", p2: (System.UInt32)371507734);
+        return new Cdef("FileExtentBackupInfo", "IdaMsg", (System.UInt32)371507734);
     }
 
     public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
@@ -243,7 +243,7 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
     public override Fdef getFieldDef(int fieldId) {
       switch(fieldId % 10) {
         case 1: switch (fieldId) {
-          case (int)1388971: return new Fdef(p0: "mapExtentTables", p1: PrimitiveType.class_, p2: (System.UInt32)1388971, p3: true, p4: false);
+          case (int)1388971: return new Fdef("mapExtentTables", PrimitiveType.class_, (System.UInt32)1388971, true, false);
         }
         break;
   
@@ -251,17 +251,17 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
           // The int lists are described with the int_ primitive type and the fourth argument set
           // to true. The nested message is described with class_ and false, so the fourth argument
           // appears to mark list fields.
-          case (int)5601934: return new Fdef(p0: "containerCollectFiles", p1: PrimitiveType.int_, p2: (System.UInt32)5601934, p3: true, p4: false);
+          case (int)5601934: return new Fdef("containerCollectFiles", PrimitiveType.int_, (System.UInt32)5601934, true, false);
         }
         break;
   
         case 5: switch (fieldId) {
-          case (int)14890935: return new Fdef(p0: "extentCollectFiles", p1: PrimitiveType.int_, p2: (System.UInt32)14890935, p3: true, p4: false);
+          case (int)14890935: return new Fdef("extentCollectFiles", PrimitiveType.int_, (System.UInt32)14890935, true, false);
         }
         break;
   
         case 8: switch (fieldId) {
-          case (int)872868: return new Fdef(p0: "rackAwareAppData", p1: PrimitiveType.class_, p2: (System.UInt32)872868, p3: false, p4: false);
+          case (int)872868: return new Fdef("rackAwareAppData", PrimitiveType.class_, (System.UInt32)872868, false, false);
         }
         break;
   
@@ -275,10 +275,10 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
       System.Collections.Generic.List<Fdef> fieldList = base.getAllFields();
       // This order follows the property declarations rather than the switch order. Reordering it
       // changes what getAllFields callers enumerate.
-      fieldList.Add(new Fdef(p0: "extentCollectFiles", p1: PrimitiveType.int_, p2: (System.UInt32)14890935, p3: true, p4: false));
-      fieldList.Add(new Fdef(p0: "rackAwareAppData", p1: PrimitiveType.class_, p2: (System.UInt32)872868, p3: false, p4: false));
-      fieldList.Add(new Fdef(p0: "containerCollectFiles", p1: PrimitiveType.int_, p2: (System.UInt32)5601934, p3: true, p4: false));
-      fieldList.Add(new Fdef(p0: "mapExtentTables", p1: PrimitiveType.class_, p2: (System.UInt32)1388971, p3: true, p4: false));
+      fieldList.Add(new Fdef("extentCollectFiles", PrimitiveType.int_, (System.UInt32)14890935, true, false));
+      fieldList.Add(new Fdef("rackAwareAppData", PrimitiveType.class_, (System.UInt32)872868, false, false));
+      fieldList.Add(new Fdef("containerCollectFiles", PrimitiveType.int_, (System.UInt32)5601934, true, false));
+      fieldList.Add(new Fdef("mapExtentTables", PrimitiveType.class_, (System.UInt32)1388971, true, false));
       return fieldList;
     }
 
@@ -287,8 +287,8 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
       switch(fieldId % 10) {
         case 1: switch (fieldId) {
           case (int)1388971: switch (attributeName) { 
-            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute(p0: "IdaMsg.DINameValue");
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)1388971);
+            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.DINameValue");
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)1388971);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(elementName: "mapExtentTables"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -297,8 +297,8 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
   
         case 4: switch (fieldId) {
           case (int)5601934: switch (attributeName) { 
-            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute(p0: "int");
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)5601934);
+            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("int");
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)5601934);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(elementName: "containerCollectFiles"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -307,8 +307,8 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
   
         case 5: switch (fieldId) {
           case (int)14890935: switch (attributeName) { 
-            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute(p0: "int");
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)14890935);
+            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("int");
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)14890935);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(elementName: "extentCollectFiles"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -317,7 +317,7 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
   
         case 8: switch (fieldId) {
           case (int)872868: switch (attributeName) { 
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)872868);
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)872868);
             // The attribute is built without an element name, matching the class attribute, so the
             // element name falls back to the property name.
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
@@ -333,7 +333,7 @@ public class FileExtentBackupInfo:ProcessingInfoBase {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
-        case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(p0: (System.UInt32)371507734);
+        case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((System.UInt32)371507734);
         case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
         case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
         case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute(elementName: "Ida_FileExtentBackupInfo"){ Namespace = "", IsNullable = (Boolean)false };

@@ -211,14 +211,14 @@ public class GetDBClusterResp : global::ProcessingInfoBase
 			switch (fieldId)
 			{
 			case 4330161:
-				return new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, isList: true, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, true, false);
 			}
 			break;
 		case 4:
 			switch (fieldId)
 			{
 			case 12898824:
-				return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.class_, 12898824u, isList: false, isEnum: false);
+				return new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false);
 			}
 			break;
 		}
@@ -231,8 +231,8 @@ public class GetDBClusterResp : global::ProcessingInfoBase
 	public override global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
 	{
 		global::System.Collections.Generic.List<global::XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		allFields.Add(new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, isList: true, isEnum: false));
-		allFields.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.class_, 12898824u, isList: false, isEnum: false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("nodes", global::XmlManagedMsg.PrimitiveType.class_, 4330161u, true, false));
+		allFields.Add(new global::XmlManagedMsg.Fdef("error", global::XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false));
 		return allFields;
 	}
 

@@ -142,7 +142,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
 
 
     public override Cdef getClassDef() {
-        return new Cdef(p0: "GetNodesForConfigurationPolicyAssociationReq", p1: "IdaMsg", p2: (System.UInt32)373808183);
+        return new Cdef("GetNodesForConfigurationPolicyAssociationReq", "IdaMsg", (System.UInt32)373808183);
     }
 
     public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
@@ -266,29 +266,29 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
     public override Fdef getFieldDef(int fieldId) {
       switch(fieldId % 10) {
         case 0: switch (fieldId) {
-          case (int)1102210: return new Fdef(p0: "expansionEntity", p1: PrimitiveType.class_, p2: (System.UInt32)1102210, p3: false, p4: false);
+          case (int)1102210: return new Fdef("expansionEntity", PrimitiveType.class_, (System.UInt32)1102210, false, false);
         }
         break;
   
         case 1: switch (fieldId) {
           // The enum fields carry true as the fifth Fdef argument and false as the fourth. Every
           // other field here has false for both.
-          case (int)1816061: return new Fdef(p0: "policyDetailType", p1: PrimitiveType.enum_, p2: (System.UInt32)1816061, p3: false, p4: true);
+          case (int)1816061: return new Fdef("policyDetailType", PrimitiveType.enum_, (System.UInt32)1816061, false, true);
         }
         break;
   
         case 2: switch (fieldId) {
-          case (int)16498572: return new Fdef(p0: "policyType", p1: PrimitiveType.enum_, p2: (System.UInt32)16498572, p3: false, p4: true);
+          case (int)16498572: return new Fdef("policyType", PrimitiveType.enum_, (System.UInt32)16498572, false, true);
         }
         break;
   
         case 3: switch (fieldId) {
-          case (int)14174133: return new Fdef(p0: "policyEntity", p1: PrimitiveType.class_, p2: (System.UInt32)14174133, p3: false, p4: false);
+          case (int)14174133: return new Fdef("policyEntity", PrimitiveType.class_, (System.UInt32)14174133, false, false);
         }
         break;
   
         case 7: switch (fieldId) {
-          case (int)8972897: return new Fdef(p0: "appGroupEntity", p1: PrimitiveType.class_, p2: (System.UInt32)8972897, p3: false, p4: false);
+          case (int)8972897: return new Fdef("appGroupEntity", PrimitiveType.class_, (System.UInt32)8972897, false, false);
         }
         break;
   
@@ -302,11 +302,11 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
       System.Collections.Generic.List<Fdef> fieldList = base.getAllFields();
       // The enum fields are listed before the entity fields, unlike the order in which the
       // properties are declared.
-      fieldList.Add(new Fdef(p0: "policyDetailType", p1: PrimitiveType.enum_, p2: (System.UInt32)1816061, p3: false, p4: true));
-      fieldList.Add(new Fdef(p0: "policyType", p1: PrimitiveType.enum_, p2: (System.UInt32)16498572, p3: false, p4: true));
-      fieldList.Add(new Fdef(p0: "expansionEntity", p1: PrimitiveType.class_, p2: (System.UInt32)1102210, p3: false, p4: false));
-      fieldList.Add(new Fdef(p0: "appGroupEntity", p1: PrimitiveType.class_, p2: (System.UInt32)8972897, p3: false, p4: false));
-      fieldList.Add(new Fdef(p0: "policyEntity", p1: PrimitiveType.class_, p2: (System.UInt32)14174133, p3: false, p4: false));
+      fieldList.Add(new Fdef("policyDetailType", PrimitiveType.enum_, (System.UInt32)1816061, false, true));
+      fieldList.Add(new Fdef("policyType", PrimitiveType.enum_, (System.UInt32)16498572, false, true));
+      fieldList.Add(new Fdef("expansionEntity", PrimitiveType.class_, (System.UInt32)1102210, false, false));
+      fieldList.Add(new Fdef("appGroupEntity", PrimitiveType.class_, (System.UInt32)8972897, false, false));
+      fieldList.Add(new Fdef("policyEntity", PrimitiveType.class_, (System.UInt32)14174133, false, false));
       return fieldList;
     }
 
@@ -315,7 +315,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
       switch(fieldId % 10) {
         case 0: switch (fieldId) {
           case (int)1102210: switch (attributeName) { 
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)1102210);
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)1102210);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -324,7 +324,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
   
         case 1: switch (fieldId) {
           case (int)1816061: switch (attributeName) { 
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)1816061);
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)1816061);
             case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 }
            return null;
@@ -333,7 +333,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
   
         case 2: switch (fieldId) {
           case (int)16498572: switch (attributeName) { 
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)16498572);
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)16498572);
             case AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
 }
            return null;
@@ -342,7 +342,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
   
         case 3: switch (fieldId) {
           case (int)14174133: switch (attributeName) { 
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)14174133);
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)14174133);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -351,7 +351,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
   
         case 7: switch (fieldId) {
           case (int)8972897: switch (attributeName) { 
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)8972897);
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)8972897);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -365,7 +365,7 @@ public class GetNodesForConfigurationPolicyAssociationReq:ProcessingInfoBase {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
-        case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(p0: (System.UInt32)373808183);
+        case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((System.UInt32)373808183);
         case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
         case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
         case AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute(elementName: "Ida_GetNodesForConfigurationPolicyAssociationReq"){ Namespace = "", IsNullable = (Boolean)false };

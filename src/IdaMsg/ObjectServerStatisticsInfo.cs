@@ -645,42 +645,42 @@ public class ObjectServerStatisticsInfo : ProcessingInfoBase {
     public override Fdef getFieldDef(int fieldId) {
         switch(fieldId%10) {
             case 0:
-                if (fieldId == 9138630) { return new Fdef("LatestObject", PrimitiveType.string_, 9138630, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 6090240) { return new Fdef("SizeToBeBackedUp", PrimitiveType.long_, 6090240, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 9138630) { return new Fdef("LatestObject", PrimitiveType.string_, 9138630, false, false) ; }
+                if (fieldId == 6090240) { return new Fdef("SizeToBeBackedUp", PrimitiveType.long_, 6090240, false, false) ; }
                 break;
             case 1:
-                if (fieldId == 9355391) { return new Fdef("SmallestObjectSize", PrimitiveType.long_, 9355391, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 8964861) { return new Fdef("LargestDocSize", PrimitiveType.long_, 8964861, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 9355391) { return new Fdef("SmallestObjectSize", PrimitiveType.long_, 9355391, false, false) ; }
+                if (fieldId == 8964861) { return new Fdef("LargestDocSize", PrimitiveType.long_, 8964861, false, false) ; }
                 break;
             case 2:
-                if (fieldId == 1455762) { return new Fdef("SiteName", PrimitiveType.string_, 1455762, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 9492762) { return new Fdef("SmallestDocSize", PrimitiveType.long_, 9492762, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 15904252) { return new Fdef("SizeInCache", PrimitiveType.long_, 15904252, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 5725112) { return new Fdef("NumOfDocs", PrimitiveType.long_, 5725112, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 2908092) { return new Fdef("LargestObjectSize", PrimitiveType.long_, 2908092, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 1455762) { return new Fdef("SiteName", PrimitiveType.string_, 1455762, false, false) ; }
+                if (fieldId == 9492762) { return new Fdef("SmallestDocSize", PrimitiveType.long_, 9492762, false, false) ; }
+                if (fieldId == 15904252) { return new Fdef("SizeInCache", PrimitiveType.long_, 15904252, false, false) ; }
+                if (fieldId == 5725112) { return new Fdef("NumOfDocs", PrimitiveType.long_, 5725112, false, false) ; }
+                if (fieldId == 2908092) { return new Fdef("LargestObjectSize", PrimitiveType.long_, 2908092, false, false) ; }
                 break;
             case 3:
-                if (fieldId == 16123463) { return new Fdef("AvgDocSize", PrimitiveType.long_, 16123463, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 16123463) { return new Fdef("AvgDocSize", PrimitiveType.long_, 16123463, false, false) ; }
                 break;
             case 4:
-                if (fieldId == 1234544) { return new Fdef("SiteGUID", PrimitiveType.string_, 1234544, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 1234544) { return new Fdef("SiteGUID", PrimitiveType.string_, 1234544, false, false) ; }
                 break;
             case 5:
-                if (fieldId == 14261265) { return new Fdef("LatestDoc", PrimitiveType.string_, 14261265, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 14261265) { return new Fdef("LatestDoc", PrimitiveType.string_, 14261265, false, false) ; }
                 break;
             case 6:
-                if (fieldId == 14483006) { return new Fdef("OldestObject", PrimitiveType.string_, 14483006, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 11709506) { return new Fdef("SizeBackedUp", PrimitiveType.long_, 11709506, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 14483006) { return new Fdef("OldestObject", PrimitiveType.string_, 14483006, false, false) ; }
+                if (fieldId == 11709506) { return new Fdef("SizeBackedUp", PrimitiveType.long_, 11709506, false, false) ; }
                 break;
             case 7:
-                if (fieldId == 15737497) { return new Fdef("OldestDoc", PrimitiveType.string_, 15737497, isContent:false, isOneOfMany:false) ; }
-                if (fieldId == 900727) { return new Fdef("NumOfObjects", PrimitiveType.long_, 900727, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 15737497) { return new Fdef("OldestDoc", PrimitiveType.string_, 15737497, false, false) ; }
+                if (fieldId == 900727) { return new Fdef("NumOfObjects", PrimitiveType.long_, 900727, false, false) ; }
                 break;
             case 8:
-                if (fieldId == 9627698) { return new Fdef("AvgObjectSize", PrimitiveType.long_, 9627698, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 9627698) { return new Fdef("AvgObjectSize", PrimitiveType.long_, 9627698, false, false) ; }
                 break;
             case 9:
-                if (fieldId == 6547589) { return new Fdef("SiteURI", PrimitiveType.string_, 6547589, isContent:false, isOneOfMany:false) ; }
+                if (fieldId == 6547589) { return new Fdef("SiteURI", PrimitiveType.string_, 6547589, false, false) ; }
                 break;
         }
         return base.getFieldDef(fieldId);
@@ -690,24 +690,24 @@ public class ObjectServerStatisticsInfo : ProcessingInfoBase {
         // Base fields come first and this class's 18 fields are appended in declaration order, so
         // the list grows with each subclass level.
         List<Fdef> l = base.getAllFields();
-        l.Add( new Fdef("AvgObjectSize", PrimitiveType.long_, 9627698, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SiteGUID", PrimitiveType.string_, 1234544, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("OldestObject", PrimitiveType.string_, 14483006, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SiteName", PrimitiveType.string_, 1455762, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SiteURI", PrimitiveType.string_, 6547589, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("LatestDoc", PrimitiveType.string_, 14261265, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("OldestDoc", PrimitiveType.string_, 15737497, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SmallestDocSize", PrimitiveType.long_, 9492762, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("LatestObject", PrimitiveType.string_, 9138630, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SizeInCache", PrimitiveType.long_, 15904252, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("NumOfDocs", PrimitiveType.long_, 5725112, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("LargestObjectSize", PrimitiveType.long_, 2908092, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SizeBackedUp", PrimitiveType.long_, 11709506, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("AvgDocSize", PrimitiveType.long_, 16123463, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SmallestObjectSize", PrimitiveType.long_, 9355391, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("LargestDocSize", PrimitiveType.long_, 8964861, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("NumOfObjects", PrimitiveType.long_, 900727, isContent:false, isOneOfMany:false) );
-        l.Add( new Fdef("SizeToBeBackedUp", PrimitiveType.long_, 6090240, isContent:false, isOneOfMany:false) );
+        l.Add( new Fdef("AvgObjectSize", PrimitiveType.long_, 9627698, false, false) );
+        l.Add( new Fdef("SiteGUID", PrimitiveType.string_, 1234544, false, false) );
+        l.Add( new Fdef("OldestObject", PrimitiveType.string_, 14483006, false, false) );
+        l.Add( new Fdef("SiteName", PrimitiveType.string_, 1455762, false, false) );
+        l.Add( new Fdef("SiteURI", PrimitiveType.string_, 6547589, false, false) );
+        l.Add( new Fdef("LatestDoc", PrimitiveType.string_, 14261265, false, false) );
+        l.Add( new Fdef("OldestDoc", PrimitiveType.string_, 15737497, false, false) );
+        l.Add( new Fdef("SmallestDocSize", PrimitiveType.long_, 9492762, false, false) );
+        l.Add( new Fdef("LatestObject", PrimitiveType.string_, 9138630, false, false) );
+        l.Add( new Fdef("SizeInCache", PrimitiveType.long_, 15904252, false, false) );
+        l.Add( new Fdef("NumOfDocs", PrimitiveType.long_, 5725112, false, false) );
+        l.Add( new Fdef("LargestObjectSize", PrimitiveType.long_, 2908092, false, false) );
+        l.Add( new Fdef("SizeBackedUp", PrimitiveType.long_, 11709506, false, false) );
+        l.Add( new Fdef("AvgDocSize", PrimitiveType.long_, 16123463, false, false) );
+        l.Add( new Fdef("SmallestObjectSize", PrimitiveType.long_, 9355391, false, false) );
+        l.Add( new Fdef("LargestDocSize", PrimitiveType.long_, 8964861, false, false) );
+        l.Add( new Fdef("NumOfObjects", PrimitiveType.long_, 900727, false, false) );
+        l.Add( new Fdef("SizeToBeBackedUp", PrimitiveType.long_, 6090240, false, false) );
         return l;
     }
 

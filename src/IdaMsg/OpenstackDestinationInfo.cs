@@ -1,3 +1,4 @@
+using GarroRa;
 #pragma warning disable 1591
 
 namespace IdaMsg {

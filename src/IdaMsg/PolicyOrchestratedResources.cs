@@ -1,3 +1,4 @@
+using GarroRa;
 namespace IdaMsg
 {
     /// <summary>

@@ -74,7 +74,7 @@ public class RackAwareAppData:ProcessingInfoBase {
 
 
     public override Cdef getClassDef() {
-        return new Cdef(p0: "RackAwareAppData", p1: "IdaMsg", p2: (System.UInt32)382834116);
+        return new Cdef("RackAwareAppData", "IdaMsg", (System.UInt32)382834116);
     }
 
     public override Boolean getFieldValue(int fieldId, ref object fieldValue) {
@@ -183,12 +183,12 @@ public class RackAwareAppData:ProcessingInfoBase {
         case 1: switch (fieldId) {
           // These Fdef arguments must match the entry in getAllFields exactly, including the
           // fourth argument, which is true for both list fields here.
-          case (int)166531: return new Fdef(p0: "NodeRackMap", p1: PrimitiveType.class_, p2: (System.UInt32)166531, p3: true, p4: false);
+          case (int)166531: return new Fdef("NodeRackMap", PrimitiveType.class_, (System.UInt32)166531, true, false);
         }
         break;
   
         case 7: switch (fieldId) {
-          case (int)7369337: return new Fdef(p0: "NodeCollectIdMap", p1: PrimitiveType.class_, p2: (System.UInt32)7369337, p3: true, p4: false);
+          case (int)7369337: return new Fdef("NodeCollectIdMap", PrimitiveType.class_, (System.UInt32)7369337, true, false);
         }
         break;
   
@@ -202,8 +202,8 @@ public class RackAwareAppData:ProcessingInfoBase {
       // The base fields come first and this class's fields are appended, so the order of the
       // result follows the inheritance chain.
       System.Collections.Generic.List<Fdef> fieldList = base.getAllFields();
-      fieldList.Add(new Fdef(p0: "NodeRackMap", p1: PrimitiveType.class_, p2: (System.UInt32)166531, p3: true, p4: false));
-      fieldList.Add(new Fdef(p0: "NodeCollectIdMap", p1: PrimitiveType.class_, p2: (System.UInt32)7369337, p3: true, p4: false));
+      fieldList.Add(new Fdef("NodeRackMap", PrimitiveType.class_, (System.UInt32)166531, true, false));
+      fieldList.Add(new Fdef("NodeCollectIdMap", PrimitiveType.class_, (System.UInt32)7369337, true, false));
       return fieldList;
     }
 
@@ -212,8 +212,8 @@ public class RackAwareAppData:ProcessingInfoBase {
       switch(fieldId % 10) {
         case 1: switch (fieldId) {
           case (int)166531: switch (attributeName) { 
-            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute(p0: "IdaMsg.DINameValue");
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)166531);
+            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.DINameValue");
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)166531);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(elementName: "NodeRackMap"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -222,8 +222,8 @@ public class RackAwareAppData:ProcessingInfoBase {
   
         case 7: switch (fieldId) {
           case (int)7369337: switch (attributeName) { 
-            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute(p0: "IdaMsg.DINameValue");
-            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(p0: (System.UInt32)7369337);
+            case AttributeEnum.ListAttribute: return new XmlManagedMsg.ListAttribute("IdaMsg.DINameValue");
+            case AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember((System.UInt32)7369337);
             case AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute(elementName: "NodeCollectIdMap"){ Form = System.Xml.Schema.XmlSchemaForm.Unqualified };
 }
            return null;
@@ -237,7 +237,7 @@ public class RackAwareAppData:ProcessingInfoBase {
 
     public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
       switch (attributeName) {
-        case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(p0: (System.UInt32)382834116);
+        case AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass((System.UInt32)382834116);
         case AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
         case AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
         // The root element name carries the Ida_ prefix and an empty namespace. This must match

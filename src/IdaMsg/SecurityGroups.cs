@@ -1,3 +1,4 @@
+using GarroRa;
 #pragma warning disable CS0067
 
 namespace IdaMsg

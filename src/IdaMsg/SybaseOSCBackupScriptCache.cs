@@ -1009,41 +1009,41 @@ public class SybaseOSCBackupScriptCache : ProcessingInfoBase {
 							case 5:
 								if (fieldId == 15733565)
 								{
-									return new Fdef("sharedMemDir", PrimitiveType.string_, 15733565u, isOptional: false, readOnly: false);
+									return new Fdef("sharedMemDir", PrimitiveType.string_, 15733565u, false, false);
 								}
 								if (fieldId == 1321155)
 								{
-									return new Fdef("sybOCS", PrimitiveType.string_, 1321155u, isOptional: false, readOnly: false);
+									return new Fdef("sybOCS", PrimitiveType.string_, 1321155u, false, false);
 								}
 								break;
 							case 6:
 								if (fieldId == 7135786)
 								{
-									return new Fdef("ntDomain", PrimitiveType.string_, 7135786u, isOptional: false, readOnly: false);
+									return new Fdef("ntDomain", PrimitiveType.string_, 7135786u, false, false);
 								}
 								break;
 							case 7:
 								if (fieldId == 9706367)
 								{
-									return new Fdef("conEncryptionType", PrimitiveType.int_, 9706367u, isOptional: false, readOnly: false);
+									return new Fdef("conEncryptionType", PrimitiveType.int_, 9706367u, false, false);
 								}
 								if (fieldId == 552547)
 								{
-									return new Fdef("backupServerNetName", PrimitiveType.string_, 552547u, isOptional: false, readOnly: false);
+									return new Fdef("backupServerNetName", PrimitiveType.string_, 552547u, false, false);
 								}
 								if (fieldId == 13055347)
 								{
-									return new Fdef("unixUser", PrimitiveType.string_, 13055347u, isOptional: false, readOnly: false);
+									return new Fdef("unixUser", PrimitiveType.string_, 13055347u, false, false);
 								}
 								if (fieldId == 7236027)
 								{
-									return new Fdef("sybHome", PrimitiveType.string_, 7236027u, isOptional: false, readOnly: false);
+									return new Fdef("sybHome", PrimitiveType.string_, 7236027u, false, false);
 								}
 								break;
 							case 9:
 								if (fieldId == 16457709)
 								{
-									return new Fdef("logBackupStreams", PrimitiveType.int_, 16457709u, isOptional: false, readOnly: false);
+									return new Fdef("logBackupStreams", PrimitiveType.int_, 16457709u, false, false);
 								}
 								break;
 							}
@@ -1053,38 +1053,38 @@ public class SybaseOSCBackupScriptCache : ProcessingInfoBase {
 							switch (fieldId)
 							{
 							case 846124:
-								return new Fdef("charSet", PrimitiveType.string_, 846124u, isOptional: false, readOnly: false);
+								return new Fdef("charSet", PrimitiveType.string_, 846124u, false, false);
 							case 7937624:
 								// databases is the only field marked optional and the only
 								// class-typed one; all scalar fields are declared non-optional.
-								return new Fdef("databases", PrimitiveType.class_, 7937624u, isOptional: true, readOnly: false);
+								return new Fdef("databases", PrimitiveType.class_, 7937624u, true, false);
 							case 12003964:
-								return new Fdef("sybVersion", PrimitiveType.int_, 12003964u, isOptional: false, readOnly: false);
+								return new Fdef("sybVersion", PrimitiveType.int_, 12003964u, false, false);
 							case 2914904:
-								return new Fdef("masterKeyPassword", PrimitiveType.string_, 2914904u, isOptional: false, readOnly: false);
+								return new Fdef("masterKeyPassword", PrimitiveType.string_, 2914904u, false, false);
 							case 6779984:
-								return new Fdef("sortOrder", PrimitiveType.string_, 6779984u, isOptional: false, readOnly: false);
+								return new Fdef("sortOrder", PrimitiveType.string_, 6779984u, false, false);
 							case 7617164:
-								return new Fdef("saPasswd", PrimitiveType.string_, 7617164u, isOptional: false, readOnly: false);
+								return new Fdef("saPasswd", PrimitiveType.string_, 7617164u, false, false);
 							case 4756244:
-								return new Fdef("subclientGUID", PrimitiveType.string_, 4756244u, isOptional: false, readOnly: false);
+								return new Fdef("subclientGUID", PrimitiveType.string_, 4756244u, false, false);
 							}
 						}
 					}
 					else if (fieldId == 1308183)
 					{
-						return new Fdef("sybASE", PrimitiveType.string_, 1308183u, isOptional: false, readOnly: false);
+						return new Fdef("sybASE", PrimitiveType.string_, 1308183u, false, false);
 					}
 				}
 				else
 				{
 					if (fieldId == 2408452)
 					{
-						return new Fdef("ntPasswd", PrimitiveType.string_, 2408452u, isOptional: false, readOnly: false);
+						return new Fdef("ntPasswd", PrimitiveType.string_, 2408452u, false, false);
 					}
 					if (fieldId == 6044852)
 					{
-						return new Fdef("maxPageSize", PrimitiveType.int_, 6044852u, isOptional: false, readOnly: false);
+						return new Fdef("maxPageSize", PrimitiveType.int_, 6044852u, false, false);
 					}
 				}
 			}
@@ -1092,15 +1092,15 @@ public class SybaseOSCBackupScriptCache : ProcessingInfoBase {
 			{
 				if (fieldId == 12359481)
 				{
-					return new Fdef("saUser", PrimitiveType.string_, 12359481u, isOptional: false, readOnly: false);
+					return new Fdef("saUser", PrimitiveType.string_, 12359481u, false, false);
 				}
 				if (fieldId == 11679011)
 				{
-					return new Fdef("configFilePath", PrimitiveType.string_, 11679011u, isOptional: false, readOnly: false);
+					return new Fdef("configFilePath", PrimitiveType.string_, 11679011u, false, false);
 				}
 				if (fieldId == 15780101)
 				{
-					return new Fdef("serverNetName", PrimitiveType.string_, 15780101u, isOptional: false, readOnly: false);
+					return new Fdef("serverNetName", PrimitiveType.string_, 15780101u, false, false);
 				}
 			}
 		}
@@ -1108,11 +1108,11 @@ public class SybaseOSCBackupScriptCache : ProcessingInfoBase {
 		{
 			if (fieldId == 2606190)
 			{
-				return new Fdef("serverName", PrimitiveType.string_, 2606190u, isOptional: false, readOnly: false);
+				return new Fdef("serverName", PrimitiveType.string_, 2606190u, false, false);
 			}
 			if (fieldId == 3790640)
 			{
-				return new Fdef("pageSize", PrimitiveType.int_, 3790640u, isOptional: false, readOnly: false);
+				return new Fdef("pageSize", PrimitiveType.int_, 3790640u, false, false);
 			}
 		}
 		return base.getFieldDef(fieldId);
@@ -1125,29 +1125,29 @@ public class SybaseOSCBackupScriptCache : ProcessingInfoBase {
 	public override List<XmlManagedMsg.Fdef> getAllFields()
 	{
 		List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("charSet", PrimitiveType.string_, 846124u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("ntPasswd", PrimitiveType.string_, 2408452u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("sybASE", PrimitiveType.string_, 1308183u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("saUser", PrimitiveType.string_, 12359481u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("ntDomain", PrimitiveType.string_, 7135786u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("maxPageSize", PrimitiveType.int_, 6044852u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("serverName", PrimitiveType.string_, 2606190u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("pageSize", PrimitiveType.int_, 3790640u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("sybVersion", PrimitiveType.int_, 12003964u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("conEncryptionType", PrimitiveType.int_, 9706367u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("backupServerNetName", PrimitiveType.string_, 552547u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("sharedMemDir", PrimitiveType.string_, 15733565u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("configFilePath", PrimitiveType.string_, 11679011u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("unixUser", PrimitiveType.string_, 13055347u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("masterKeyPassword", PrimitiveType.string_, 2914904u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("serverNetName", PrimitiveType.string_, 15780101u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("sybHome", PrimitiveType.string_, 7236027u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("logBackupStreams", PrimitiveType.int_, 16457709u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("sybOCS", PrimitiveType.string_, 1321155u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("sortOrder", PrimitiveType.string_, 6779984u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("saPasswd", PrimitiveType.string_, 7617164u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("subclientGUID", PrimitiveType.string_, 4756244u, isOptional: false, readOnly: false));
-		allFields.Add(new Fdef("databases", PrimitiveType.class_, 7937624u, isOptional: true, readOnly: false));
+		allFields.Add(new Fdef("charSet", PrimitiveType.string_, 846124u, false, false));
+		allFields.Add(new Fdef("ntPasswd", PrimitiveType.string_, 2408452u, false, false));
+		allFields.Add(new Fdef("sybASE", PrimitiveType.string_, 1308183u, false, false));
+		allFields.Add(new Fdef("saUser", PrimitiveType.string_, 12359481u, false, false));
+		allFields.Add(new Fdef("ntDomain", PrimitiveType.string_, 7135786u, false, false));
+		allFields.Add(new Fdef("maxPageSize", PrimitiveType.int_, 6044852u, false, false));
+		allFields.Add(new Fdef("serverName", PrimitiveType.string_, 2606190u, false, false));
+		allFields.Add(new Fdef("pageSize", PrimitiveType.int_, 3790640u, false, false));
+		allFields.Add(new Fdef("sybVersion", PrimitiveType.int_, 12003964u, false, false));
+		allFields.Add(new Fdef("conEncryptionType", PrimitiveType.int_, 9706367u, false, false));
+		allFields.Add(new Fdef("backupServerNetName", PrimitiveType.string_, 552547u, false, false));
+		allFields.Add(new Fdef("sharedMemDir", PrimitiveType.string_, 15733565u, false, false));
+		allFields.Add(new Fdef("configFilePath", PrimitiveType.string_, 11679011u, false, false));
+		allFields.Add(new Fdef("unixUser", PrimitiveType.string_, 13055347u, false, false));
+		allFields.Add(new Fdef("masterKeyPassword", PrimitiveType.string_, 2914904u, false, false));
+		allFields.Add(new Fdef("serverNetName", PrimitiveType.string_, 15780101u, false, false));
+		allFields.Add(new Fdef("sybHome", PrimitiveType.string_, 7236027u, false, false));
+		allFields.Add(new Fdef("logBackupStreams", PrimitiveType.int_, 16457709u, false, false));
+		allFields.Add(new Fdef("sybOCS", PrimitiveType.string_, 1321155u, false, false));
+		allFields.Add(new Fdef("sortOrder", PrimitiveType.string_, 6779984u, false, false));
+		allFields.Add(new Fdef("saPasswd", PrimitiveType.string_, 7617164u, false, false));
+		allFields.Add(new Fdef("subclientGUID", PrimitiveType.string_, 4756244u, false, false));
+		allFields.Add(new Fdef("databases", PrimitiveType.class_, 7937624u, true, false));
 		return allFields;
 	}
 

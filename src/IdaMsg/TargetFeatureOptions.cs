@@ -723,7 +723,7 @@ namespace IdaMsg
 					if (fieldId == 8917840)
 					{
 						// featureType is the only field flagged isIdaUniqueId.
-						return new Fdef("featureType", PrimitiveType.enum_, 8917840u, isList: false, isIdaUniqueId: true);
+						return new Fdef("featureType", PrimitiveType.enum_, 8917840u, false, true);
 					}
 					break;
 				case 2:
@@ -777,7 +777,7 @@ namespace IdaMsg
 					}
 					if (fieldId == 15463107)
 					{
-						return new Fdef("isoList", PrimitiveType.class_, 15463107u, isList: true);
+						return new Fdef("isoList", PrimitiveType.class_, 15463107u, true);
 					}
 					break;
 			}
@@ -791,13 +791,13 @@ namespace IdaMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("featureType", PrimitiveType.enum_, 8917840u, isList: false, isIdaUniqueId: true));
+			allFields.Add(new Fdef("featureType", PrimitiveType.enum_, 8917840u, false, true));
 			allFields.Add(new Fdef("affixOptions", PrimitiveType.class_, 1024686u));
 			allFields.Add(new Fdef("templateOptions", PrimitiveType.class_, 5649604u));
 			allFields.Add(new Fdef("virtualLabOptions", PrimitiveType.class_, 11533756u));
 			allFields.Add(new Fdef("associatedClientGroup", PrimitiveType.class_, 7163022u));
 			allFields.Add(new Fdef("agentOptions", PrimitiveType.class_, 8149977u));
-			allFields.Add(new Fdef("isoList", PrimitiveType.class_, 15463107u, isList: true));
+			allFields.Add(new Fdef("isoList", PrimitiveType.class_, 15463107u, true));
 			allFields.Add(new Fdef("backupOptions", PrimitiveType.class_, 2427516u));
 			allFields.Add(new Fdef("migrationOptions", PrimitiveType.class_, 15443696u));
 			allFields.Add(new Fdef("emailOptions", PrimitiveType.class_, 1690466u));

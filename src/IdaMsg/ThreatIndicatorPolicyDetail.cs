@@ -1,3 +1,4 @@
+using GarroRa;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 

@@ -1,3 +1,4 @@
+using GarroRa;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

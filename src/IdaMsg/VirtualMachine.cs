@@ -1,3 +1,4 @@
+using GarroRa;
 namespace IdaMsg {
     /// <summary>
     /// Data contract for one virtual machine. Each value has a backing field and a public
