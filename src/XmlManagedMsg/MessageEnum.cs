@@ -58,7 +58,9 @@ namespace XmlManagedMsg {
         RequiredAttribute,
         AuditFlagsAttribute,
         SensitiveAttribute,
-        XmlTypeAttribute
+        XmlTypeAttribute,
+        OptionalAttribute,
+        ProtoMap
     }
 
     /// <summary>
