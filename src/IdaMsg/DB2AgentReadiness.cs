@@ -160,17 +160,17 @@ namespace IdaMsg {
 						// The fourth argument is true only for InstList, the one list field. The
 						// ids here must stay equal to the ProtoMember numbers on the properties
 						// and to getNameToFieldId.
-						return new Fdef("InstList", XmlManagedMsg.PrimitiveType.class_, 15162404L, true, false);
+						return new Fdef("InstList", XmlManagedMsg.PrimitiveType.class_, 15162404, true, false);
 					}
 					break;
 				case 5:
 					if (fieldId == 12626175) {
-						return new Fdef("statusCode", XmlManagedMsg.PrimitiveType.uint_, 12626175L, false, false);
+						return new Fdef("statusCode", XmlManagedMsg.PrimitiveType.uint_, 12626175, false, false);
 					}
 					break;
 				case 9:
 					if (fieldId == 9689609) {
-						return new Fdef("reserved1", XmlManagedMsg.PrimitiveType.string_, 9689609L, false, false);
+						return new Fdef("reserved1", XmlManagedMsg.PrimitiveType.string_, 9689609, false, false);
 					}
 					break;
 			}
@@ -181,9 +181,9 @@ namespace IdaMsg {
 			// Base fields come first, then this class's fields in a fixed order, reserved1,
 			// statusCode, InstList. That order differs from the declaration order.
 			var res = base.getAllFields();
-			res.Add(new Fdef("reserved1", XmlManagedMsg.PrimitiveType.string_, 9689609L, false, false));
-			res.Add(new Fdef("statusCode", XmlManagedMsg.PrimitiveType.uint_, 12626175L, false, false));
-			res.Add(new Fdef("InstList", XmlManagedMsg.PrimitiveType.class_, 15162404L, true, false));
+			res.Add(new Fdef("reserved1", XmlManagedMsg.PrimitiveType.string_, 9689609, false, false));
+			res.Add(new Fdef("statusCode", XmlManagedMsg.PrimitiveType.uint_, 12626175, false, false));
+			res.Add(new Fdef("InstList", XmlManagedMsg.PrimitiveType.class_, 15162404, true, false));
 			return res;
 		}
 		

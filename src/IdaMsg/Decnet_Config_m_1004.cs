@@ -50,11 +50,11 @@ namespace IdaMsg {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            // The outer switch buckets on the id modulo PrimitiveType.last and the inner switch
+            // The outer switch buckets on the id modulo 10 and the inner switch
             // matches the exact id. Each case label must equal its field's id modulo
-            // PrimitiveType.last, or the id never reaches its inner case and falls through to the
-            // base class. Changing an id or PrimitiveType.last means moving the case.
-            switch (fieldId % (int)PrimitiveType.last) {
+            // 10, or the id never reaches its inner case and falls through to the
+            // base class. Changing an id means moving the case.
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -81,7 +81,7 @@ namespace IdaMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -97,12 +97,12 @@ namespace IdaMsg {
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             // This class has no map fields, so every id goes to the base class.
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -117,12 +117,12 @@ namespace IdaMsg {
             return null;
         }
         public override object getMapKeyInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -140,7 +140,7 @@ namespace IdaMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -165,7 +165,7 @@ namespace IdaMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -266,7 +266,7 @@ namespace IdaMsg {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -306,7 +306,7 @@ namespace IdaMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -327,12 +327,12 @@ namespace IdaMsg {
             base.setFieldValue(fieldId, fieldValue);
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -347,12 +347,12 @@ namespace IdaMsg {
             return null;
         }
         public override object getMapKeyInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -370,7 +370,7 @@ namespace IdaMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -403,7 +403,7 @@ namespace IdaMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -510,7 +510,7 @@ namespace IdaMsg {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -532,7 +532,7 @@ namespace IdaMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -553,24 +553,24 @@ namespace IdaMsg {
             base.setFieldValue(fieldId, fieldValue);
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId) {
             // Neither string field has elements, so every id returns null here, without asking the
             // base class.
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapKeyInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -588,7 +588,7 @@ namespace IdaMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -619,7 +619,7 @@ namespace IdaMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:

@@ -390,7 +390,7 @@ namespace IdaMsg
 						case 4:
 							if (fieldId == 14391114)
 								{
-									this.routes = (List<IdaMsg.RouteTableEntry>) fieldValue;
+									this.routes = (List<GarroRa.RouteTableEntry>) fieldValue;
 									break;
 								}
 							else
@@ -480,7 +480,7 @@ namespace IdaMsg
 						
 						case 4:
 							if (fieldId == 14391114)
-									return new IdaMsg.RouteTableEntry();
+									return new GarroRa.RouteTableEntry();
 							else
 								goto default;
 

@@ -339,7 +339,7 @@ namespace IdaMsg
                     return this.endPointListFieldSpecified;
                 case 2774323: 
                     if (this.peerings == null) {
-                         fieldValue = new System.Collections.Generic.List<IdaMsg.NetworkPeeringInfo>(); 
+                         fieldValue = new System.Collections.Generic.List<GarroRa.NetworkPeeringInfo>(); 
                         return false;
                     }
                     fieldValue = this.peerings; 
@@ -482,7 +482,7 @@ namespace IdaMsg
                 case 12226483: 
                      return new IdaMsg.CloudEndPoint();
                 case 2774323: 
-                     return new IdaMsg.NetworkPeeringInfo();
+                     return new GarroRa.NetworkPeeringInfo();
                 }
                 break;
             }
