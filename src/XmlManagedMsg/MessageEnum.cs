@@ -60,7 +60,10 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        SecretAttribute,
+        ConstructableAttribute,
+        IgnoreAttribute
     }
 
     /// <summary>
