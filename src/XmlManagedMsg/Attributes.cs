@@ -82,6 +82,13 @@ namespace XmlManagedMsg
         public bool indexedMetadata { get; set; }
     }
 
+    public class MapAttribute : Attribute
+    {
+        public string keyType { get; set; }
+        public string valueType { get; set; }
+        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
+    }
+
     public class ColumnAttribute : Attribute
     {
         public string name { get; set; }

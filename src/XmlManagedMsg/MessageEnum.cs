@@ -64,7 +64,10 @@ namespace XmlManagedMsg {
         ProtoSerializer,
         ProtoReflector,
         XmlSerializerAttribute,
-        XmlIgnoreMemberAttribute
+        XmlIgnoreMemberAttribute,
+        SecretAttribute,
+        ConstructableAttribute,
+        IgnoreAttribute
     }
 
     /// <summary>
