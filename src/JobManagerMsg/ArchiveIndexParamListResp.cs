@@ -5,7 +5,6 @@ namespace JobManagerMsg {
     using System.Security.Cryptography;
     using System.Xml;
     using System.Collections.Generic;
-    using JobManagerAppMsg;
     using System.Xml.Schema;
     using XmlManagedMsg;
 

@@ -2,10 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Converters;
-using XmlManagedMsg.GridCacheCast;
-using XmlManagedMsg.GridCacheLib;
-using NullConversion = XmlManagedMsg.Converters.NullConversion;
 using CvEntitiesMsg;
 namespace JobManagerMsg
 {

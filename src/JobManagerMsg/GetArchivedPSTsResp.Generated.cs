@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Generic = System.Collections.Generic;
 using XmlManagedMsg;
-using XmlManagedMsg.Helper;
 
 namespace JobManagerMsg {
 	/// <summary>

@@ -1,9 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using DotnetManagedMsg;
 using XmlManagedMsg;
-using MetadataMsg;
 using JobManagerMsg;
 namespace JobManagerMsg {
     /// <summary>

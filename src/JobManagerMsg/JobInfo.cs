@@ -4,9 +4,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.ComponentModel;
 using XmlManagedMsg;
-using XmlManagedMsgHelpers;
-using ManagedXmlMsgBase;
-using ManagedProtoMsgBase;
 
 namespace JobManagerMsg
 {

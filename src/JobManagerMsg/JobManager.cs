@@ -5,8 +5,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using MsgPriority;
-using XmlManagedMsgExchange;
 namespace JobManagerMsg
 {
 

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using RemotingXmlConfiguration;
 using System.Xml;
 
 namespace JobManagerMsg {
@@ -82,7 +81,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     {
         // The remainder only narrows the search to a bucket. The exact id comparison inside each
         // case decides the match, and a miss falls through to the base class.
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 6:
@@ -111,7 +110,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
             case 6:
@@ -140,7 +139,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -153,7 +152,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -165,7 +164,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -178,7 +177,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -204,7 +203,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
      	 switch ( fieldKey ) 
 	     {
 
@@ -242,7 +241,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 6:
@@ -491,7 +490,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     {
         // Several ids can share a remainder. Each case therefore compares the full id, and a miss
         // breaks out to the base class.
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 1:
@@ -548,7 +547,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
             case 1:
@@ -607,7 +606,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -619,7 +618,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -628,7 +627,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
 
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -638,7 +637,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
 
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -681,7 +680,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
      	 switch ( fieldKey ) 
 	     {
 
@@ -747,7 +746,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 1:
@@ -1027,7 +1026,7 @@ public class StreamBeginInfo : ProcessingInfoBase
                                         ref object fieldValue )
     {
         // The remainder selects a bucket, and the full id must still match before a field is used.
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 1:
@@ -1084,7 +1083,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
             case 1:
@@ -1143,7 +1142,7 @@ public class StreamBeginInfo : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1155,7 +1154,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1164,7 +1163,7 @@ public class StreamBeginInfo : ProcessingInfoBase
 
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1174,7 +1173,7 @@ public class StreamBeginInfo : ProcessingInfoBase
 
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1216,7 +1215,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
      	 switch ( fieldKey ) 
 	     {
 
@@ -1281,7 +1280,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 1:
@@ -1513,7 +1512,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     public override bool getFieldValue( int fieldId, 
                                         ref object fieldValue )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             // Two ids share this bucket, so each id is compared in turn. Moving either id to a new
@@ -1559,7 +1558,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
             case 2:
@@ -1604,7 +1603,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1616,7 +1615,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1625,7 +1624,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
 
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1635,7 +1634,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
 
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
         {
         }
@@ -1671,7 +1670,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
      	 switch ( fieldKey ) 
 	     {
 
@@ -1722,7 +1721,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % Constants.FIELD_ID_CODE_NUM;
+       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
         switch ( fieldKey )
          {
             case 2:

@@ -2,7 +2,6 @@ using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using Xml2CSharp;
 
 using System.CodeDom.Compiler;
 using System.Xml;

@@ -5,7 +5,6 @@ namespace JobManagerMsg
     using System;
     using System.Collections.Generic;
     using JobManagerMsg;
-    using QSimpleParser;
     using XmlManagedMsg;
     
     

@@ -5,7 +5,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Concurrent;
-using cdts_dn.Utils;
 using XmlManagedMsg;
 namespace JobManagerMsg {
     [ProtoContract]

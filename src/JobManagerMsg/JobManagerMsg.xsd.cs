@@ -337,22 +337,22 @@ namespace JobManagerMsg
             		if ((fieldId == 5101071)) {
             			// Although every field here can be left unset, its definition passes
             			// optional: false. The set state travels only through the Specified flags.
-            			return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.int_, 5101071, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.int_, 5101071);
             		}
             		break;
             	case 3:
             		if ((fieldId == 10268693)) {
-            			return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693);
             		}
             		break;
             	case 4:
             		if ((fieldId == 10732274)) {
-            			return new XmlManagedMsg.Fdef("prevCatalogJobId", XmlManagedMsg.PrimitiveType.longlong_, 10732274, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("prevCatalogJobId", XmlManagedMsg.PrimitiveType.longlong_, 10732274);
             		}
             		break;
             	case 5:
             		if ((fieldId == 3588185)) {
-            			return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.string_, 3588185, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.string_, 3588185);
             		}
             		break;
             }
@@ -367,10 +367,10 @@ namespace JobManagerMsg
             // The base fields come first and this class's fields are appended after them, in
             // declaration order. Consumers that walk this list see that order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields() as System.Collections.Generic.List<XmlManagedMsg.Fdef>;
-            fields.Add(new XmlManagedMsg.Fdef("prevCatalogJobId", XmlManagedMsg.PrimitiveType.longlong_, 10732274, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.int_, 5101071, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.string_, 3588185, optional: false, composite: false));
+            fields.Add(new XmlManagedMsg.Fdef("prevCatalogJobId", XmlManagedMsg.PrimitiveType.longlong_, 10732274));
+            fields.Add(new XmlManagedMsg.Fdef("jobStatus", XmlManagedMsg.PrimitiveType.int_, 5101071));
+            fields.Add(new XmlManagedMsg.Fdef("errorCode", XmlManagedMsg.PrimitiveType.int_, 10268693));
+            fields.Add(new XmlManagedMsg.Fdef("errorMsg", XmlManagedMsg.PrimitiveType.string_, 3588185));
             return fields;
         }
         
@@ -794,22 +794,22 @@ namespace JobManagerMsg
             		if ((fieldId == 633272)) {
             			// optional: false is passed for every field, even though each one has a
             			// Specified flag and may be left unset.
-            			return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272);
             		}
             		break;
             	case 4:
             		if ((fieldId == 9884204)) {
-            			return new XmlManagedMsg.Fdef("snapBackup", XmlManagedMsg.PrimitiveType.boolean_, 9884204, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("snapBackup", XmlManagedMsg.PrimitiveType.boolean_, 9884204);
             		}
             		break;
             	case 5:
             		if ((fieldId == 11270185)) {
-            			return new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.uint_, 11270185, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.uint_, 11270185);
             		}
             		break;
             	case 9:
             		if ((fieldId == 2352969)) {
-            			return new XmlManagedMsg.Fdef("snapToTapeBackup", XmlManagedMsg.PrimitiveType.boolean_, 2352969, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("snapToTapeBackup", XmlManagedMsg.PrimitiveType.boolean_, 2352969);
             		}
             		break;
             }
@@ -823,10 +823,10 @@ namespace JobManagerMsg
         {
             // The base-class definitions come first, followed by these four in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields() as System.Collections.Generic.List<XmlManagedMsg.Fdef>;
-            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.uint_, 11270185, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("snapBackup", XmlManagedMsg.PrimitiveType.boolean_, 9884204, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("snapToTapeBackup", XmlManagedMsg.PrimitiveType.boolean_, 2352969, optional: false, composite: false));
+            fields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272));
+            fields.Add(new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.uint_, 11270185));
+            fields.Add(new XmlManagedMsg.Fdef("snapBackup", XmlManagedMsg.PrimitiveType.boolean_, 9884204));
+            fields.Add(new XmlManagedMsg.Fdef("snapToTapeBackup", XmlManagedMsg.PrimitiveType.boolean_, 2352969));
             return fields;
         }
         
@@ -1248,22 +1248,22 @@ namespace JobManagerMsg
             		if ((fieldId == 4715540)) {
             			// optional: false is passed here as for every field. Presence is carried
             			// by the Specified flags instead.
-            			return new XmlManagedMsg.Fdef("immediateJobSignal", XmlManagedMsg.PrimitiveType.int_, 4715540, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("immediateJobSignal", XmlManagedMsg.PrimitiveType.int_, 4715540);
             		}
             		break;
             	case 5:
             		if ((fieldId == 6873645)) {
-            			return new XmlManagedMsg.Fdef("slaveClientName", XmlManagedMsg.PrimitiveType.string_, 6873645, optional: false, composite: false);
+            			return new XmlManagedMsg.Fdef("slaveClientName", XmlManagedMsg.PrimitiveType.string_, 6873645);
             		}
             		break;
             	// Both ids ending in 9 are resolved in this one case. The order of the two checks
             	// does not matter because each compares the full id.
             	case 9:
 						if ((fieldId == 5174589)) {
-							return new XmlManagedMsg.Fdef("slaveClientId", XmlManagedMsg.PrimitiveType.int_, 5174589, optional: false, composite: false);
+							return new XmlManagedMsg.Fdef("slaveClientId", XmlManagedMsg.PrimitiveType.int_, 5174589);
 						}
 						if ((fieldId == 15766509)) {
-							return new XmlManagedMsg.Fdef("firstTimeAfterJMRestart", XmlManagedMsg.PrimitiveType.int_, 15766509, optional: false, composite: false);
+							return new XmlManagedMsg.Fdef("firstTimeAfterJMRestart", XmlManagedMsg.PrimitiveType.int_, 15766509);
 						}
 						break;
 				}
@@ -1277,10 +1277,10 @@ namespace JobManagerMsg
         {
             // The base definitions come first, then these four appended in declaration order.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> fields = base.getAllFields() as System.Collections.Generic.List<XmlManagedMsg.Fdef>;
-            fields.Add(new XmlManagedMsg.Fdef("immediateJobSignal", XmlManagedMsg.PrimitiveType.int_, 4715540, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("slaveClientId", XmlManagedMsg.PrimitiveType.int_, 5174589, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("slaveClientName", XmlManagedMsg.PrimitiveType.string_, 6873645, optional: false, composite: false));
-            fields.Add(new XmlManagedMsg.Fdef("firstTimeAfterJMRestart", XmlManagedMsg.PrimitiveType.int_, 15766509, optional: false, composite: false));
+            fields.Add(new XmlManagedMsg.Fdef("immediateJobSignal", XmlManagedMsg.PrimitiveType.int_, 4715540));
+            fields.Add(new XmlManagedMsg.Fdef("slaveClientId", XmlManagedMsg.PrimitiveType.int_, 5174589));
+            fields.Add(new XmlManagedMsg.Fdef("slaveClientName", XmlManagedMsg.PrimitiveType.string_, 6873645));
+            fields.Add(new XmlManagedMsg.Fdef("firstTimeAfterJMRestart", XmlManagedMsg.PrimitiveType.int_, 15766509));
             return fields;
         }
         

@@ -2,9 +2,7 @@ using XmlManagedMsg;
 using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using MultiConfigFile;
 using System.Xml;
-using NodeAgentMsg;
 
 // message class JobManager_GetJobsToBeProcessedResp of msg namespace JobManagerMsg
 namespace JobManagerMsg {

@@ -7,7 +7,6 @@ namespace JobManagerMsg
 
     using XmlManagedMsg;
 
-    using XmlManagedMsg.Common;
 
     using CvEntitiesMsg;
 

@@ -1,8 +1,6 @@
 using XmlManagedMsg;
 using JobManagerMsg;
 using CvEntitiesMsg;
-using CvInterfaceMsg;
-using CvBaseMsg;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

@@ -7,7 +7,7 @@ namespace JobManagerMsg {
 [ProtoContract()]
 [ProtoClass(362365257L)]
 [XmlRoot("JobManager_JobSummary", Namespace="", IsNullable=false)]
-public class JobSummary : ProcessingInfoBase 
+public partial class JobSummary : ProcessingInfoBase 
 	{
 	/// <summary>
 	/// Each case must mirror the attribute on the class, with the same id and root name, because

@@ -1214,6 +1214,8 @@ namespace JobManagerMsg
     [System.Xml.Serialization.XmlType()]
     public enum JobSubStatus
     {
+        None = 0,
+
         /// <summary>
         /// JMSUCCESS through CVJOBSTATUS_STARTED are implicit 1 to 13. The explicit 14 to 16
         /// continue that run, so inserting an implicit member above them would collide with

@@ -42,7 +42,7 @@ namespace JobManagerMsg {
         
         private bool scnFieldSpecified;
         
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(634264)]
         public long jobid {
             get {
@@ -67,7 +67,7 @@ namespace JobManagerMsg {
             set {}
         }
 
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(5967623)]
         public string logMode {
             get {
@@ -85,7 +85,7 @@ namespace JobManagerMsg {
             set {}
         }
 
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(113870)]
         public string sid {
             get {
@@ -103,7 +103,7 @@ namespace JobManagerMsg {
             set {}
         }
 
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(13488114)]
         public string status {
             get {
@@ -121,7 +121,7 @@ namespace JobManagerMsg {
             set {}
         }
 
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(9251426)]
         public bool master {
             get {
@@ -139,7 +139,7 @@ namespace JobManagerMsg {
             set {}
         }
 
-        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Serialization.XmlSchemaForm.Unqualified)]
+        [System.Xml.Serialization.XmlAttributeAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.ProtoMember(113694)]
         public long scn {
             get {

@@ -11,7 +11,7 @@ namespace JobManagerMsg {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlRootAttribute("JobManager_RstJobDetailsXml", Namespace="", IsNullable=false)]
     [XmlManagedMsg.ProtoContract]
-    [XmlManagedMsg.ProtoClass(EFixedHash: 352321826)]
+    [XmlManagedMsg.ProtoClass(352321826)]
     public class RstJobDetailsXml : ProcessingInfoBase {
         
         /// <summary>
@@ -63,7 +63,7 @@ namespace JobManagerMsg {
         private bool documentumJobFieldSpecified;
 
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 995359)]
+        [XmlManagedMsg.ProtoMember(995359)]
         public ExchangeOnePass exchOnePass {
             get {
                 return this.exchOnePassField;
@@ -86,7 +86,7 @@ namespace JobManagerMsg {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 1362036)]
+        [XmlManagedMsg.ProtoMember(1362036)]
         public SalesforceJobDetails salesforceRst {
             get {
                 return this.salesforceRstField;
@@ -105,7 +105,7 @@ namespace JobManagerMsg {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 13468252)]
+        [XmlManagedMsg.ProtoMember(13468252)]
         public PGSQLRst pgsqlRst {
             get {
                 return this.pgsqlRstField;
@@ -125,7 +125,7 @@ namespace JobManagerMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 8353020)]
+        [XmlManagedMsg.ProtoMember(8353020)]
         public GenericJobDetails genericJobDetails {
             get {
                 return this.genericJobDetailsField;
@@ -145,7 +145,7 @@ namespace JobManagerMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 15637018)]
+        [XmlManagedMsg.ProtoMember(15637018)]
         public BlockLvlBkpJob blkLevelJob {
             get {
                 return this.blkLevelJobField;
@@ -169,7 +169,7 @@ namespace JobManagerMsg {
         /// cannot be told apart from an unset value without isappTypeSet.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 11371771)]
+        [XmlManagedMsg.ProtoMember(11371771)]
         public int appType {
             get {
                 return this.appTypeField;
@@ -188,7 +188,7 @@ namespace JobManagerMsg {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 7157227)]
+        [XmlManagedMsg.ProtoMember(7157227)]
         public MongoDbIDAJob mongodbJob {
             get {
                 return this.mongodbJobField;
@@ -208,7 +208,7 @@ namespace JobManagerMsg {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 16061804)]
+        [XmlManagedMsg.ProtoMember(16061804)]
         public EvveTix.CloudSpannerRestoreOptions cloudSpannerRestoreOptions {
             get {
                 return this.cloudSpannerRestoreOptionsField;
@@ -232,7 +232,7 @@ namespace JobManagerMsg {
         /// </summary>
         [System.Xml.Serialization.XmlElementAttribute("clientGroups", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [XmlManagedMsg.List("CvEntitiesMsg.ClientGroupEntity")]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 292223)]
+        [XmlManagedMsg.ProtoMember(292223)]
         public List<CvEntitiesMsg.ClientGroupEntity> clientGroups {
             get {
                 return this.clientGroupsField;
@@ -255,7 +255,7 @@ namespace JobManagerMsg {
         /// only by isjobTypeSet.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 4946071)]
+        [XmlManagedMsg.ProtoMember(4946071)]
         public int jobType {
             get {
                 return this.jobTypeField;
@@ -274,7 +274,7 @@ namespace JobManagerMsg {
             }
         }
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-        [XmlManagedMsg.ProtoMember(EFixedNum: 11802058)]
+        [XmlManagedMsg.ProtoMember(11802058)]
         public DocumentumIDAJob documentumJob {
             get {
                 return this.documentumJobField;
@@ -670,7 +670,7 @@ namespace JobManagerMsg {
                 case 0: { // genericJobDetails
                     if (fieldId == 8353020) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 8353020);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(8353020);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             // An attribute kind that the field does not carry yields null instead
@@ -683,14 +683,14 @@ namespace JobManagerMsg {
                 case 1: {
                     if (fieldId == 11371771) { // appType
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 11371771);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(11371771);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
                     } else
                     if (fieldId == 4946071) { // jobType
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 4946071);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(4946071);
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return new System.Xml.Serialization.XmlAttributeAttribute();
                             default: return null;
                         }
@@ -700,7 +700,7 @@ namespace JobManagerMsg {
                 case 2: { // pgsqlRst
                     if (fieldId == 13468252) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 13468252);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(13468252);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -711,7 +711,7 @@ namespace JobManagerMsg {
                 case 3: {
                     if (fieldId == 292223) { // clientGroups
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 292223);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(292223);
                             // The explicit element name "clientGroups" repeats the property
                             // attribute, so each list item is written as its own clientGroups
                             // element.
@@ -726,7 +726,7 @@ namespace JobManagerMsg {
                 case 4: { // cloudSpannerRestoreOptions
                     if (fieldId == 16061804) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 16061804);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(16061804);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -737,7 +737,7 @@ namespace JobManagerMsg {
                 case 6: { // salesforceRst
                     if (fieldId == 1362036) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 1362036);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(1362036);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -748,7 +748,7 @@ namespace JobManagerMsg {
                 case 7: { // mongodbJob
                     if (fieldId == 7157227) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 7157227);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(7157227);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -759,7 +759,7 @@ namespace JobManagerMsg {
                 case 8: {
                     if (fieldId == 15637018) { // blkLevelJob
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 15637018);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(15637018);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -767,7 +767,7 @@ namespace JobManagerMsg {
                     } else
                     if (fieldId == 11802058) { // documentumJob
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 11802058);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(11802058);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -778,7 +778,7 @@ namespace JobManagerMsg {
                 case 9: { // exchOnePass
                     if (fieldId == 995359) {
                         switch(attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(EFixedNum: 995359);
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: return new XmlManagedMsg.ProtoMember(995359);
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute: return new System.Xml.Serialization.XmlElementAttribute() {
                                     Form = System.Xml.Schema.XmlSchemaForm.Unqualified};
                             default: return null;
@@ -796,7 +796,7 @@ namespace JobManagerMsg {
         public override System.Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch(attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContract: return new XmlManagedMsg.ProtoContract();
-                case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(EFixedHash: 352321826);
+                case XmlManagedMsg.AttributeEnum.ProtoClass: return new XmlManagedMsg.ProtoClass(352321826);
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute: return new System.SerializableAttribute();
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute: return new System.Xml.Serialization.XmlRootAttribute("JobManager_RstJobDetailsXml") {
                         Namespace = "", IsNullable = false};

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XmlDNXMessage;
 using System.Xml.Serialization;
 namespace JobManagerMsg
     {

@@ -14,7 +14,6 @@ using System.Collections.Generic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlManagedMsg.Helpers;
 
 namespace JobManagerMsg
 {

@@ -2,7 +2,6 @@ namespace JobManagerMsg
 {
 #pragma warning disable 1591
 
-    using XRedirNative;
     using XmlManagedMsg;
     using System.ServiceModel;
     using System.Xml.Serialization;

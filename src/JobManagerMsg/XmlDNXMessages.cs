@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml;
-using CvEnumsMsg;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using CvDotNetCoreStub;
