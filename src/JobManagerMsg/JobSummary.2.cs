@@ -10,10 +10,6 @@ namespace JobManagerMsg
 
     using CvEntitiesMsg;
 
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(362365257)]
-    [System.Xml.Serialization.XmlRootAttribute("JobManager_JobSummary", Namespace="", IsNullable=false)]
     public partial class JobSummary : ProcessingInfoBase {
         
         /// <summary>

@@ -12,10 +12,6 @@ namespace JobManagerMsg
 	/// <summary>
 	/// JobManager.JobManager.JobSummary messages uniquely identified by: (362365257)
 	/// </summary>
-	[Serializable]
-	[XmlRoot("JobManager_JobSummary", Namespace = "", IsNullable = false)]
-	[XmlManagedMsg.ProtoContract]
-	[XmlManagedMsg.ProtoClass( 362365257 )] 
 	public
 	partial class JobSummary : ProcessingInfoBase
 	{

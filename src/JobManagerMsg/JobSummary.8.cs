@@ -3,10 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace JobManagerMsg {
-[Serializable]
-[ProtoContract()]
-[ProtoClass(362365257L)]
-[XmlRoot("JobManager_JobSummary", Namespace="", IsNullable=false)]
 public partial class JobSummary : ProcessingInfoBase 
 	{
 	/// <summary>
