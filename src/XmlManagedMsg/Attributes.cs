@@ -125,11 +125,4 @@ namespace XmlManagedMsg
         public string name { get; set; }
         public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
     }
-
-    public class MapAttribute : Attribute
-    {
-        public string keyType { get; set; }
-        public string valueType { get; set; }
-        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
-    }
 }
