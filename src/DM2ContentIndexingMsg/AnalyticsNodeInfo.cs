@@ -31,7 +31,7 @@ namespace DM2ContentIndexingMsg
 		private string hostNameField;
 		private string internalCloudNameField;
 		private string clientNameField;
-		private global::UserInfo credentialsField;
+		private UserInfo credentialsField;
 		private List<int> rolesInfoField;
 		private string rolesField;
 		private string cIServerURLField;
@@ -187,7 +187,7 @@ namespace DM2ContentIndexingMsg
 		/// </summary>
 		[global::System.Xml.Serialization.XmlElement(Form = System.Xml.Schema.XmlSchemaForm.Unqualified)  ]
 		[global::XmlManagedMsg.ProtoMember((int)(3744508L))]
-		public global::UserInfo credentials
+		public UserInfo credentials
 		{
 			get {  return credentialsField; }
 			set {  credentialsField = value; this.credentialsFieldSpecified = true;}
@@ -842,7 +842,7 @@ namespace DM2ContentIndexingMsg
 					// instance is not stored in the object.
 					if(credentials==null)
 					{
-						fieldValue = new global::UserInfo();
+						fieldValue = new UserInfo();
 						return false;
 					}
 					fieldValue = credentials;
@@ -1126,7 +1126,7 @@ namespace DM2ContentIndexingMsg
 
 				if(fieldId == 3744508)
 				{
-					credentials = (global::UserInfo)fieldValue;
+					credentials = (UserInfo)fieldValue;
 					return;
 				}
 

@@ -853,79 +853,79 @@ public class AppGetDataSourceInfoBySubclientResp : ProcessingInfoBase {
     public override Fdef getFieldDef( int fieldId) {
       switch ( fieldId) {
         case 3334240:
-          return new Fdef( "dataSourceId", PrimitiveType.int_, 3334240, isArray: false, isEnum: false);
+          return new Fdef( "dataSourceId", PrimitiveType.int_, 3334240, false, false);
 
         case 16072000:
-          return new Fdef( "caConfig", PrimitiveType.string_, 16072000, isArray: false, isEnum: false);
+          return new Fdef( "caConfig", PrimitiveType.string_, 16072000, false, false);
 
         case 14604851:
-          return new Fdef( "includeFilters", PrimitiveType.string_, 14604851, isArray: false, isEnum: false);
+          return new Fdef( "includeFilters", PrimitiveType.string_, 14604851, false, false);
 
         case 2358273:
-          return new Fdef( "crawlType", PrimitiveType.int_, 2358273, isArray: false, isEnum: false);
+          return new Fdef( "crawlType", PrimitiveType.int_, 2358273, false, false);
 
         case 2808093:
-          return new Fdef( "serverType", PrimitiveType.int_, 2808093, isArray: false, isEnum: false);
+          return new Fdef( "serverType", PrimitiveType.int_, 2808093, false, false);
 
         case 15488853:
-          return new Fdef( "maxDocSize", PrimitiveType.ulong_, 15488853, isArray: false, isEnum: false);
+          return new Fdef( "maxDocSize", PrimitiveType.ulong_, 15488853, false, false);
 
         case 13760493:
-          return new Fdef( "engineName", PrimitiveType.string_, 13760493, isArray: false, isEnum: false);
+          return new Fdef( "engineName", PrimitiveType.string_, 13760493, false, false);
 
         case 11732214:
-          return new Fdef( "clientName", PrimitiveType.string_, 11732214, isArray: false, isEnum: false);
+          return new Fdef( "clientName", PrimitiveType.string_, 11732214, false, false);
 
         case 9142044:
-          return new Fdef( "appId", PrimitiveType.int_, 9142044, isArray: false, isEnum: false);
+          return new Fdef( "appId", PrimitiveType.int_, 9142044, false, false);
 
         case 8778945:
-          return new Fdef( "excludeFilters", PrimitiveType.string_, 8778945, isArray: false, isEnum: false);
+          return new Fdef( "excludeFilters", PrimitiveType.string_, 8778945, false, false);
 
         case 10603395:
-          return new Fdef( "dcPlanId", PrimitiveType.int_, 10603395, isArray: false, isEnum: false);
+          return new Fdef( "dcPlanId", PrimitiveType.int_, 10603395, false, false);
 
         case 6439666:
-          return new Fdef( "basePort", PrimitiveType.int_, 6439666, isArray: false, isEnum: false);
+          return new Fdef( "basePort", PrimitiveType.int_, 6439666, false, false);
 
         case 10956336:
-          return new Fdef( "cloudId", PrimitiveType.int_, 10956336, isArray: false, isEnum: false);
+          return new Fdef( "cloudId", PrimitiveType.int_, 10956336, false, false);
 
         case 2929776:
-          return new Fdef( "datasourceName", PrimitiveType.string_, 2929776, isArray: false, isEnum: false);
+          return new Fdef( "datasourceName", PrimitiveType.string_, 2929776, false, false);
 
         case 4262816:
-          return new Fdef( "lookupParams", PrimitiveType.string_, 4262816, isArray: false, isEnum: false);
+          return new Fdef( "lookupParams", PrimitiveType.string_, 4262816, false, false);
 
         case 2438726:
-          return new Fdef( "clientId", PrimitiveType.int_, 2438726, isArray: false, isEnum: false);
+          return new Fdef( "clientId", PrimitiveType.int_, 2438726, false, false);
 
         case 10504227:
-          return new Fdef( "internalCloudName", PrimitiveType.string_, 10504227, isArray: false, isEnum: false);
+          return new Fdef( "internalCloudName", PrimitiveType.string_, 10504227, false, false);
 
         case 6799157:
-          return new Fdef( "pushOnlyMetadata", PrimitiveType.int_, 6799157, isArray: false, isEnum: false);
+          return new Fdef( "pushOnlyMetadata", PrimitiveType.int_, 6799157, false, false);
 
         case 2997058:
-          return new Fdef( "literalProperties", PrimitiveType.string_, 2997058, isArray: false, isEnum: false);
+          return new Fdef( "literalProperties", PrimitiveType.string_, 2997058, false, false);
 
         case 1232979:
-          return new Fdef( "hostName", PrimitiveType.string_, 1232979, isArray: false, isEnum: false);
+          return new Fdef( "hostName", PrimitiveType.string_, 1232979, false, false);
 
         case 4460199:
-          return new Fdef( "minDocSize", PrimitiveType.ulong_, 4460199, isArray: false, isEnum: false);
+          return new Fdef( "minDocSize", PrimitiveType.ulong_, 4460199, false, false);
 
         case 9341739:
-          return new Fdef( "isCloud", PrimitiveType.int_, 9341739, isArray: false, isEnum: false);
+          return new Fdef( "isCloud", PrimitiveType.int_, 9341739, false, false);
 
         case 116079:
-          return new Fdef( "url", PrimitiveType.string_, 116079, isArray: false, isEnum: false);
+          return new Fdef( "url", PrimitiveType.string_, 116079, false, false);
 
         case 3131679:
-          return new Fdef( "datasourceType", PrimitiveType.enum_, 3131679, isArray: false, isEnum: true);
+          return new Fdef( "datasourceType", PrimitiveType.enum_, 3131679, false, true);
 
         case 15004699:
-          return new Fdef( "indexServerClientId", PrimitiveType.int_, 15004699, isArray: false, isEnum: false);
+          return new Fdef( "indexServerClientId", PrimitiveType.int_, 15004699, false, false);
 
         default:
           return base.getFieldDef( fieldId);} }
@@ -939,31 +939,31 @@ public class AppGetDataSourceInfoBySubclientResp : ProcessingInfoBase {
     /// </summary>
     public override System.Collections.Generic.List<Fdef> getAllFields() {
       List<Fdef> fdefList = base.getAllFields();
-      fdefList.Add(new Fdef( "hostName", PrimitiveType.string_, 1232979, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "internalCloudName", PrimitiveType.string_, 10504227, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "excludeFilters", PrimitiveType.string_, 8778945, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "clientName", PrimitiveType.string_, 11732214, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "basePort", PrimitiveType.int_, 6439666, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "dataSourceId", PrimitiveType.int_, 3334240, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "pushOnlyMetadata", PrimitiveType.int_, 6799157, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "appId", PrimitiveType.int_, 9142044, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "cloudId", PrimitiveType.int_, 10956336, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "datasourceName", PrimitiveType.string_, 2929776, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "lookupParams", PrimitiveType.string_, 4262816, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "dcPlanId", PrimitiveType.int_, 10603395, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "crawlType", PrimitiveType.int_, 2358273, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "clientId", PrimitiveType.int_, 2438726, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "minDocSize", PrimitiveType.ulong_, 4460199, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "isCloud", PrimitiveType.int_, 9341739, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "includeFilters", PrimitiveType.string_, 14604851, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "url", PrimitiveType.string_, 116079, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "literalProperties", PrimitiveType.string_, 2997058, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "datasourceType", PrimitiveType.enum_, 3131679, isArray: false, isEnum: true));
-      fdefList.Add(new Fdef( "caConfig", PrimitiveType.string_, 16072000, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "serverType", PrimitiveType.int_, 2808093, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "maxDocSize", PrimitiveType.ulong_, 15488853, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "engineName", PrimitiveType.string_, 13760493, isArray: false, isEnum: false));
-      fdefList.Add(new Fdef( "indexServerClientId", PrimitiveType.int_, 15004699, isArray: false, isEnum: false));
+      fdefList.Add(new Fdef( "hostName", PrimitiveType.string_, 1232979, false, false));
+      fdefList.Add(new Fdef( "internalCloudName", PrimitiveType.string_, 10504227, false, false));
+      fdefList.Add(new Fdef( "excludeFilters", PrimitiveType.string_, 8778945, false, false));
+      fdefList.Add(new Fdef( "clientName", PrimitiveType.string_, 11732214, false, false));
+      fdefList.Add(new Fdef( "basePort", PrimitiveType.int_, 6439666, false, false));
+      fdefList.Add(new Fdef( "dataSourceId", PrimitiveType.int_, 3334240, false, false));
+      fdefList.Add(new Fdef( "pushOnlyMetadata", PrimitiveType.int_, 6799157, false, false));
+      fdefList.Add(new Fdef( "appId", PrimitiveType.int_, 9142044, false, false));
+      fdefList.Add(new Fdef( "cloudId", PrimitiveType.int_, 10956336, false, false));
+      fdefList.Add(new Fdef( "datasourceName", PrimitiveType.string_, 2929776, false, false));
+      fdefList.Add(new Fdef( "lookupParams", PrimitiveType.string_, 4262816, false, false));
+      fdefList.Add(new Fdef( "dcPlanId", PrimitiveType.int_, 10603395, false, false));
+      fdefList.Add(new Fdef( "crawlType", PrimitiveType.int_, 2358273, false, false));
+      fdefList.Add(new Fdef( "clientId", PrimitiveType.int_, 2438726, false, false));
+      fdefList.Add(new Fdef( "minDocSize", PrimitiveType.ulong_, 4460199, false, false));
+      fdefList.Add(new Fdef( "isCloud", PrimitiveType.int_, 9341739, false, false));
+      fdefList.Add(new Fdef( "includeFilters", PrimitiveType.string_, 14604851, false, false));
+      fdefList.Add(new Fdef( "url", PrimitiveType.string_, 116079, false, false));
+      fdefList.Add(new Fdef( "literalProperties", PrimitiveType.string_, 2997058, false, false));
+      fdefList.Add(new Fdef( "datasourceType", PrimitiveType.enum_, 3131679, false, true));
+      fdefList.Add(new Fdef( "caConfig", PrimitiveType.string_, 16072000, false, false));
+      fdefList.Add(new Fdef( "serverType", PrimitiveType.int_, 2808093, false, false));
+      fdefList.Add(new Fdef( "maxDocSize", PrimitiveType.ulong_, 15488853, false, false));
+      fdefList.Add(new Fdef( "engineName", PrimitiveType.string_, 13760493, false, false));
+      fdefList.Add(new Fdef( "indexServerClientId", PrimitiveType.int_, 15004699, false, false));
       return fdefList; }
 
 

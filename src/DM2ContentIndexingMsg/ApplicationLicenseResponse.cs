@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CvUserProfile;
 using CvEntitiesMsg;
-using CvSystemMsg;
-using CvSystemProfile;
 using System.Xml;
 using System.Xml.Schema;
 using XmlManagedMsg;

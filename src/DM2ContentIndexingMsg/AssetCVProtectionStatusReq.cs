@@ -8,7 +8,6 @@ using System.Xml.Serialization;
 using System.Collections.Generic;
 using System.Web;
 using XmlManagedMsg;
-using ProcessAgentMsg;
 
 namespace DM2ContentIndexingMsg {
 	/// <summary>

@@ -188,7 +188,7 @@ namespace DM2ContentIndexingMsg {
       /// by getClassAttribute.
       /// </summary>
       public override Cdef getClassDef() {
-      return new Cdef(name: "BrowseClientRequest", nameSpace: "DM2ContentIndexingMsg", id: 241536442);
+      return new Cdef("BrowseClientRequest", "DM2ContentIndexingMsg", 241536442);
       }
       
          /// <summary>
@@ -425,46 +425,46 @@ public override Fdef getFieldDef(int fieldId)
             case 0: { // 10, 20, 30, 40, 50, 60, 70, 80, 90
                switch (fieldId) {
                   case 15452940: // ignoreContents
-                     return new Fdef(name: "ignoreContents", type: PrimitiveType.boolean_, id: 15452940, isArray: false, isEnum: false);
+                     return new Fdef("ignoreContents", PrimitiveType.boolean_, 15452940, false, false);
                   
                }
                break;}
             case 1: { // 11, 21, 31, 41, 51, 61, 71, 81, 91
                switch (fieldId) {
                   case 1009551: // serviceType
-                     return new Fdef(name: "serviceType", type: PrimitiveType.int_, id: 1009551, isArray: false, isEnum: false);
+                     return new Fdef("serviceType", PrimitiveType.int_, 1009551, false, false);
                   case 3357091: // mode
-                     return new Fdef(name: "mode", type: PrimitiveType.enum_, id: 3357091, isArray: false, isEnum: true);
+                     return new Fdef("mode", PrimitiveType.enum_, 3357091, false, true);
                   
                }
                break;}
             case 2: { // 12, 22, 32, 42, 52, 62, 72, 82, 92
                switch (fieldId) {
                   case 3547112: // toTime
-                     return new Fdef(name: "toTime", type: PrimitiveType.int_, id: 3547112, isArray: false, isEnum: false);
+                     return new Fdef("toTime", PrimitiveType.int_, 3547112, false, false);
                   
                }
                break;}
             case 3: { // 13, 23, 33, 43, 53, 63, 73, 83, 93
                switch (fieldId) {
                   case 9246313: // requestType
-                     return new Fdef(name: "requestType", type: PrimitiveType.enum_, id: 9246313, isArray: false, isEnum: true);
+                     return new Fdef("requestType", PrimitiveType.enum_, 9246313, false, true);
                   
                }
                break;}
             case 4: { // 14, 24, 34, 44, 54, 64, 74, 84, 94
                switch (fieldId) {
                   case 2829894: // userId
-                     return new Fdef(name: "userId", type: PrimitiveType.wstring_, id: 2829894, isArray: false, isEnum: false);
+                     return new Fdef("userId", PrimitiveType.wstring_, 2829894, false, false);
                   
                }
                break;}
             case 7: { // 17, 27, 37, 47, 57, 67, 77, 87, 97
                switch (fieldId) {
                   case 13629847: // fromTime
-                     return new Fdef(name: "fromTime", type: PrimitiveType.int_, id: 13629847, isArray: false, isEnum: false);
+                     return new Fdef("fromTime", PrimitiveType.int_, 13629847, false, false);
                   case 8491757: // clientIds
-                     return new Fdef(name: "clientIds", type: PrimitiveType.int_, id: 8491757, isArray: true, isEnum: false);
+                     return new Fdef("clientIds", PrimitiveType.int_, 8491757, true, false);
                   
                }
                break;}
@@ -479,14 +479,14 @@ public override Fdef getFieldDef(int fieldId)
          public override List<Fdef> getAllFields()
          {
            List<Fdef> all = base.getAllFields();
-           all.Add(new Fdef(name: "serviceType", type: PrimitiveType.int_, id: 1009551, isArray: false, isEnum: false));
-           all.Add(new Fdef(name: "mode", type: PrimitiveType.enum_, id: 3357091, isArray: false, isEnum: true));
-           all.Add(new Fdef(name: "requestType", type: PrimitiveType.enum_, id: 9246313, isArray: false, isEnum: true));
-           all.Add(new Fdef(name: "ignoreContents", type: PrimitiveType.boolean_, id: 15452940, isArray: false, isEnum: false));
-           all.Add(new Fdef(name: "fromTime", type: PrimitiveType.int_, id: 13629847, isArray: false, isEnum: false));
-           all.Add(new Fdef(name: "userId", type: PrimitiveType.wstring_, id: 2829894, isArray: false, isEnum: false));
-           all.Add(new Fdef(name: "toTime", type: PrimitiveType.int_, id: 3547112, isArray: false, isEnum: false));
-           all.Add(new Fdef(name: "clientIds", type: PrimitiveType.int_, id: 8491757, isArray: true, isEnum: false));
+           all.Add(new Fdef("serviceType", PrimitiveType.int_, 1009551, false, false));
+           all.Add(new Fdef("mode", PrimitiveType.enum_, 3357091, false, true));
+           all.Add(new Fdef("requestType", PrimitiveType.enum_, 9246313, false, true));
+           all.Add(new Fdef("ignoreContents", PrimitiveType.boolean_, 15452940, false, false));
+           all.Add(new Fdef("fromTime", PrimitiveType.int_, 13629847, false, false));
+           all.Add(new Fdef("userId", PrimitiveType.wstring_, 2829894, false, false));
+           all.Add(new Fdef("toTime", PrimitiveType.int_, 3547112, false, false));
+           all.Add(new Fdef("clientIds", PrimitiveType.int_, 8491757, true, false));
            return all;
          }
          
@@ -691,7 +691,7 @@ public override Fdef getFieldDef(int fieldId)
       
 
       public override Cdef getClassDef() {
-      return new Cdef(name: "AppType", nameSpace: "DM2ContentIndexingMsg", id: 249961691);
+      return new Cdef("AppType", "DM2ContentIndexingMsg", 249961691);
       }
       
          /// <summary>
@@ -820,14 +820,14 @@ public override Fdef getFieldDef(int fieldId)
             case 5: { // 15, 25, 35, 45, 55, 65, 75, 85, 95
                switch (fieldId) {
                   case 3355: // id
-                     return new Fdef(name: "id", type: PrimitiveType.uint_, id: 3355, isArray: false, isEnum: false);
+                     return new Fdef("id", PrimitiveType.uint_, 3355, false, false);
                   
                }
                break;}
             case 8: { // 18, 28, 38, 48, 58, 68, 78, 88, 98
                switch (fieldId) {
                   case 12795848: // subclients
-                     return new Fdef(name: "subclients", type: PrimitiveType.class_, id: 12795848, isArray: true, isEnum: false);
+                     return new Fdef("subclients", PrimitiveType.class_, 12795848, true, false);
                   
                }
                break;}
@@ -838,8 +838,8 @@ public override Fdef getFieldDef(int fieldId)
          public override List<Fdef> getAllFields()
          {
            List<Fdef> all = base.getAllFields();
-           all.Add(new Fdef(name: "id", type: PrimitiveType.uint_, id: 3355, isArray: false, isEnum: false));
-           all.Add(new Fdef(name: "subclients", type: PrimitiveType.class_, id: 12795848, isArray: true, isEnum: false));
+           all.Add(new Fdef("id", PrimitiveType.uint_, 3355, false, false));
+           all.Add(new Fdef("subclients", PrimitiveType.class_, 12795848, true, false));
            return all;
          }
          

@@ -1,9 +1,6 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
-using MTIAudit;
-using TypeUtils;
-using RogueWave.XmlBaseUtils;
 using System.Collections.Generic;
 
 namespace DM2ContentIndexingMsg {

@@ -1,7 +1,6 @@
 using System;
 using System.Xml.Serialization;
 using System.Xml.Schema;
-using Mime;
 using XmlManagedMsg;
 using System.Collections.Generic;
 namespace DM2ContentIndexingMsg {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using XM_BASE = XmlManagedMsg.XmlManagedMessageBase;
 namespace DM2ContentIndexingMsg {
 #pragma warning disable
 	/// <summary>

@@ -6,7 +6,6 @@ using XmlManagedMsg;
 using System.Xml.Schema;
 using System.Numerics;
 using System.Web;
-using Localized = XmlManagedMsg.Localized;
 
 namespace DM2ContentIndexingMsg
 {

@@ -497,45 +497,45 @@ public class CvEventNotification : ProcessingInfoBase
 		case 0:
 			if (fieldId == 5930240)
 			{
-				return new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.class_, 5930240u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.class_, 5930240u, false, false);
 			}
 			break;
 		case 1:
 			if (fieldId == 13214581)
 			{
-				return new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.boolean_, 13214581u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.boolean_, 13214581u, false, false);
 			}
 			break;
 		case 4:
 			if (fieldId == 14653684)
 			{
-				return new XmlManagedMsg.Fdef("eventType", XmlManagedMsg.PrimitiveType.int_, 14653684u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("eventType", XmlManagedMsg.PrimitiveType.int_, 14653684u, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 12024227)
 			{
-				return new XmlManagedMsg.Fdef("modifiedType", XmlManagedMsg.PrimitiveType.long_, 12024227u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("modifiedType", XmlManagedMsg.PrimitiveType.long_, 12024227u, false, false);
 			}
 			if (fieldId == 3526267)
 			{
-				return new XmlManagedMsg.Fdef("seen", XmlManagedMsg.PrimitiveType.boolean_, 3526267u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("seen", XmlManagedMsg.PrimitiveType.boolean_, 3526267u, false, false);
 			}
 			if (fieldId == 14743167)
 			{
-				return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.class_, 14743167u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.class_, 14743167u, false, false);
 			}
 			break;
 		case 8:
 			if (fieldId == 12008758)
 			{
-				return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.long_, 12008758u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.long_, 12008758u, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 6833639)
 			{
-				return new XmlManagedMsg.Fdef("cvEvent", XmlManagedMsg.PrimitiveType.class_, 6833639u, isCompound: false, isEnumeration: false);
+				return new XmlManagedMsg.Fdef("cvEvent", XmlManagedMsg.PrimitiveType.class_, 6833639u, false, false);
 			}
 			break;
 		}
@@ -547,14 +547,14 @@ public class CvEventNotification : ProcessingInfoBase
 		// Inherited fields come first, followed by this class's fields in declaration order,
 		// scalars before nested messages.
 		List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-		allFields.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.long_, 12008758u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("modifiedType", XmlManagedMsg.PrimitiveType.long_, 12024227u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("eventType", XmlManagedMsg.PrimitiveType.int_, 14653684u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.boolean_, 13214581u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("seen", XmlManagedMsg.PrimitiveType.boolean_, 3526267u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.class_, 5930240u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("cvEvent", XmlManagedMsg.PrimitiveType.class_, 6833639u, isCompound: false, isEnumeration: false));
-		allFields.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.class_, 14743167u, isCompound: false, isEnumeration: false));
+		allFields.Add(new XmlManagedMsg.Fdef("modifiedTime", XmlManagedMsg.PrimitiveType.long_, 12008758u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("modifiedType", XmlManagedMsg.PrimitiveType.long_, 12024227u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("eventType", XmlManagedMsg.PrimitiveType.int_, 14653684u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("isGroup", XmlManagedMsg.PrimitiveType.boolean_, 13214581u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("seen", XmlManagedMsg.PrimitiveType.boolean_, 3526267u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("modifiedBy", XmlManagedMsg.PrimitiveType.class_, 5930240u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("cvEvent", XmlManagedMsg.PrimitiveType.class_, 6833639u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("group", XmlManagedMsg.PrimitiveType.class_, 14743167u, false, false));
 		return allFields;
 	}
 

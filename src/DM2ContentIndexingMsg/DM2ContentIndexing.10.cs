@@ -1,12 +1,7 @@
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using AppLibMsg;
 using AppMsg;
-using CmdMsg;
-using DxMsg;
-using DxLib;
-using XPostBody;
 
 namespace DM2ContentIndexingMsg
 {

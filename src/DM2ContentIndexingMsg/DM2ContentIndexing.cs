@@ -4,8 +4,6 @@ namespace DM2ContentIndexingMsg
    using System.Collections.Generic;
    using System.Xml.Serialization;
    using System.Xml.Schema;
-   using MFModule;
-   using MFModuleStub;
    using XmlManagedMsg;
    
    

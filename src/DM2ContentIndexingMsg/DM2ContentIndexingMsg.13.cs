@@ -7,7 +7,6 @@ namespace DM2ContentIndexingMsg
     using System.Xml.Schema;
     using CompVers = System.String;
     using System.Collections.Generic;
-    using ATSystem;
     using IDictionary = System.Collections.IDictionary;
 
 

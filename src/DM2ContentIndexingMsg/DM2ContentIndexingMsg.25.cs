@@ -6,8 +6,6 @@ using System.Linq.Expressions;
 using System.Xml.Serialization;
 using System.Xml;
 using System.Xml.Schema;
-using CvDotNetInterface;
-using CvEventInterface;
 using XmlManagedMsg;
 
 #pragma warning disable CS0109, CS1591

@@ -11,7 +11,7 @@ using ProtoMember = XmlManagedMsg.ProtoMember;
 using List = XmlManagedMsg.ListAttribute;
 using PrimitiveType = XmlManagedMsg.PrimitiveType;
 using AttributeEnum = XmlManagedMsg.AttributeEnum;
-using LocaleMsg = XmlManagedMsg.LocaleMsg;
+using LocaleMsg = XmlManagedMsg.LocaleMsgAttribute;
 
 /// <summary>
 /// Request naming a role for a collection on a cloud. Each field has a public Specified flag that

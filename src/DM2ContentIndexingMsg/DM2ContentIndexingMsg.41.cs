@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using GxmlMsg;
 using System.Xml;
 namespace DM2ContentIndexingMsg {
 /// <summary>

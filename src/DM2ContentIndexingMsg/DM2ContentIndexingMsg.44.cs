@@ -1187,7 +1187,8 @@ namespace DM2ContentIndexingMsg {
         /// </summary>
         Files = 1,
         Emails,
-        Journal
+        Journal,
+        PartialItem
     }
 
     /// <remarks/>

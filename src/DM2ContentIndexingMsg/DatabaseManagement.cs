@@ -3,12 +3,6 @@ using System;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using AppCommonMsg;
-using AppProxyMsg;
-using SearchMsg;
-using TaskEngineMsg;
-using VmMsg;
-using VsaMsg;
 
 
 namespace DM2ContentIndexingMsg

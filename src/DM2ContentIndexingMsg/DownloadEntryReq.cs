@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml.Serialization;
 
 using CvEntitiesMsg;
-using ContainerMsgs;
 using XmlManagedMsg;
 
 namespace DM2ContentIndexingMsg {

@@ -951,124 +951,124 @@ namespace DM2ContentIndexingMsg
                 case 0:
                     if (fieldId == 11117160)
                     {
-                        return new global::XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.int_, 11117160, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.int_, 11117160, false, false);
                     }
                     else if (fieldId == 2406090)
                     {
-                        return new global::XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.string_, 2406090, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.string_, 2406090, false, false);
                     }
                     else if (fieldId == 3334240)
                     {
-                        return new global::XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.int_, 3334240, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.int_, 3334240, false, false);
                     }
                     else if (fieldId == 13085340)
                     {
-                        return new global::XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.int_, 13085340, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.int_, 13085340, false, false);
                     }
                     else if (fieldId == 5822310)
                     {
-                        return new global::XmlManagedMsg.Fdef("modifiedByUserId", XmlManagedMsg.PrimitiveType.int_, 5822310, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("modifiedByUserId", XmlManagedMsg.PrimitiveType.int_, 5822310, false, false);
                     }
 
                     break;
                 case 1:
                     if (fieldId == 2175081)
                     {
-                        return new global::XmlManagedMsg.Fdef("dsType", XmlManagedMsg.PrimitiveType.string_, 2175081, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("dsType", XmlManagedMsg.PrimitiveType.string_, 2175081, false, false);
                     }
                     else if (fieldId == 5192181)
                     {
-                        return new global::XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.int_, 5192181, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.int_, 5192181, false, false);
                     }
 
                     break;
                 case 2:
                     if (fieldId == 16683152)
                     {
-                        return new global::XmlManagedMsg.Fdef("dataSourceName", XmlManagedMsg.PrimitiveType.string_, 16683152, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("dataSourceName", XmlManagedMsg.PrimitiveType.string_, 16683152, false, false);
                     }
                     else if (fieldId == 565702)
                     {
-                        return new global::XmlManagedMsg.Fdef("referenceId", XmlManagedMsg.PrimitiveType.int_, 565702, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("referenceId", XmlManagedMsg.PrimitiveType.int_, 565702, false, false);
                     }
 
                     break;
                 case 3:
                     if (fieldId == 167863)
                     {
-                        return new global::XmlManagedMsg.Fdef("dataSourceAttribute", XmlManagedMsg.PrimitiveType.int_, 167863, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("dataSourceAttribute", XmlManagedMsg.PrimitiveType.int_, 167863, false, false);
                     }
                     else if (fieldId == 10615513)
                     {
-                        return new global::XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.int_, 10615513, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.int_, 10615513, false, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 13488114)
                     {
-                        return new global::XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, 13488114, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, 13488114, false, false);
                     }
 
                     break;
                 case 5:
                     if (fieldId == 4339955)
                     {
-                        return new global::XmlManagedMsg.Fdef("viewInfo", XmlManagedMsg.PrimitiveType.string_, 4339955, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("viewInfo", XmlManagedMsg.PrimitiveType.string_, 4339955, false, false);
                     }
 
                     break;
                 case 6:
                     if (fieldId == 2438726)
                     {
-                        return new global::XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, false, false);
                     }
                     else if (fieldId == 13430936)
                     {
-                        return new global::XmlManagedMsg.Fdef("searchViewName", XmlManagedMsg.PrimitiveType.string_, 13430936, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("searchViewName", XmlManagedMsg.PrimitiveType.string_, 13430936, false, false);
                     }
                     else if (fieldId == 10956336)
                     {
-                        return new global::XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336, false, false);
                     }
                     else if (fieldId == 7776136)
                     {
-                        return new global::XmlManagedMsg.Fdef("modifiedUTCTime", XmlManagedMsg.PrimitiveType.int_, 7776136, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("modifiedUTCTime", XmlManagedMsg.PrimitiveType.int_, 7776136, false, false);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 12030757)
                     {
-                        return new global::XmlManagedMsg.Fdef("multinodeDSID", XmlManagedMsg.PrimitiveType.int_, 12030757, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("multinodeDSID", XmlManagedMsg.PrimitiveType.int_, 12030757, false, false);
                     }
 
                     break;
                 case 8:
                     if (fieldId == 7034488)
                     {
-                        return new global::XmlManagedMsg.Fdef("actualCoreName", XmlManagedMsg.PrimitiveType.string_, 7034488, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("actualCoreName", XmlManagedMsg.PrimitiveType.string_, 7034488, false, false);
                     }
                     else if (fieldId == 4279578)
                     {
-                        return new global::XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.int_, 4279578, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.int_, 4279578, false, false);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 877709)
                     {
-                        return new global::XmlManagedMsg.Fdef("ownerType", XmlManagedMsg.PrimitiveType.int_, 877709, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("ownerType", XmlManagedMsg.PrimitiveType.int_, 877709, false, false);
                     }
                     else if (fieldId == 12402109)
                     {
-                        return new global::XmlManagedMsg.Fdef("coreAttribute", XmlManagedMsg.PrimitiveType.int_, 12402109, isOptional: false, isRepeated: false);
+                        return new global::XmlManagedMsg.Fdef("coreAttribute", XmlManagedMsg.PrimitiveType.int_, 12402109, false, false);
                     }
                     else if (fieldId == 107839)
                     {
                         // This entry has the same flags as the dataSourceType entry in
                         // getAllFields. Keep the two identical.
-                        return new global::XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.enum_, 107839, isOptional: false, isRepeated: true);
+                        return new global::XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.enum_, 107839, false, true);
                     }
 
                     break;
@@ -1085,29 +1085,29 @@ namespace DM2ContentIndexingMsg
         {
             var l = base.getAllFields();
 
-            l.Add(new global::XmlManagedMsg.Fdef("ownerType", XmlManagedMsg.PrimitiveType.int_, 877709, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("coreAttribute", XmlManagedMsg.PrimitiveType.int_, 12402109, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.int_, 11117160, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("dsType", XmlManagedMsg.PrimitiveType.string_, 2175081, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("dataSourceName", XmlManagedMsg.PrimitiveType.string_, 16683152, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("referenceId", XmlManagedMsg.PrimitiveType.int_, 565702, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.string_, 2406090, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("viewInfo", XmlManagedMsg.PrimitiveType.string_, 4339955, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.int_, 3334240, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("multinodeDSID", XmlManagedMsg.PrimitiveType.int_, 12030757, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("actualCoreName", XmlManagedMsg.PrimitiveType.string_, 7034488, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("searchViewName", XmlManagedMsg.PrimitiveType.string_, 13430936, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("dataSourceAttribute", XmlManagedMsg.PrimitiveType.int_, 167863, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.int_, 10615513, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.int_, 5192181, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.int_, 13085340, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.int_, 4279578, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.enum_, 107839, isOptional: false, isRepeated: true));
-            l.Add(new global::XmlManagedMsg.Fdef("modifiedByUserId", XmlManagedMsg.PrimitiveType.int_, 5822310, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("modifiedUTCTime", XmlManagedMsg.PrimitiveType.int_, 7776136, isOptional: false, isRepeated: false));
-            l.Add(new global::XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, 13488114, isOptional: false, isRepeated: false));
+            l.Add(new global::XmlManagedMsg.Fdef("ownerType", XmlManagedMsg.PrimitiveType.int_, 877709, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("coreAttribute", XmlManagedMsg.PrimitiveType.int_, 12402109, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("searchViewId", XmlManagedMsg.PrimitiveType.int_, 11117160, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("clientId", XmlManagedMsg.PrimitiveType.int_, 2438726, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("dsType", XmlManagedMsg.PrimitiveType.string_, 2175081, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("dataSourceName", XmlManagedMsg.PrimitiveType.string_, 16683152, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("referenceId", XmlManagedMsg.PrimitiveType.int_, 565702, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("coreName", XmlManagedMsg.PrimitiveType.string_, 2406090, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("viewInfo", XmlManagedMsg.PrimitiveType.string_, 4339955, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("dataSourceId", XmlManagedMsg.PrimitiveType.int_, 3334240, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("multinodeDSID", XmlManagedMsg.PrimitiveType.int_, 12030757, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("actualCoreName", XmlManagedMsg.PrimitiveType.string_, 7034488, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("searchViewName", XmlManagedMsg.PrimitiveType.string_, 13430936, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("dataSourceAttribute", XmlManagedMsg.PrimitiveType.int_, 167863, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("cloudId", XmlManagedMsg.PrimitiveType.int_, 10956336, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("ownerUserId", XmlManagedMsg.PrimitiveType.int_, 10615513, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("createUTCTime", XmlManagedMsg.PrimitiveType.int_, 5192181, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("attribute", XmlManagedMsg.PrimitiveType.int_, 13085340, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("coreId", XmlManagedMsg.PrimitiveType.int_, 4279578, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("dataSourceType", XmlManagedMsg.PrimitiveType.enum_, 107839, false, true));
+            l.Add(new global::XmlManagedMsg.Fdef("modifiedByUserId", XmlManagedMsg.PrimitiveType.int_, 5822310, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("modifiedUTCTime", XmlManagedMsg.PrimitiveType.int_, 7776136, false, false));
+            l.Add(new global::XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, 13488114, false, false));
 
             return l;
         }

@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CommBase.My.Resources;
 using System.Xml;
 using System;
 using XmlManagedMsg;

@@ -366,19 +366,19 @@ public class IGAppMgrSEDatasourceType : global::ProcessingInfoBase {
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch(fieldId) {
             case 1864623: // parentTypeName
-                return new global::XmlManagedMsg.Fdef("parentTypeName", global::XmlManagedMsg.PrimitiveType.string_, 1864623, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("parentTypeName", global::XmlManagedMsg.PrimitiveType.string_, 1864623, false, false);
             case 1675181: // parentTypeGuid
-                return new global::XmlManagedMsg.Fdef("parentTypeGuid", global::XmlManagedMsg.PrimitiveType.string_, 1675181, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("parentTypeGuid", global::XmlManagedMsg.PrimitiveType.string_, 1675181, false, false);
             case 11358437: // typeName
-                return new global::XmlManagedMsg.Fdef("typeName", global::XmlManagedMsg.PrimitiveType.string_, 11358437, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("typeName", global::XmlManagedMsg.PrimitiveType.string_, 11358437, false, false);
             case 11168995: // typeGuid
-                return new global::XmlManagedMsg.Fdef("typeGuid", global::XmlManagedMsg.PrimitiveType.string_, 11168995, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("typeGuid", global::XmlManagedMsg.PrimitiveType.string_, 11168995, false, false);
             case 13611509: // typeId
-                return new global::XmlManagedMsg.Fdef("typeId", global::XmlManagedMsg.PrimitiveType.int_, 13611509, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("typeId", global::XmlManagedMsg.PrimitiveType.int_, 13611509, false, false);
             case 13085340: // attribute
-                return new global::XmlManagedMsg.Fdef("attribute", global::XmlManagedMsg.PrimitiveType.int_, 13085340, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("attribute", global::XmlManagedMsg.PrimitiveType.int_, 13085340, false, false);
             case 13488114: // status
-                return new global::XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.int_, 13488114, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.int_, 13488114, false, false);
         }
         return base.getFieldDef(fieldId);
     }
@@ -389,13 +389,13 @@ public class IGAppMgrSEDatasourceType : global::ProcessingInfoBase {
     /// </summary>
     public override List<global::XmlManagedMsg.Fdef> getAllFields() {
         List<global::XmlManagedMsg.Fdef> fields = base.getAllFields();
-        fields.Add(new global::XmlManagedMsg.Fdef("parentTypeName", global::XmlManagedMsg.PrimitiveType.string_, 1864623, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("parentTypeGuid", global::XmlManagedMsg.PrimitiveType.string_, 1675181, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("typeName", global::XmlManagedMsg.PrimitiveType.string_, 11358437, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("typeGuid", global::XmlManagedMsg.PrimitiveType.string_, 11168995, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("typeId", global::XmlManagedMsg.PrimitiveType.int_, 13611509, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("attribute", global::XmlManagedMsg.PrimitiveType.int_, 13085340, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.int_, 13488114, bitfield: false, isBitfield32Member: false));
+        fields.Add(new global::XmlManagedMsg.Fdef("parentTypeName", global::XmlManagedMsg.PrimitiveType.string_, 1864623, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("parentTypeGuid", global::XmlManagedMsg.PrimitiveType.string_, 1675181, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("typeName", global::XmlManagedMsg.PrimitiveType.string_, 11358437, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("typeGuid", global::XmlManagedMsg.PrimitiveType.string_, 11168995, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("typeId", global::XmlManagedMsg.PrimitiveType.int_, 13611509, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("attribute", global::XmlManagedMsg.PrimitiveType.int_, 13085340, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("status", global::XmlManagedMsg.PrimitiveType.int_, 13488114, false, false));
         return fields;
     }
 

@@ -167,9 +167,9 @@ public class IGAppMgrUpdateActualCoreNameReq : global::ProcessingInfoBase {
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch(fieldId) {
             case 7034488: // actualCoreName
-                return new global::XmlManagedMsg.Fdef("actualCoreName", global::XmlManagedMsg.PrimitiveType.string_, 7034488, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("actualCoreName", global::XmlManagedMsg.PrimitiveType.string_, 7034488, false, false);
             case 4279578: // coreId
-                return new global::XmlManagedMsg.Fdef("coreId", global::XmlManagedMsg.PrimitiveType.int_, 4279578, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("coreId", global::XmlManagedMsg.PrimitiveType.int_, 4279578, false, false);
         }
         return base.getFieldDef(fieldId);
     }
@@ -179,8 +179,8 @@ public class IGAppMgrUpdateActualCoreNameReq : global::ProcessingInfoBase {
     /// </summary>
     public override List<global::XmlManagedMsg.Fdef> getAllFields() {
         List<global::XmlManagedMsg.Fdef> fields = base.getAllFields();
-        fields.Add(new global::XmlManagedMsg.Fdef("actualCoreName", global::XmlManagedMsg.PrimitiveType.string_, 7034488, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("coreId", global::XmlManagedMsg.PrimitiveType.int_, 4279578, bitfield: false, isBitfield32Member: false));
+        fields.Add(new global::XmlManagedMsg.Fdef("actualCoreName", global::XmlManagedMsg.PrimitiveType.string_, 7034488, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("coreId", global::XmlManagedMsg.PrimitiveType.int_, 4279578, false, false));
         return fields;
     }
 

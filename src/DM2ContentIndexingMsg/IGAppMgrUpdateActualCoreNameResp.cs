@@ -160,9 +160,9 @@ public class IGAppMgrUpdateActualCoreNameResp : global::ProcessingInfoBase {
     public override global::XmlManagedMsg.Fdef getFieldDef(int fieldId) {
         switch(fieldId) {
             case 13334585: // errorString
-                return new global::XmlManagedMsg.Fdef("errorString", global::XmlManagedMsg.PrimitiveType.wstring_, 13334585, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("errorString", global::XmlManagedMsg.PrimitiveType.wstring_, 13334585, false, false);
             case 10268693: // errorCode
-                return new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.uint_, 10268693, bitfield: false, isBitfield32Member: false);
+                return new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.uint_, 10268693, false, false);
         }
         return base.getFieldDef(fieldId);
     }
@@ -172,8 +172,8 @@ public class IGAppMgrUpdateActualCoreNameResp : global::ProcessingInfoBase {
     /// </summary>
     public override List<global::XmlManagedMsg.Fdef> getAllFields() {
         List<global::XmlManagedMsg.Fdef> fields = base.getAllFields();
-        fields.Add(new global::XmlManagedMsg.Fdef("errorString", global::XmlManagedMsg.PrimitiveType.wstring_, 13334585, bitfield: false, isBitfield32Member: false));
-        fields.Add(new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.uint_, 10268693, bitfield: false, isBitfield32Member: false));
+        fields.Add(new global::XmlManagedMsg.Fdef("errorString", global::XmlManagedMsg.PrimitiveType.wstring_, 13334585, false, false));
+        fields.Add(new global::XmlManagedMsg.Fdef("errorCode", global::XmlManagedMsg.PrimitiveType.uint_, 10268693, false, false));
         return fields;
     }
 

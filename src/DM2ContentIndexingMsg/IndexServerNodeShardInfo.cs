@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CatalogMsgBase;
 using XmlManagedMsg;
 
 namespace DM2ContentIndexingMsg

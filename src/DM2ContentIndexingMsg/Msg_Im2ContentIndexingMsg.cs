@@ -6,25 +6,7 @@ namespace DM2ContentIndexingMsg
 
     using XmlManagedMsg;
     using DM2ContentIndexingMsg;
-    using CvDocMsg;
-    using CvCoreUtilMsg;
     using CvEntitiesMsg;
-    using CvServerMsg;
-    using CvLogMsg;
-    using CvCoreTransportMsg;
-    using CvCommonMsg;
-    using CallisLicensingMessage;
-    using ProtobufMasterServerMsg;
-    using Msg_Im2ProcInfoRslt;
-    using Msg_Im2EntityMsg;
-    using TestCvServerAPIMsg;
-    using ThumbCreatingMsg;
-    using Msg_Im2AuxiliaryMsg;
-    using Msg_FramingMsg;
-    using Msg_Im2ProcStatusInfoRslt;
-    using CvDomainModelMsg;
-    using ModelExchangeMsg;
-    using CvDomainAPIMsg;
     
     //*----------------------------------------------------------------------------------------------------
     // All CLASSES

@@ -5,7 +5,6 @@ namespace DM2ContentIndexingMsg
 using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using DsmTrace;
 
 using System;
 using System.Xml.Serialization;

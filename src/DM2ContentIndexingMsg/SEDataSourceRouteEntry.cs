@@ -164,12 +164,12 @@ namespace DM2ContentIndexingMsg {
         }
 
         /// <summary>
-        /// Dispatch is by fieldId % Cdef.typeModulo, then by exact id. Three ids share remainder 0,
+        /// Dispatch is by fieldId % (Fdef.lastNBits + 1), then by exact id. Three ids share remainder 0,
         /// so the exact comparison is what selects the field. Ids with a matching remainder but no
         /// matching id go to the base class.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 // routeValue, attribute and coreName all have remainder 0 and are told apart only
                 // by full id.
@@ -228,7 +228,7 @@ namespace DM2ContentIndexingMsg {
         /// underlying integral type); other boxed integers fail.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // sets routeValue
                     if (fieldId == 14677160) {
@@ -270,14 +270,14 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         /// <summary>
         /// None of these fields is a collection, so this always returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets routeValue
                     break;
@@ -294,7 +294,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override object getMapKeyInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets routeValue
                     break;
@@ -311,7 +311,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets routeValue
                     break;

@@ -100,12 +100,12 @@ namespace DM2ContentIndexingMsg {
         }
 
         /// <summary>
-        /// Ids are grouped by remainder modulo Cdef.typeModulo. Ids that share a remainder share a
+        /// Ids are grouped by remainder modulo (Fdef.lastNBits + 1). Ids that share a remainder share a
         /// case, so each case compares the full id before reading. An id whose remainder matches
         /// but whose id does not falls through to the base class.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 2: // gets clientMangledHostName
                     // clientMangledHostName and portNumber share remainder 2, so both sit under
@@ -145,7 +145,7 @@ namespace DM2ContentIndexingMsg {
         /// property, so it marks the field specified.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 2: // sets clientMangledHostName
                     if (fieldId == 14673862) {
@@ -170,7 +170,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         /// <summary>
@@ -178,7 +178,7 @@ namespace DM2ContentIndexingMsg {
         /// returned.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 2: // gets clientMangledHostName
                     break;
@@ -191,7 +191,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override object getMapKeyInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 2: // gets clientMangledHostName
                     break;
@@ -204,7 +204,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 2: // gets clientMangledHostName
                     break;

@@ -124,11 +124,11 @@ namespace DM2ContentIndexingMsg {
         }
 
         /// <summary>
-        /// Dispatch is by remainder modulo Cdef.typeModulo, then by exact id.
+        /// Dispatch is by remainder modulo (Fdef.lastNBits + 1), then by exact id.
         /// federatedDataSourceName, routinginfo and federatedDataSourceId all have remainder 2.
         /// </summary>
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets entries
                     if (fieldId == 2262160) {
@@ -171,7 +171,7 @@ namespace DM2ContentIndexingMsg {
         /// cast.
         /// </summary>
         public override void setFieldValue(int fieldId, Object fieldValue) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // sets entries
                     if (fieldId == 2262160) {
@@ -200,7 +200,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         /// <summary>
@@ -208,7 +208,7 @@ namespace DM2ContentIndexingMsg {
         /// entries. Any other id returns null.
         /// </summary>
         public override object getElementInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets entries
                     if (fieldId == 2262160) {
@@ -224,7 +224,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override object getMapKeyInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets entries
                     break;
@@ -237,7 +237,7 @@ namespace DM2ContentIndexingMsg {
         }
 
         public override object getMapValueInstance(int fieldId) {
-            int fieldNumber = fieldId % Cdef.typeModulo;
+            int fieldNumber = fieldId % (Fdef.lastNBits + 1);
             switch (fieldNumber) {
                 case 0: // gets entries
                     break;

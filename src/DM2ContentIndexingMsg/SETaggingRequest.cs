@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using CvDTOMsg;
 using CommonMsg;
 using CvEntitiesMsg;
 namespace DM2ContentIndexingMsg {

@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     ///</summary>
     [Serializable]
     [XmlManagedMsg.ProtoContract]
-	[XmlManagedMsg.ProtoClass(classId:237092128)]
+	[XmlManagedMsg.ProtoClass(237092128)]
     [XmlRoot("DM2ContentIndexing_WebBrowseAdvanced" , Namespace="" , IsNullable=false)]
     public class WebBrowseAdvanced : ProcessingInfoBase {      
         /// <summary>
@@ -52,7 +52,7 @@ namespace DM2ContentIndexingMsg
         [XmlAttribute]
         [XmlManagedMsg.DefaultValue(defaultValue = false)]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268128)]
-        [XmlManagedMsg.ProtoMember(fieldId=8594019)]
+        [XmlManagedMsg.ProtoMember(8594019)]
         public bool browseOnlyVolumes {
             get {
                 return this.browseOnlyVolumesField;
@@ -84,7 +84,7 @@ namespace DM2ContentIndexingMsg
         [XmlAttribute]
         [XmlManagedMsg.DefaultValue(defaultValue = true)]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268129)]
-        [XmlManagedMsg.ProtoMember(fieldId=15167831)]
+        [XmlManagedMsg.ProtoMember(15167831)]
         public bool includeAgedData {
             get {
                 return this.includeAgedDataField;
@@ -112,7 +112,7 @@ namespace DM2ContentIndexingMsg
         [XmlAttribute]
         [XmlManagedMsg.DefaultValue(defaultValue = 0)]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268130)]
-        [XmlManagedMsg.ProtoMember(fieldId=12336991)]
+        [XmlManagedMsg.ProtoMember(12336991)]
         public int copyPrecedence {
             get {
                 return this.copyPrecedenceField;
@@ -140,7 +140,7 @@ namespace DM2ContentIndexingMsg
         [XmlAttribute]
         [XmlManagedMsg.DefaultValue(defaultValue = false)]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268131)]
-        [XmlManagedMsg.ProtoMember(fieldId=5151226)]
+        [XmlManagedMsg.ProtoMember(5151226)]
         public bool useExactIndex {
             get {
                 return this.useExactIndexField;
@@ -164,7 +164,7 @@ namespace DM2ContentIndexingMsg
         [XmlAttribute]
         [XmlManagedMsg.DefaultValue(defaultValue = @"\")]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268126)]
-        [XmlManagedMsg.ProtoMember(fieldId=9307177)]
+        [XmlManagedMsg.ProtoMember(9307177)]
         public string srcPath {
             get {
                 return this.srcPathField;
@@ -192,7 +192,7 @@ namespace DM2ContentIndexingMsg
         [XmlAttribute]
         [XmlManagedMsg.DefaultValue(defaultValue = false)]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268127)]
-        [XmlManagedMsg.ProtoMember(fieldId=5622594)]
+        [XmlManagedMsg.ProtoMember(5622594)]
         public bool imageBrowsing {
             get {
                 return this.imageBrowsingField;
@@ -439,7 +439,7 @@ namespace DM2ContentIndexingMsg
                     {
                         // isElement false reflects the XmlAttribute mapping of every field in this
                         // class.
-                        return(new XmlManagedMsg.Fdef(fieldName:"browseOnlyVolumes" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:8594019 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("browseOnlyVolumes" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	8594019 , 	false ,  false));
                     }
                 }
                 break;
@@ -447,11 +447,11 @@ namespace DM2ContentIndexingMsg
                 switch(fieldId) {
                 case (int)15167831:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"includeAgedData" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:15167831 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("includeAgedData" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	15167831 , 	false ,  false));
                     }
                 case (int)12336991:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"copyPrecedence" , 	fieldType:XmlManagedMsg.PrimitiveType.int_ , 	fieldId:12336991 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("copyPrecedence" , 	XmlManagedMsg.PrimitiveType.int_ , 	12336991 , 	false ,  false));
                     }
                 }
                 break;
@@ -459,7 +459,7 @@ namespace DM2ContentIndexingMsg
                 switch(fieldId) {
                 case (int)5151226:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"useExactIndex" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:5151226 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("useExactIndex" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	5151226 , 	false ,  false));
                     }
                 }
                 break;
@@ -467,7 +467,7 @@ namespace DM2ContentIndexingMsg
                 switch(fieldId) {
                 case (int)9307177:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"srcPath" , 	fieldType:XmlManagedMsg.PrimitiveType.string_ , 	fieldId:9307177 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("srcPath" , 	XmlManagedMsg.PrimitiveType.string_ , 	9307177 , 	false ,  false));
                     }
                 }
                 break;
@@ -475,7 +475,7 @@ namespace DM2ContentIndexingMsg
                 switch(fieldId) {
                 case (int)5622594:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"imageBrowsing" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:5622594 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("imageBrowsing" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	5622594 , 	false ,  false));
                     }
                 }
                 break;
@@ -489,12 +489,12 @@ namespace DM2ContentIndexingMsg
             // Inherited field definitions come first and this class's six follow in declaration
             // order. Keep this list in step with getFieldDef.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"browseOnlyVolumes" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:8594019 , 	isSetExplicitly:false ,  isElement:false));
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"includeAgedData" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:15167831 , 	isSetExplicitly:false ,  isElement:false));
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"copyPrecedence" , 	fieldType:XmlManagedMsg.PrimitiveType.int_ , 	fieldId:12336991 , 	isSetExplicitly:false ,  isElement:false));
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"useExactIndex" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:5151226 , 	isSetExplicitly:false ,  isElement:false));
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"srcPath" , 	fieldType:XmlManagedMsg.PrimitiveType.string_ , 	fieldId:9307177 , 	isSetExplicitly:false ,  isElement:false));
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"imageBrowsing" , 	fieldType:XmlManagedMsg.PrimitiveType.boolean_ , 	fieldId:5622594 , 	isSetExplicitly:false ,  isElement:false));
+            result.Add(new XmlManagedMsg.Fdef("browseOnlyVolumes" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	8594019 , 	false ,  false));
+            result.Add(new XmlManagedMsg.Fdef("includeAgedData" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	15167831 , 	false ,  false));
+            result.Add(new XmlManagedMsg.Fdef("copyPrecedence" , 	XmlManagedMsg.PrimitiveType.int_ , 	12336991 , 	false ,  false));
+            result.Add(new XmlManagedMsg.Fdef("useExactIndex" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	5151226 , 	false ,  false));
+            result.Add(new XmlManagedMsg.Fdef("srcPath" , 	XmlManagedMsg.PrimitiveType.string_ , 	9307177 , 	false ,  false));
+            result.Add(new XmlManagedMsg.Fdef("imageBrowsing" , 	XmlManagedMsg.PrimitiveType.boolean_ , 	5622594 , 	false ,  false));
             return(result);
         } //end getAllFields
 

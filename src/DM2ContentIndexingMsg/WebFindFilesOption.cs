@@ -15,7 +15,7 @@ namespace DM2ContentIndexingMsg
     ///</summary>
     [Serializable]
     [XmlManagedMsg.ProtoContract]
-	[XmlManagedMsg.ProtoClass(classId:236020863)]
+	[XmlManagedMsg.ProtoClass(236020863)]
     [XmlRoot("DM2ContentIndexing_WebFindFilesOption" , Namespace="" , IsNullable=false)]
     public class WebFindFilesOption : ProcessingInfoBase {      
         /// <summary>
@@ -35,7 +35,7 @@ namespace DM2ContentIndexingMsg
         /// </summary>  
         [XmlAttribute]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268132)]
-        [XmlManagedMsg.ProtoMember(fieldId=2475559)]
+        [XmlManagedMsg.ProtoMember(2475559)]
         public string fileName {
             get {
                 return this.fileNameField;
@@ -65,7 +65,7 @@ namespace DM2ContentIndexingMsg
         /// </summary>  
         [XmlAttribute]
         [XmlManagedMsg.LocaleMsg(messageId = 2013268133)]
-        [XmlManagedMsg.ProtoMember(fieldId=2535361)]
+        [XmlManagedMsg.ProtoMember(2535361)]
         public string filePath {
             get {
                 return this.filePathField;
@@ -226,7 +226,7 @@ namespace DM2ContentIndexingMsg
                 switch(fieldId) {
                 case (int)2475559:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"fileName" , 	fieldType:XmlManagedMsg.PrimitiveType.string_ , 	fieldId:2475559 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("fileName" , 	XmlManagedMsg.PrimitiveType.string_ , 	2475559 , 	false ,  false));
                     }
                 }
                 break;
@@ -234,7 +234,7 @@ namespace DM2ContentIndexingMsg
                 switch(fieldId) {
                 case (int)2535361:
                     {
-                        return(new XmlManagedMsg.Fdef(fieldName:"filePath" , 	fieldType:XmlManagedMsg.PrimitiveType.string_ , 	fieldId:2535361 , 	isSetExplicitly:false ,  isElement:false));
+                        return(new XmlManagedMsg.Fdef("filePath" , 	XmlManagedMsg.PrimitiveType.string_ , 	2535361 , 	false ,  false));
                     }
                 }
                 break;
@@ -247,8 +247,8 @@ namespace DM2ContentIndexingMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             // Base definitions are listed first, followed by fileName and then filePath.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> result = base.getAllFields();
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"fileName" , 	fieldType:XmlManagedMsg.PrimitiveType.string_ , 	fieldId:2475559 , 	isSetExplicitly:false ,  isElement:false));
-            result.Add(new XmlManagedMsg.Fdef(fieldName:"filePath" , 	fieldType:XmlManagedMsg.PrimitiveType.string_ , 	fieldId:2535361 , 	isSetExplicitly:false ,  isElement:false));
+            result.Add(new XmlManagedMsg.Fdef("fileName" , 	XmlManagedMsg.PrimitiveType.string_ , 	2475559 , 	false ,  false));
+            result.Add(new XmlManagedMsg.Fdef("filePath" , 	XmlManagedMsg.PrimitiveType.string_ , 	2535361 , 	false ,  false));
             return(result);
         } //end getAllFields
 

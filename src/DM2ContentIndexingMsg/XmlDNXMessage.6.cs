@@ -516,58 +516,58 @@ namespace DM2ContentIndexingMsg
                 case 0:
                     if (fieldId == 7973940)
                     {
-                        return new XmlManagedMsg.Fdef("totalFilesSize", XmlManagedMsg.PrimitiveType.long_, 7973940u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("totalFilesSize", XmlManagedMsg.PrimitiveType.long_, 7973940u, false, false);
                     }
 
                     break;
                 case 2:
                     if (fieldId == 8065412)
                     {
-                        return new XmlManagedMsg.Fdef("restoreStatusCounts", XmlManagedMsg.PrimitiveType.class_, 8065412u, multiple: true, isEnum: false);
+                        return new XmlManagedMsg.Fdef("restoreStatusCounts", XmlManagedMsg.PrimitiveType.class_, 8065412u, true, false);
                     }
 
                     break;
                 case 3:
                     if (fieldId == 14314683)
                     {
-                        return new XmlManagedMsg.Fdef("totalEmails", XmlManagedMsg.PrimitiveType.int_, 14314683u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("totalEmails", XmlManagedMsg.PrimitiveType.int_, 14314683u, false, false);
                     }
                     else if (fieldId == 13136803)
                     {
-                        return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, multiple: true, isEnum: false);
+                        return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 12486364)
                     {
-                        return new XmlManagedMsg.Fdef("totalItems", XmlManagedMsg.PrimitiveType.int_, 12486364u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("totalItems", XmlManagedMsg.PrimitiveType.int_, 12486364u, false, false);
                     }
                     else if (fieldId == 12765464)
                     {
-                        return new XmlManagedMsg.Fdef("totalItemSize", XmlManagedMsg.PrimitiveType.long_, 12765464u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("totalItemSize", XmlManagedMsg.PrimitiveType.long_, 12765464u, false, false);
                     }
                     else if (fieldId == 13488114)
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, multiple: false, isEnum: true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true);
                     }
 
                     break;
                 case 6:
                     if (fieldId == 3599196)
                     {
-                        return new XmlManagedMsg.Fdef("totalEmailsSize", XmlManagedMsg.PrimitiveType.long_, 3599196u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("totalEmailsSize", XmlManagedMsg.PrimitiveType.long_, 3599196u, false, false);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 9394579)
                     {
-                        return new XmlManagedMsg.Fdef("totalFiles", XmlManagedMsg.PrimitiveType.int_, 9394579u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("totalFiles", XmlManagedMsg.PrimitiveType.int_, 9394579u, false, false);
                     }
                     else if (fieldId == 3342319)
                     {
-                        return new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, false, false);
                     }
 
                     break;
@@ -584,16 +584,16 @@ namespace DM2ContentIndexingMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFields = base.getAllFields();
-            lstFields.Add(new XmlManagedMsg.Fdef("totalEmails", XmlManagedMsg.PrimitiveType.int_, 14314683u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("totalItems", XmlManagedMsg.PrimitiveType.int_, 12486364u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("totalItemSize", XmlManagedMsg.PrimitiveType.long_, 12765464u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("totalEmailsSize", XmlManagedMsg.PrimitiveType.long_, 3599196u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("totalFiles", XmlManagedMsg.PrimitiveType.int_, 9394579u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("totalFilesSize", XmlManagedMsg.PrimitiveType.long_, 7973940u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, multiple: false, isEnum: true));
-            lstFields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, multiple: true, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("restoreStatusCounts", XmlManagedMsg.PrimitiveType.class_, 8065412u, multiple: true, isEnum: false));
+            lstFields.Add(new XmlManagedMsg.Fdef("totalEmails", XmlManagedMsg.PrimitiveType.int_, 14314683u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("totalItems", XmlManagedMsg.PrimitiveType.int_, 12486364u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("totalItemSize", XmlManagedMsg.PrimitiveType.long_, 12765464u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("totalEmailsSize", XmlManagedMsg.PrimitiveType.long_, 3599196u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("totalFiles", XmlManagedMsg.PrimitiveType.int_, 9394579u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("totalFilesSize", XmlManagedMsg.PrimitiveType.long_, 7973940u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true));
+            lstFields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("restoreStatusCounts", XmlManagedMsg.PrimitiveType.class_, 8065412u, true, false));
             return lstFields;
         }
 
@@ -1010,21 +1010,21 @@ namespace DM2ContentIndexingMsg
                 case 3:
                     if (fieldId == 13136803)
                     {
-                        return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, multiple: true, isEnum: false);
+                        return new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 13488114)
                     {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, multiple: false, isEnum: true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 3342319)
                     {
-                        return new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, multiple: false, isEnum: false);
+                        return new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, false, false);
                     }
 
                     break;
@@ -1039,9 +1039,9 @@ namespace DM2ContentIndexingMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> lstFields = base.getAllFields();
-            lstFields.Add(new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, multiple: false, isEnum: false));
-            lstFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, multiple: false, isEnum: true));
-            lstFields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, multiple: true, isEnum: false));
+            lstFields.Add(new XmlManagedMsg.Fdef("exportId", XmlManagedMsg.PrimitiveType.string_, 3342319u, false, false));
+            lstFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true));
+            lstFields.Add(new XmlManagedMsg.Fdef("errList", XmlManagedMsg.PrimitiveType.class_, 13136803u, true, false));
             return lstFields;
         }
 

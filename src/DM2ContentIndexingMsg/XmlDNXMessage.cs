@@ -6,9 +6,7 @@
 using System;
 using System.Xml.Serialization;
 
-using CvLogUtils;
 
-using CvManagedMsg.Utils;
 
 
 

@@ -92,7 +92,7 @@ namespace DM2ContentIndexingMsg
                     if (fieldId == 8031933) { this.roles = (List<EngineRole>)fieldValue; return; }
  break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -102,7 +102,7 @@ namespace DM2ContentIndexingMsg
                 default:
                     break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
     
 
@@ -533,7 +533,7 @@ namespace DM2ContentIndexingMsg
  if (fieldId == 2863189) { this.subSourceType = (string)fieldValue; return; }
  break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         public override void addMapEntryInField(int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent)
@@ -543,7 +543,7 @@ namespace DM2ContentIndexingMsg
                 default:
                     break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
     
 
@@ -947,7 +947,7 @@ namespace DM2ContentIndexingMsg
                     if (fieldId == 2829894) { this.userId = (int)fieldValue; return; }
  break;
             }
-            base.setFieldValue(fieldId, fieldValue);
+            base.setFieldValue(fieldId, (object)fieldValue);
         }
 
         /// <summary>
@@ -960,7 +960,7 @@ namespace DM2ContentIndexingMsg
                 default:
                     break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
     
 

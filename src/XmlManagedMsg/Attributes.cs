@@ -89,6 +89,12 @@ namespace XmlManagedMsg
         public string userdata { get; set; }
     }
 
+    public class BookmarkAttribute : Attribute
+    {
+        public string key { get; set; }
+        public ParameterType type { get; set; }
+    }
+
     public class SensitiveAttribute : Attribute { }
     public class PasswordAttribute : Attribute { }
     public class SuppressAttribute : Attribute { }

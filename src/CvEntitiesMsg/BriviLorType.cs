@@ -1,0 +1,10 @@
+using System.Xml.Serialization;
+
+namespace CvEntitiesMsg
+{
+    /// <remarks/>
+    [XmlType]
+    public enum BriviLorType
+    {
+    }
+}
