@@ -2,7 +2,6 @@ using System.Xml.Serialization;
 
 namespace CvEntitiesMsg
 {
-    /// <remarks/>
     [XmlType]
     public enum BriviLorType
     {
