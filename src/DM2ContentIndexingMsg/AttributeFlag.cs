@@ -194,6 +194,22 @@ public partial class AttributeFlag : ProcessingInfoBase {
         }
 
         /// <summary>
+        /// The value the encoder writes for a Bitwise field of this class: the six flags in
+        /// declaration order from bit 0 (all, value 1) up to bit 5 (defaultAttr, value 32).
+        /// </summary>
+        public int getAttributeFlagasInt()
+        {
+            int result = 0;
+            result = (result << 1) | (defaultAttr ? 1 : 0);
+            result = (result << 1) | (disabled ? 1 : 0);
+            result = (result << 1) | (hidden ? 1 : 0);
+            result = (result << 1) | (system ? 1 : 0);
+            result = (result << 1) | (hideEndUser ? 1 : 0);
+            result = (result << 1) | (all ? 1 : 0);
+            return result;
+        }
+
+        /// <summary>
         /// Returns the field value through fieldValue and whether it was specified as the result.
         /// Field ids are bucketed by their last decimal digit before the exact compare, e.g. 438180
         /// % 10 = 0 and 2505340 % 10 = 0 share case 0, while 96673 % 10 = 3 lands in case 3. A new
