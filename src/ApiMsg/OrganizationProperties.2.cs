@@ -5,23 +5,12 @@ using System.Dynamic;
 using AppMsg;
 using CvEntitiesMsg;
 using XmlManagedMsg;
-using CvClientMsg;
-using CvBaseMsg;
-using SPProxy;
-using EntityProxy;
-using JWTAuthMessage;
-using AuthProxy;
-using MessageLogic;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using ApiMsg;
 
 namespace ApiMsg
 {
-    [ProtoContract]
-    [ProtoClass(1983405798)]
-    [Serializable]
-    [XmlRoot(ElementName = "Api_OrganizationProperties", Namespace="", IsNullable = false)]
     public partial class OrganizationProperties : ProcessingInfoBase
     {
         /// <summary>

@@ -61,6 +61,10 @@ namespace XmlManagedMsg {
         XmlTypeAttribute,
         OptionalAttribute,
         ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute,
         None
     }
 
