@@ -67,7 +67,8 @@ namespace XmlManagedMsg {
         XmlIgnoreMemberAttribute,
         SecretAttribute,
         ConstructableAttribute,
-        IgnoreAttribute
+        IgnoreAttribute,
+        None
     }
 
     /// <summary>
