@@ -3,47 +3,13 @@ namespace AppMsg;
 using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using SimpleManagedMsg;
 using CvEntitiesMsg;
 using DraveMex;
-using NotificationsMsg;
-using CVCredentialManagerMsg;
-using IdAuthenticationMsg;
-using CVCommonMsg;
-using CVADHelperMsg;
-using ActivateMsg;
-using MAMercurialMsg;
-using CvWebMonitorMsg;
-using IdentityManagementMsg;
-using CvAccessControlMsg;
-using CVAccessTokenMsg;
-using DMShelvingMsg;
-using AutoDiscoveryMsg;
-using CVDomainMsg;
-using CVGroupDomainMsg;
-using CVTagMsg;
-using ClusterMgmtMsg;
-using ConsumptionReportsMsg;
-using CVArrayOpsMsg;
-using CVPolicyMsg;
-using CVHBaseDbPurgeMsg;
-using Job.CommonUI.DataSource;
-using FusionMessages.CVCommonMsg;
-using FusionMessages.CVDomainMsg;
-using FusionMessages.CVGroupDomainMsg;
-using FusionMessages.DraveMex;
-using FusionMessages.NotificationsMsg;
-using FusionMessages;
-using FusionMessages.FilesMsg;
 
 #nullable enable
 #pragma warning disable
 
 //  Message tag : 507196485
-[Serializable]
-[ProtoContract]
-[ProtoClass(507196485)]
-[XmlRoot("App_ClientProps", Namespace = "", IsNullable=false)]
 public partial class ClientProps : ProcessingInfoBase
 {
     /// <summary>

@@ -12,7 +12,7 @@ namespace AppMsg
   /// </summary>
   [Serializable()]
   [ProtoContract()]
-  [ProtoClass(fixedFieldId: 515692400)]
+  [ProtoClass(515692400)]
   [System.Xml.Serialization.XmlRoot("App_GetTargetTableHierarchyReq", Namespace = "", IsNullable = false)]
   public class GetTargetTableHierarchyReq : ProcessingInfoBase
   {
@@ -45,7 +45,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311485L)]
-    [ProtoMember(fixedFieldId: 10717042L)]
+    [ProtoMember(10717042L)]
     public string drivingTableName
     {
       get => drivingTableNameField;
@@ -68,7 +68,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36316502L)]
-    [ProtoMember(fixedFieldId: 14096581L)]
+    [ProtoMember(14096581L)]
     public CommonMsg.UserPassword sqlCredential
     {
       get => sqlCredentialField;
@@ -91,7 +91,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311488L)]
-    [ProtoMember(fixedFieldId: 3761692L)]
+    [ProtoMember(3761692L)]
     public int addParentsOfChildMaxDepth
     {
       get => addParentsOfChildMaxDepthField;
@@ -114,7 +114,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311486L)]
-    [ProtoMember(fixedFieldId: 11805471L)]
+    [ProtoMember(11805471L)]
     public int addChildTablesMaxDepth
     {
       get => addChildTablesMaxDepthField;
@@ -137,7 +137,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311487L)]
-    [ProtoMember(fixedFieldId: 14289969L)]
+    [ProtoMember(14289969L)]
     public int addDrivingTableParentMaxDepth
     {
       get => addDrivingTableParentMaxDepthField;
@@ -156,7 +156,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36316501L)]
-    [ProtoMember(fixedFieldId: 13617380L)]
+    [ProtoMember(13617380L)]
     public string rspXMLFile
     {
       get => rspXMLFileField;
@@ -175,7 +175,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311484L)]
-    [ProtoMember(fixedFieldId: 4221900L)]
+    [ProtoMember(4221900L)]
     public string schemaName
     {
       get => schemaNameField;
@@ -194,7 +194,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36311483L)]
-    [ProtoMember(fixedFieldId: 10347491L)]
+    [ProtoMember(10347491L)]
     public CvEntitiesMsg.GenericEntity entity
     {
       get => entityField;
@@ -213,7 +213,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36316500L)]
-    [ProtoMember(fixedFieldId: 3198L)]
+    [ProtoMember(3198L)]
     public string db
     {
       get => dbField;
@@ -432,47 +432,47 @@ namespace AppMsg
         case 0:
           {
             if (fieldId == 13617380L) {
-              return new Fdef(name: "rspXMLFile", type: PrimitiveType.string_, fieldId: 13617380, isList: false, isKeyValuePair: false);
+              return new Fdef("rspXMLFile", PrimitiveType.string_, 13617380, false, false);
             }
             else if (fieldId == 4221900L) {
-              return new Fdef(name: "schemaName", type: PrimitiveType.string_, fieldId: 4221900, isList: false, isKeyValuePair: false);
+              return new Fdef("schemaName", PrimitiveType.string_, 4221900, false, false);
             }
           };
           break;
         case 1:
           {
             if (fieldId == 14096581L) {
-              return new Fdef(name: "sqlCredential", type: PrimitiveType.class_, fieldId: 14096581, isList: false, isKeyValuePair: false);
+              return new Fdef("sqlCredential", PrimitiveType.class_, 14096581, false, false);
             }
             else if (fieldId == 11805471L) {
-              return new Fdef(name: "addChildTablesMaxDepth", type: PrimitiveType.int_, fieldId: 11805471, isList: false, isKeyValuePair: false);
+              return new Fdef("addChildTablesMaxDepth", PrimitiveType.int_, 11805471, false, false);
             }
             else if (fieldId == 10347491L) {
-              return new Fdef(name: "entity", type: PrimitiveType.class_, fieldId: 10347491, isList: false, isKeyValuePair: false);
+              return new Fdef("entity", PrimitiveType.class_, 10347491, false, false);
             }
           };
           break;
         case 2:
           {
             if (fieldId == 10717042L) {
-              return new Fdef(name: "drivingTableName", type: PrimitiveType.string_, fieldId: 10717042, isList: false, isKeyValuePair: false);
+              return new Fdef("drivingTableName", PrimitiveType.string_, 10717042, false, false);
             }
             else if (fieldId == 3761692L) {
-              return new Fdef(name: "addParentsOfChildMaxDepth", type: PrimitiveType.int_, fieldId: 3761692, isList: false, isKeyValuePair: false);
+              return new Fdef("addParentsOfChildMaxDepth", PrimitiveType.int_, 3761692, false, false);
             }
           };
           break;
         case 8:
           {
             if (fieldId == 3198L) {
-              return new Fdef(name: "db", type: PrimitiveType.string_, fieldId: 3198, isList: false, isKeyValuePair: false);
+              return new Fdef("db", PrimitiveType.string_, 3198, false, false);
             }
           };
           break;
         case 9:
           {
             if (fieldId == 14289969L) {
-              return new Fdef(name: "addDrivingTableParentMaxDepth", type: PrimitiveType.int_, fieldId: 14289969, isList: false, isKeyValuePair: false);
+              return new Fdef("addDrivingTableParentMaxDepth", PrimitiveType.int_, 14289969, false, false);
             }
           };
           break;
@@ -485,15 +485,15 @@ namespace AppMsg
     /// </summary>
     public override List<Fdef> getAllFields() {
       var res = base.getAllFields();
-      res.Add(new Fdef(name: "drivingTableName", type: PrimitiveType.string_, fieldId: 10717042, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "addParentsOfChildMaxDepth", type: PrimitiveType.int_, fieldId: 3761692, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "addChildTablesMaxDepth", type: PrimitiveType.int_, fieldId: 11805471, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "addDrivingTableParentMaxDepth", type: PrimitiveType.int_, fieldId: 14289969, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "rspXMLFile", type: PrimitiveType.string_, fieldId: 13617380, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "schemaName", type: PrimitiveType.string_, fieldId: 4221900, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "db", type: PrimitiveType.string_, fieldId: 3198, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "sqlCredential", type: PrimitiveType.class_, fieldId: 14096581, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "entity", type: PrimitiveType.class_, fieldId: 10347491, isList: false, isKeyValuePair: false));
+      res.Add(new Fdef("drivingTableName", PrimitiveType.string_, 10717042, false, false));
+      res.Add(new Fdef("addParentsOfChildMaxDepth", PrimitiveType.int_, 3761692, false, false));
+      res.Add(new Fdef("addChildTablesMaxDepth", PrimitiveType.int_, 11805471, false, false));
+      res.Add(new Fdef("addDrivingTableParentMaxDepth", PrimitiveType.int_, 14289969, false, false));
+      res.Add(new Fdef("rspXMLFile", PrimitiveType.string_, 13617380, false, false));
+      res.Add(new Fdef("schemaName", PrimitiveType.string_, 4221900, false, false));
+      res.Add(new Fdef("db", PrimitiveType.string_, 3198, false, false));
+      res.Add(new Fdef("sqlCredential", PrimitiveType.class_, 14096581, false, false));
+      res.Add(new Fdef("entity", PrimitiveType.class_, 10347491, false, false));
       return res;
     }
     /// <summary>
@@ -510,7 +510,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36316501L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 13617380L);
+                  return new ProtoMember(13617380L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -521,7 +521,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311484L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 4221900L);
+                  return new ProtoMember(4221900L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -536,7 +536,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36316502L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 14096581L);
+                  return new ProtoMember(14096581L);
                 case AttributeEnum.XmlElementAttribute:
                   return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
@@ -547,7 +547,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311486L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 11805471L);
+                  return new ProtoMember(11805471L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -558,7 +558,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311483L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 10347491L);
+                  return new ProtoMember(10347491L);
                 case AttributeEnum.XmlElementAttribute:
                   return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
@@ -573,7 +573,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311485L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 10717042L);
+                  return new ProtoMember(10717042L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -584,7 +584,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311488L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 3761692L);
+                  return new ProtoMember(3761692L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -599,7 +599,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36316500L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 3198L);
+                  return new ProtoMember(3198L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -614,7 +614,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311487L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 14289969L);
+                  return new ProtoMember(14289969L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -633,7 +633,7 @@ namespace AppMsg
         case AttributeEnum.ProtoContract:
           return new ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new ProtoClass(fixedFieldId: 515692400L);
+          return new ProtoClass(515692400L);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:

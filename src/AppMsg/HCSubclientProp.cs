@@ -4,7 +4,7 @@ namespace AppMsg;
 /// </summary>
 [System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
-[global::XmlManagedMsg.ProtoClass(classNumber: 514716371L)]
+[global::XmlManagedMsg.ProtoClass(514716371L)]
 [global::System.Xml.Serialization.XmlRoot(ElementName = "App_HCSubclientProp", Namespace = "", IsNullable = false)]
 public class HCSubclientProp: ProcessingInfoBase
 {
@@ -20,7 +20,7 @@ public class HCSubclientProp: ProcessingInfoBase
     [global::System.Xml.Serialization.XmlAttribute]
     [global::XmlManagedMsg.DefaultValue(defaultValue = HealthCareAppType.MEDITECH)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314118L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 5359113L)]
+    [global::XmlManagedMsg.ProtoMember(5359113L)]
     public HealthCareAppType systemType
     {
         // Reading never marks the field as set; only the setter does.
@@ -53,7 +53,7 @@ public class HCSubclientProp: ProcessingInfoBase
     [global::System.Xml.Serialization.XmlElement(ElementName = "meditechSystems", Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.List("AppMsg.MeditechSystem")]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314119L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 3038321L)]
+    [global::XmlManagedMsg.ProtoMember(3038321L)]
     public global::System.Collections.Generic.List<MeditechSystem> meditechSystems
     {
         // May return null when nothing was assigned; getFieldValue handles that case.
@@ -78,7 +78,7 @@ public class HCSubclientProp: ProcessingInfoBase
     
     public override global::XmlManagedMsg.Cdef getClassDef()
     {
-        return new global::XmlManagedMsg.Cdef( xmlTag: "HCSubclientProp", xmlNamespace: "AppMsg", classNumber: 514716371); 
+        return new global::XmlManagedMsg.Cdef( "HCSubclientProp", "AppMsg", 514716371); 
     }
 
     #pragma warning disable CS0665, CS8605 // Assignment in conditional expression is always constant; Unboxing a possibly null value.
@@ -216,14 +216,14 @@ public class HCSubclientProp: ProcessingInfoBase
         {
             if ( fieldId == 3038321 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "meditechSystems", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 3038321, isRepeated: true);
+                return new global::XmlManagedMsg.Fdef( "meditechSystems", global::XmlManagedMsg.PrimitiveType.class_, 3038321, true);
             }
         }
         else if ( fieldId % 10 == 3 )
         {
             if ( fieldId == 5359113 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "systemType", fieldType: global::XmlManagedMsg.PrimitiveType.enum_, fieldId: 5359113, hasDefltValue: true);
+                return new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, true);
             }
         }
         return base.getFieldDef( fieldId );
@@ -236,8 +236,8 @@ public class HCSubclientProp: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "systemType", fieldType: global::XmlManagedMsg.PrimitiveType.enum_, fieldId: 5359113, hasDefltValue: true));
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "meditechSystems", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 3038321, isRepeated: true));
+        res.Add( new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, true));
+        res.Add( new global::XmlManagedMsg.Fdef( "meditechSystems", global::XmlManagedMsg.PrimitiveType.class_, 3038321, true));
         return res;
     }
 
@@ -265,7 +265,7 @@ public class HCSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 3038321L );
+                    return new global::XmlManagedMsg.ProtoMember( 3038321L );
                 }
                 return null;
             }
@@ -288,7 +288,7 @@ public class HCSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 5359113L );
+                    return new global::XmlManagedMsg.ProtoMember( 5359113L );
                 }
                 return null;
             }
@@ -316,7 +316,7 @@ public class HCSubclientProp: ProcessingInfoBase
         }
         if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoClass )
         {
-            return new global::XmlManagedMsg.ProtoClass( classNumber: 514716371L );
+            return new global::XmlManagedMsg.ProtoClass( 514716371L );
         }
         return null;
     }

@@ -4,7 +4,7 @@ namespace AppMsg;
 /// </summary>
 [System.Serializable]
 [global::XmlManagedMsg.ProtoContract]
-[global::XmlManagedMsg.ProtoClass(classNumber: 507859507L)]
+[global::XmlManagedMsg.ProtoClass(507859507L)]
 [global::System.Xml.Serialization.XmlRoot(ElementName = "App_NFSSubclientProp", Namespace = "", IsNullable = false)]
 public class NFSSubclientProp: ProcessingInfoBase
 {
@@ -19,7 +19,7 @@ public class NFSSubclientProp: ProcessingInfoBase
     /// </summary>
     [global::System.Xml.Serialization.XmlElement(Form = global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 36314123L)]
-    [global::XmlManagedMsg.ProtoMember(fieldNumber: 2469521L)]
+    [global::XmlManagedMsg.ProtoMember(2469521L)]
     public NFSServerInfo serverInfo
     {
         get { return this.serverInfoField; }
@@ -46,7 +46,7 @@ public class NFSSubclientProp: ProcessingInfoBase
     
     public override global::XmlManagedMsg.Cdef getClassDef()
     {
-        return new global::XmlManagedMsg.Cdef( xmlTag: "NFSSubclientProp", xmlNamespace: "AppMsg", classNumber: 507859507); 
+        return new global::XmlManagedMsg.Cdef( "NFSSubclientProp", "AppMsg", 507859507); 
     }
 
     #pragma warning disable CS0665, CS8605 // Assignment in conditional expression is always constant; Unboxing a possibly null value.
@@ -146,7 +146,7 @@ public class NFSSubclientProp: ProcessingInfoBase
         {
             if ( fieldId == 2469521 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "serverInfo", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 2469521);
+                return new global::XmlManagedMsg.Fdef( "serverInfo", global::XmlManagedMsg.PrimitiveType.class_, 2469521);
             }
         }
         return base.getFieldDef( fieldId );
@@ -158,7 +158,7 @@ public class NFSSubclientProp: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "serverInfo", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 2469521));
+        res.Add( new global::XmlManagedMsg.Fdef( "serverInfo", global::XmlManagedMsg.PrimitiveType.class_, 2469521));
         return res;
     }
 
@@ -182,7 +182,7 @@ public class NFSSubclientProp: ProcessingInfoBase
                 }
                 if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoMember )
                 {
-                    return new global::XmlManagedMsg.ProtoMember( fieldNumber: 2469521L );
+                    return new global::XmlManagedMsg.ProtoMember( 2469521L );
                 }
                 return null;
             }
@@ -206,7 +206,7 @@ public class NFSSubclientProp: ProcessingInfoBase
         }
         if ( attributeName == global::XmlManagedMsg.AttributeEnum.ProtoClass )
         {
-            return new global::XmlManagedMsg.ProtoClass( classNumber: 507859507L );
+            return new global::XmlManagedMsg.ProtoClass( 507859507L );
         }
         return null;
     }

@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using CommServer;
 
 namespace AppMsg
 {
@@ -157,7 +156,7 @@ namespace AppMsg
                     break;
                 case 1:
                     if( fieldId == 12335291 ) {
-                        opType = (CommServer.CloudAppsOperationType) fieldValue;
+                        opType = (CloudAppsOperationType) fieldValue;
                         return;
                     }
                     break;

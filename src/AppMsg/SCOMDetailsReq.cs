@@ -11,7 +11,7 @@ namespace AppMsg
   /// </summary>
   [Serializable()]
   [ProtoContract()]
-  [ProtoClass(fixedFieldId: 518638026)]
+  [ProtoClass(518638026)]
   [System.Xml.Serialization.XmlRoot("App_SCOMDetailsReq", Namespace = "", IsNullable = false)]
   public class SCOMDetailsReq : ProcessingInfoBase
   {
@@ -27,7 +27,7 @@ namespace AppMsg
     bool setupDetailsFieldSpecified;
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311493L)]
-    [ProtoMember(fixedFieldId: 1758567L)]
+    [ProtoMember(1758567L)]
     public CommonMsg.OperationType operation
     {
       get => operationField;
@@ -50,7 +50,7 @@ namespace AppMsg
     /// </summary>
     [System.Xml.Serialization.XmlAttribute]
     [LocaleMsg(messageId = 36311494L)]
-    [ProtoMember(fixedFieldId: 13897579L)]
+    [ProtoMember(13897579L)]
     public int overWrite
     {
       get => overWriteField;
@@ -69,7 +69,7 @@ namespace AppMsg
     }
     [System.Xml.Serialization.XmlElement(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [LocaleMsg(messageId = 36311495L)]
-    [ProtoMember(fixedFieldId: 2816261L)]
+    [ProtoMember(2816261L)]
     public SCOMSetupDetails setupDetails
     {
       get => setupDetailsField;
@@ -200,21 +200,21 @@ namespace AppMsg
         case 1:
           {
             if (fieldId == 2816261L) {
-              return new Fdef(name: "setupDetails", type: PrimitiveType.class_, fieldId: 2816261, isList: false, isKeyValuePair: false);
+              return new Fdef("setupDetails", PrimitiveType.class_, 2816261, false, false);
             }
           };
           break;
         case 7:
           {
             if (fieldId == 1758567L) {
-              return new Fdef(name: "operation", type: PrimitiveType.enum_, fieldId: 1758567, isList: false, isKeyValuePair: true);
+              return new Fdef("operation", PrimitiveType.enum_, 1758567, false, true);
             }
           };
           break;
         case 9:
           {
             if (fieldId == 13897579L) {
-              return new Fdef(name: "overWrite", type: PrimitiveType.int_, fieldId: 13897579, isList: false, isKeyValuePair: false);
+              return new Fdef("overWrite", PrimitiveType.int_, 13897579, false, false);
             }
           };
           break;
@@ -223,9 +223,9 @@ namespace AppMsg
     }
     public override List<Fdef> getAllFields() {
       var res = base.getAllFields();
-      res.Add(new Fdef(name: "operation", type: PrimitiveType.enum_, fieldId: 1758567, isList: false, isKeyValuePair: true));
-      res.Add(new Fdef(name: "overWrite", type: PrimitiveType.int_, fieldId: 13897579, isList: false, isKeyValuePair: false));
-      res.Add(new Fdef(name: "setupDetails", type: PrimitiveType.class_, fieldId: 2816261, isList: false, isKeyValuePair: false));
+      res.Add(new Fdef("operation", PrimitiveType.enum_, 1758567, false, true));
+      res.Add(new Fdef("overWrite", PrimitiveType.int_, 13897579, false, false));
+      res.Add(new Fdef("setupDetails", PrimitiveType.class_, 2816261, false, false));
       return res;
     }
     /// <summary>
@@ -241,7 +241,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311495L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 2816261L);
+                  return new ProtoMember(2816261L);
                 case AttributeEnum.XmlElementAttribute:
                   return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified };
               }
@@ -256,7 +256,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311493L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 1758567L);
+                  return new ProtoMember(1758567L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -271,7 +271,7 @@ namespace AppMsg
                 case AttributeEnum.LocaleMsgAttribute:
                   return new LocaleMsgAttribute() { messageId = 36311494L };
                 case AttributeEnum.ProtoMember:
-                  return new ProtoMember(fixedFieldId: 13897579L);
+                  return new ProtoMember(13897579L);
                 case AttributeEnum.XmlAttributeAttribute:
                   return new System.Xml.Serialization.XmlAttributeAttribute();
               }
@@ -287,7 +287,7 @@ namespace AppMsg
         case AttributeEnum.ProtoContract:
           return new ProtoContract();
         case AttributeEnum.ProtoClass:
-          return new ProtoClass(fixedFieldId: 518638026L);
+          return new ProtoClass(518638026L);
         case AttributeEnum.SerializableAttribute:
           return new System.SerializableAttribute();
         case AttributeEnum.XmlRootAttribute:

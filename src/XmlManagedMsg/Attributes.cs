@@ -38,6 +38,7 @@ namespace XmlManagedMsg
         public bool dirBrowse { get; set; }
         public string group { get; set; }
         public string packageGroup { get; set; }
+        public string packageDelivery { get; set; }
         public HideType hide { get; set; }
         public ComponentType compType { get; set; }
         public string supports { get; set; }
@@ -130,5 +131,27 @@ namespace XmlManagedMsg
         public DataType type { get; set; }
         public string name { get; set; }
         public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
+    }
+
+    public class MapAttribute : Attribute
+    {
+        public string keyType { get; set; }
+        public string valueType { get; set; }
+        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
+    }
+
+    public class AuditFlagsAttribute : Attribute
+    {
+        public bool auditNaturalDefaults { get; set; }
+    }
+
+    public class EnumContractAttribute : Attribute { }
+
+    public enum IsvManagedType { CV, CRM, DBDM, Pro }
+
+    public class IsvManagedAttribute : Attribute
+    {
+        public IsvManagedType type { get; set; }
+        public IsvManagedAttribute(IsvManagedType type) { this.type = type; }
     }
 }
