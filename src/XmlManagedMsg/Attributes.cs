@@ -133,13 +133,6 @@ namespace XmlManagedMsg
         public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
     }
 
-    public class MapAttribute : Attribute
-    {
-        public string keyType { get; set; }
-        public string valueType { get; set; }
-        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
-    }
-
     public class AuditFlagsAttribute : Attribute
     {
         public bool auditNaturalDefaults { get; set; }
@@ -153,5 +146,17 @@ namespace XmlManagedMsg
     {
         public IsvManagedType type { get; set; }
         public IsvManagedAttribute(IsvManagedType type) { this.type = type; }
+    }
+
+    public enum SchemaLimit
+    {
+        FIELD_DIGIT2 = 2,
+        FIELD_DIGIT3 = 3,
+        FIELD_DIGIT4 = 4,
+        FIELD_DIGIT5 = 5,
+        FIELD_DIGIT6 = 6,
+        FIELD_DIGIT7 = 7,
+        FIELD_DIGIT8 = 8,
+        FIELD_DIGIT9 = 9
     }
 }

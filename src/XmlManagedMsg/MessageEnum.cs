@@ -68,7 +68,12 @@ namespace XmlManagedMsg {
         SecretAttribute,
         ConstructableAttribute,
         IgnoreAttribute,
-        None
+        None,
+        MapAttribute,
+        XmlIncludeAttribute,
+        JsonPropertyName,
+        JsonConverterAttribute,
+        NotNullAttribute
     }
 
     /// <summary>
