@@ -198,7 +198,7 @@ namespace IndexingMsg
 			case 5:
 				if (fieldId == 1248155)
 				{
-					return new Fdef("afileList", PrimitiveType.class_, 1248155u, repeated: true, deprecated: false);
+					return new Fdef("afileList", PrimitiveType.class_, 1248155u, true, false);
 				}
 				break;
 			case 7:
@@ -206,7 +206,7 @@ namespace IndexingMsg
 				{
 					// Declared as boolean_, matching the bool property and the cast in
 					// setFieldValue. Changing one without the others breaks decoding.
-					return new Fdef("indexAFile", PrimitiveType.boolean_, 13429707u, repeated: false, deprecated: false);
+					return new Fdef("indexAFile", PrimitiveType.boolean_, 13429707u, false, false);
 				}
 				break;
 			}
@@ -216,8 +216,8 @@ namespace IndexingMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("indexAFile", PrimitiveType.boolean_, 13429707u, repeated: false, deprecated: false));
-			allFields.Add(new Fdef("afileList", PrimitiveType.class_, 1248155u, repeated: true, deprecated: false));
+			allFields.Add(new Fdef("indexAFile", PrimitiveType.boolean_, 13429707u, false, false));
+			allFields.Add(new Fdef("afileList", PrimitiveType.class_, 1248155u, true, false));
 			return allFields;
 		}
 

@@ -124,7 +124,7 @@ namespace IndexingMsg
 		{
 			if (fieldId % 10 == 3 && fieldId == 11579913)
 			{
-				return new Fdef("backupsetGuid", PrimitiveType.string_, 11579913u, repeated: true, deprecated: false);
+				return new Fdef("backupsetGuid", PrimitiveType.string_, 11579913u, true, false);
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -132,7 +132,7 @@ namespace IndexingMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("backupsetGuid", PrimitiveType.string_, 11579913u, repeated: true, deprecated: false));
+			allFields.Add(new Fdef("backupsetGuid", PrimitiveType.string_, 11579913u, true, false));
 			return allFields;
 		}
 

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using JobMgrFrmwkMsgs;
 namespace IndexingMsg {
 /// <summary>
 ///Base Class containing common fileds to be used

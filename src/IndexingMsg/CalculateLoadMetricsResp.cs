@@ -11,8 +11,6 @@ using System.Collections.Generic;
 using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using InformaticaCoreMsg;
-using org.w3.www._2001.XMLSchema;
 
 namespace IndexingMsg {
 /// <remarks/>

@@ -4,7 +4,6 @@ using System;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using GenericCodes;
 using System.Diagnostics.CodeAnalysis;
 using System.Xml;
 

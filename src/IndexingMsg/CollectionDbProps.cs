@@ -434,40 +434,40 @@ namespace IndexingMsg
                 case 0:
                     if (fieldId == 3334240)
                     {
-                        return new Fdef("dataSourceId", PrimitiveType.int_, 3334240u, isRepeated: false, isRequired: false);
+                        return new Fdef("dataSourceId", PrimitiveType.int_, 3334240u, false, false);
                     }
 
                     break;
                 case 1:
                     if (fieldId == 12335291)
                     {
-                        return new Fdef("opType", PrimitiveType.enum_, 12335291u, isRepeated: false, isRequired: true);
+                        return new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true);
                     }
 
                     break;
                 case 2:
                     if (fieldId == 8756932)
                     {
-                        return new Fdef("bkpsetGUID", PrimitiveType.string_, 8756932u, isRepeated: false, isRequired: false);
+                        return new Fdef("bkpsetGUID", PrimitiveType.string_, 8756932u, false, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 13036434)
                     {
-                        return new Fdef("dbProps", PrimitiveType.class_, 13036434u, isRepeated: false, isRequired: false);
+                        return new Fdef("dbProps", PrimitiveType.class_, 13036434u, false, false);
                     }
 
                     if (fieldId == 10706424)
                     {
-                        return new Fdef("errorResp", PrimitiveType.class_, 10706424u, isRepeated: false, isRequired: false);
+                        return new Fdef("errorResp", PrimitiveType.class_, 10706424u, false, false);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 8789577)
                     {
-                        return new Fdef("collectionName", PrimitiveType.string_, 8789577u, isRepeated: false, isRequired: false);
+                        return new Fdef("collectionName", PrimitiveType.string_, 8789577u, false, false);
                     }
 
                     break;
@@ -483,12 +483,12 @@ namespace IndexingMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("bkpsetGUID", PrimitiveType.string_, 8756932u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("dataSourceId", PrimitiveType.int_, 3334240u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, isRepeated: false, isRequired: true));
-            allFields.Add(new Fdef("collectionName", PrimitiveType.string_, 8789577u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("dbProps", PrimitiveType.class_, 13036434u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("errorResp", PrimitiveType.class_, 10706424u, isRepeated: false, isRequired: false));
+            allFields.Add(new Fdef("bkpsetGUID", PrimitiveType.string_, 8756932u, false, false));
+            allFields.Add(new Fdef("dataSourceId", PrimitiveType.int_, 3334240u, false, false));
+            allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true));
+            allFields.Add(new Fdef("collectionName", PrimitiveType.string_, 8789577u, false, false));
+            allFields.Add(new Fdef("dbProps", PrimitiveType.class_, 13036434u, false, false));
+            allFields.Add(new Fdef("errorResp", PrimitiveType.class_, 10706424u, false, false));
             return allFields;
         }
 

@@ -602,59 +602,59 @@ namespace IndexingMsg
                 case 1:
                     if (fieldId == 12335291)
                     {
-                        return new Fdef("opType", PrimitiveType.enum_, 12335291u, isRepeated: false, isRequired: true);
+                        return new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true);
                     }
 
                     if (fieldId == 4946071)
                     {
-                        return new Fdef("jobType", PrimitiveType.uint_, 4946071u, isRepeated: false, isRequired: false);
+                        return new Fdef("jobType", PrimitiveType.uint_, 4946071u, false, false);
                     }
 
                     break;
                 case 2:
                     if (fieldId == 633272)
                     {
-                        return new Fdef("jobId", PrimitiveType.longlong_, 633272u, isRepeated: false, isRequired: false);
+                        return new Fdef("jobId", PrimitiveType.longlong_, 633272u, false, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 5105534)
                     {
-                        return new Fdef("idxAppType", PrimitiveType.int_, 5105534u, isRepeated: false, isRequired: false);
+                        return new Fdef("idxAppType", PrimitiveType.int_, 5105534u, false, false);
                     }
 
                     break;
                 case 5:
                     if (fieldId == 14454615)
                     {
-                        return new Fdef("brivilorNumber", PrimitiveType.uint_, 14454615u, isRepeated: false, isRequired: false);
+                        return new Fdef("brivilorNumber", PrimitiveType.uint_, 14454615u, false, false);
                     }
 
                     break;
                 case 6:
                     if (fieldId == 2186706)
                     {
-                        return new Fdef("validAfiles", PrimitiveType.ulong_, 2186706u, isRepeated: true, isRequired: false);
+                        return new Fdef("validAfiles", PrimitiveType.ulong_, 2186706u, true, false);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 3050537)
                     {
-                        return new Fdef("dbName", PrimitiveType.string_, 3050537u, isRepeated: false, isRequired: false);
+                        return new Fdef("dbName", PrimitiveType.string_, 3050537u, false, false);
                     }
 
                     if (fieldId == 4724897)
                     {
-                        return new Fdef("dbGroup", PrimitiveType.string_, 4724897u, isRepeated: false, isRequired: false);
+                        return new Fdef("dbGroup", PrimitiveType.string_, 4724897u, false, false);
                     }
 
                     break;
                 case 9:
                     if (fieldId == 8779409)
                     {
-                        return new Fdef("extentValidationInfo", PrimitiveType.class_, 8779409u, isRepeated: false, isRequired: false);
+                        return new Fdef("extentValidationInfo", PrimitiveType.class_, 8779409u, false, false);
                     }
 
                     break;
@@ -670,15 +670,15 @@ namespace IndexingMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("jobId", PrimitiveType.longlong_, 633272u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("idxAppType", PrimitiveType.int_, 5105534u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, isRepeated: false, isRequired: true));
-            allFields.Add(new Fdef("dbName", PrimitiveType.string_, 3050537u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("dbGroup", PrimitiveType.string_, 4724897u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("brivilorNumber", PrimitiveType.uint_, 14454615u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("jobType", PrimitiveType.uint_, 4946071u, isRepeated: false, isRequired: false));
-            allFields.Add(new Fdef("validAfiles", PrimitiveType.ulong_, 2186706u, isRepeated: true, isRequired: false));
-            allFields.Add(new Fdef("extentValidationInfo", PrimitiveType.class_, 8779409u, isRepeated: false, isRequired: false));
+            allFields.Add(new Fdef("jobId", PrimitiveType.longlong_, 633272u, false, false));
+            allFields.Add(new Fdef("idxAppType", PrimitiveType.int_, 5105534u, false, false));
+            allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true));
+            allFields.Add(new Fdef("dbName", PrimitiveType.string_, 3050537u, false, false));
+            allFields.Add(new Fdef("dbGroup", PrimitiveType.string_, 4724897u, false, false));
+            allFields.Add(new Fdef("brivilorNumber", PrimitiveType.uint_, 14454615u, false, false));
+            allFields.Add(new Fdef("jobType", PrimitiveType.uint_, 4946071u, false, false));
+            allFields.Add(new Fdef("validAfiles", PrimitiveType.ulong_, 2186706u, true, false));
+            allFields.Add(new Fdef("extentValidationInfo", PrimitiveType.class_, 8779409u, false, false));
             return allFields;
         }
 

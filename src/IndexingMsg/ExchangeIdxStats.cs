@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using Sequence = XmlManagedMsg.Sequence;
 using IndexingMsg;
 
 namespace IndexingMsg {

@@ -38,16 +38,16 @@ namespace IndexingMsg {
             /// </summary>
             public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (3575610 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3575610 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3575610)
                         {
                             fieldValue = this.type;
                             return this.typeFieldSpecified;
                         }
                         break;
-                    case (13844254 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (13844254 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 13844254)
                         {
 							// A null list is reported as a new empty list with false, so callers
@@ -66,7 +66,7 @@ namespace IndexingMsg {
 							}
                         }
                         break;
-                    case (2438726 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2438726 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2438726)
                         {
                             fieldValue = this.clientId;
@@ -82,16 +82,16 @@ namespace IndexingMsg {
             /// </summary>
             public override void setFieldValue(Int32 fieldId, Object fieldValue)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (3575610 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3575610 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3575610)
                         {
                             this.type = (IndexingMsg.ExchangeIdxStatsType)fieldValue;
                             return;
                         }
                         break;
-                    case (13844254 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (13844254 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 13844254)
                         {
                             // The object must be exactly a List of ExchSubclientInfo. A null is
@@ -100,7 +100,7 @@ namespace IndexingMsg {
                             return;
                         }
                         break;
-                    case (2438726 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2438726 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2438726)
                         {
                             // Needs a boxed UInt64. Other integer boxes throw during unboxing.
@@ -114,7 +114,7 @@ namespace IndexingMsg {
 
             public override void addMapEntryInField(Int32 fieldId, Object fieldKeyContent, Object fieldValueContent)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -126,9 +126,9 @@ namespace IndexingMsg {
             /// </summary>
             public override Object getElementInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (13844254 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (13844254 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 13844254)
                         {
                             return new AppMsg.ExchSubclientInfo();
@@ -140,7 +140,7 @@ namespace IndexingMsg {
 
             public override Object getMapKeyInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 return null;
@@ -148,7 +148,7 @@ namespace IndexingMsg {
 
             public override Object getMapValueInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 return null;
@@ -174,15 +174,15 @@ namespace IndexingMsg {
 
             public override Fdef getFieldDef(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (3575610 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3575610 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3575610)
                         {
                             return new Fdef("type", PrimitiveType.enum_, 3575610, false, true);
                         }
                         break;
-                    case (13844254 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (13844254 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 13844254)
                         {
                             // The fourth flag is true only for this list field.
@@ -190,7 +190,7 @@ namespace IndexingMsg {
                             return new Fdef("scInfo", PrimitiveType.class_, 13844254, true, false);
                         }
                         break;
-                    case (2438726 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2438726 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2438726)
                         {
                             return new Fdef("clientId", PrimitiveType.ulong_, 2438726, false, false);
@@ -214,9 +214,9 @@ namespace IndexingMsg {
 
             public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (3575610 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3575610 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3575610)
                         {
                             switch (attributeName)
@@ -236,7 +236,7 @@ namespace IndexingMsg {
                             return null;
                         }
                         break;
-                    case (13844254 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (13844254 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 13844254)
                         {
                             switch (attributeName)
@@ -255,7 +255,7 @@ namespace IndexingMsg {
                             return null;
                         }
                         break;
-                    case (2438726 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2438726 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2438726)
                         {
                             switch (attributeName)

@@ -188,13 +188,13 @@ namespace IndexingMsg
 			case 0:
 				if (fieldId == 3145580)
 				{
-					return new Fdef("flag", PrimitiveType.ulong_, 3145580u, repeated: false, deprecated: false);
+					return new Fdef("flag", PrimitiveType.ulong_, 3145580u, false, false);
 				}
 				break;
 			case 2:
 				if (fieldId == 633272)
 				{
-					return new Fdef("jobId", PrimitiveType.longlong_, 633272u, repeated: false, deprecated: false);
+					return new Fdef("jobId", PrimitiveType.longlong_, 633272u, false, false);
 				}
 				break;
 			}
@@ -204,8 +204,8 @@ namespace IndexingMsg
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("jobId", PrimitiveType.longlong_, 633272u, repeated: false, deprecated: false));
-			allFields.Add(new Fdef("flag", PrimitiveType.ulong_, 3145580u, repeated: false, deprecated: false));
+			allFields.Add(new Fdef("jobId", PrimitiveType.longlong_, 633272u, false, false));
+			allFields.Add(new Fdef("flag", PrimitiveType.ulong_, 3145580u, false, false));
 			return allFields;
 		}
 

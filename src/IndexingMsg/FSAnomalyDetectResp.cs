@@ -200,13 +200,13 @@ namespace IndexingMsg
 				{
 					// class_ with repeated: true marks a list of nested messages. Its element type
 					// comes from the ListAttribute name returned by getFieldAttribute.
-					return new Fdef("anomalies", PrimitiveType.class_, 842465u, repeated: true, deprecated: false);
+					return new Fdef("anomalies", PrimitiveType.class_, 842465u, true, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 15400967)
 				{
-					return new Fdef("message", PrimitiveType.string_, 15400967u, repeated: false, deprecated: false);
+					return new Fdef("message", PrimitiveType.string_, 15400967u, false, false);
 				}
 				break;
 			}
@@ -218,8 +218,8 @@ namespace IndexingMsg
 			List<Fdef> allFields = base.getAllFields();
 			// Adds this class's fields after the base fields, in declaration order: message first,
 			// then anomalies.
-			allFields.Add(new Fdef("message", PrimitiveType.string_, 15400967u, repeated: false, deprecated: false));
-			allFields.Add(new Fdef("anomalies", PrimitiveType.class_, 842465u, repeated: true, deprecated: false));
+			allFields.Add(new Fdef("message", PrimitiveType.string_, 15400967u, false, false));
+			allFields.Add(new Fdef("anomalies", PrimitiveType.class_, 842465u, true, false));
 			return allFields;
 		}
 

@@ -183,7 +183,7 @@ namespace IndexingMsg
 						{
 
 						case 35749://"briviLors" 
-							return new Fdef("briviLors", PrimitiveType.class_, 35749, isList: true, isEnum: false);
+							return new Fdef("briviLors", PrimitiveType.class_, 35749, true, false);
 						
 					default:
 						return base.getFieldDef(fieldId); 
@@ -197,7 +197,7 @@ namespace IndexingMsg
 					{
 						List<Fdef> fdefList = base.getAllFields();
 
-						fdefList.Add( new Fdef("briviLors", PrimitiveType.class_, 35749, isList:true, isEnum:false));
+						fdefList.Add( new Fdef("briviLors", PrimitiveType.class_, 35749, true, false));
 						return fdefList;
 					}
 				
@@ -589,7 +589,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 							case 3922680://"componentId" 
-							return new Fdef("componentId", PrimitiveType.string_, 3922680, isList: false, isEnum: false);
+							return new Fdef("componentId", PrimitiveType.string_, 3922680, false, false);
 
 						}
 						break;
@@ -600,7 +600,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 							case 5060031://"lastUpdatedFolderSizeVersionId" 
-							return new Fdef("lastUpdatedFolderSizeVersionId", PrimitiveType.longlong_, 5060031, isList: false, isEnum: false);
+							return new Fdef("lastUpdatedFolderSizeVersionId", PrimitiveType.longlong_, 5060031, false, false);
 
 						}
 						break;
@@ -611,7 +611,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 							case 3664355://"lastUpdatedDirectoryId" 
-							return new Fdef("lastUpdatedDirectoryId", PrimitiveType.uint_, 3664355, isList: false, isEnum: false);
+							return new Fdef("lastUpdatedDirectoryId", PrimitiveType.uint_, 3664355, false, false);
 
 						}
 						break;
@@ -622,7 +622,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 							case 12097669://"startingPath" 
-							return new Fdef("startingPath", PrimitiveType.string_, 12097669, isList: false, isEnum: false);
+							return new Fdef("startingPath", PrimitiveType.string_, 12097669, false, false);
 
 						}
 						break;
@@ -640,10 +640,10 @@ namespace IndexingMsg
 					{
 						List<Fdef> fdefList = base.getAllFields();
 
-						fdefList.Add( new Fdef("lastUpdatedFolderSizeVersionId", PrimitiveType.longlong_, 5060031, isList:false, isEnum: false));
-						fdefList.Add( new Fdef("componentId", PrimitiveType.string_, 3922680, isList:false, isEnum: false));
-						fdefList.Add( new Fdef("lastUpdatedDirectoryId", PrimitiveType.uint_, 3664355, isList:false, isEnum: false));
-						fdefList.Add( new Fdef("startingPath", PrimitiveType.string_, 12097669, isList:false, isEnum: false));
+						fdefList.Add( new Fdef("lastUpdatedFolderSizeVersionId", PrimitiveType.longlong_, 5060031, false, false));
+						fdefList.Add( new Fdef("componentId", PrimitiveType.string_, 3922680, false, false));
+						fdefList.Add( new Fdef("lastUpdatedDirectoryId", PrimitiveType.uint_, 3664355, false, false));
+						fdefList.Add( new Fdef("startingPath", PrimitiveType.string_, 12097669, false, false));
 						return fdefList;
 					}
 				
@@ -1049,7 +1049,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 							case 5451424://"viewId" 
-							return new Fdef("viewId", PrimitiveType.string_, 5451424, isList: false, isEnum: false);
+							return new Fdef("viewId", PrimitiveType.string_, 5451424, false, false);
 
 						}
 						break;
@@ -1059,7 +1059,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 						case 1533492://"dbComponents" 
-							return new Fdef("dbComponents", PrimitiveType.class_, 1533492, isList: true, isEnum: false);
+							return new Fdef("dbComponents", PrimitiveType.class_, 1533492, true, false);
 
 						}
 						break;
@@ -1068,7 +1068,7 @@ namespace IndexingMsg
 						switch(fieldId)
 						{
 							case 4678527://"viewType" 
-							return new Fdef("viewType", PrimitiveType.enum_, 4678527, isList: false, isEnum: true);
+							return new Fdef("viewType", PrimitiveType.enum_, 4678527, false, true);
 
 						}
 						break;
@@ -1086,9 +1086,9 @@ namespace IndexingMsg
 					{
 						List<Fdef> fdefList = base.getAllFields();
 
-						fdefList.Add( new Fdef("viewId", PrimitiveType.string_, 5451424, isList:false, isEnum: false));
-						fdefList.Add( new Fdef("viewType", PrimitiveType.enum_, 4678527, isList:false, isEnum:true));
-						fdefList.Add( new Fdef("dbComponents", PrimitiveType.class_, 1533492, isList:true, isEnum:false));
+						fdefList.Add( new Fdef("viewId", PrimitiveType.string_, 5451424, false, false));
+						fdefList.Add( new Fdef("viewType", PrimitiveType.enum_, 4678527, false, true));
+						fdefList.Add( new Fdef("dbComponents", PrimitiveType.class_, 1533492, true, false));
 						return fdefList;
 					}
 				

@@ -713,76 +713,76 @@ namespace IndexingMsg
             switch (fieldId % 10) {
                  case 0:
                     if (fieldId == 1634600) {
-                        return new Fdef(name:"idxsrvrMHostName",  type:PrimitiveType.string_,  id:1634600u, isList: false, isMap: false);
+                        return new Fdef("idxsrvrMHostName",  PrimitiveType.string_,  1634600u, false, false);
                     }
                     if (fieldId == 6067210) {
-                        return new Fdef(name:"requestId",  type:PrimitiveType.string_,  id:6067210u, isList: false, isMap: false);
+                        return new Fdef("requestId",  PrimitiveType.string_,  6067210u, false, false);
                     }
                     break; 
                  case 1:
                     if (fieldId == 15657191) {
-                        return new Fdef(name:"odsGuid",  type:PrimitiveType.string_,  id:15657191u, isList: false, isMap: false);
+                        return new Fdef("odsGuid",  PrimitiveType.string_,  15657191u, false, false);
                     }
                     if (fieldId == 11371771) {
-                        return new Fdef(name:"appType",  type:PrimitiveType.uint_,  id:11371771u, isList: false, isMap: false);
+                        return new Fdef("appType",  PrimitiveType.uint_,  11371771u, false, false);
                     }
                     if (fieldId == 7317271) {
-                        return new Fdef(name:"idxDbEngineType",  type:PrimitiveType.enum_,  id:7317271u, isList: false, isMap: true);
+                        return new Fdef("idxDbEngineType",  PrimitiveType.enum_,  7317271u, false, true);
                     }
                     if (fieldId == 2907251) {
-                        return new Fdef(name:"dbCheckPointTime",  type:PrimitiveType.longlong_,  id:2907251u, isList: false, isMap: false);
+                        return new Fdef("dbCheckPointTime",  PrimitiveType.longlong_,  2907251u, false, false);
                     }
                     break; 
                  case 2:
                     if (fieldId == 9146742) {
-                        return new Fdef(name:"recoveryPointId",  type:PrimitiveType.uint_,  id:9146742u, isList: false, isMap: false);
+                        return new Fdef("recoveryPointId",  PrimitiveType.uint_,  9146742u, false, false);
                     }
                     break; 
                  case 3:
                     if (fieldId == 14284693) {
-                        return new Fdef(name:"jobLogInfo",  type:PrimitiveType.class_,  id:14284693u, isList: true, isMap: false);
+                        return new Fdef("jobLogInfo",  PrimitiveType.class_,  14284693u, true, false);
                     }
                     if (fieldId == 7863053) {
-                        return new Fdef(name:"liveTransactionId",  type:PrimitiveType.longlong_,  id:7863053u, isList: false, isMap: false);
+                        return new Fdef("liveTransactionId",  PrimitiveType.longlong_,  7863053u, false, false);
                     }
                     if (fieldId == 12372353) {
-                        return new Fdef(name:"partial",  type:PrimitiveType.boolean_,  id:12372353u, isList: false, isMap: false);
+                        return new Fdef("partial",  PrimitiveType.boolean_,  12372353u, false, false);
                     }
                     break; 
                  case 4:
                     if (fieldId == 11732214) {
-                        return new Fdef(name:"clientName",  type:PrimitiveType.string_,  id:11732214u, isList: false, isMap: false);
+                        return new Fdef("clientName",  PrimitiveType.string_,  11732214u, false, false);
                     }
                     if (fieldId == 9142044) {
-                        return new Fdef(name:"appId",  type:PrimitiveType.uint_,  id:9142044u, isList: false, isMap: false);
+                        return new Fdef("appId",  PrimitiveType.uint_,  9142044u, false, false);
                     }
                     break; 
                  case 5:
                     if (fieldId == 11270185) {
-                        return new Fdef(name:"brivilorId",  type:PrimitiveType.uint_,  id:11270185u, isList: false, isMap: false);
+                        return new Fdef("brivilorId",  PrimitiveType.uint_,  11270185u, false, false);
                     }
                     break; 
                  case 6:
                     if (fieldId == 4239216) {
-                        return new Fdef(name:"copyId",  type:PrimitiveType.uint_,  id:4239216u, isList: false, isMap: false);
+                        return new Fdef("copyId",  PrimitiveType.uint_,  4239216u, false, false);
                     }
                     break; 
                  case 7:
                     if (fieldId == 3050537) {
-                        return new Fdef(name:"dbName",  type:PrimitiveType.string_,  id:3050537u, isList: false, isMap: false);
+                        return new Fdef("dbName",  PrimitiveType.string_,  3050537u, false, false);
                     }
                     if (fieldId == 4724897) {
-                        return new Fdef(name:"dbGroup",  type:PrimitiveType.string_,  id:4724897u, isList: false, isMap: false);
+                        return new Fdef("dbGroup",  PrimitiveType.string_,  4724897u, false, false);
                     }
                     break; 
                  case 8:
                     if (fieldId == 9065238) {
-                        return new Fdef(name:"isFullRecon",  type:PrimitiveType.boolean_,  id:9065238u, isList: false, isMap: false);
+                        return new Fdef("isFullRecon",  PrimitiveType.boolean_,  9065238u, false, false);
                     }
                     break; 
                  case 9:
                     if (fieldId == 12316879) {
-                        return new Fdef(name:"reconTaskId",  type:PrimitiveType.uint_,  id:12316879u, isList: false, isMap: false);
+                        return new Fdef("reconTaskId",  PrimitiveType.uint_,  12316879u, false, false);
                     }
                     break; 
                 default: break;
@@ -795,24 +795,24 @@ namespace IndexingMsg
             // The list follows this order, not declaration order: jobLogInfo comes last, after
             // dbCheckPointTime. A caller that walks this list sees fields in that order.
             List<XmlManagedMsg.Fdef> info = base.getAllFields();
-            info.Add(new Fdef(name:"brivilorId",  type:PrimitiveType.uint_,  id:11270185u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"clientName",  type:PrimitiveType.string_,  id:11732214u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"dbName",  type:PrimitiveType.string_,  id:3050537u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"odsGuid",  type:PrimitiveType.string_,  id:15657191u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"dbGroup",  type:PrimitiveType.string_,  id:4724897u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"copyId",  type:PrimitiveType.uint_,  id:4239216u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"idxsrvrMHostName",  type:PrimitiveType.string_,  id:1634600u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"reconTaskId",  type:PrimitiveType.uint_,  id:12316879u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"appType",  type:PrimitiveType.uint_,  id:11371771u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"requestId",  type:PrimitiveType.string_,  id:6067210u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"appId",  type:PrimitiveType.uint_,  id:9142044u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"idxDbEngineType",  type:PrimitiveType.enum_,  id:7317271u,   isList: false, isMap: true));
-            info.Add(new Fdef(name:"liveTransactionId",  type:PrimitiveType.longlong_,  id:7863053u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"isFullRecon",  type:PrimitiveType.boolean_,  id:9065238u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"partial",  type:PrimitiveType.boolean_,  id:12372353u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"recoveryPointId",  type:PrimitiveType.uint_,  id:9146742u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"dbCheckPointTime",  type:PrimitiveType.longlong_,  id:2907251u,   isList: false, isMap: false));
-            info.Add(new Fdef(name:"jobLogInfo",  type:PrimitiveType.class_,  id:14284693u,   isList: true, isMap: false));
+            info.Add(new Fdef("brivilorId",  PrimitiveType.uint_,  11270185u,   false, false));
+            info.Add(new Fdef("clientName",  PrimitiveType.string_,  11732214u,   false, false));
+            info.Add(new Fdef("dbName",  PrimitiveType.string_,  3050537u,   false, false));
+            info.Add(new Fdef("odsGuid",  PrimitiveType.string_,  15657191u,   false, false));
+            info.Add(new Fdef("dbGroup",  PrimitiveType.string_,  4724897u,   false, false));
+            info.Add(new Fdef("copyId",  PrimitiveType.uint_,  4239216u,   false, false));
+            info.Add(new Fdef("idxsrvrMHostName",  PrimitiveType.string_,  1634600u,   false, false));
+            info.Add(new Fdef("reconTaskId",  PrimitiveType.uint_,  12316879u,   false, false));
+            info.Add(new Fdef("appType",  PrimitiveType.uint_,  11371771u,   false, false));
+            info.Add(new Fdef("requestId",  PrimitiveType.string_,  6067210u,   false, false));
+            info.Add(new Fdef("appId",  PrimitiveType.uint_,  9142044u,   false, false));
+            info.Add(new Fdef("idxDbEngineType",  PrimitiveType.enum_,  7317271u,   false, true));
+            info.Add(new Fdef("liveTransactionId",  PrimitiveType.longlong_,  7863053u,   false, false));
+            info.Add(new Fdef("isFullRecon",  PrimitiveType.boolean_,  9065238u,   false, false));
+            info.Add(new Fdef("partial",  PrimitiveType.boolean_,  12372353u,   false, false));
+            info.Add(new Fdef("recoveryPointId",  PrimitiveType.uint_,  9146742u,   false, false));
+            info.Add(new Fdef("dbCheckPointTime",  PrimitiveType.longlong_,  2907251u,   false, false));
+            info.Add(new Fdef("jobLogInfo",  PrimitiveType.class_,  14284693u,   true, false));
             return info;
         }
 

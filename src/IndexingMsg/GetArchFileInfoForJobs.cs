@@ -1305,139 +1305,139 @@ namespace IndexingMsg {
 			switch (fieldId % (10)) {
 			case 0:
 				if (fieldId == 5680860 /*missingJobs*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "missingJobs", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 5680860, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("missingJobs", XmlManagedMsg.PrimitiveType.boolean_, 5680860, false, false);
 				}
 				if (fieldId == 11122040 /*isIndexBackupInfo*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isIndexBackupInfo", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 11122040, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isIndexBackupInfo", XmlManagedMsg.PrimitiveType.boolean_, 11122040, false, false);
 				}
 				if (fieldId == 9266960 /*cycleBrowse*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "cycleBrowse", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 9266960, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("cycleBrowse", XmlManagedMsg.PrimitiveType.boolean_, 9266960, false, false);
 				}
 				if (fieldId == 11316950 /*reconIndexWithLatestCycle*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "reconIndexWithLatestCycle", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 11316950, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("reconIndexWithLatestCycle", XmlManagedMsg.PrimitiveType.boolean_, 11316950, false, false);
 				}
 				break;
 			case 1:
 				if (fieldId == 10333021 /*cycleBrowseParam*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "cycleBrowseParam", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 10333021, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("cycleBrowseParam", XmlManagedMsg.PrimitiveType.class_, 10333021, false, false);
 				}
 				if (fieldId == 11371771 /*appType*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "appType", primtype : XmlManagedMsg.PrimitiveType.int_, fieldId : 11371771, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771, false, false);
 				}
 				if (fieldId == 12336991 /*copyPrecedence*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "copyPrecedence", primtype : XmlManagedMsg.PrimitiveType.int_, fieldId : 12336991, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.int_, 12336991, false, false);
 				}
 				if (fieldId == 7223561 /*isMediaPrediction*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isMediaPrediction", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 7223561, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isMediaPrediction", XmlManagedMsg.PrimitiveType.boolean_, 7223561, false, false);
 				}
 				if (fieldId == 13948671 /*validAfileList*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "validAfileList", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 13948671, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("validAfileList", XmlManagedMsg.PrimitiveType.class_, 13948671, false, false);
 				}
 				if (fieldId == 6908101 /*validatAfiles*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "validatAfiles", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 6908101, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("validatAfiles", XmlManagedMsg.PrimitiveType.boolean_, 6908101, false, false);
 				}
 				if (fieldId == 833021 /*indexHasStubs*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "indexHasStubs", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 833021, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("indexHasStubs", XmlManagedMsg.PrimitiveType.boolean_, 833021, false, false);
 				}
 				if (fieldId == 923771 /*backupSetId*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "backupSetId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 923771, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.longlong_, 923771, false, false);
 				}
 				if (fieldId == 5458341 /*isDbCorrupt*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isDbCorrupt", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 5458341, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isDbCorrupt", XmlManagedMsg.PrimitiveType.boolean_, 5458341, false, false);
 				}
 				break;
 			case 2:
 				if (fieldId == 3547112 /*toTime*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "toTime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 3547112, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.longlong_, 3547112, false, false);
 				}
 				if (fieldId == 634232 /*jobiD*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "jobiD", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 634232, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("jobiD", XmlManagedMsg.PrimitiveType.longlong_, 634232, false, false);
 				}
 				if (fieldId == 9146742 /*recoveryPointId*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "recoveryPointId", primtype : XmlManagedMsg.PrimitiveType.uint_, fieldId : 9146742, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.uint_, 9146742, false, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 8200433 /*latestRestoreJobId*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "latestRestoreJobId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 8200433, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("latestRestoreJobId", XmlManagedMsg.PrimitiveType.longlong_, 8200433, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 11732214 /*clientName*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "clientName", primtype : XmlManagedMsg.PrimitiveType.string_, fieldId : 11732214, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.string_, 11732214, false, false);
 				}
 				if (fieldId == 1172004 /*playbackRequestJobId*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "playbackRequestJobId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 1172004, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("playbackRequestJobId", XmlManagedMsg.PrimitiveType.longlong_, 1172004, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 14829605 /*getInlineIndexBackup*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "getInlineIndexBackup", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 14829605, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("getInlineIndexBackup", XmlManagedMsg.PrimitiveType.boolean_, 14829605, false, false);
 				}
 				if (fieldId == 2861095 /*dbGuid*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "dbGuid", primtype : XmlManagedMsg.PrimitiveType.string_, fieldId : 2861095, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("dbGuid", XmlManagedMsg.PrimitiveType.string_, 2861095, false, false);
 				}
 				if (fieldId == 10308945 /*isSubclientIndex*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isSubclientIndex", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 10308945, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isSubclientIndex", XmlManagedMsg.PrimitiveType.boolean_, 10308945, false, false);
 				}
 				if (fieldId == 15360825 /*runningJobId*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "runningJobId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 15360825, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("runningJobId", XmlManagedMsg.PrimitiveType.longlong_, 15360825, false, false);
 				}
 				if (fieldId == 15654525 /*committedTransactionId*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "committedTransactionId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 15654525, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("committedTransactionId", XmlManagedMsg.PrimitiveType.longlong_, 15654525, false, false);
 				}
 				if (fieldId == 15699445 /*latestIdxAfCtime*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "latestIdxAfCtime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 15699445, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("latestIdxAfCtime", XmlManagedMsg.PrimitiveType.longlong_, 15699445, false, false);
 				}
 				if (fieldId == 5665205 /*missingJobList*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "missingJobList", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 5665205, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("missingJobList", XmlManagedMsg.PrimitiveType.class_, 5665205, false, false);
 				}
 				if (fieldId == 5227965 /*isFullReconstruction*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isFullReconstruction", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 5227965, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isFullReconstruction", XmlManagedMsg.PrimitiveType.boolean_, 5227965, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 9543966 /*useCopyPrecdenceForCheckpoint*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "useCopyPrecdenceForCheckpoint", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 9543966, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("useCopyPrecdenceForCheckpoint", XmlManagedMsg.PrimitiveType.boolean_, 9543966, false, false);
 				}
 				if (fieldId == 15158976 /*reconLatestCycleOnDbCorrupt*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "reconLatestCycleOnDbCorrupt", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 15158976, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("reconLatestCycleOnDbCorrupt", XmlManagedMsg.PrimitiveType.boolean_, 15158976, false, false);
 				}
 				if (fieldId == 9957306 /*dbEngineType*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "dbEngineType", primtype : XmlManagedMsg.PrimitiveType.enum_, fieldId : 9957306, list_type : false, map_type : true);
+					return new XmlManagedMsg.Fdef("dbEngineType", XmlManagedMsg.PrimitiveType.enum_, 9957306, false, true);
 				}
 				if (fieldId == 14474286 /*createNewIndex*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "createNewIndex", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 14474286, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("createNewIndex", XmlManagedMsg.PrimitiveType.boolean_, 14474286, false, false);
 				}
 				break;
 			case 7:
 				if (fieldId == 13629847 /*fromTime*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "fromTime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 13629847, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.longlong_, 13629847, false, false);
 				}
 				if (fieldId == 4507417 /*isCreateNewIndexDbRequest*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isCreateNewIndexDbRequest", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 4507417, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isCreateNewIndexDbRequest", XmlManagedMsg.PrimitiveType.boolean_, 4507417, false, false);
 				}
 				if (fieldId == 4096347 /*isSubclientPruned*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isSubclientPruned", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 4096347, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isSubclientPruned", XmlManagedMsg.PrimitiveType.boolean_, 4096347, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == 4299248 /*isIndexInfoMissing*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "isIndexInfoMissing", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 4299248, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("isIndexInfoMissing", XmlManagedMsg.PrimitiveType.boolean_, 4299248, false, false);
 				}
 				if (fieldId == 13103998 /*archFileInfoList*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "archFileInfoList", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 13103998, list_type : true, map_type : false);
+					return new XmlManagedMsg.Fdef("archFileInfoList", XmlManagedMsg.PrimitiveType.class_, 13103998, true, false);
 				}
 				if (fieldId == 6490078 /*minidxAfileCtime*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "minidxAfileCtime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 6490078, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("minidxAfileCtime", XmlManagedMsg.PrimitiveType.longlong_, 6490078, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 15288809 /*backupSetGuid*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "backupSetGuid", primtype : XmlManagedMsg.PrimitiveType.string_, fieldId : 15288809, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.string_, 15288809, false, false);
 				}
 				if (fieldId == 2969119 /*reconBackupSetDBOnCorrupt*/) {
-					return new XmlManagedMsg.Fdef(alias_name : "reconBackupSetDBOnCorrupt", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 2969119, list_type : false, map_type : false);
+					return new XmlManagedMsg.Fdef("reconBackupSetDBOnCorrupt", XmlManagedMsg.PrimitiveType.boolean_, 2969119, false, false);
 				}
 				break;
 			}
@@ -1450,45 +1450,45 @@ namespace IndexingMsg {
 		/// </summary>
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 			List<XmlManagedMsg.Fdef> fields = base.getAllFields();
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "backupSetGuid", primtype : XmlManagedMsg.PrimitiveType.string_, fieldId : 15288809, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "clientName", primtype : XmlManagedMsg.PrimitiveType.string_, fieldId : 11732214, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "getInlineIndexBackup", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 14829605, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "missingJobs", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 5680860, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "dbGuid", primtype : XmlManagedMsg.PrimitiveType.string_, fieldId : 2861095, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isSubclientIndex", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 10308945, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "latestRestoreJobId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 8200433, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "useCopyPrecdenceForCheckpoint", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 9543966, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isIndexBackupInfo", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 11122040, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "runningJobId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 15360825, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "committedTransactionId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 15654525, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "appType", primtype : XmlManagedMsg.PrimitiveType.int_, fieldId : 11371771, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "fromTime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 13629847, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "latestIdxAfCtime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 15699445, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "cycleBrowse", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 9266960, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isCreateNewIndexDbRequest", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 4507417, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "toTime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 3547112, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "copyPrecedence", primtype : XmlManagedMsg.PrimitiveType.int_, fieldId : 12336991, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isSubclientPruned", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 4096347, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isMediaPrediction", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 7223561, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "reconLatestCycleOnDbCorrupt", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 15158976, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "validatAfiles", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 6908101, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "dbEngineType", primtype : XmlManagedMsg.PrimitiveType.enum_, fieldId : 9957306, list_type : false, map_type : true));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isIndexInfoMissing", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 4299248, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "jobiD", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 634232, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "indexHasStubs", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 833021, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isFullReconstruction", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 5227965, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "createNewIndex", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 14474286, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "reconBackupSetDBOnCorrupt", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 2969119, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "backupSetId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 923771, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "playbackRequestJobId", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 1172004, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "isDbCorrupt", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 5458341, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "reconIndexWithLatestCycle", primtype : XmlManagedMsg.PrimitiveType.boolean_, fieldId : 11316950, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "minidxAfileCtime", primtype : XmlManagedMsg.PrimitiveType.longlong_, fieldId : 6490078, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "recoveryPointId", primtype : XmlManagedMsg.PrimitiveType.uint_, fieldId : 9146742, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "cycleBrowseParam", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 10333021, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "missingJobList", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 5665205, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "validAfileList", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 13948671, list_type : false, map_type : false));
-			fields.Add(new XmlManagedMsg.Fdef(alias_name : "archFileInfoList", primtype : XmlManagedMsg.PrimitiveType.class_, fieldId : 13103998, list_type : true, map_type : false));
+			fields.Add(new XmlManagedMsg.Fdef("backupSetGuid", XmlManagedMsg.PrimitiveType.string_, 15288809, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.string_, 11732214, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("getInlineIndexBackup", XmlManagedMsg.PrimitiveType.boolean_, 14829605, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("missingJobs", XmlManagedMsg.PrimitiveType.boolean_, 5680860, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("dbGuid", XmlManagedMsg.PrimitiveType.string_, 2861095, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isSubclientIndex", XmlManagedMsg.PrimitiveType.boolean_, 10308945, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("latestRestoreJobId", XmlManagedMsg.PrimitiveType.longlong_, 8200433, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("useCopyPrecdenceForCheckpoint", XmlManagedMsg.PrimitiveType.boolean_, 9543966, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isIndexBackupInfo", XmlManagedMsg.PrimitiveType.boolean_, 11122040, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("runningJobId", XmlManagedMsg.PrimitiveType.longlong_, 15360825, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("committedTransactionId", XmlManagedMsg.PrimitiveType.longlong_, 15654525, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("fromTime", XmlManagedMsg.PrimitiveType.longlong_, 13629847, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("latestIdxAfCtime", XmlManagedMsg.PrimitiveType.longlong_, 15699445, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("cycleBrowse", XmlManagedMsg.PrimitiveType.boolean_, 9266960, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isCreateNewIndexDbRequest", XmlManagedMsg.PrimitiveType.boolean_, 4507417, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("toTime", XmlManagedMsg.PrimitiveType.longlong_, 3547112, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("copyPrecedence", XmlManagedMsg.PrimitiveType.int_, 12336991, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isSubclientPruned", XmlManagedMsg.PrimitiveType.boolean_, 4096347, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isMediaPrediction", XmlManagedMsg.PrimitiveType.boolean_, 7223561, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("reconLatestCycleOnDbCorrupt", XmlManagedMsg.PrimitiveType.boolean_, 15158976, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("validatAfiles", XmlManagedMsg.PrimitiveType.boolean_, 6908101, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("dbEngineType", XmlManagedMsg.PrimitiveType.enum_, 9957306, false, true));
+			fields.Add(new XmlManagedMsg.Fdef("isIndexInfoMissing", XmlManagedMsg.PrimitiveType.boolean_, 4299248, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("jobiD", XmlManagedMsg.PrimitiveType.longlong_, 634232, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("indexHasStubs", XmlManagedMsg.PrimitiveType.boolean_, 833021, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isFullReconstruction", XmlManagedMsg.PrimitiveType.boolean_, 5227965, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("createNewIndex", XmlManagedMsg.PrimitiveType.boolean_, 14474286, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("reconBackupSetDBOnCorrupt", XmlManagedMsg.PrimitiveType.boolean_, 2969119, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("backupSetId", XmlManagedMsg.PrimitiveType.longlong_, 923771, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("playbackRequestJobId", XmlManagedMsg.PrimitiveType.longlong_, 1172004, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("isDbCorrupt", XmlManagedMsg.PrimitiveType.boolean_, 5458341, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("reconIndexWithLatestCycle", XmlManagedMsg.PrimitiveType.boolean_, 11316950, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("minidxAfileCtime", XmlManagedMsg.PrimitiveType.longlong_, 6490078, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("recoveryPointId", XmlManagedMsg.PrimitiveType.uint_, 9146742, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("cycleBrowseParam", XmlManagedMsg.PrimitiveType.class_, 10333021, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("missingJobList", XmlManagedMsg.PrimitiveType.class_, 5665205, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("validAfileList", XmlManagedMsg.PrimitiveType.class_, 13948671, false, false));
+			fields.Add(new XmlManagedMsg.Fdef("archFileInfoList", XmlManagedMsg.PrimitiveType.class_, 13103998, true, false));
 			return fields;
 		}
 		/// <summary>

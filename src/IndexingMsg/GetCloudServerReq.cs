@@ -48,18 +48,18 @@ namespace IndexingMsg {
             /// </summary>
             public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)
             {
-                // Ids are grouped by their remainder modulo kNumMsgIdBits, and each case confirms
+                // Ids are grouped by their remainder modulo FIELD_MODULUS, and each case confirms
                 // the exact id before using it.
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (9146742 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (9146742 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 9146742)
                         {
                             fieldValue = this.recoveryPointId;
                             return this.recoveryPointIdFieldSpecified;
                         }
                         break;
-                    case (2611985 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2611985 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2611985)
                         {
                             fieldValue = this.corePrefix;
@@ -68,7 +68,7 @@ namespace IndexingMsg {
                         break;
                     // dbName uses the same id, 3050537, as in IdxPostCompactionOp. Renumbering it
                     // in only one class would break any code that relies on the shared id.
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             fieldValue = this.dbName;
@@ -85,7 +85,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (15004699 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (15004699 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 15004699)
                         {
                             fieldValue = this.indexServerClientId;
@@ -102,9 +102,9 @@ namespace IndexingMsg {
             /// </summary>
             public override void setFieldValue(Int32 fieldId, Object fieldValue)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (9146742 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (9146742 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 9146742)
                         {
                             // Needs an exact boxed Int32. A boxed long or a null throws during
@@ -113,14 +113,14 @@ namespace IndexingMsg {
                             return;
                         }
                         break;
-                    case (2611985 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2611985 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2611985)
                         {
                             this.corePrefix = (System.String)fieldValue;
                             return;
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             this.dbName = (System.String)fieldValue;
@@ -136,7 +136,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (15004699 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (15004699 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 15004699)
                         {
                             // Needs an exact boxed UInt64. A boxed long with the same numeric
@@ -154,7 +154,7 @@ namespace IndexingMsg {
             public override void addMapEntryInField(Int32 fieldId, Object fieldKeyContent, Object fieldValueContent)
             {
                 // No map fields are declared here.
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -162,7 +162,7 @@ namespace IndexingMsg {
 
             public override Object getElementInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 // No list fields are declared here, so no element instance is ever made.
@@ -171,7 +171,7 @@ namespace IndexingMsg {
 
             public override Object getMapKeyInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 return null;
@@ -179,7 +179,7 @@ namespace IndexingMsg {
 
             public override Object getMapValueInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 return null;
@@ -214,9 +214,9 @@ namespace IndexingMsg {
             /// </summary>
             public override Fdef getFieldDef(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (9146742 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (9146742 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 9146742)
                         {
                             // The PrimitiveType must agree with the cast in setFieldValue: int_
@@ -224,13 +224,13 @@ namespace IndexingMsg {
                             return new Fdef("recoveryPointId", PrimitiveType.int_, 9146742, false, false);
                         }
                         break;
-                    case (2611985 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2611985 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2611985)
                         {
                             return new Fdef("corePrefix", PrimitiveType.string_, 2611985, false, false);
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             return new Fdef("dbName", PrimitiveType.string_, 3050537, false, false);
@@ -243,7 +243,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (15004699 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (15004699 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 15004699)
                         {
                             return new Fdef("indexServerClientId", PrimitiveType.ulong_, 15004699, false, false);
@@ -269,9 +269,9 @@ namespace IndexingMsg {
 
             public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (9146742 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (9146742 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 9146742)
                         {
                             switch (attributeName)
@@ -286,7 +286,7 @@ namespace IndexingMsg {
                             return null;
                         }
                         break;
-                    case (2611985 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (2611985 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 2611985)
                         {
                             switch (attributeName)
@@ -299,7 +299,7 @@ namespace IndexingMsg {
                             return null;
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             switch (attributeName)
@@ -326,7 +326,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (15004699 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (15004699 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 15004699)
                         {
                             switch (attributeName)

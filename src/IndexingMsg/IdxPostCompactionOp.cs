@@ -42,12 +42,12 @@ namespace IndexingMsg {
             /// </summary>
             public override Boolean getFieldValue(Int32 fieldId, ref Object fieldValue)
             {
-                // The cases are keyed by the id modulo kNumMsgIdBits, so several ids can share one
+                // The cases are keyed by the id modulo FIELD_MODULUS, so several ids can share one
                 // case. Each case therefore compares the full id before acting and falls through
                 // to the base class on no match.
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (6173883 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (6173883 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 6173883)
                         {
                             fieldValue = this.OPType;
@@ -65,7 +65,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             fieldValue = this.dbName;
@@ -84,9 +84,9 @@ namespace IndexingMsg {
             /// </summary>
             public override void setFieldValue(Int32 fieldId, Object fieldValue)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (6173883 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (6173883 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 6173883)
                         {
                             // Unboxing requires a boxed PostCompOpType, or a value the runtime
@@ -105,7 +105,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             this.dbName = (System.String)fieldValue;
@@ -119,7 +119,7 @@ namespace IndexingMsg {
             public override void addMapEntryInField(Int32 fieldId, Object fieldKeyContent, Object fieldValueContent)
             {
                 // No map fields are declared, so every id goes to the base class.
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -127,7 +127,7 @@ namespace IndexingMsg {
 
             public override Object getElementInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 // No list fields are declared, so there is never an element type to create.
@@ -136,7 +136,7 @@ namespace IndexingMsg {
 
             public override Object getMapKeyInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 return null;
@@ -144,7 +144,7 @@ namespace IndexingMsg {
 
             public override Object getMapValueInstance(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
                 }
                 return null;
@@ -171,9 +171,9 @@ namespace IndexingMsg {
 
             public override Fdef getFieldDef(Int32 fieldId)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (6173883 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (6173883 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 6173883)
                         {
                             // The last flag is true only for the enum field. The flag before it is
@@ -188,7 +188,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             return new Fdef("dbName", PrimitiveType.string_, 3050537, false, false);
@@ -211,9 +211,9 @@ namespace IndexingMsg {
 
             public override Attribute getFieldAttribute(Int32 fieldId, AttributeEnum attributeName)
             {
-                switch (fieldId % XmlManagedMsg.Constants.kNumMsgIdBits)
+                switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS)
                 {
-                    case (6173883 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (6173883 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 6173883)
                         {
                             switch (attributeName)
@@ -242,7 +242,7 @@ namespace IndexingMsg {
                             }
                         }
                         break;
-                    case (3050537 % XmlManagedMsg.Constants.kNumMsgIdBits):
+                    case (3050537 % XmlManagedMsg.ManagedMsg.FIELD_MODULUS):
                         if (fieldId == 3050537)
                         {
                             switch (attributeName)

@@ -271,21 +271,21 @@ namespace IndexingMsg {
                     if ((fieldId == 13488114)) {
                         // This is marked optional, while message and errorCount are not. The same
                         // flags appear again in getAllFields.
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114, isListField: false, isOptional: true);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114, false, true);
                         return fieldDefResult;
                     }
                     break;
                 case 7:
                     if ((fieldId == 15400967)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false);
                         return fieldDefResult;
                     }
                     if ((fieldId == 1758567)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.enum_, 1758567, isListField: false, isOptional: true);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.enum_, 1758567, false, true);
                         return fieldDefResult;
                     }
                     if ((fieldId == 16356327)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("errorCount", XmlManagedMsg.PrimitiveType.longlong_, 16356327, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("errorCount", XmlManagedMsg.PrimitiveType.longlong_, 16356327, false, false);
                         return fieldDefResult;
                     }
                     break;
@@ -301,10 +301,10 @@ namespace IndexingMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resultFdef = base.getAllFields();
-            resultFdef.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.enum_, 1758567, isListField: false, isOptional: true));
-            resultFdef.Add(new XmlManagedMsg.Fdef("errorCount", XmlManagedMsg.PrimitiveType.longlong_, 16356327, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114, isListField: false, isOptional: true));
+            resultFdef.Add(new XmlManagedMsg.Fdef("message", XmlManagedMsg.PrimitiveType.string_, 15400967, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("operation", XmlManagedMsg.PrimitiveType.enum_, 1758567, false, true));
+            resultFdef.Add(new XmlManagedMsg.Fdef("errorCount", XmlManagedMsg.PrimitiveType.longlong_, 16356327, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114, false, true));
             return resultFdef;
         }
 
@@ -952,63 +952,63 @@ namespace IndexingMsg {
                     if ((fieldId == 11371771)) {
                         // appType is typed as int_ here, which matches the int property and the
                         // int cast in setFieldValue.
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771, false, false);
                         return fieldDefResult;
                     }
                     if ((fieldId == 3923061)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFoldersUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 3923061, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFoldersUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 3923061, false, false);
                         return fieldDefResult;
                     }
                     break;
                 case 2:
                     if ((fieldId == 633272)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272, false, false);
                         return fieldDefResult;
                     }
                     break;
                 case 3:
                     if ((fieldId == 15257033)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.string_, 15257033, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.string_, 15257033, false, false);
                         return fieldDefResult;
                     }
                     break;
                 case 4:
                     if ((fieldId == 11732214)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.string_, 11732214, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.string_, 11732214, false, false);
                         return fieldDefResult;
                     }
                     if ((fieldId == 13124854)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFoldersLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 13124854, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFoldersLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 13124854, false, false);
                         return fieldDefResult;
                     }
                     if ((fieldId == 498664)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 498664, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 498664, false, false);
                         return fieldDefResult;
                     }
                     break;
                 case 5:
                     if ((fieldId == 11270185)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.ulong_, 11270185, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.ulong_, 11270185, false, false);
                         return fieldDefResult;
                     }
                     if ((fieldId == 7756705)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("addedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 7756705, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("addedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 7756705, false, false);
                         return fieldDefResult;
                     }
                     break;
                 case 7:
                     if ((fieldId == 3050537)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.string_, 3050537, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.string_, 3050537, false, false);
                         return fieldDefResult;
                     }
                     if ((fieldId == 8074087)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 8074087, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("deletedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 8074087, false, false);
                         return fieldDefResult;
                     }
                     break;
                 case 8:
                     if ((fieldId == 15332128)) {
-                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("addedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 15332128, isListField: false, isOptional: false);
+                        XmlManagedMsg.Fdef fieldDefResult = new XmlManagedMsg.Fdef("addedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 15332128, false, false);
                         return fieldDefResult;
                     }
                     break;
@@ -1024,18 +1024,18 @@ namespace IndexingMsg {
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> resultFdef = base.getAllFields();
-            resultFdef.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.string_, 15257033, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.ulong_, 11270185, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.string_, 11732214, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.string_, 3050537, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("addedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 7756705, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("addedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 15332128, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 8074087, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFoldersLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 13124854, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFoldersUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 3923061, isListField: false, isOptional: false));
-            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 498664, isListField: false, isOptional: false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.longlong_, 633272, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("backupSetGUID", XmlManagedMsg.PrimitiveType.string_, 15257033, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("brivilorId", XmlManagedMsg.PrimitiveType.ulong_, 11270185, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("clientName", XmlManagedMsg.PrimitiveType.string_, 11732214, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("dbName", XmlManagedMsg.PrimitiveType.string_, 3050537, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("addedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 7756705, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("addedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 15332128, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFilesUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 8074087, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFoldersLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 13124854, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFoldersUpperThreshold", XmlManagedMsg.PrimitiveType.double_, 3923061, false, false));
+            resultFdef.Add(new XmlManagedMsg.Fdef("deletedFilesLowerThreshold", XmlManagedMsg.PrimitiveType.double_, 498664, false, false));
             return resultFdef;
         }
 

@@ -4,10 +4,7 @@ namespace IndexingMsg
 	using System.Xml.Serialization;
 	using System.Collections.Generic;
 	using System.Xml.Schema;
-	using CrossPlatUtil_DotNet;
 	using XmlManagedMsg;
-	using CmAPI_DotNet;
-	using com.vi.sqlconv;
 	
 	
 	/// <summary>

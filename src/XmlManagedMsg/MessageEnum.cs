@@ -60,7 +60,9 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        GeneratedCodeAttribute,
+        DesignerCategoryAttribute
     }
 
     /// <summary>
