@@ -51,10 +51,6 @@ namespace XmlManagedMsg {
         XmlAttributeAttribute,
         XmlElementAttribute,
         XmlIgnoreAttribute,
-        ProtoSerializer,
-        ProtoReflector,
-        XmlSerializerAttribute,
-        XmlIgnoreMemberAttribute,
         DataContract,
         DataMember,
         MarkAsCDATAAttribute,
@@ -65,6 +61,10 @@ namespace XmlManagedMsg {
         XmlTypeAttribute,
         OptionalAttribute,
         ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute,
         GeneratedCodeAttribute,
         DesignerCategoryAttribute
     }
