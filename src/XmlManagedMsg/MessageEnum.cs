@@ -73,7 +73,9 @@ namespace XmlManagedMsg {
         XmlIncludeAttribute,
         JsonPropertyName,
         JsonConverterAttribute,
-        NotNullAttribute
+        NotNullAttribute,
+        GeneratedCodeAttribute,
+        DesignerCategoryAttribute
     }
 
     /// <summary>
