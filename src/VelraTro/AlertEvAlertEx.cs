@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 using System.Diagnostics.CodeAnalysis;
 using XmlManagedMsg;
-using CVConstants;
-using XmlMessage;
 namespace VelraTro {
 	/// <summary>
 	/// Message class for one alert event. Every field is addressed by one numeric id, and that id

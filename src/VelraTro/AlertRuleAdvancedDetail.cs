@@ -59,7 +59,7 @@ namespace VelraTro {
 		List<AlertNotifMsg> escNotifMsgContentListField;
 		
 		[System.Xml.Serialization.XmlElementAttribute("escNotifMsgContentList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ListAttribute(elementType="VelraTro.AlertNotifMsg")]
+		[ListAttribute("VelraTro.AlertNotifMsg")]
 		[ProtoMember(11651601)]
 		public List<AlertNotifMsg> escNotifMsgContentList
 		{
@@ -202,7 +202,7 @@ namespace VelraTro {
 		List<NotificationType> escNotifTypeField;
 		
 		[System.Xml.Serialization.XmlElementAttribute("escNotifType", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
-		[ListAttribute(elementType="VelraTro.NotificationType")]
+		[ListAttribute("VelraTro.NotificationType")]
 		[LocaleMsgAttribute(messageId=1962935259L)]
 		[ProtoMember(16426133)]
 		public List<NotificationType> escNotifType

@@ -4,7 +4,6 @@ using System.Diagnostics.CodeAnalysis;
 using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
-using System.Xml.Serialization.Advanced;
 using System.Linq.Expressions;
 using XmlManagedMsg;
 

@@ -4,7 +4,6 @@
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
-using CommonHeader;
 using XmlManagedMsg;
 
 #endregion

@@ -1,5 +1,4 @@
 namespace VelraTro {
-	using CrossVideoGenericConfig;
 	using CrossVideoGenericConfigGenerated;
 	using System;
 	using System.Collections.Generic;
@@ -14,7 +13,7 @@ namespace VelraTro {
 	/// </summary>
 	[Serializable()]
 	[ProtoContract()]
-	[ProtoClass(cid: 16777224)]
+	[ProtoClass(16777224)]
 	[System.Xml.Serialization.XmlRootAttribute("CVGui_AlertAvailCriteria", Namespace="", IsNullable=false)]
 	public class AlertAvailCriteria : ProcessingInfoBase {
 		
@@ -52,7 +51,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934471)]
-		[ProtoMember(tag: f6261978.def)]
+		[ProtoMember(f6261978.def)]
 		public uint criteriaId {
 			get {
 				return this.criteriaIdField;
@@ -78,7 +77,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934472)]
-		[ProtoMember(tag: f15471305.def)]
+		[ProtoMember(f15471305.def)]
 		public uint reportOption {
 			get {
 				return this.reportOptionField;
@@ -99,7 +98,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934474)]
-		[ProtoMember(tag: f11351115.def)]
+		[ProtoMember(f11351115.def)]
 		public uint defaultSelection {
 			get {
 				return this.defaultSelectionField;
@@ -120,7 +119,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934473)]
-		[ProtoMember(tag: f9791710.def)]
+		[ProtoMember(f9791710.def)]
 		public uint escReportOption {
 			get {
 				return this.escReportOptionField;
@@ -146,7 +145,7 @@ namespace VelraTro {
         [System.Xml.Serialization.XmlElementAttribute("tokenList", Form = System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [ListAttribute("VelraTro.AlertNotifToken")]
         [LocaleMsg(messageId = 1962934475)]
-        [ProtoMember(tag: f7027255.def)]
+        [ProtoMember(f7027255.def)]
         public System.Collections.Generic.List<AlertNotifToken> tokenList {
 			get {
 				return this.tokenListField;
@@ -169,7 +168,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962935295)]
-		[ProtoMember(tag: f4887877.def)]
+		[ProtoMember(f4887877.def)]
 		public uint criteriaNameId {
 			get {
 				return this.criteriaNameIdField;
@@ -430,7 +429,7 @@ namespace VelraTro {
                 case (int)f9791710.pos10: {
                     if (fieldId == f9791710.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f9791710.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f9791710.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -440,14 +439,14 @@ namespace VelraTro {
                 case (int)f15471305.pos10: {
                     if (fieldId == f15471305.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f15471305.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f15471305.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
                     }
                     if (fieldId == f11351115.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f11351115.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f11351115.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -455,7 +454,7 @@ namespace VelraTro {
                     if (fieldId == f7027255.def) {
                         switch (attributeName) {
                             case XmlManagedMsg.AttributeEnum.ListAttribute: { return new ListAttribute("VelraTro.AlertNotifToken"); } 
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f7027255.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f7027255.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlElementAttribute:  { return new System.Xml.Serialization.XmlElementAttribute(elementName: "tokenList") {Form = System.Xml.Schema.XmlSchemaForm.Unqualified}; } 
                         }
                         return null;
@@ -465,7 +464,7 @@ namespace VelraTro {
                 case (int)f4887877.pos10: {
                     if (fieldId == f4887877.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f4887877.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f4887877.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -475,7 +474,7 @@ namespace VelraTro {
                 case (int)f6261978.pos10: {
                     if (fieldId == f6261978.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f6261978.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f6261978.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -493,7 +492,7 @@ namespace VelraTro {
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContract: { return new ProtoContract();  }
-                case XmlManagedMsg.AttributeEnum.ProtoClass: { return new ProtoClass(cid: 16777224); }
+                case XmlManagedMsg.AttributeEnum.ProtoClass: { return new ProtoClass(16777224); }
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute: { return new System.SerializableAttribute(); }
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute: { return new System.Xml.Serialization.XmlRootAttribute(elementName: "CVGui_AlertAvailCriteria") {Namespace = "", IsNullable = false}; }
             }
@@ -508,7 +507,7 @@ namespace VelraTro {
     /// </summary>
     [Serializable()]
     [ProtoContract()]
-    [ProtoClass(cid: 16777225)]
+    [ProtoClass(16777225)]
     [System.Xml.Serialization.XmlRootAttribute("CVGui_Entity", Namespace="", IsNullable=false)]
     public class Entity : ProcessingInfoBase {
 		
@@ -546,7 +545,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934479)]
-		[ProtoMember(tag: f15584173.def)]
+		[ProtoMember(f15584173.def)]
 		public string nodeName {
 			get {
 				return this.nodeNameField;
@@ -567,7 +566,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934481)]
-		[ProtoMember(tag: f9045272.def)]
+		[ProtoMember(f9045272.def)]
 		public string nodeNameDef {
 			get {
 				return this.nodeNameDefField;
@@ -588,7 +587,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934478)]
-		[ProtoMember(tag: f3145580.def)]
+		[ProtoMember(f3145580.def)]
 		public int flag {
 			get {
 				return this.flagField;
@@ -609,7 +608,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934477)]
-		[ProtoMember(tag: f6292262.def)]
+		[ProtoMember(f6292262.def)]
 		public int parentNodeType {
 			get {
 				return this.parentNodeTypeField;
@@ -630,7 +629,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934476)]
-		[ProtoMember(tag: f15786076.def)]
+		[ProtoMember(f15786076.def)]
 		public int nodeType {
 			get {
 				return this.nodeTypeField;
@@ -651,7 +650,7 @@ namespace VelraTro {
 		
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg(messageId=1962934480)]
-		[ProtoMember(tag: f14821343.def)]
+		[ProtoMember(f14821343.def)]
 		public string idNameDef {
 			get {
 				return this.idNameDefField;
@@ -884,7 +883,7 @@ namespace VelraTro {
                 case (int)f3145580.pos10: {
                     if (fieldId == f3145580.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f3145580.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f3145580.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -894,14 +893,14 @@ namespace VelraTro {
                 case (int)f9045272.pos10: {
                     if (fieldId == f9045272.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f9045272.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f9045272.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
                     }
                     if (fieldId == f6292262.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f6292262.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f6292262.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -911,14 +910,14 @@ namespace VelraTro {
                 case (int)f15584173.pos10: {
                     if (fieldId == f15584173.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f15584173.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f15584173.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
                     }
                     if (fieldId == f14821343.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f14821343.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f14821343.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -928,7 +927,7 @@ namespace VelraTro {
                 case (int)f15786076.pos10: {
                     if (fieldId == f15786076.def) {
                         switch (attributeName) {
-                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(tag: f15786076.def); } 
+                            case XmlManagedMsg.AttributeEnum.ProtoMember: { return new ProtoMember(f15786076.def); } 
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: { return new System.Xml.Serialization.XmlAttributeAttribute(); } 
                         }
                         return null;
@@ -942,7 +941,7 @@ namespace VelraTro {
         public override Attribute getClassAttribute(XmlManagedMsg.AttributeEnum attributeName) {
             switch (attributeName) {
                 case XmlManagedMsg.AttributeEnum.ProtoContract: { return new ProtoContract();  }
-                case XmlManagedMsg.AttributeEnum.ProtoClass: { return new ProtoClass(cid: 16777225); }
+                case XmlManagedMsg.AttributeEnum.ProtoClass: { return new ProtoClass(16777225); }
                 case XmlManagedMsg.AttributeEnum.SerializableAttribute: { return new System.SerializableAttribute(); }
                 case XmlManagedMsg.AttributeEnum.XmlRootAttribute: { return new System.Xml.Serialization.XmlRootAttribute(elementName: "CVGui_Entity") {Namespace = "", IsNullable = false}; }
             }

@@ -160,7 +160,7 @@ namespace VelraTro
 				// repeated: true together with PrimitiveType.class_ marks alerts as a list of
 				// messages. That is why getElementInstance can build AlertEvAlertEx items for this
 				// id.
-				return new Fdef("alerts", PrimitiveType.class_, 10986135u, repeated: true, mapType: false);
+				return new Fdef("alerts", PrimitiveType.class_, 10986135u, true, false);
 			}
 
 			return base.getFieldDef(fieldId);
@@ -171,7 +171,7 @@ namespace VelraTro
 			// Base fields come first and this class's fields are appended after them. The id, name
 			// and type here must stay identical to getFieldDef and getNameToFieldId.
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("alerts", PrimitiveType.class_, 10986135u, repeated: true, mapType: false));
+			allFields.Add(new Fdef("alerts", PrimitiveType.class_, 10986135u, true, false));
 			return allFields;
 		}
 
@@ -690,50 +690,50 @@ namespace VelraTro
 			case 0:
 				if (fieldId == 3145580)
 				{
-					return new Fdef("flag", PrimitiveType.uint_, 3145580u, repeated: false, mapType: false);
+					return new Fdef("flag", PrimitiveType.uint_, 3145580u, false, false);
 				}
 
 				if (fieldId == 8906060)
 				{
-					return new Fdef("schedTemplateId", PrimitiveType.uint_, 8906060u, repeated: false, mapType: false);
+					return new Fdef("schedTemplateId", PrimitiveType.uint_, 8906060u, false, false);
 				}
 
 				break;
 			case 6:
 				if (fieldId == 2438726)
 				{
-					return new Fdef("clientId", PrimitiveType.uint_, 2438726u, repeated: false, mapType: false);
+					return new Fdef("clientId", PrimitiveType.uint_, 2438726u, false, false);
 				}
 
 				break;
 			case 7:
 				if (fieldId == 10462007)
 				{
-					return new Fdef("serverGroupId", PrimitiveType.uint_, 10462007u, repeated: false, mapType: false);
+					return new Fdef("serverGroupId", PrimitiveType.uint_, 10462007u, false, false);
 				}
 
 				break;
 			case 8:
 				if (fieldId == 12831888)
 				{
-					return new Fdef("instanceId", PrimitiveType.uint_, 12831888u, repeated: false, mapType: false);
+					return new Fdef("instanceId", PrimitiveType.uint_, 12831888u, false, false);
 				}
 
 				if (fieldId == 6306678)
 				{
-					return new Fdef("appTypeId", PrimitiveType.uint_, 6306678u, repeated: false, mapType: false);
+					return new Fdef("appTypeId", PrimitiveType.uint_, 6306678u, false, false);
 				}
 
 				if (fieldId == 9988198)
 				{
-					return new Fdef("backupSetNameId", PrimitiveType.uint_, 9988198u, repeated: false, mapType: false);
+					return new Fdef("backupSetNameId", PrimitiveType.uint_, 9988198u, false, false);
 				}
 
 				break;
 			case 9:
 				if (fieldId == 15162129)
 				{
-					return new Fdef("subClientNameId", PrimitiveType.uint_, 15162129u, repeated: false, mapType: false);
+					return new Fdef("subClientNameId", PrimitiveType.uint_, 15162129u, false, false);
 				}
 
 				break;
@@ -747,14 +747,14 @@ namespace VelraTro
 			List<Fdef> allFields = base.getAllFields();
 			// This order is the order in which fields are listed. Each entry must agree with
 			// getFieldDef, getNameToFieldId and the ProtoMember on its property.
-			allFields.Add(new Fdef("clientId", PrimitiveType.uint_, 2438726u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("instanceId", PrimitiveType.uint_, 12831888u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("flag", PrimitiveType.uint_, 3145580u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("appTypeId", PrimitiveType.uint_, 6306678u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("subClientNameId", PrimitiveType.uint_, 15162129u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("serverGroupId", PrimitiveType.uint_, 10462007u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("schedTemplateId", PrimitiveType.uint_, 8906060u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("backupSetNameId", PrimitiveType.uint_, 9988198u, repeated: false, mapType: false));
+			allFields.Add(new Fdef("clientId", PrimitiveType.uint_, 2438726u, false, false));
+			allFields.Add(new Fdef("instanceId", PrimitiveType.uint_, 12831888u, false, false));
+			allFields.Add(new Fdef("flag", PrimitiveType.uint_, 3145580u, false, false));
+			allFields.Add(new Fdef("appTypeId", PrimitiveType.uint_, 6306678u, false, false));
+			allFields.Add(new Fdef("subClientNameId", PrimitiveType.uint_, 15162129u, false, false));
+			allFields.Add(new Fdef("serverGroupId", PrimitiveType.uint_, 10462007u, false, false));
+			allFields.Add(new Fdef("schedTemplateId", PrimitiveType.uint_, 8906060u, false, false));
+			allFields.Add(new Fdef("backupSetNameId", PrimitiveType.uint_, 9988198u, false, false));
 			return allFields;
 		}
 
@@ -1132,7 +1132,7 @@ namespace VelraTro
 			case 2:
 				if (fieldId == 2829862)
 				{
-					return new Fdef("userID", PrimitiveType.uint_, 2829862u, repeated: false, mapType: false);
+					return new Fdef("userID", PrimitiveType.uint_, 2829862u, false, false);
 				}
 
 				break;
@@ -1141,14 +1141,14 @@ namespace VelraTro
 				{
 					// PrimitiveType.int_ corresponds to the signed properties here, while userID
 					// uses uint_. Fdef takes the id as uint, so the literals carry the u suffix.
-					return new Fdef("alertGroup", PrimitiveType.int_, 2094723u, repeated: false, mapType: false);
+					return new Fdef("alertGroup", PrimitiveType.int_, 2094723u, false, false);
 				}
 
 				break;
 			case 6:
 				if (fieldId == 12481966)
 				{
-					return new Fdef("organizationId", PrimitiveType.int_, 12481966u, repeated: false, mapType: false);
+					return new Fdef("organizationId", PrimitiveType.int_, 12481966u, false, false);
 				}
 
 				break;
@@ -1160,9 +1160,9 @@ namespace VelraTro
 		public override List<Fdef> getAllFields()
 		{
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("organizationId", PrimitiveType.int_, 12481966u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("alertGroup", PrimitiveType.int_, 2094723u, repeated: false, mapType: false));
-			allFields.Add(new Fdef("userID", PrimitiveType.uint_, 2829862u, repeated: false, mapType: false));
+			allFields.Add(new Fdef("organizationId", PrimitiveType.int_, 12481966u, false, false));
+			allFields.Add(new Fdef("alertGroup", PrimitiveType.int_, 2094723u, false, false));
+			allFields.Add(new Fdef("userID", PrimitiveType.uint_, 2829862u, false, false));
 			return allFields;
 		}
 

@@ -574,59 +574,59 @@ public class EZTapeRotateRegularLibrary : ProcessingInfoBase {
             switch (fieldId % 10) {
                 case 0: {
                     if (fieldId == 13899070) {
-                        return new Fdef ("isSparesAreEnough", PrimitiveType.int_, 13899070, isList:false, isMap:false);
+                        return new Fdef ("isSparesAreEnough", PrimitiveType.int_, 13899070, false, false);
                     } 
                 }
                 break;
                 case 1: {
                     if (fieldId == 14665761) {
-                        return new Fdef ("libraryAttribute", PrimitiveType.int_, 14665761, isList:false, isMap:false);
+                        return new Fdef ("libraryAttribute", PrimitiveType.int_, 14665761, false, false);
                     } 
                 }
                 break;
                 case 2: {
                     if (fieldId == 10894822) {
-                        return new Fdef ("libraryName", PrimitiveType.wstring_, 10894822, isList:false, isMap:false);
+                        return new Fdef ("libraryName", PrimitiveType.wstring_, 10894822, false, false);
                     } else if (fieldId == 7465782) {
-                        return new Fdef ("libraryId", PrimitiveType.int_, 7465782, isList:false, isMap:false);
+                        return new Fdef ("libraryId", PrimitiveType.int_, 7465782, false, false);
                     } else if (fieldId == 15325072) {
-                        return new Fdef ("lowWaterMark", PrimitiveType.int_, 15325072, isList:false, isMap:false);
+                        return new Fdef ("lowWaterMark", PrimitiveType.int_, 15325072, false, false);
                     } 
                 }
                 break;
                 case 3: {
                     if (fieldId == 16207223) {
-                        return new Fdef ("numTotalSlots", PrimitiveType.int_, 16207223, isList:false, isMap:false);
+                        return new Fdef ("numTotalSlots", PrimitiveType.int_, 16207223, false, false);
                     } 
                 }
                 break;
                 case 4: {
                     if (fieldId == 5424034) {
-                        return new Fdef ("numSpares", PrimitiveType.int_, 5424034, isList:false, isMap:false);
+                        return new Fdef ("numSpares", PrimitiveType.int_, 5424034, false, false);
                     } 
                 }
                 break;
                 case 6: {
                     if (fieldId == 3507196) {
-                        return new Fdef ("description", PrimitiveType.wstring_, 3507196, isList:false, isMap:false);
+                        return new Fdef ("description", PrimitiveType.wstring_, 3507196, false, false);
                     } 
                 }
                 break;
                 case 7: {
                     if (fieldId == 11241767) {
-                        return new Fdef ("numTotalDrives", PrimitiveType.int_, 11241767, isList:false, isMap:false);
+                        return new Fdef ("numTotalDrives", PrimitiveType.int_, 11241767, false, false);
                     } 
                 }
                 break;
                 case 8: {
                     if (fieldId == 10422928) {
-                        return new Fdef ("libraryTypeId", PrimitiveType.int_, 10422928, isList:false, isMap:false);
+                        return new Fdef ("libraryTypeId", PrimitiveType.int_, 10422928, false, false);
                     } 
                 }
                 break;
                 case 9: {
                     if (fieldId == 13113259) {
-                        return new Fdef ("numTapes", PrimitiveType.int_, 13113259, isList:false, isMap:false);
+                        return new Fdef ("numTapes", PrimitiveType.int_, 13113259, false, false);
                     } 
                 }
                 break;
@@ -643,17 +643,17 @@ public class EZTapeRotateRegularLibrary : ProcessingInfoBase {
     /// </summary>
     public override List<Fdef> getAllFields() {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef ("numSpares", PrimitiveType.int_, 5424034, isList:false, isMap:false));
-        allFields.Add(new Fdef ("numTotalSlots", PrimitiveType.int_, 16207223, isList:false, isMap:false));
-        allFields.Add(new Fdef ("libraryName", PrimitiveType.wstring_, 10894822, isList:false, isMap:false));
-        allFields.Add(new Fdef ("numTapes", PrimitiveType.int_, 13113259, isList:false, isMap:false));
-        allFields.Add(new Fdef ("libraryId", PrimitiveType.int_, 7465782, isList:false, isMap:false));
-        allFields.Add(new Fdef ("lowWaterMark", PrimitiveType.int_, 15325072, isList:false, isMap:false));
-        allFields.Add(new Fdef ("description", PrimitiveType.wstring_, 3507196, isList:false, isMap:false));
-        allFields.Add(new Fdef ("isSparesAreEnough", PrimitiveType.int_, 13899070, isList:false, isMap:false));
-        allFields.Add(new Fdef ("numTotalDrives", PrimitiveType.int_, 11241767, isList:false, isMap:false));
-        allFields.Add(new Fdef ("libraryAttribute", PrimitiveType.int_, 14665761, isList:false, isMap:false));
-        allFields.Add(new Fdef ("libraryTypeId", PrimitiveType.int_, 10422928, isList:false, isMap:false));
+        allFields.Add(new Fdef ("numSpares", PrimitiveType.int_, 5424034, false, false));
+        allFields.Add(new Fdef ("numTotalSlots", PrimitiveType.int_, 16207223, false, false));
+        allFields.Add(new Fdef ("libraryName", PrimitiveType.wstring_, 10894822, false, false));
+        allFields.Add(new Fdef ("numTapes", PrimitiveType.int_, 13113259, false, false));
+        allFields.Add(new Fdef ("libraryId", PrimitiveType.int_, 7465782, false, false));
+        allFields.Add(new Fdef ("lowWaterMark", PrimitiveType.int_, 15325072, false, false));
+        allFields.Add(new Fdef ("description", PrimitiveType.wstring_, 3507196, false, false));
+        allFields.Add(new Fdef ("isSparesAreEnough", PrimitiveType.int_, 13899070, false, false));
+        allFields.Add(new Fdef ("numTotalDrives", PrimitiveType.int_, 11241767, false, false));
+        allFields.Add(new Fdef ("libraryAttribute", PrimitiveType.int_, 14665761, false, false));
+        allFields.Add(new Fdef ("libraryTypeId", PrimitiveType.int_, 10422928, false, false));
         return allFields;
     }
 

@@ -5,7 +5,6 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Xml.Serialization;
-using CommonHeader;
 using XmlManagedMsg;
 
 #endregion

@@ -93,11 +93,12 @@ namespace VelraTro
         [StringValue("SMS")]
         SMS = 0x00100000,
         /// <summary>
-        /// Any new channel needs a bit not already used; the highest here is 0x00200000, so the
-        /// next free bit above it is 0x00400000.
+        /// Any new channel needs a bit not already used; the highest here is 0x00400000, so the
+        /// next free bit above it is 0x00800000.
         /// </summary>
         [StringValue("WEBHOOK")]
-        WEBHOOK = 0x00200000
+        WEBHOOK = 0x00200000,
+        AudioListeningAndAnnouncement = 0x00400000
     }
 
     [XmlType]

@@ -11,7 +11,7 @@ namespace VelraTro {
 /// </summary> 
 [global::System.Serializable()]
 [global::XmlManagedMsg.ProtoContract()] 
-[global::XmlManagedMsg.ProtoClass(superClassMessageId : 20369855L)]
+[global::XmlManagedMsg.ProtoClass(20369855L)]
 [global::System.Xml.Serialization.XmlRootAttribute("CVGui_MetricServiceMessaging", Namespace = "", IsNullable = false)]
 public class MetricServiceMessaging: ProcessingInfoBase {
 
@@ -22,7 +22,7 @@ public class MetricServiceMessaging: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935457L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 1573467L)] 
+    [global::XmlManagedMsg.ProtoMember(1573467L)] 
     public MetricServiceMsgType msgType {
         get {
             return this.msgTypeField;
@@ -48,7 +48,7 @@ public class MetricServiceMessaging: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935458L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 15400967L)] 
+    [global::XmlManagedMsg.ProtoMember(15400967L)] 
     public string message {
         get {
             return this.messageField;
@@ -195,7 +195,7 @@ public class MetricServiceMessaging: ProcessingInfoBase {
             case 7:
                 if (fieldId == 1573467) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 1573467);
+                        return new XmlManagedMsg.ProtoMember(1573467);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -204,7 +204,7 @@ public class MetricServiceMessaging: ProcessingInfoBase {
                 }
                 if (fieldId == 15400967) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 15400967);
+                        return new XmlManagedMsg.ProtoMember(15400967);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -224,7 +224,7 @@ public class MetricServiceMessaging: ProcessingInfoBase {
             case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new ProtoContract();
             case XmlManagedMsg.AttributeEnum.ProtoClass:
-                return new ProtoClass(superClassMessageId : 20369855);
+                return new ProtoClass(20369855);
             case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -12,7 +12,7 @@ namespace VelraTro {
 /// </summary> 
 [global::System.Serializable()]
 [global::XmlManagedMsg.ProtoContract()] 
-[global::XmlManagedMsg.ProtoClass(superClassMessageId : 23592970L)]
+[global::XmlManagedMsg.ProtoClass(23592970L)]
 [global::System.Xml.Serialization.XmlRootAttribute("CVGui_MetricServiceRequest", Namespace = "", IsNullable = false)]
 public class MetricServiceRequest: ProcessingInfoBase {
 
@@ -24,7 +24,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935455L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 2202563L)] 
+    [global::XmlManagedMsg.ProtoMember(2202563L)] 
     public string internetGateway {
         get {
             return this.internetGatewayField;
@@ -55,7 +55,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935456L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 11336446L)] 
+    [global::XmlManagedMsg.ProtoMember(11336446L)] 
     public CommonMsg.UserAccount gatewayUserAccount {
         get {
             return this.gatewayUserAccountField;
@@ -77,7 +77,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlElementAttribute(Form=global::System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935453L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 13986786L)] 
+    [global::XmlManagedMsg.ProtoMember(13986786L)] 
     public CommonMsg.UserAccount userAccount {
         get {
             return this.userAccountField;
@@ -101,7 +101,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935446L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 4209912L)] 
+    [global::XmlManagedMsg.ProtoMember(4209912L)] 
     public MetricServiceMsgType reqType {
         get {
             return this.reqTypeField;
@@ -121,7 +121,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935448L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 10504345L)] 
+    [global::XmlManagedMsg.ProtoMember(10504345L)] 
     public string connectionId {
         get {
             return this.connectionIdField;
@@ -145,7 +145,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935451L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 3240730L)] 
+    [global::XmlManagedMsg.ProtoMember(3240730L)] 
     public int isCS {
         get {
             return this.isCSField;
@@ -170,7 +170,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     [global::XmlManagedMsg.Sensitive]
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935447L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 7662329L)] 
+    [global::XmlManagedMsg.ProtoMember(7662329L)] 
     public string csguid {
         get {
             return this.csguidField;
@@ -190,7 +190,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935449L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 16063704L)] 
+    [global::XmlManagedMsg.ProtoMember(16063704L)] 
     public string version {
         get {
             return this.versionField;
@@ -213,7 +213,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935452L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 2829894L)] 
+    [global::XmlManagedMsg.ProtoMember(2829894L)] 
     public int userId {
         get {
             return this.userIdField;
@@ -233,7 +233,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935450L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 116079L)] 
+    [global::XmlManagedMsg.ProtoMember(116079L)] 
     public string url {
         get {
             return this.urlField;
@@ -253,7 +253,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
     
     [global::System.Xml.Serialization.XmlAttributeAttribute()]
     [global::XmlManagedMsg.LocaleMsg(messageId = 1962935454L)]
-    [global::XmlManagedMsg.ProtoMember(fieldId : 12006521L)] 
+    [global::XmlManagedMsg.ProtoMember(12006521L)] 
     public string content {
         get {
             return this.contentField;
@@ -592,7 +592,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 0:
                 if (fieldId == 3240730) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 3240730);
+                        return new XmlManagedMsg.ProtoMember(3240730);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -603,7 +603,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 1:
                 if (fieldId == 12006521) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 12006521);
+                        return new XmlManagedMsg.ProtoMember(12006521);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -614,7 +614,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 2:
                 if (fieldId == 4209912) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 4209912);
+                        return new XmlManagedMsg.ProtoMember(4209912);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -625,7 +625,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 3:
                 if (fieldId == 2202563) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 2202563);
+                        return new XmlManagedMsg.ProtoMember(2202563);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -636,7 +636,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 4:
                 if (fieldId == 16063704) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 16063704);
+                        return new XmlManagedMsg.ProtoMember(16063704);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -645,7 +645,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
                 }
                 if (fieldId == 2829894) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 2829894);
+                        return new XmlManagedMsg.ProtoMember(2829894);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -656,7 +656,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 5:
                 if (fieldId == 10504345) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 10504345);
+                        return new XmlManagedMsg.ProtoMember(10504345);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -667,7 +667,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case 6:
                 if (fieldId == 11336446) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 11336446);
+                        return new XmlManagedMsg.ProtoMember(11336446);
                     }
                     // The account fields are XML elements, not attributes. Their unqualified form
                     // matches the XmlElementAttribute on the properties.
@@ -680,7 +680,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
                 }
                 if (fieldId == 13986786) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 13986786);
+                        return new XmlManagedMsg.ProtoMember(13986786);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlElementAttribute) {
                         XmlElementAttribute attr = new System.Xml.Serialization.XmlElementAttribute();
@@ -696,7 +696,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 7662329);
+                        return new XmlManagedMsg.ProtoMember(7662329);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.SensitiveAttribute) {
                         return new XmlManagedMsg.SensitiveAttribute();
@@ -705,7 +705,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
                 }
                 if (fieldId == 116079) {
                     if (attributeName == XmlManagedMsg.AttributeEnum.ProtoMember) {
-                        return new XmlManagedMsg.ProtoMember(fieldId : 116079);
+                        return new XmlManagedMsg.ProtoMember(116079);
                     }
                     if (attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
@@ -727,7 +727,7 @@ public class MetricServiceRequest: ProcessingInfoBase {
             case XmlManagedMsg.AttributeEnum.ProtoContract:
                 return new ProtoContract();
             case XmlManagedMsg.AttributeEnum.ProtoClass:
-                return new ProtoClass(superClassMessageId : 23592970);
+                return new ProtoClass(23592970);
             case XmlManagedMsg.AttributeEnum.SerializableAttribute:
                 return new System.SerializableAttribute();
             case XmlManagedMsg.AttributeEnum.XmlRootAttribute:

@@ -4,8 +4,6 @@ using XmlManagedMsg;
 using System.Web;
 using System.Xml;
 using System.Xml.Serialization;
-using ExceptionLog;
-using XmlUtility;
 
 namespace VelraTro
 {

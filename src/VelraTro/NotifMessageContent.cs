@@ -4,7 +4,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using System.Collections.Generic;
 using XmlManagedMsg;
-using LMUClientAppMsg;
 
 namespace VelraTro {
     /// <summary>

@@ -33,7 +33,7 @@ namespace VelraTro
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 		{
       XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			// Field ids are dispatched on their last decimal digit first, then matched exactly.
 			// For example 7186235 % 10 = 5, so actionsList is handled under case 5. A new field
@@ -98,7 +98,7 @@ namespace VelraTro
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -153,7 +153,7 @@ namespace VelraTro
 		}
 		public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -200,7 +200,7 @@ namespace VelraTro
 		}
 		public override System.Object getElementInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -256,7 +256,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapKeyInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -302,7 +302,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapValueInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -348,7 +348,7 @@ namespace VelraTro
 		}
 		public override int getNameToFieldId(String fieldName)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			switch(fieldName)
 			{
 				case "actionsList":
@@ -363,7 +363,7 @@ namespace VelraTro
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -427,7 +427,7 @@ namespace VelraTro
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -556,7 +556,7 @@ namespace VelraTro
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 		{
       XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -603,7 +603,7 @@ namespace VelraTro
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -650,7 +650,7 @@ namespace VelraTro
 		}
 		public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -697,7 +697,7 @@ namespace VelraTro
 		}
 		public override System.Object getElementInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -743,7 +743,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapKeyInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -789,7 +789,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapValueInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -835,7 +835,7 @@ namespace VelraTro
 		}
 		public override int getNameToFieldId(String fieldName)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			// There are no own fields, so every name goes to the base class.
 			switch(fieldName)
 			{
@@ -845,7 +845,7 @@ namespace VelraTro
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -899,7 +899,7 @@ namespace VelraTro
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -1036,7 +1036,7 @@ namespace VelraTro
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 		{
       XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			// The three fields land in different cases: 7925041 → 1, 5889887 → 7 and 1242059 → 9.
 			// Each one must stay under its own digit.
@@ -1117,7 +1117,7 @@ namespace VelraTro
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1180,7 +1180,7 @@ namespace VelraTro
 		}
 		public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1227,7 +1227,7 @@ namespace VelraTro
 		}
 		public override System.Object getElementInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1286,7 +1286,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapKeyInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1332,7 +1332,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapValueInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1378,7 +1378,7 @@ namespace VelraTro
 		}
 		public override int getNameToFieldId(String fieldName)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			switch(fieldName)
 			{
 				case "criteria":
@@ -1399,7 +1399,7 @@ namespace VelraTro
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -1470,7 +1470,7 @@ namespace VelraTro
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -1693,7 +1693,7 @@ namespace VelraTro
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 		{
       XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			// isCriteriaMet (8829555) and criteriaType (11868985) both end in 5 and share a case.
 			// frequency (13862236) is under 6.
@@ -1760,7 +1760,7 @@ namespace VelraTro
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1826,7 +1826,7 @@ namespace VelraTro
 		}
 		public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1873,7 +1873,7 @@ namespace VelraTro
 		}
 		public override System.Object getElementInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1919,7 +1919,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapKeyInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -1965,7 +1965,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapValueInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -2011,7 +2011,7 @@ namespace VelraTro
 		}
 		public override int getNameToFieldId(String fieldName)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			switch(fieldName)
 			{
 				case "isCriteriaMet":
@@ -2032,7 +2032,7 @@ namespace VelraTro
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -2103,7 +2103,7 @@ namespace VelraTro
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -2283,7 +2283,7 @@ namespace VelraTro
 		public override bool getFieldValue(int fieldId, ref System.Object fieldValue)
 		{
       XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -2341,7 +2341,7 @@ namespace VelraTro
 		}
 		public override void setFieldValue(int fieldId, System.Object fieldValue)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -2393,7 +2393,7 @@ namespace VelraTro
 		}
 		public override void addMapEntryInField(int fieldId, System.Object fieldKeyContent, System.Object fieldValueContent)
 		{
-			String clsName = getClassDef().clsName;
+			String clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -2440,7 +2440,7 @@ namespace VelraTro
 		}
 		public override System.Object getElementInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -2492,7 +2492,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapKeyInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -2538,7 +2538,7 @@ namespace VelraTro
 		}
 		public override System.Object getMapValueInstance(int fieldId)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			String fName = null;
 			int index = fieldId%10; int num = fieldId/10;
 			switch(index)
@@ -2584,7 +2584,7 @@ namespace VelraTro
 		}
 		public override int getNameToFieldId(String fieldName)
 		{
-			string clsName = getClassDef().clsName;
+			string clsName = getClassDef().ClassName;
 			switch(fieldName)
 			{
 				case "alertInfoForClients":
@@ -2597,7 +2597,7 @@ namespace VelraTro
 		public override XmlManagedMsg.Fdef getFieldDef(int fieldId)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;
@@ -2656,7 +2656,7 @@ namespace VelraTro
 		public override System.Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName)
 		{
 			XmlManagedMsg.Cdef classDef = getClassDef();
-			String clsName = classDef.clsName;
+			String clsName = classDef.ClassName;
 			String fName = null;
 			int index = fieldId%10;
 			int num  = fieldId/10;

@@ -1,6 +1,4 @@
-using LorveTra;
 using VelraTro;
-using GroMessages;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;

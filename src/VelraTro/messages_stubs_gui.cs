@@ -210,10 +210,7 @@ namespace VelraTro
 		/// </summary>
 		public override Cdef getClassDef()
 		{
-			Cdef cdef = new Cdef();
-			cdef.classname = "RestoreHeaderData";
-			cdef.Namespace = "VelraTro";
-			cdef.classNameHashCode = (uint)16780238;
+			Cdef cdef = new Cdef("RestoreHeaderData", "VelraTro", (uint)16780238);
 			return cdef;
 		}
 		/// <summary>
@@ -393,70 +390,40 @@ namespace VelraTro
                 case 1 :
                     if(fieldId == 923771)
                     {
-                        Fdef   f2 = new Fdef();
-                        f2.primitiveType = PrimitiveType.wstring_;
-                        f2.name = "backupSetId";
-                        f2.nameHashCode = (uint)923771;
-                        f2.isNullable = false;
-                        f2.isMap = false;
+                        Fdef   f2 = new Fdef("backupSetId", PrimitiveType.wstring_, (uint)923771, false, false);
                         return f2;
                     }
                     break;
                 case 2 :
                     if(fieldId == 3547112)
                     {
-                        Fdef   f5 = new Fdef();
-                        f5.primitiveType = PrimitiveType.wstring_;
-                        f5.name = "toTime";
-                        f5.nameHashCode = (uint)3547112;
-                        f5.isNullable = false;
-                        f5.isMap = false;
+                        Fdef   f5 = new Fdef("toTime", PrimitiveType.wstring_, (uint)3547112, false, false);
                         return f5;
                     }
                     break;
                 case 5 :
                     if(fieldId == 14661505)
                     {
-                        Fdef   f6 = new Fdef();
-                        f6.primitiveType = PrimitiveType.wstring_;
-                        f6.name = "sourceClientId";
-                        f6.nameHashCode = (uint)14661505;
-                        f6.isNullable = false;
-                        f6.isMap = false;
+                        Fdef   f6 = new Fdef("sourceClientId", PrimitiveType.wstring_, (uint)14661505, false, false);
                         return f6;
                     }
                     break;
                 case 7 :
                     if(fieldId == 13629847)
                     {
-                        Fdef   f7 = new Fdef();
-                        f7.primitiveType = PrimitiveType.wstring_;
-                        f7.name = "fromTime";
-                        f7.nameHashCode = (uint)13629847;
-                        f7.isNullable = false;
-                        f7.isMap = false;
+                        Fdef   f7 = new Fdef("fromTime", PrimitiveType.wstring_, (uint)13629847, false, false);
                         return f7;
                     }
                     break;
                 case 8 :
                     if(fieldId == 12831888)
                     {
-                        Fdef   f9 = new Fdef();
-                        f9.primitiveType = PrimitiveType.wstring_;
-                        f9.name = "instanceId";
-                        f9.nameHashCode = (uint)12831888;
-                        f9.isNullable = false;
-                        f9.isMap = false;
+                        Fdef   f9 = new Fdef("instanceId", PrimitiveType.wstring_, (uint)12831888, false, false);
                         return f9;
                     }
                     if(fieldId == 6306678)
                     {
-                        Fdef   f11 = new Fdef();
-                        f11.primitiveType = PrimitiveType.wstring_;
-                        f11.name = "appTypeId";
-                        f11.nameHashCode = (uint)6306678;
-                        f11.isNullable = false;
-                        f11.isMap = false;
+                        Fdef   f11 = new Fdef("appTypeId", PrimitiveType.wstring_, (uint)6306678, false, false);
                         return f11;
                     }
                     break;
@@ -471,47 +438,17 @@ namespace VelraTro
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = base.getAllFields();
-            Fdef    f2 = new Fdef();
-            f2.primitiveType = PrimitiveType.wstring_;
-            f2.name = "instanceId";
-            f2.nameHashCode = (uint)12831888;
-            f2.isNullable = false;
-            f2.isMap = false;
+            Fdef    f2 = new Fdef("instanceId", PrimitiveType.wstring_, (uint)12831888, false, false);
             flist.Add(f2);
-            Fdef    f4 = new Fdef();
-            f4.primitiveType = PrimitiveType.wstring_;
-            f4.name = "backupSetId";
-            f4.nameHashCode = (uint)923771;
-            f4.isNullable = false;
-            f4.isMap = false;
+            Fdef    f4 = new Fdef("backupSetId", PrimitiveType.wstring_, (uint)923771, false, false);
             flist.Add(f4);
-            Fdef    f6 = new Fdef();
-            f6.primitiveType = PrimitiveType.wstring_;
-            f6.name = "appTypeId";
-            f6.nameHashCode = (uint)6306678;
-            f6.isNullable = false;
-            f6.isMap = false;
+            Fdef    f6 = new Fdef("appTypeId", PrimitiveType.wstring_, (uint)6306678, false, false);
             flist.Add(f6);
-            Fdef    f8 = new Fdef();
-            f8.primitiveType = PrimitiveType.wstring_;
-            f8.name = "fromTime";
-            f8.nameHashCode = (uint)13629847;
-            f8.isNullable = false;
-            f8.isMap = false;
+            Fdef    f8 = new Fdef("fromTime", PrimitiveType.wstring_, (uint)13629847, false, false);
             flist.Add(f8);
-            Fdef    f10 = new Fdef();
-            f10.primitiveType = PrimitiveType.wstring_;
-            f10.name = "sourceClientId";
-            f10.nameHashCode = (uint)14661505;
-            f10.isNullable = false;
-            f10.isMap = false;
+            Fdef    f10 = new Fdef("sourceClientId", PrimitiveType.wstring_, (uint)14661505, false, false);
             flist.Add(f10);
-            Fdef    f12 = new Fdef();
-            f12.primitiveType = PrimitiveType.wstring_;
-            f12.name = "toTime";
-            f12.nameHashCode = (uint)3547112;
-            f12.isNullable = false;
-            f12.isMap = false;
+            Fdef    f12 = new Fdef("toTime", PrimitiveType.wstring_, (uint)3547112, false, false);
             flist.Add(f12);
             return flist;
         }
@@ -762,10 +699,7 @@ namespace VelraTro
 		
 		public override Cdef getClassDef()
 		{
-			Cdef cdef = new Cdef();
-			cdef.classname = "BrowseReq";
-			cdef.Namespace = "VelraTro";
-			cdef.classNameHashCode = (uint)16780239;
+			Cdef cdef = new Cdef("BrowseReq", "VelraTro", (uint)16780239);
 			return cdef;
 		}
 		/// <summary>
@@ -905,50 +839,30 @@ namespace VelraTro
                 case 0 :
                     if(fieldId == 12499680)
                     {
-                        Fdef   f2 = new Fdef();
-                        f2.primitiveType = PrimitiveType.wstring_;
-                        f2.name = "sourcePath";
-                        f2.nameHashCode = (uint)12499680;
-                        f2.isNullable = false;
-                        f2.isMap = false;
+                        Fdef   f2 = new Fdef("sourcePath", PrimitiveType.wstring_, (uint)12499680, false, false);
                         return f2;
                     }
                     break;
                 case 2 :
                     if(fieldId == 2584242)
                     {
-                        Fdef   f5 = new Fdef();
-                        f5.primitiveType = PrimitiveType.wstring_;
-                        f5.name = "browseAppId";
-                        f5.nameHashCode = (uint)2584242;
-                        f5.isNullable = false;
-                        f5.isMap = false;
+                        Fdef   f5 = new Fdef("browseAppId", PrimitiveType.wstring_, (uint)2584242, false, false);
                         return f5;
                     }
                     break;
                 case 3 :
                     if(fieldId == 10965373)
                     {
-                        Fdef   f6 = new Fdef();
-                        f6.primitiveType = PrimitiveType.wstring_;
-                        f6.name = "restoreMaId";
-                        f6.nameHashCode = (uint)10965373;
-                        f6.isNullable = false;
-                        f6.isMap = false;
+                        Fdef   f6 = new Fdef("restoreMaId", PrimitiveType.wstring_, (uint)10965373, false, false);
                         return f6;
                     }
                     break;
                 case 7 :
                     if(fieldId == 1084677)
                     {
-                        Fdef   f8 = new Fdef();
                         // Marked class_ rather than wstring_, which tells consumers to treat this
                         // field as a nested object.
-                        f8.primitiveType = PrimitiveType.class_;
-                        f8.name = "restoreHeaderData";
-                        f8.nameHashCode = (uint)1084677;
-                        f8.isNullable = false;
-                        f8.isMap = false;
+                        Fdef   f8 = new Fdef("restoreHeaderData", PrimitiveType.class_, (uint)1084677, false, false);
                         return f8;
                     }
                     break;
@@ -962,33 +876,13 @@ namespace VelraTro
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = base.getAllFields();
-            Fdef    f2 = new Fdef();
-            f2.primitiveType = PrimitiveType.wstring_;
-            f2.name = "browseAppId";
-            f2.nameHashCode = (uint)2584242;
-            f2.isNullable = false;
-            f2.isMap = false;
+            Fdef    f2 = new Fdef("browseAppId", PrimitiveType.wstring_, (uint)2584242, false, false);
             flist.Add(f2);
-            Fdef    f4 = new Fdef();
-            f4.primitiveType = PrimitiveType.wstring_;
-            f4.name = "restoreMaId";
-            f4.nameHashCode = (uint)10965373;
-            f4.isNullable = false;
-            f4.isMap = false;
+            Fdef    f4 = new Fdef("restoreMaId", PrimitiveType.wstring_, (uint)10965373, false, false);
             flist.Add(f4);
-            Fdef    f6 = new Fdef();
-            f6.primitiveType = PrimitiveType.wstring_;
-            f6.name = "sourcePath";
-            f6.nameHashCode = (uint)12499680;
-            f6.isNullable = false;
-            f6.isMap = false;
+            Fdef    f6 = new Fdef("sourcePath", PrimitiveType.wstring_, (uint)12499680, false, false);
             flist.Add(f6);
-            Fdef    f8 = new Fdef();
-            f8.primitiveType = PrimitiveType.class_;
-            f8.name = "restoreHeaderData";
-            f8.nameHashCode = (uint)1084677;
-            f8.isNullable = false;
-            f8.isMap = false;
+            Fdef    f8 = new Fdef("restoreHeaderData", PrimitiveType.class_, (uint)1084677, false, false);
             flist.Add(f8);
             return flist;
         }
@@ -1120,10 +1014,7 @@ namespace VelraTro
 		
 		public override Cdef getClassDef()
 		{
-			Cdef cdef = new Cdef();
-			cdef.classname = "BrowseResp";
-			cdef.Namespace = "VelraTro";
-			cdef.classNameHashCode = (uint)16780240;
+			Cdef cdef = new Cdef("BrowseResp", "VelraTro", (uint)16780240);
 			return cdef;
 		}
 		/// <summary>
@@ -1215,12 +1106,7 @@ namespace VelraTro
                 case 2 :
                     if(fieldId == 11399862)
                     {
-                        Fdef   f4 = new Fdef();
-                        f4.primitiveType = PrimitiveType.class_;
-                        f4.name = "errorinfo";
-                        f4.nameHashCode = (uint)11399862;
-                        f4.isNullable = false;
-                        f4.isMap = false;
+                        Fdef   f4 = new Fdef("errorinfo", PrimitiveType.class_, (uint)11399862, false, false);
                         return f4;
                     }
                     break;
@@ -1231,12 +1117,7 @@ namespace VelraTro
         public override List<Fdef> getAllFields()
         {
             List<Fdef> flist = base.getAllFields();
-            Fdef    f2 = new Fdef();
-            f2.primitiveType = PrimitiveType.class_;
-            f2.name = "errorinfo";
-            f2.nameHashCode = (uint)11399862;
-            f2.isNullable = false;
-            f2.isMap = false;
+            Fdef    f2 = new Fdef("errorinfo", PrimitiveType.class_, (uint)11399862, false, false);
             flist.Add(f2);
             return flist;
         }
