@@ -326,7 +326,7 @@ namespace VelraTro
             classHash.Add(0x01641399, new Cdef("GetNetworkConfigToCSReq", "VelraTro", 0x01641399));
             classHash.Add(0x011E6035, new Cdef("GetNetworkConfigToCSResp", "VelraTro", 0x011E6035));
             classHash.Add(0x019A8B8C, new Cdef("GetNetworkConfigToCSWithMultiCGReq", "VelraTro", 0x019A8B8C));
-            classHash.Add(0x014443DC, new Cdef("AlertCriteriaParamMapping", "VelraTro", 0x014443DC));
+            classHash.Add(0x011443DC, new Cdef("AlertCriteriaParamMapping", "VelraTro", 0x011443DC));
             // The last entry added. A lookup for any code not added above is not found in the
             // table.
             classHash.Add(0x018B1050, new Cdef("AlertCriteriaParamList", "VelraTro", 0x018B1050));
