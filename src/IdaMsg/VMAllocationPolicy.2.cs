@@ -6,10 +6,6 @@ using CommonMsg;
 using CvEntitiesMsg;
 namespace IdaMsg
 {
-    [System.SerializableAttribute()]
-    [ProtoContract()]
-    [ProtoClass(371899145)]
-    [System.Xml.Serialization.XmlRootAttribute("Ida_VMAllocationPolicy", Namespace="", IsNullable=false)]
     public partial class VMAllocationPolicy : ProcessingInfoBase {
 
 

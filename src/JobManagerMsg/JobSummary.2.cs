@@ -7,14 +7,9 @@ namespace JobManagerMsg
 
     using XmlManagedMsg;
 
-    using XmlManagedMsg.Common;
 
     using CvEntitiesMsg;
 
-    [Serializable]
-    [ProtoContract]
-    [ProtoClass(362365257)]
-    [System.Xml.Serialization.XmlRootAttribute("JobManager_JobSummary", Namespace="", IsNullable=false)]
     public partial class JobSummary : ProcessingInfoBase {
         
         /// <summary>

@@ -60,7 +60,14 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute,
+        SecretAttribute,
+        ConstructableAttribute,
+        IgnoreAttribute
     }
 
     /// <summary>
