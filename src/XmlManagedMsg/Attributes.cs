@@ -96,6 +96,12 @@ namespace XmlManagedMsg
         public string userdata { get; set; }
     }
 
+    public class BookmarkAttribute : Attribute
+    {
+        public string key { get; set; }
+        public ParameterType type { get; set; }
+    }
+
     public class SensitiveAttribute : Attribute { }
     public class PasswordAttribute : Attribute { }
     public class SuppressAttribute : Attribute { }
@@ -124,12 +130,5 @@ namespace XmlManagedMsg
         public DataType type { get; set; }
         public string name { get; set; }
         public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
-    }
-
-    public class MapAttribute : Attribute
-    {
-        public string keyType { get; set; }
-        public string valueType { get; set; }
-        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
     }
 }
