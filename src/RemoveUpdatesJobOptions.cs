@@ -5,14 +5,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using XmlManagedMsg;
 using CvEntitiesMsg;
-using CvHierarchyMsg;
-using CvPolicyMsg;
-using CvProfileMsg;
-using CvInventoryMsg;
-using CvWorkflowMsg;
-using CvGenericMsg;
-using CvConfigMsg;
-using CvAssetMsg;
 using CommonMsg;
 using EvveTix;
 

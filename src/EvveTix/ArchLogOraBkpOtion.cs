@@ -3,9 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using CvDefinesMsg;
 using CvEntitiesMsg;
-using CVTypesMsg;
 using EvveTix;
 
 

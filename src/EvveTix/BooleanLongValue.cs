@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using TSubsystem;
 using EvveTix;
 
 namespace EvveTix;

@@ -3,7 +3,6 @@ using System.Xml.Schema;
 using System;
 using XmlManagedMsg;
 using System.Collections.Generic;
-using DNXMessage_JsonIO;
 
 namespace EvveTix
 {

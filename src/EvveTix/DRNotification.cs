@@ -2,24 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using AppMsg = MsgAppMgrMsg;
-using CapuaNdmpEntMsg = MsgCapuaNDMPAccMsg;
-using CapuaStorageMsg = MsgCapuaStorageMsg;
-using CDRoMsg = CVPrivateDataProtectionMgrMsg;
-using CvStorageMsg = MsgCVStorageMsg;
-using ECommDMUIMsg = MsgECommDMUIMsg;
-using ECommMsg = ECommMsgMsg;
-using FnCatalogMsg = MsgFnCatalogMsg;
-using FnCDRMsg = MsgFnWebDRMsg;
-using FnShelveMsg = MsgFnShelveMgrMsg;
-using ECommOfflineMsg = ECommOfflineMgrMsg;
-using ExcelReportingMsg = MsgExcelReportingMsg;
-using HammerMsg = MsgHammerMsg;
-using ImangoMsg = MsgImangoMsg;
-using CVImangoMgrMsg = CvImangoMgrMsg;
-using BlockLevelCatMsg = MsgBlockLevelCatMsg;
-using FileGDPMsg = MsgFileGDPMsg;
-using RestoreJobMsg = MsgRestoreJobMsg;
 using TMMsg = EvveTix;
 namespace EvveTix {
     /// <summary>

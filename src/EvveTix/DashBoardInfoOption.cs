@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using XmlDNXMessage;
-using CvCoreWrapperMsg;
 namespace EvveTix {
 /// <summary>
 /// A message type for one dashboard. Each field has a backing value and a flag that records whether

@@ -3,10 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 
 using System.Collections.Generic;
-using Xmltag;
-using AttributeLibrary;
 using XmlManagedMsg;
-using CvBrMaskWrapper;
 namespace EvveTix {
 	/// <summary>
 	/// Options for restoring a cloned DB2 database. Every field pairs a value with a Specified

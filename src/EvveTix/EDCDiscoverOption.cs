@@ -1,5 +1,4 @@
 namespace EvveTix {
-    using TMMsgNames;
     using System.Xml.Serialization;
     
     

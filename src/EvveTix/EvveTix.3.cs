@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Web;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using C = XmlManagedMsg.MSGConstants;
 namespace EvveTix {
     /// <summary>
     /// This is a response message holding three list fields. Each field has its own specified flag

@@ -6,7 +6,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using PlatformTypes;
 using EvveTix;
     [System.Serializable()]
     [ProtoContract]

@@ -7,11 +7,7 @@ using System.Xml.Serialization;
 
 using System.Collections.Generic;
 
-using cvCDotNetCoreMessage;
 
-using RXStub;
-using CvManagedMessage;
-using CrossPlatform;
 
 ////////////////////////////////////////////////////////////////
 //

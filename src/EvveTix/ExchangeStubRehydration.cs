@@ -6,7 +6,6 @@ namespace EvveTix {
 	using System.Xml.Serialization;
 	using System.Linq;
 
-	using CvDotNetCore.XmlDNXMessage;
 
 
 	/// <remarks/>

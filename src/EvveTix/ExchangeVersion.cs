@@ -5,7 +5,6 @@ namespace EvveTix {
 	using System.Xml.Serialization;
 	using System.Linq;
 
-	using CvDotNetCore.XmlDNXMessage;
 
 
 	/// <remarks/>

@@ -8,7 +8,6 @@ namespace EvveTix
     using System.Xml.Serialization;
 
     using XmlManagedMsg;
-    using VieuDataAccessObjectsNG;
     
 
     [ProtoContract]

@@ -103,9 +103,9 @@ namespace EvveTix {
             case 9:
                 if (fieldId == 3465869) {
                     if (header == null) {
-                        // The placeholder's type is XmlManagedMsg.Header; setFieldValue casts to
+                        // The placeholder's type is EvveTix.Header; setFieldValue casts to
                         // the same type.
-                        fieldValue = new XmlManagedMsg.Header();
+                        fieldValue = new EvveTix.Header();
                         return false;
                     }
                     fieldValue = header;
@@ -129,7 +129,7 @@ namespace EvveTix {
                 break;
             case 9:
                 if (fieldId == 3465869) {
-                    this.header = (XmlManagedMsg.Header)fieldValue;
+                    this.header = (EvveTix.Header)fieldValue;
                     return;
                 }
                 break;

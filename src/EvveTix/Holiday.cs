@@ -1,4 +1,3 @@
-using GaeaMsg;
 using XmlManagedMsg;
 using System;
 using System.Collections.Generic;

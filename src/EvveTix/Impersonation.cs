@@ -1,7 +1,6 @@
 #pragma warning disable 1591
 
 using System;
-using CvDnCoreStub;
 using System.Xml.Serialization;
 using System.Collections.Generic;		// to support List messages
 using XmlManagedMsg;

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Dynamic;
 using System.Xml.Serialization;
 using XmlManagedMsg;
-using XmlUtility;
 namespace EvveTix
 {
 	/// <summary>

@@ -1,9 +1,6 @@
 using System;
 using System.Collections.Generic;
-using CornerstoneTypeLib;
 using XmlManagedMsg;
-using cvLOBXmlRpcHandler;
-using ClientInstanceMsgHandler;
 // Generated Message Subclass File Public - Do not modify
 namespace EvveTix
 {

@@ -2,7 +2,6 @@ using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using XmlDNXMessage;
 using System.Xml;
 using System.Net.NetworkInformation;
 

@@ -9,7 +9,6 @@ using System;
 using System.Linq;
 using XmlManagedMsg;
 using System.Xml.Schema;
-using TMCommonPci;
 #pragma warning disable 108
 #pragma warning disable 162
 #pragma warning disable 1591

@@ -4,12 +4,8 @@ using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
 
-using CVISIONTypes;
 using XmlManagedMsg;
-using CvDef;
-using Cdf.MetaData;
 
-using EvveTix.KeyWrappers ;
 
 namespace  EvveTix
 {

@@ -1,4 +1,3 @@
-using XmlManagedMsg = global::MetaDataXsd.Managed;
 
 #pragma warning disable CS8618 // Non-nullable field must contain a non-null value when exiting constructor. Consider adding the 'required' modifier or declaring as nullable.
 

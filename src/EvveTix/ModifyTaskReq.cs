@@ -20,7 +20,7 @@ namespace EvveTix {
     [System.SerializableAttribute()]
     public class ModifyTaskReq : ProcessingInfoBase {
         
-        private XmlManagedMsg.Header headerField;
+        private EvveTix.Header headerField;
         
         private bool headerFieldSpecified;
         
@@ -43,7 +43,7 @@ namespace EvveTix {
         [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [LocaleMsg(messageId=1744832603)]
         [ProtoMember(3465869)]
-        public XmlManagedMsg.Header header {
+        public EvveTix.Header header {
             get {
                 return this.headerField;
             }
@@ -133,7 +133,7 @@ namespace EvveTix {
             case 9:
                 if (fieldId == 3465869) {
                     if (header == null) {
-                        fieldValue = new XmlManagedMsg.Header();
+                        fieldValue = new EvveTix.Header();
                         return false;
                     }
                     fieldValue = header;
@@ -161,7 +161,7 @@ namespace EvveTix {
                 break;
             case 9:
                 if (fieldId == 3465869) {
-                    this.header = (XmlManagedMsg.Header)fieldValue;
+                    this.header = (EvveTix.Header)fieldValue;
                     return;
                 }
                 break;

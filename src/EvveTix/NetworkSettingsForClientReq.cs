@@ -3,7 +3,6 @@ using System.Xml;
 using System.Xml.Schema;
 using System;
 using System.Collections.Generic;
-using ServiceComponentLib;
 using XmlManagedMsg;
 
 

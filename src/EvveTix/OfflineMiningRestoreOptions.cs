@@ -6,13 +6,7 @@ using System.Xml.Serialization;
 using System.Runtime.CompilerServices;
 using XmlManagedMsg;
 using CommonMsg;
-using TableColumnMsg;
-using TableViewMsg;
-using DBQueryMsg;
 using EvveTix;
-using General;
-using ConfigStorage;
-using ConfigStorageMsg;
 
   namespace EvveTix
   {

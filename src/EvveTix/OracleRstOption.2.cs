@@ -11,7 +11,7 @@ namespace EvveTix
         /// Because of this, a default-valued option is written only when it was assigned. This
         /// element is also the only one in the type that carries the Suppress attribute.
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831224)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831224)]
         [global::XmlManagedMsg.ProtoMember(11944589u)]
         [global::System.Xml.Serialization.XmlElementAttribute("redirectItemsValue", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.List("String")]
@@ -45,7 +45,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744834741)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744834741)]
         [global::XmlManagedMsg.ProtoMember(2852887u)]
         [global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public OracleCrossMachineRstOptions crossmachineRestoreOptions {
@@ -73,10 +73,10 @@ namespace EvveTix
         /// <summary>
         /// Switch Database Mode for Restore
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744832911)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744832911)]
         [global::XmlManagedMsg.ProtoMember(2909970u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Switch Database Mode for Restore")]
+        [global::XmlManagedMsg.Text(text="Switch Database Mode for Restore")]
         public bool switchDatabaseMode {
             get {
                 return this.switchDatabaseModeField;
@@ -96,10 +96,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831195)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831195)]
         [global::XmlManagedMsg.ProtoMember(11195370u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Reset Database")]
+        [global::XmlManagedMsg.Text(text="Reset Database")]
         public bool resetDatabase {
             get {
                 return this.resetDatabaseField;
@@ -122,10 +122,10 @@ namespace EvveTix
         /// <summary>
         /// Use Snap Restore
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744833141)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744833141)]
         [global::XmlManagedMsg.ProtoMember(1637213u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Use Snap Restore")]
+        [global::XmlManagedMsg.Text(text="Use Snap Restore")]
         public bool useSnapRestore {
             get {
                 return this.useSnapRestoreField;
@@ -150,7 +150,7 @@ namespace EvveTix
         /// the same rule as the rest: it is written once it has been assigned, even if it was
         /// assigned false.
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744834427)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744834427)]
         [global::XmlManagedMsg.ProtoMember(15964600u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool sapRestoreInitOraFromSrc {
@@ -177,7 +177,7 @@ namespace EvveTix
         /// This property holds a credential object that comes from another message type. Assigning
         /// null here still marks the option as set.
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744834740)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744834740)]
         [global::XmlManagedMsg.ProtoMember(13339520u)]
         [global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CommonMsg.UserPassword duplicateAuxConnectStr {
@@ -202,9 +202,9 @@ namespace EvveTix
         /// <summary>
         /// SP File Backup Type
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831241)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831241)]
         [global::XmlManagedMsg.ProtoMember(3793525u)]
-        [global::XmlManagedMsg.DefaultValue(DefaultValue=CtrlandSpFileBackupType.AUTO_BACKUP)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=CtrlandSpFileBackupType.AUTO_BACKUP)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public CtrlandSpFileBackupType spFileBackupType {
             get {
@@ -229,10 +229,10 @@ namespace EvveTix
         /// <summary>
         /// To Point In Time
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831177)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831177)]
         [global::XmlManagedMsg.ProtoMember(4791303u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="To Point In Time")]
+        [global::XmlManagedMsg.Text(text="To Point In Time")]
         public bool specifySPFileTime {
             get {
                 return this.specifySPFileTimeField;
@@ -256,7 +256,7 @@ namespace EvveTix
         /// This list follows the same rule as redirectItemsValue: changing the returned list in
         /// place does not raise isfilterPathsSet. Only assigning a list does.
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831219)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831219)]
         [global::XmlManagedMsg.ProtoMember(1626198u)]
         [global::System.Xml.Serialization.XmlElementAttribute("filterPaths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.List("String")]
@@ -282,10 +282,10 @@ namespace EvveTix
         /// <summary>
         /// Staging Path for ImageCopy Incremental backup pieces
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744835433)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744835433)]
         [global::XmlManagedMsg.ProtoMember(2053966u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Staging Path for ImageCopy Incremental backup pieces")]
+        [global::XmlManagedMsg.Text(text="Staging Path for ImageCopy Incremental backup pieces")]
         public string imageCopyIncDiskBackupPiecesStagingPath {
             get {
                 return this.imageCopyIncDiskBackupPiecesStagingPathField;
@@ -309,10 +309,10 @@ namespace EvveTix
         /// <summary>
         /// Redirect All Items Selected
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831225)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831225)]
         [global::XmlManagedMsg.ProtoMember(960086u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Redirect All Items Selected")]
+        [global::XmlManagedMsg.Text(text="Redirect All Items Selected")]
         public bool redirectAllItemsSelected {
             get {
                 return this.redirectAllItemsSelectedField;
@@ -335,7 +335,7 @@ namespace EvveTix
         /// <summary>
         /// auxiliary instance oracle home
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744834738)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744834738)]
         [global::XmlManagedMsg.ProtoMember(12536036u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string duplicateAuxOraHome {
@@ -357,10 +357,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831200)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831200)]
         [global::XmlManagedMsg.ProtoMember(4790550u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Validate")]
+        [global::XmlManagedMsg.Text(text="Validate")]
         public bool validate {
             get {
                 return this.validateField;
@@ -384,8 +384,8 @@ namespace EvveTix
         /// The display text "Restore From" also appears on spFileRestoreFrom. The two options
         /// differ only by name and message ID.
         /// </summary>
-        [XmlManagedMsg.Text(Text="Restore From")]
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831243)]
+        [XmlManagedMsg.Text(text="Restore From")]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831243)]
         [global::XmlManagedMsg.ProtoMember(11676653u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool ctrlRestoreFrom {
@@ -407,7 +407,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831160)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831160)]
         [global::XmlManagedMsg.ProtoMember(6278206u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string controlFilePath {
@@ -429,10 +429,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831161)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831161)]
         [global::XmlManagedMsg.ProtoMember(2499397u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="To Point In Time")]
+        [global::XmlManagedMsg.Text(text="To Point In Time")]
         public bool specifyControlFileTime {
             get {
                 return this.specifyControlFileTimeField;
@@ -452,10 +452,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831255)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831255)]
         [global::XmlManagedMsg.ProtoMember(11726293u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="By Tag")]
+        [global::XmlManagedMsg.Text(text="By Tag")]
         public bool restoreByTag {
             get {
                 return this.restoreByTagField;
@@ -475,7 +475,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744832749)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744832749)]
         [global::XmlManagedMsg.ProtoMember(12875950u)]
         [global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.ClientEntity importDbClient {
@@ -500,10 +500,10 @@ namespace EvveTix
         /// <summary>
         /// Tag
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744833048)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744833048)]
         [global::XmlManagedMsg.ProtoMember(4827426u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Tag")]
+        [global::XmlManagedMsg.Text(text="Tag")]
         public bool restoreDataTag {
             get {
                 return this.restoreDataTagField;
@@ -523,10 +523,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831167)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831167)]
         [global::XmlManagedMsg.ProtoMember(4087123u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="End:")]
+        [global::XmlManagedMsg.Text(text="End:")]
         public bool useEndLSN {
             get {
                 return this.useEndLSNField;
@@ -546,7 +546,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831179)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831179)]
         [global::XmlManagedMsg.ProtoMember(6170673u)]
         [global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.CVTimeRange logTime {
@@ -568,10 +568,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831249)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831249)]
         [global::XmlManagedMsg.ProtoMember(8506094u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Customize script")]
+        [global::XmlManagedMsg.Text(text="Customize script")]
         public bool customizeScript {
             get {
                 return this.customizeScriptField;
@@ -591,10 +591,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831165)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831165)]
         [global::XmlManagedMsg.ProtoMember(14295724u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Start:")]
+        [global::XmlManagedMsg.Text(text="Start:")]
         public bool useStartLSN {
             get {
                 return this.useStartLSNField;
@@ -614,10 +614,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831193)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831193)]
         [global::XmlManagedMsg.ProtoMember(6430488u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="NO CATALOG")]
+        [global::XmlManagedMsg.Text(text="NO CATALOG")]
         public bool noCatalog {
             get {
                 return this.noCatalogField;
@@ -640,10 +640,10 @@ namespace EvveTix
         /// <summary>
         /// From Autobackup
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831174)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831174)]
         [global::XmlManagedMsg.ProtoMember(16001674u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="From Autobackup")]
+        [global::XmlManagedMsg.Text(text="From Autobackup")]
         public bool SPFileAutobackup {
             get {
                 return this.SPFileAutobackupField;
@@ -663,7 +663,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831208)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831208)]
         [global::XmlManagedMsg.ProtoMember(15682705u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string duplicateToName {
@@ -688,9 +688,9 @@ namespace EvveTix
         /// <summary>
         /// Import To
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831232)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831232)]
         [global::XmlManagedMsg.ProtoMember(12141511u)]
-        [global::XmlManagedMsg.DefaultValue(DefaultValue=ImportToWhere.DO_NOT_IMPORT)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=ImportToWhere.DO_NOT_IMPORT)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public ImportToWhere importToWhere {
             get {
@@ -714,7 +714,7 @@ namespace EvveTix
         /// <summary>
         /// Staging Path for Import To
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831228)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831228)]
         [global::XmlManagedMsg.ProtoMember(8346368u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string stagingPath {
@@ -736,7 +736,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831191)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831191)]
         [global::XmlManagedMsg.ProtoMember(13738577u)]
         [global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.CVDate recoverTime {
@@ -758,7 +758,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831248)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831248)]
         [global::XmlManagedMsg.ProtoMember(10828582u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool restoreTablespace {
@@ -783,10 +783,10 @@ namespace EvveTix
         /// <summary>
         /// From AuxCopy
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744833225)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744833225)]
         [global::XmlManagedMsg.ProtoMember(16455551u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="From Second Copy")]
+        [global::XmlManagedMsg.Text(text="From Second Copy")]
         public bool fromSecondaryCopy {
             get {
                 return this.fromSecondaryCopyField;
@@ -809,7 +809,7 @@ namespace EvveTix
         /// <summary>
         /// PIT limits: Time Of Last CF Autobackup.
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831162)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831162)]
         [global::XmlManagedMsg.ProtoMember(6404838u)]
         [global::System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         public CvEntitiesMsg.CVDate controlFileTime {
@@ -834,7 +834,7 @@ namespace EvveTix
         /// <summary>
         /// SAP Options
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744833521)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744833521)]
         [global::XmlManagedMsg.ProtoMember(7532027u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public SapValidationOption sapValidation {
@@ -856,9 +856,9 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831164)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831164)]
         [global::XmlManagedMsg.ProtoMember(9585433u)]
-        [global::XmlManagedMsg.DefaultValue(DefaultValue=ArchiveLogByType.BYTIME)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=ArchiveLogByType.BYTIME)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public ArchiveLogByType archiveLogBy {
             get {
@@ -882,7 +882,7 @@ namespace EvveTix
         /// <summary>
         /// When restoring to a different machine user might specify different archive log base paths on source and destination
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831218)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831218)]
         [global::XmlManagedMsg.ProtoMember(1614227u)]
         [global::System.Xml.Serialization.XmlElementAttribute("sourcePaths", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.List("String")]
@@ -908,7 +908,7 @@ namespace EvveTix
         /// <summary>
         /// Flag indicating that destination is a clone
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744833526)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744833526)]
         [global::XmlManagedMsg.ProtoMember(14441040u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool cloneEnv {
@@ -933,10 +933,10 @@ namespace EvveTix
         /// <summary>
         /// Redirect Temp Table Spaces To
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744833523)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744833523)]
         [global::XmlManagedMsg.ProtoMember(13625922u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Redirect Temp Table Spaces To")]
+        [global::XmlManagedMsg.Text(text="Redirect Temp Table Spaces To")]
         public bool redirectTempFilesSelected {
             get {
                 return this.redirectTempFilesSelectedField;
@@ -956,7 +956,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831204)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831204)]
         [global::XmlManagedMsg.ProtoMember(11389730u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool duplicateStandby {
@@ -978,10 +978,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831196)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831196)]
         [global::XmlManagedMsg.ProtoMember(8248041u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="No Redo Logs")]
+        [global::XmlManagedMsg.Text(text="No Redo Logs")]
         public bool doNotRecoverRedoLogs {
             get {
                 return this.doNotRecoverRedoLogsField;
@@ -1004,7 +1004,7 @@ namespace EvveTix
         /// <summary>
         /// Duplicate and open database in restricted mode
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831211)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831211)]
         [global::XmlManagedMsg.ProtoMember(5290187u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool duplicateToOpenRestricted {
@@ -1026,7 +1026,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831236)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831236)]
         [global::XmlManagedMsg.ProtoMember(114586u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string tag {
@@ -1048,7 +1048,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831233)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831233)]
         [global::XmlManagedMsg.ProtoMember(14513216u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string importDatabase {
@@ -1073,9 +1073,9 @@ namespace EvveTix
         /// <summary>
         /// Oracle Ctrl & SP File Backup Type
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831239)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831239)]
         [global::XmlManagedMsg.ProtoMember(10315267u)]
-        [global::XmlManagedMsg.DefaultValue(DefaultValue=CtrlandSpFileBackupType.AUTO_BACKUP)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=CtrlandSpFileBackupType.AUTO_BACKUP)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public CtrlandSpFileBackupType ctrlFileBackupType {
             get {
@@ -1096,10 +1096,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831244)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831244)]
         [global::XmlManagedMsg.ProtoMember(8493087u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Restore From")]
+        [global::XmlManagedMsg.Text(text="Restore From")]
         public bool spFileRestoreFrom {
             get {
                 return this.spFileRestoreFromField;
@@ -1119,7 +1119,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831206)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831206)]
         [global::XmlManagedMsg.ProtoMember(16208215u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public bool duplicateStandbyDoRecover {
@@ -1141,10 +1141,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831158)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831158)]
         [global::XmlManagedMsg.ProtoMember(11413771u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Restore Control File")]
+        [global::XmlManagedMsg.Text(text="Restore Control File")]
         public bool restoreControlFile {
             get {
                 return this.restoreControlFileField;
@@ -1164,7 +1164,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831192)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831192)]
         [global::XmlManagedMsg.ProtoMember(12347418u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string recoverSCN {
@@ -1186,10 +1186,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831237)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831237)]
         [global::XmlManagedMsg.ProtoMember(10953473u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Restore Instance Log")]
+        [global::XmlManagedMsg.Text(text="Restore Instance Log")]
         public bool restoreInstanceLog {
             get {
                 return this.restoreInstanceLogField;
@@ -1209,7 +1209,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744834743)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744834743)]
         [global::XmlManagedMsg.ProtoMember(2218887u)]
         [global::System.Xml.Serialization.XmlElementAttribute("oracleObjectRenameInfoList", Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
         [global::XmlManagedMsg.List("EvveTix.OracleObjectRenameInfo")]
@@ -1232,10 +1232,10 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831202)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831202)]
         [global::XmlManagedMsg.ProtoMember(10505483u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Duplicate DB")]
+        [global::XmlManagedMsg.Text(text="Duplicate DB")]
         public bool duplicate {
             get {
                 return this.duplicateField;
@@ -1258,10 +1258,10 @@ namespace EvveTix
         /// <summary>
         /// Start LSN Number
         /// </summary>
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831166)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831166)]
         [global::XmlManagedMsg.ProtoMember(15796545u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
-        [global::XmlManagedMsg.Text(Text="Start LSN Number")]
+        [global::XmlManagedMsg.Text(text="Start LSN Number")]
         public string startLSNNum {
             get {
                 return this.startLSNNumField;
@@ -1286,7 +1286,7 @@ namespace EvveTix
         /// leaving it unassigned and assigning 0 differ only in isoraAuxCreationDestSet.
         /// </summary>
         [global::XmlManagedMsg.ProtoMember(16110663u)]
-        [global::XmlManagedMsg.DefaultValue(DefaultValue=0)]
+        [global::XmlManagedMsg.DefaultValue(defaultValue=0)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public int oraAuxCreationDest {
             get {
@@ -1307,7 +1307,7 @@ namespace EvveTix
             set {
             }
         }
-        [XmlManagedMsg.LocaleMsgAttribute(MessageId= (int)1744831250)]
+        [XmlManagedMsg.LocaleMsgAttribute(messageId= (int)1744831250)]
         [global::XmlManagedMsg.ProtoMember(13460094u)]
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
         public string scriptItem {

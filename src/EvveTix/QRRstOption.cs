@@ -3,12 +3,9 @@ using XmlManagedMsg;
 using System.Xml;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using CvManagementException;
 using EvveTix;
 using System.Xml.Schema;
 using CvEntitiesMsg;
-using ObjectCache;
-using CVCommonMsg;
 
 namespace EvveTix {
     /// <summary>

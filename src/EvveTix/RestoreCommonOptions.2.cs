@@ -3,11 +3,7 @@ using XmlManagedMsg;
 using CvDotNetCoreStub;
 using System.Collections.Generic;
 namespace EvveTix{
-[System.Serializable]
-[ProtoContract()]
-[ProtoClass((uint)203992677)]
 
-[System.Xml.Serialization.XmlRootAttribute(Namespace="", IsNullable=false, ElementName="TMMsg_RestoreCommonOptions")]
 public partial class RestoreCommonOptions : global::ProcessingInfoBase
 {
   // DisplayName: "", DisplayFalse: "", DisplayTrue: ""

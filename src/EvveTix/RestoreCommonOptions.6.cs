@@ -5,16 +5,7 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using CommonMsg;
 using AppMsg;
-using MediaMsg;
-using BackupMsg;
-using Job;
-using NdmpControlMsg;
-using CvTmMsg;
 using CvEntitiesMsg;
-using CvXmlMsg;
-using CvFiltersMsg;
-using FilesAndFoldersMsg;
-using ManageUsersMsg;
 using XmlManagedMsg;
 
 namespace EvveTix

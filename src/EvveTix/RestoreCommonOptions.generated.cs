@@ -6,10 +6,6 @@ using CvEntitiesMsg;
 
 namespace EvveTix
 {
-	[Serializable()]
-	[XmlManagedMsg.ProtoContract()]
-	[XmlManagedMsg.ProtoClass(203992677)]
-	[System.Xml.Serialization.XmlRootAttribute("TMMsg_RestoreCommonOptions", Namespace="", IsNullable=false)]
 	public partial class RestoreCommonOptions : ProcessingInfoBase
 	{
 

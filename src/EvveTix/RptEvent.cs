@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 
-using apcthrift;
 
 namespace EvveTix
 {

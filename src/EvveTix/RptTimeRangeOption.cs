@@ -4,7 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using CvEntitiesMsg;
 using EvveTix;
-using CvEntities;
 using XmlManagedMsg;
 namespace EvveTix{
 /// <summary>

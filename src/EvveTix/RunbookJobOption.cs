@@ -2,24 +2,6 @@ using System;
 using System.Collections.Generic;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using AppMsg = MsgAppMgrMsg;
-using CapuaNdmpEntMsg = MsgCapuaNDMPAccMsg;
-using CapuaStorageMsg = MsgCapuaStorageMsg;
-using CDRoMsg = CVPrivateDataProtectionMgrMsg;
-using CvStorageMsg = MsgCVStorageMsg;
-using ECommDMUIMsg = MsgECommDMUIMsg;
-using ECommMsg = ECommMsgMsg;
-using FnCatalogMsg = MsgFnCatalogMsg;
-using FnCDRMsg = MsgFnWebDRMsg;
-using FnShelveMsg = MsgFnShelveMgrMsg;
-using ECommOfflineMsg = ECommOfflineMgrMsg;
-using ExcelReportingMsg = MsgExcelReportingMsg;
-using HammerMsg = MsgHammerMsg;
-using ImangoMsg = MsgImangoMsg;
-using CVImangoMgrMsg = CvImangoMgrMsg;
-using BlockLevelCatMsg = MsgBlockLevelCatMsg;
-using FileGDPMsg = MsgFileGDPMsg;
-using RestoreJobMsg = MsgRestoreJobMsg;
 using TMMsg = EvveTix;
 namespace EvveTix {
     /// <summary>
@@ -53,7 +35,7 @@ namespace EvveTix {
         
         private bool runbookTemplateEntityFieldSpecified;
         
-        private global::RunbookJobType operationTypeField;
+        private EvveTix.RunbookJobType operationTypeField;
         
         private bool operationTypeFieldSpecified;
         
@@ -179,7 +161,7 @@ namespace EvveTix {
         /// </summary>
         [XmlAttributeAttribute()]
         [ProtoMember(8113473L)]
-        public global::RunbookJobType operationType {
+        public EvveTix.RunbookJobType operationType {
             get {
                 return this.operationTypeField;
             }
@@ -322,7 +304,7 @@ namespace EvveTix {
                     this.runbookTemplateEntity = ((global::CvEntitiesMsg.RunbookEntity)(fieldValue)); 
                     return ;
                 } else if (fieldId == 8113473) {
-                    this.operationType = ((global::RunbookJobType)(fieldValue)); 
+                    this.operationType = ((EvveTix.RunbookJobType)(fieldValue)); 
                     return ;
                 }
                 break;

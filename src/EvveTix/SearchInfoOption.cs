@@ -4,8 +4,6 @@ using System.Xml;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using XmlManagedMsg;
-using XmlDNXMessage;
-using CvCoreWrapperMsg;
 namespace EvveTix {
 /// <summary>
 /// A message type for one saved search. It is used on its own and also as an element of

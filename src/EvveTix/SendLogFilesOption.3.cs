@@ -12,11 +12,7 @@ namespace EvveTix
   /// setFieldValue under the case for its last digit. If it is a list of message types, its id also
   /// belongs in getElementInstance.
   /// </summary>
-  [Serializable]
-  [ProtoContract]
-  [ProtoClass(214881712L)]
-  [XmlRoot(ElementName = "TMMsg_SendLogFilesOption", Namespace = "", IsNullable = false)]
-  public class SendLogFilesOption : ProcessingInfoBase
+  public partial class SendLogFilesOption : ProcessingInfoBase
   {
     /// <summary>
     /// Reads one field by numeric id into fieldValue and returns that field's FieldSpecified flag.

@@ -10,10 +10,6 @@ namespace EvveTix
 	/// <summary>
 	/// Use this API to start sendlog-files operation. 
 	/// </summary>
-	[Serializable()]
-	[XmlRoot("TMMsg_SendLogFilesOption", Namespace = "", IsNullable = false)]
-	[ProtoContract()]
-	[ProtoClass((long)214881712L)]
 	public partial class  SendLogFilesOption : ProcessingInfoBase
 	{
 		/// <summary>

@@ -1,7 +1,6 @@
 using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using XmlDNXMessage;
 using System.Net.NetworkInformation;
 
 namespace EvveTix {

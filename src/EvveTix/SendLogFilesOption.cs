@@ -475,13 +475,6 @@ namespace EvveTix {
         private bool fingerPrintField;
         private bool fingerPrintFieldSpecified;
         
-        /// <summary>
-        /// collectUserAppLogsField is the backing value for collectUserAppLogs. Its property
-        /// declares a default of true, but this field has no initializer here, so it reads false
-        /// until it is assigned.
-        /// </summary>
-        private bool collectUserAppLogsField;
-        
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.LocaleMsg(messageId=1744834912L)]

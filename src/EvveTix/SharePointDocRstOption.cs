@@ -1,11 +1,8 @@
 using System;
 using System.Collections.Generic;
 using CommonMsg;
-using TMMsgEnum;
 using EvveTix;
-using TMMsgEnum;
 using EvveTix;
-using TMMsgEnum;
 using EvveTix;
 using EvveTix;
 using EvveTix;

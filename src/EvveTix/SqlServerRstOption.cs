@@ -1,6 +1,5 @@
 using System;
-using com.garsato.xmlmanagedmsg;
-using XmlManagedMsg = com.garsato.xmlmanagedmsg;
+using XmlManagedMsg;
 namespace EvveTix
 {
     /// <summary>

@@ -16,65 +16,6 @@ namespace EvveTix
         [XmlEnum("1")]
         update,
     }
-    /// <summary>
-    /// The XML text values "0" to "4" follow declaration order. Keep any new member's XmlEnum value
-    /// unique.
-    /// </summary>
-    public enum SubTaskType
-    {
-        [XmlEnum("0")]
-        Backup,
-        
-        [XmlEnum("1")]
-        Restore,
-        
-        [XmlEnum("2")]
-        Browse,
-        
-        [XmlEnum("3")]
-        Mount,
-        
-        [XmlEnum("4")]
-        FindInCache,
-    }
-    /// <summary>
-    /// These members have no XmlEnum attributes and no explicit values. XML uses the member names,
-    /// and the numeric values follow declaration order starting at None = 0. Inserting or
-    /// reordering members shifts every value after the change.
-    /// </summary>
-    public enum TaskOperationType
-    {
-        None,
-        Prepare,
-        Stage,
-        Create,
-        Clone,
-        Write,
-        Recover,
-        Recall,
-        Reconcile,
-        Delete,
-        Restore,
-        VerifyCopy,
-        Counter,
-        Mount,
-        ProcessJobCommand,
-        CacheMessage,
-        BrowseAsync,
-        InternetRecover,
-        InternetRestore,
-        InternetFetch,
-        InternetTerminate,
-        LWHouseKeepingProcess,
-        ProcessStatus,
-        ProcessStatusComplete,
-        DDR,
-        UpdateCache,
-        DDREx,
-        ProcessAuxCopy,
-        ProcessSpare0,
-        ProcessSpare1,
-    }
     [System.Serializable()]
 	[XmlManagedMsg.ProtoClass(217673006)]
     [System.Xml.Serialization.XmlRoot("TMMsg_TMGetJobInfo", Namespace="", IsNullable=false)]
@@ -99,15 +40,15 @@ namespace EvveTix
         ;
 
         /// <summary>
-        /// Backup is the default, but it is reported as unset until subTaskType is assigned.
+        /// BACKUP is the default, but it is reported as unset until subTaskType is assigned.
         /// </summary>
-        private SubTaskType subTaskTypeField=SubTaskType.Backup
+        private SubTaskType subTaskTypeField=SubTaskType.BACKUP
         ;
 
         private bool subTaskTypeFieldSpecified=false
         ;
 
-        private TaskOperationType operationTypeField=TaskOperationType.None
+        private TaskOperationType operationTypeField=TaskOperationType.NONE
         ;
 
         private bool operationTypeFieldSpecified=false

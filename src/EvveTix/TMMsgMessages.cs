@@ -1,7 +1,6 @@
 namespace EvveTix {
     using System;
     using System.Xml.Serialization;
-    using CvMsg;
     using XmlManagedMsg;
     
     

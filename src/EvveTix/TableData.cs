@@ -8,7 +8,6 @@ using XmlManagedMsg;
 using CvEntitiesMsg;
 using System.Dynamic;
 using System.Linq.Expressions;
-using CvDotNetCore;
 using CommonMsg;
 namespace EvveTix
 {

@@ -1,5 +1,4 @@
 using XmlManagedMsg;
-using XmlManagedMsgHelpers;
 using System;
 using System.Xml;
 using System.Collections.Generic;

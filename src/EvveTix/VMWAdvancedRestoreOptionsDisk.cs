@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Collections.Generic;
-using mc;
 using XmlManagedMsg;
 
 namespace EvveTix {

@@ -9,7 +9,6 @@ using System.Xml.Schema;
 
 
 
-using CvDotNetCore.Log;
 namespace EvveTix {
 [Serializable()]
 [XmlManagedMsg.ProtoContract()]

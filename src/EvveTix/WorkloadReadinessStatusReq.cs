@@ -7,8 +7,6 @@ namespace EvveTix
     using XmlManagedMsg;
     using AppMsg;
     using CommonMsg;
-    using GUIMsg;
-    using ClientMsg;
     
     
     /// <summary>

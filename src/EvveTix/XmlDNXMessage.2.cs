@@ -6,7 +6,6 @@ namespace EvveTix
 	using System.Xml.Schema;
 	using XmlManagedMsg;
 	using System;
-	using XmlManagedMsg.ADONETManagedMsg;
 	/// <summary>
 	/// Each field id appears in five places: the ProtoMember attribute, getNameToFieldId,
 	/// getFieldDef, getAllFields and getFieldAttribute. Changing one without the others breaks

@@ -1,7 +1,6 @@
 using System;
 using XmlManagedMsg;
 using System.Xml.Serialization;
-using Desktop;
 using System.Collections.Generic;
 namespace EvveTix
 {

@@ -89,6 +89,17 @@ namespace XmlManagedMsg
         public string userdata { get; set; }
     }
 
+    public class AuditFlagsAttribute : Attribute
+    {
+        public bool auditParent { get; set; }
+        public int auditParentLevel { get; set; }
+    }
+
+    public class Xml : Attribute
+    {
+        public string xsdtype { get; set; }
+    }
+
     public class SensitiveAttribute : Attribute { }
     public class PasswordAttribute : Attribute { }
     public class SuppressAttribute : Attribute { }
