@@ -362,28 +362,28 @@ public class DownloadUpdatesJobOptions : ProcessingInfoBase {
 		switch(fieldId % 10) {
 		case 1:
 			if (fieldId == 4531571) {
-				return new XmlManagedMsg.Fdef("downloadToDefaultLocation", XmlManagedMsg.PrimitiveType.boolean_, 4531571L, false, false);
+				return new XmlManagedMsg.Fdef("downloadToDefaultLocation", XmlManagedMsg.PrimitiveType.boolean_, 4531571u, false, false);
 			}
 			if (fieldId == 11364371) {
-				return new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.class_, 11364371L, false, false);
+				return new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.class_, 11364371u, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 1090425) {
-				return new XmlManagedMsg.Fdef("copyUpdatesToOneTouchCache", XmlManagedMsg.PrimitiveType.boolean_, 1090425L, false, false);
+				return new XmlManagedMsg.Fdef("copyUpdatesToOneTouchCache", XmlManagedMsg.PrimitiveType.boolean_, 1090425u, false, false);
 			}
 			break;
 		case 6:
 			if (fieldId == 14266366) {
-				return new XmlManagedMsg.Fdef("updateCachePath", XmlManagedMsg.PrimitiveType.wstring_, 14266366L, false, false);
+				return new XmlManagedMsg.Fdef("updateCachePath", XmlManagedMsg.PrimitiveType.wstring_, 14266366u, false, false);
 			}
 			break;
 		case 9:
 			if (fieldId == 11241039) {
-				return new XmlManagedMsg.Fdef("downloadSoftware", XmlManagedMsg.PrimitiveType.boolean_, 11241039L, false, false);
+				return new XmlManagedMsg.Fdef("downloadSoftware", XmlManagedMsg.PrimitiveType.boolean_, 11241039u, false, false);
 			}
 			if (fieldId == 10053489) {
-				return new XmlManagedMsg.Fdef("downloadUpdate", XmlManagedMsg.PrimitiveType.boolean_, 10053489L, false, false);
+				return new XmlManagedMsg.Fdef("downloadUpdate", XmlManagedMsg.PrimitiveType.boolean_, 10053489u, false, false);
 			}
 			break;
 		}
@@ -397,12 +397,12 @@ public class DownloadUpdatesJobOptions : ProcessingInfoBase {
 	/// </summary>
 	public override List<XmlManagedMsg.Fdef> getAllFields() {
 		var allFields = base.getAllFields();
-		allFields.Add(new XmlManagedMsg.Fdef("downloadSoftware", XmlManagedMsg.PrimitiveType.boolean_, 11241039L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("downloadToDefaultLocation", XmlManagedMsg.PrimitiveType.boolean_, 4531571L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("updateCachePath", XmlManagedMsg.PrimitiveType.wstring_, 14266366L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("downloadUpdate", XmlManagedMsg.PrimitiveType.boolean_, 10053489L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("copyUpdatesToOneTouchCache", XmlManagedMsg.PrimitiveType.boolean_, 1090425L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.class_, 11364371L, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("downloadSoftware", XmlManagedMsg.PrimitiveType.boolean_, 11241039u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("downloadToDefaultLocation", XmlManagedMsg.PrimitiveType.boolean_, 4531571u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("updateCachePath", XmlManagedMsg.PrimitiveType.wstring_, 14266366u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("downloadUpdate", XmlManagedMsg.PrimitiveType.boolean_, 10053489u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("copyUpdatesToOneTouchCache", XmlManagedMsg.PrimitiveType.boolean_, 1090425u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("clientAuth", XmlManagedMsg.PrimitiveType.class_, 11364371u, false, false));
 		return allFields;
 		}
 	

@@ -259,22 +259,22 @@ public class RemoveUpdatesJobOptions : ProcessingInfoBase {
 		switch(fieldId % 10) {
 		case 1:
 			if (fieldId == 4528521) {
-				return new XmlManagedMsg.Fdef("binaryUpdates", XmlManagedMsg.PrimitiveType.boolean_, 4528521L, false, false);
+				return new XmlManagedMsg.Fdef("binaryUpdates", XmlManagedMsg.PrimitiveType.boolean_, 4528521u, false, false);
 			}
 			break;
 		case 3:
 			if (fieldId == 8113473) {
 				// operationType is the only field with the last flag set true, and it is also the
 				// only field of enum type.
-				return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_, 8113473L, false, true);
+				return new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_, 8113473u, false, true);
 			}
 			if (fieldId == 11850313) {
-				return new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.class_, 11850313L, false, false);
+				return new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.class_, 11850313u, false, false);
 			}
 			break;
 		case 6:
 			if (fieldId == 3015276) {
-				return new XmlManagedMsg.Fdef("dbUpdates", XmlManagedMsg.PrimitiveType.boolean_, 3015276L, false, false);
+				return new XmlManagedMsg.Fdef("dbUpdates", XmlManagedMsg.PrimitiveType.boolean_, 3015276u, false, false);
 			}
 			break;
 		}
@@ -284,10 +284,10 @@ public class RemoveUpdatesJobOptions : ProcessingInfoBase {
 	
 	public override List<XmlManagedMsg.Fdef> getAllFields() {
 		var allFields = base.getAllFields();
-		allFields.Add(new XmlManagedMsg.Fdef("dbUpdates", XmlManagedMsg.PrimitiveType.boolean_, 3015276L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_, 8113473L, false, true));
-		allFields.Add(new XmlManagedMsg.Fdef("binaryUpdates", XmlManagedMsg.PrimitiveType.boolean_, 4528521L, false, false));
-		allFields.Add(new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.class_, 11850313L, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("dbUpdates", XmlManagedMsg.PrimitiveType.boolean_, 3015276u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("operationType", XmlManagedMsg.PrimitiveType.enum_, 8113473u, false, true));
+		allFields.Add(new XmlManagedMsg.Fdef("binaryUpdates", XmlManagedMsg.PrimitiveType.boolean_, 4528521u, false, false));
+		allFields.Add(new XmlManagedMsg.Fdef("retractToTime", XmlManagedMsg.PrimitiveType.class_, 11850313u, false, false));
 		return allFields;
 		}
 	

@@ -970,12 +970,12 @@ namespace EvveTix
                     {
                         // isEnum is true here, and this field is carried as PrimitiveType.enum_
                         // instead of boolean_.
-                        return new Fdef("cdrRecoveryPointType", PrimitiveType.enum_, 13725860UL, isList: false, isEnum: true);
+                        return new Fdef("cdrRecoveryPointType", PrimitiveType.enum_, 13725860u, false, true);
                     }
 
                     if (fieldId == 1663200L)
                     {
-                        return new Fdef("optimizeDataTransferOnFull", PrimitiveType.boolean_, 1663200UL, isList: false, isEnum: false);
+                        return new Fdef("optimizeDataTransferOnFull", PrimitiveType.boolean_, 1663200u, false, false);
                     }
 
                     break;
@@ -984,7 +984,7 @@ namespace EvveTix
                 {
                     if (fieldId == 6710111L)
                     {
-                        return new Fdef("createRecoveryPoint", PrimitiveType.boolean_, 6710111UL, isList: false, isEnum: false);
+                        return new Fdef("createRecoveryPoint", PrimitiveType.boolean_, 6710111u, false, false);
                     }
 
                     break;
@@ -993,7 +993,7 @@ namespace EvveTix
                 {
                     if (fieldId == 633272L)
                     {
-                        return new Fdef("jobId", PrimitiveType.ulong_, 633272UL, isList: false, isEnum: false);
+                        return new Fdef("jobId", PrimitiveType.ulong_, 633272u, false, false);
                     }
 
                     break;
@@ -1002,7 +1002,7 @@ namespace EvveTix
                 {
                     if (fieldId == 7254473L)
                     {
-                        return new Fdef("optimizedBackup", PrimitiveType.boolean_, 7254473UL, isList: false, isEnum: false);
+                        return new Fdef("optimizedBackup", PrimitiveType.boolean_, 7254473u, false, false);
                     }
 
                     break;
@@ -1011,12 +1011,12 @@ namespace EvveTix
                 {
                     if (fieldId == 11630554L)
                     {
-                        return new Fdef("incremental", PrimitiveType.boolean_, 11630554UL, isList: false, isEnum: false);
+                        return new Fdef("incremental", PrimitiveType.boolean_, 11630554u, false, false);
                     }
 
                     if (fieldId == 14051234L)
                     {
-                        return new Fdef("systemState", PrimitiveType.boolean_, 14051234UL, isList: false, isEnum: false);
+                        return new Fdef("systemState", PrimitiveType.boolean_, 14051234u, false, false);
                     }
 
                     break;
@@ -1025,17 +1025,17 @@ namespace EvveTix
                 {
                     if (fieldId == 13500505L)
                     {
-                        return new Fdef("backupRecoveryPoint", PrimitiveType.boolean_, 13500505UL, isList: false, isEnum: false);
+                        return new Fdef("backupRecoveryPoint", PrimitiveType.boolean_, 13500505u, false, false);
                     }
 
                     if (fieldId == 5211185L)
                     {
-                        return new Fdef("dataVerificationOnly", PrimitiveType.boolean_, 5211185UL, isList: false, isEnum: false);
+                        return new Fdef("dataVerificationOnly", PrimitiveType.boolean_, 5211185u, false, false);
                     }
 
                     if (fieldId == 3154575L)
                     {
-                        return new Fdef("full", PrimitiveType.boolean_, 3154575UL, isList: false, isEnum: false);
+                        return new Fdef("full", PrimitiveType.boolean_, 3154575u, false, false);
                     }
 
                     break;
@@ -1044,17 +1044,17 @@ namespace EvveTix
                 {
                     if (fieldId == 10470396L)
                     {
-                        return new Fdef("compareSourceWithDestOnSuccess", PrimitiveType.boolean_, 10470396UL, isList: false, isEnum: false);
+                        return new Fdef("compareSourceWithDestOnSuccess", PrimitiveType.boolean_, 10470396u, false, false);
                     }
 
                     if (fieldId == 16197606L)
                     {
-                        return new Fdef("moveConsistencyPointToTape", PrimitiveType.boolean_, 16197606UL, isList: false, isEnum: false);
+                        return new Fdef("moveConsistencyPointToTape", PrimitiveType.boolean_, 16197606u, false, false);
                     }
 
                     if (fieldId == 16724646L)
                     {
-                        return new Fdef("optimizeTransferList", PrimitiveType.boolean_, 16724646UL, isList: false, isEnum: false);
+                        return new Fdef("optimizeTransferList", PrimitiveType.boolean_, 16724646u, false, false);
                     }
 
                     break;
@@ -1063,7 +1063,7 @@ namespace EvveTix
                 {
                     if (fieldId == 14496827L)
                     {
-                        return new Fdef("quiesceApplication", PrimitiveType.boolean_, 14496827UL, isList: false, isEnum: false);
+                        return new Fdef("quiesceApplication", PrimitiveType.boolean_, 14496827u, false, false);
                     }
 
                     break;
@@ -1074,17 +1074,17 @@ namespace EvveTix
                     {
                         // A list of wide strings, matching the List("String") attribute on the
                         // property.
-                        return new Fdef("destinationVolumes", PrimitiveType.wstring_, 10503339UL, isList: true, isEnum: false);
+                        return new Fdef("destinationVolumes", PrimitiveType.wstring_, 10503339u, true, false);
                     }
 
                     if (fieldId == 12954729L)
                     {
-                        return new Fdef("optimizeDataTransferOnIncremental", PrimitiveType.boolean_, 12954729UL, isList: false, isEnum: false);
+                        return new Fdef("optimizeDataTransferOnIncremental", PrimitiveType.boolean_, 12954729u, false, false);
                     }
 
                     if (fieldId == 11951079L)
                     {
-                        return new Fdef("volRecoveryPointCreation", PrimitiveType.boolean_, 11951079UL, isList: false, isEnum: false);
+                        return new Fdef("volRecoveryPointCreation", PrimitiveType.boolean_, 11951079u, false, false);
                     }
 
                     break;
@@ -1103,23 +1103,23 @@ namespace EvveTix
         {
             System.Collections.Generic.List<Fdef> c = base.getAllFields();
 
-            c.Add(new Fdef("compareSourceWithDestOnSuccess", PrimitiveType.boolean_, 10470396UL, isList: false, isEnum: false));
-            c.Add(new Fdef("quiesceApplication", PrimitiveType.boolean_, 14496827UL, isList: false, isEnum: false));
-            c.Add(new Fdef("optimizedBackup", PrimitiveType.boolean_, 7254473UL, isList: false, isEnum: false));
-            c.Add(new Fdef("incremental", PrimitiveType.boolean_, 11630554UL, isList: false, isEnum: false));
-            c.Add(new Fdef("optimizeDataTransferOnIncremental", PrimitiveType.boolean_, 12954729UL, isList: false, isEnum: false));
-            c.Add(new Fdef("moveConsistencyPointToTape", PrimitiveType.boolean_, 16197606UL, isList: false, isEnum: false));
-            c.Add(new Fdef("volRecoveryPointCreation", PrimitiveType.boolean_, 11951079UL, isList: false, isEnum: false));
-            c.Add(new Fdef("jobId", PrimitiveType.ulong_, 633272UL, isList: false, isEnum: false));
-            c.Add(new Fdef("systemState", PrimitiveType.boolean_, 14051234UL, isList: false, isEnum: false));
-            c.Add(new Fdef("cdrRecoveryPointType", PrimitiveType.enum_, 13725860UL, isList: false, isEnum: true));
-            c.Add(new Fdef("backupRecoveryPoint", PrimitiveType.boolean_, 13500505UL, isList: false, isEnum: false));
-            c.Add(new Fdef("createRecoveryPoint", PrimitiveType.boolean_, 6710111UL, isList: false, isEnum: false));
-            c.Add(new Fdef("optimizeTransferList", PrimitiveType.boolean_, 16724646UL, isList: false, isEnum: false));
-            c.Add(new Fdef("optimizeDataTransferOnFull", PrimitiveType.boolean_, 1663200UL, isList: false, isEnum: false));
-            c.Add(new Fdef("dataVerificationOnly", PrimitiveType.boolean_, 5211185UL, isList: false, isEnum: false));
-            c.Add(new Fdef("full", PrimitiveType.boolean_, 3154575UL, isList: false, isEnum: false));
-            c.Add(new Fdef("destinationVolumes", PrimitiveType.wstring_, 10503339UL, isList: true, isEnum: false));
+            c.Add(new Fdef("compareSourceWithDestOnSuccess", PrimitiveType.boolean_, 10470396u, false, false));
+            c.Add(new Fdef("quiesceApplication", PrimitiveType.boolean_, 14496827u, false, false));
+            c.Add(new Fdef("optimizedBackup", PrimitiveType.boolean_, 7254473u, false, false));
+            c.Add(new Fdef("incremental", PrimitiveType.boolean_, 11630554u, false, false));
+            c.Add(new Fdef("optimizeDataTransferOnIncremental", PrimitiveType.boolean_, 12954729u, false, false));
+            c.Add(new Fdef("moveConsistencyPointToTape", PrimitiveType.boolean_, 16197606u, false, false));
+            c.Add(new Fdef("volRecoveryPointCreation", PrimitiveType.boolean_, 11951079u, false, false));
+            c.Add(new Fdef("jobId", PrimitiveType.ulong_, 633272u, false, false));
+            c.Add(new Fdef("systemState", PrimitiveType.boolean_, 14051234u, false, false));
+            c.Add(new Fdef("cdrRecoveryPointType", PrimitiveType.enum_, 13725860u, false, true));
+            c.Add(new Fdef("backupRecoveryPoint", PrimitiveType.boolean_, 13500505u, false, false));
+            c.Add(new Fdef("createRecoveryPoint", PrimitiveType.boolean_, 6710111u, false, false));
+            c.Add(new Fdef("optimizeTransferList", PrimitiveType.boolean_, 16724646u, false, false));
+            c.Add(new Fdef("optimizeDataTransferOnFull", PrimitiveType.boolean_, 1663200u, false, false));
+            c.Add(new Fdef("dataVerificationOnly", PrimitiveType.boolean_, 5211185u, false, false));
+            c.Add(new Fdef("full", PrimitiveType.boolean_, 3154575u, false, false));
+            c.Add(new Fdef("destinationVolumes", PrimitiveType.wstring_, 10503339u, true, false));
 
             return c;
         }

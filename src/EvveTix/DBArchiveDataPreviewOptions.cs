@@ -536,7 +536,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 3790640:
-                            return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.int_, 3790640U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.int_, 3790640U, false, false);
                         default:
                             break;
                     } // end switch
@@ -545,9 +545,9 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 14003961:
-                            return new XmlManagedMsg.Fdef("queryString", XmlManagedMsg.PrimitiveType.string_, 14003961U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("queryString", XmlManagedMsg.PrimitiveType.string_, 14003961U, false, false);
                         case 10347491:
-                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491U, false, false);
                         default:
                             break;
                     } // end switch
@@ -556,7 +556,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 5087572:
-                            return new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.string_, 5087572U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.string_, 5087572U, false, false);
                         default:
                             break;
                     } // end switch
@@ -565,7 +565,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 8161816:
-                            return new XmlManagedMsg.Fdef("startRow", XmlManagedMsg.PrimitiveType.int_, 8161816U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("startRow", XmlManagedMsg.PrimitiveType.int_, 8161816U, false, false);
                         default:
                             break;
                     } // end switch
@@ -574,7 +574,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 4640057:
-                            return new XmlManagedMsg.Fdef("dbPassword", XmlManagedMsg.PrimitiveType.class_, 4640057U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("dbPassword", XmlManagedMsg.PrimitiveType.class_, 4640057U, false, false);
                         default:
                             break;
                     } // end switch
@@ -592,12 +592,12 @@ namespace EvveTix
             // The base fields come first in the list, followed by this class's fields in
             // declaration order.
             List<XmlManagedMsg.Fdef> l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("startRow", XmlManagedMsg.PrimitiveType.int_, 8161816U, isCollection: false, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.int_, 3790640U, isCollection: false, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.string_, 5087572U, isCollection: false, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("queryString", XmlManagedMsg.PrimitiveType.string_, 14003961U, isCollection: false, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491U, isCollection: false, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("dbPassword", XmlManagedMsg.PrimitiveType.class_, 4640057U, isCollection: false, isPointer: false));
+            l.Add(new XmlManagedMsg.Fdef("startRow", XmlManagedMsg.PrimitiveType.int_, 8161816U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("pageSize", XmlManagedMsg.PrimitiveType.int_, 3790640U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tableNameToPreview", XmlManagedMsg.PrimitiveType.string_, 5087572U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("queryString", XmlManagedMsg.PrimitiveType.string_, 14003961U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("entity", XmlManagedMsg.PrimitiveType.class_, 10347491U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("dbPassword", XmlManagedMsg.PrimitiveType.class_, 4640057U, false, false));
             return l;
         } // end getAllFields
 

@@ -275,7 +275,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 7473304:
-                            return new XmlManagedMsg.Fdef("tableData", XmlManagedMsg.PrimitiveType.class_, 7473304U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("tableData", XmlManagedMsg.PrimitiveType.class_, 7473304U, false, false);
                         default:
                             break;
                     } // end switch
@@ -284,7 +284,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 9867069:
-                            return new XmlManagedMsg.Fdef("totalRows", XmlManagedMsg.PrimitiveType.int_, 9867069U, isCollection: false, isPointer: false);
+                            return new XmlManagedMsg.Fdef("totalRows", XmlManagedMsg.PrimitiveType.int_, 9867069U, false, false);
                         default:
                             break;
                     } // end switch
@@ -301,8 +301,8 @@ namespace EvveTix
         {
             // totalRows is listed before tableData here, which differs from the declaration order.
             List<XmlManagedMsg.Fdef> l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("totalRows", XmlManagedMsg.PrimitiveType.int_, 9867069U, isCollection: false, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("tableData", XmlManagedMsg.PrimitiveType.class_, 7473304U, isCollection: false, isPointer: false));
+            l.Add(new XmlManagedMsg.Fdef("totalRows", XmlManagedMsg.PrimitiveType.int_, 9867069U, false, false));
+            l.Add(new XmlManagedMsg.Fdef("tableData", XmlManagedMsg.PrimitiveType.class_, 7473304U, false, false));
             return l;
         } // end getAllFields
 

@@ -895,38 +895,38 @@ public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
 switch ((fieldId%10)) {
 case 0:
 if ((fieldId == 4453290)) {
-return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290, false, false);
 }
 else {
 if ((fieldId == 16731570)) {
-return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570, false, false);
 }
 }
 break;
 case 1:
 if ((fieldId == 13268071)) {
-return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071, false, false);
 }
 break;
 case 3:
 if ((fieldId == 14306193)) {
-return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193, false, false);
 }
 else {
 if ((fieldId == 8619343)) {
-return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.double_, 8619343, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.double_, 8619343, false, false);
 }
 else {
 if ((fieldId == 3751543)) {
-return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543, false, false);
 }
 else {
 if ((fieldId == 9054003)) {
-return new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.string_, 9054003, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.string_, 9054003, false, false);
 }
 else {
 if ((fieldId == 15701713)) {
-return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713, false, false);
 }
 }
 }
@@ -935,19 +935,19 @@ return new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.s
 break;
 case 5:
 if ((fieldId == 268545)) {
-return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545, false, false);
 }
 else {
 if ((fieldId == 11174855)) {
-return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855, false, false);
 }
 else {
 if ((fieldId == 4084845)) {
-return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845, false, false);
 }
 else {
 if ((fieldId == 3822565)) {
-return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.string_, 3822565, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.string_, 3822565, false, false);
 }
 }
 }
@@ -955,35 +955,35 @@ return new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.string
 break;
 case 7:
 if ((fieldId == 5690827)) {
-return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827, false, false);
 }
 break;
 case 8:
 if ((fieldId == 13702608)) {
-return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608, false, false);
 }
 else {
 if ((fieldId == 7510058)) {
-return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058, false, false);
 }
 else {
 if ((fieldId == 9063378)) {
-return new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.string_, 9063378, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.string_, 9063378, false, false);
 }
 }
 }
 break;
 case 9:
 if ((fieldId == 2787239)) {
-return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239, false, false);
 }
 else {
 if ((fieldId == 14013229)) {
-return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229, false, false);
 }
 else {
 if ((fieldId == 2275389)) {
-return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.double_, 2275389, isRepeated:false, isDeprecated:false);
+return new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.double_, 2275389, false, false);
 }
 }
 }
@@ -998,25 +998,25 @@ return base.getFieldDef(fieldId);
 /// </summary>
 public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
 System.Collections.Generic.List<XmlManagedMsg.Fdef> l = base.getAllFields();
-l.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.double_, 8619343, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.string_, 9063378, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.string_, 9054003, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.double_, 2275389, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.string_, 3822565, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608, isRepeated:false, isDeprecated:false));
-l.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290, isRepeated:false, isDeprecated:false));
+l.Add(new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545, false, false));
+l.Add(new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193, false, false));
+l.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMaxCapacity", XmlManagedMsg.PrimitiveType.double_, 8619343, false, false));
+l.Add(new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855, false, false));
+l.Add(new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071, false, false));
+l.Add(new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543, false, false));
+l.Add(new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845, false, false));
+l.Add(new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058, false, false));
+l.Add(new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetInstanceClass", XmlManagedMsg.PrimitiveType.string_, 9063378, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetEngine", XmlManagedMsg.PrimitiveType.string_, 9054003, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713, false, false));
+l.Add(new XmlManagedMsg.Fdef("serverlessV2ScalingMinCapacity", XmlManagedMsg.PrimitiveType.double_, 2275389, false, false));
+l.Add(new XmlManagedMsg.Fdef("targetRegion", XmlManagedMsg.PrimitiveType.string_, 3822565, false, false));
+l.Add(new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608, false, false));
+l.Add(new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290, false, false));
 return l;
 }
 /// <summary>

@@ -157,14 +157,14 @@ namespace EvveTix
 				case 3575610:
 					// The final true marks this Fdef as an enum field, unlike the string field
 					// parameter.
-					return new Fdef("type", PrimitiveType.enum_, (ulong)3575610L, false, true);
+					return new Fdef("type", PrimitiveType.enum_, (uint)3575610L, false, true);
 				}
 				break;
 			}
 			case 9: {
 				switch (fieldId) {
 				case 8303529:
-					return new Fdef("parameter", PrimitiveType.string_, (ulong)8303529L, false, false);
+					return new Fdef("parameter", PrimitiveType.string_, (uint)8303529L, false, false);
 				}
 				break;
 			}
@@ -173,8 +173,8 @@ namespace EvveTix
 		}
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			var ret = base.getAllFields();
-			ret.Add(new Fdef("parameter", PrimitiveType.string_, (ulong)8303529L, false, false));
-			ret.Add(new Fdef("type", PrimitiveType.enum_, (ulong)3575610L, false, true));
+			ret.Add(new Fdef("parameter", PrimitiveType.string_, (uint)8303529L, false, false));
+			ret.Add(new Fdef("type", PrimitiveType.enum_, (uint)3575610L, false, true));
 			return ret;
 		}
 		/// <summary>

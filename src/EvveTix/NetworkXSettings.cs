@@ -263,23 +263,23 @@ namespace EvveTix
 			case 1: {
 				switch (fieldId) {
 				case 6242711:
-					return new Fdef("certificate", PrimitiveType.string_, (ulong)6242711L, false, false);
+					return new Fdef("certificate", PrimitiveType.string_, (uint)6242711L, false, false);
 				}
 				break;
 			}
 			case 4: {
 				switch (fieldId) {
 				case 2977244:
-					return new Fdef("privateKey", PrimitiveType.string_, (ulong)2977244L, false, false);
+					return new Fdef("privateKey", PrimitiveType.string_, (uint)2977244L, false, false);
 				case 4729954:
-					return new Fdef("firewallConfig", PrimitiveType.string_, (ulong)4729954L, false, false);
+					return new Fdef("firewallConfig", PrimitiveType.string_, (uint)4729954L, false, false);
 				}
 				break;
 			}
 			case 7: {
 				switch (fieldId) {
 				case 12850777:
-					return new Fdef("caCertificate", PrimitiveType.string_, (ulong)12850777L, false, false);
+					return new Fdef("caCertificate", PrimitiveType.string_, (uint)12850777L, false, false);
 				}
 				break;
 			}
@@ -291,10 +291,10 @@ namespace EvveTix
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			var ret = base.getAllFields();
-			ret.Add(new Fdef("privateKey", PrimitiveType.string_, (ulong)2977244L, false, false));
-			ret.Add(new Fdef("certificate", PrimitiveType.string_, (ulong)6242711L, false, false));
-			ret.Add(new Fdef("firewallConfig", PrimitiveType.string_, (ulong)4729954L, false, false));
-			ret.Add(new Fdef("caCertificate", PrimitiveType.string_, (ulong)12850777L, false, false));
+			ret.Add(new Fdef("privateKey", PrimitiveType.string_, (uint)2977244L, false, false));
+			ret.Add(new Fdef("certificate", PrimitiveType.string_, (uint)6242711L, false, false));
+			ret.Add(new Fdef("firewallConfig", PrimitiveType.string_, (uint)4729954L, false, false));
+			ret.Add(new Fdef("caCertificate", PrimitiveType.string_, (uint)12850777L, false, false));
 			return ret;
 		}
 		/// <summary>

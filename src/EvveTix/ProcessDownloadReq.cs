@@ -450,36 +450,36 @@ namespace EvveTix
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 7244260) {
-                        return new XmlManagedMsg.Fdef("singleFile", XmlManagedMsg.PrimitiveType.boolean_, 7244260ul, false, false);
+                        return new XmlManagedMsg.Fdef("singleFile", XmlManagedMsg.PrimitiveType.boolean_, 7244260u, false, false);
                     }
                     break;
                 case 1:
                     if (fieldId == 9483751) {
-                        return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.string_, 9483751ul, false, false);
+                        return new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.string_, 9483751u, false, false);
                     }
                     break;
                 case 2:
                     if (fieldId == 633272) {
-                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.long_, 633272ul, false, false);
+                        return new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.long_, 633272u, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 10409736) {
-                        return new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.int_, 10409736ul, false, false);
+                        return new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.int_, 10409736u, false, false);
                     }
                     if (fieldId == 16751076) {
-                        return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.string_, 16751076ul, false, false);
+                        return new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.string_, 16751076u, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 9193278) {
-                        return new XmlManagedMsg.Fdef("destFile", XmlManagedMsg.PrimitiveType.string_, 9193278ul, false, false);
+                        return new XmlManagedMsg.Fdef("destFile", XmlManagedMsg.PrimitiveType.string_, 9193278u, false, false);
                     }
                     if (fieldId == 5775598) {
-                        return new XmlManagedMsg.Fdef("paths", XmlManagedMsg.PrimitiveType.class_, 5775598ul, true, false);
+                        return new XmlManagedMsg.Fdef("paths", XmlManagedMsg.PrimitiveType.class_, 5775598u, true, false);
                     }
                     if (fieldId == 11252788) {
-                        return new XmlManagedMsg.Fdef("impersonatePassword", XmlManagedMsg.PrimitiveType.string_, 11252788ul, false, false);
+                        return new XmlManagedMsg.Fdef("impersonatePassword", XmlManagedMsg.PrimitiveType.string_, 11252788u, false, false);
                     }
                     break;
             }
@@ -494,14 +494,14 @@ namespace EvveTix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> inheritAllFields = base.getAllFields();
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.long_, 633272ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("destFile", XmlManagedMsg.PrimitiveType.string_, 9193278ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.int_, 10409736ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.string_, 9483751ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("singleFile", XmlManagedMsg.PrimitiveType.boolean_, 7244260ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.string_, 16751076ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("impersonatePassword", XmlManagedMsg.PrimitiveType.string_, 11252788ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("paths", XmlManagedMsg.PrimitiveType.class_, 5775598ul, true, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("jobId", XmlManagedMsg.PrimitiveType.long_, 633272u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("destFile", XmlManagedMsg.PrimitiveType.string_, 9193278u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("destClientId", XmlManagedMsg.PrimitiveType.int_, 10409736u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("destPath", XmlManagedMsg.PrimitiveType.string_, 9483751u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("singleFile", XmlManagedMsg.PrimitiveType.boolean_, 7244260u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("impersonateUser", XmlManagedMsg.PrimitiveType.string_, 16751076u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("impersonatePassword", XmlManagedMsg.PrimitiveType.string_, 11252788u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("paths", XmlManagedMsg.PrimitiveType.class_, 5775598u, true, false));
             return inheritAllFields;
         }
         

@@ -1391,11 +1391,11 @@ namespace EvveTix
             {
                 if(fieldId == 16731570)
                 {
-                    return (new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570u, false, false));
                 }
                 if(fieldId == 4453290)
                 {
-                    return (new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290L, false, false));
+                    return (new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290u, false, false));
                 }
                 break;
             }
@@ -1403,7 +1403,7 @@ namespace EvveTix
             {
                 if(fieldId == 13268071)
                 {
-                    return (new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071u, false, false));
                 }
                 break;
             }
@@ -1411,23 +1411,23 @@ namespace EvveTix
             {
                 if(fieldId == 9604892)
                 {
-                    return (new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.class_, 9604892L, false, false));
+                    return (new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.class_, 9604892u, false, false));
                 }
                 if(fieldId == 8926662)
                 {
-                    return (new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.bstring_, 8926662L, false, false));
+                    return (new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.bstring_, 8926662u, false, false));
                 }
                 if(fieldId == 15871972)
                 {
-                    return (new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.boolean_, 15871972L, false, false));
+                    return (new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.boolean_, 15871972u, false, false));
                 }
                 if(fieldId == 10188492)
                 {
-                    return (new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.int_, 10188492L, false, false));
+                    return (new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.int_, 10188492u, false, false));
                 }
                 if(fieldId == 1538622)
                 {
-                    return (new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.int_, 1538622L, false, false));
+                    return (new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.int_, 1538622u, false, false));
                 }
                 break;
             }
@@ -1435,15 +1435,15 @@ namespace EvveTix
             {
                 if(fieldId == 14306193)
                 {
-                    return (new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193L, false, false));
+                    return (new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193u, false, false));
                 }
                 if(fieldId == 3751543)
                 {
-                    return (new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543L, false, false));
+                    return (new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543u, false, false));
                 }
                 if(fieldId == 15701713)
                 {
-                    return (new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713u, false, false));
                 }
                 break;
             }
@@ -1451,17 +1451,17 @@ namespace EvveTix
             {
                 if(fieldId == 8209014)
                 {
-                    return (new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.string_, 8209014L, false, false));
+                    return (new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.string_, 8209014u, false, false));
                 }
                 if(fieldId == 5223784)
                 {
                     // A list of strings still reports string_ as its type; the list shape comes
                     // only from the true flag.
-                    return (new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.string_, 5223784L, true, false));
+                    return (new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.string_, 5223784u, true, false));
                 }
                 if(fieldId == 9485224)
                 {
-                    return (new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.string_, 9485224L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.string_, 9485224u, false, false));
                 }
                 break;
             }
@@ -1469,31 +1469,31 @@ namespace EvveTix
             {
                 if(fieldId == 268545)
                 {
-                    return (new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545u, false, false));
                 }
                 if(fieldId == 3291445)
                 {
-                    return (new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.boolean_, 3291445L, false, false));
+                    return (new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.boolean_, 3291445u, false, false));
                 }
                 if(fieldId == 4084845)
                 {
-                    return (new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845L, false, false));
+                    return (new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845u, false, false));
                 }
                 if(fieldId == 14031795)
                 {
-                    return (new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.boolean_, 14031795L, false, false));
+                    return (new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.boolean_, 14031795u, false, false));
                 }
                 if(fieldId == 15398285)
                 {
-                    return (new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.string_, 15398285L, false, false));
+                    return (new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.string_, 15398285u, false, false));
                 }
                 if(fieldId == 11174855)
                 {
-                    return (new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855L, false, false));
+                    return (new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855u, false, false));
                 }
                 if(fieldId == 4917375)
                 {
-                    return (new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.int_, 4917375L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.int_, 4917375u, false, false));
                 }
                 break;
             }
@@ -1501,23 +1501,23 @@ namespace EvveTix
             {
                 if(fieldId == 8397706)
                 {
-                    return (new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.string_, 8397706L, true, false));
+                    return (new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.string_, 8397706u, true, false));
                 }
                 if(fieldId == 13054666)
                 {
-                    return (new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.string_, 13054666L, true, false));
+                    return (new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.string_, 13054666u, true, false));
                 }
                 if(fieldId == 15786076)
                 {
-                    return (new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.string_, 15786076L, false, false));
+                    return (new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.string_, 15786076u, false, false));
                 }
                 if(fieldId == 3368156)
                 {
-                    return (new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.string_, 3368156L, false, false));
+                    return (new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.string_, 3368156u, false, false));
                 }
                 if(fieldId == 4871026)
                 {
-                    return (new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.string_, 4871026L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.string_, 4871026u, false, false));
                 }
                 break;
             }
@@ -1525,15 +1525,15 @@ namespace EvveTix
             {
                 if(fieldId == 716237)
                 {
-                    return (new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.boolean_, 716237L, false, false));
+                    return (new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.boolean_, 716237u, false, false));
                 }
                 if(fieldId == 5690827)
                 {
-                    return (new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827u, false, false));
                 }
                 if(fieldId == 41847)
                 {
-                    return (new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.boolean_, 41847L, false, false));
+                    return (new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.boolean_, 41847u, false, false));
                 }
                 break;
             }
@@ -1541,19 +1541,19 @@ namespace EvveTix
             {
                 if(fieldId == 13702608)
                 {
-                    return (new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608L, false, false));
+                    return (new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608u, false, false));
                 }
                 if(fieldId == 7510058)
                 {
-                    return (new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058L, false, false));
+                    return (new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058u, false, false));
                 }
                 if(fieldId == 5594868)
                 {
-                    return (new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.boolean_, 5594868L, false, false));
+                    return (new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.boolean_, 5594868u, false, false));
                 }
                 if(fieldId == 2144538)
                 {
-                    return (new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.string_, 2144538L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.string_, 2144538u, false, false));
                 }
                 break;
             }
@@ -1561,23 +1561,23 @@ namespace EvveTix
             {
                 if(fieldId == 14344979)
                 {
-                    return (new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.string_, 14344979L, false, false));
+                    return (new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.string_, 14344979u, false, false));
                 }
                 if(fieldId == 2787239)
                 {
-                    return (new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239L, false, false));
+                    return (new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239u, false, false));
                 }
                 if(fieldId == 7741099)
                 {
-                    return (new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.int_, 7741099L, false, false));
+                    return (new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.int_, 7741099u, false, false));
                 }
                 if(fieldId == 9941109)
                 {
-                    return (new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.string_, 9941109L, false, false));
+                    return (new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.string_, 9941109u, false, false));
                 }
                 if(fieldId == 14013229)
                 {
-                    return (new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229L, false, false));
+                    return (new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229u, false, false));
                 }
                 break;
             }
@@ -1590,44 +1590,44 @@ namespace EvveTix
     public override System.Collections.Generic.List< XmlManagedMsg.Fdef> getAllFields() 
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> l = base.getAllFields();
-            l.Add((new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.boolean_, 716237L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.boolean_, 3291445L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.string_, 14344979L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.string_, 8209014L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.bstring_, 8926662L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.boolean_, 15871972L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.int_, 10188492L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.int_, 7741099L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.boolean_, 5594868L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.string_, 9941109L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.boolean_, 14031795L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.string_, 15398285L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.int_, 1538622L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.string_, 15786076L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.string_, 3368156L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.int_, 4917375L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.boolean_, 41847L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.string_, 4871026L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.string_, 9485224L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.string_, 2144538L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.string_, 8397706L, true, false)));
-            l.Add((new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.string_, 13054666L, true, false)));
-            l.Add((new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.class_, 9604892L, false, false)));
-            l.Add((new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.string_, 5223784L, true, false)));
-            l.Add((new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290L, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetInstanceId", XmlManagedMsg.PrimitiveType.string_, 268545u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("allowVersionUpgrade", XmlManagedMsg.PrimitiveType.boolean_, 716237u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("isDistributedRestore", XmlManagedMsg.PrimitiveType.boolean_, 3291445u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("defaultIamRoleArn", XmlManagedMsg.PrimitiveType.string_, 14344979u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("numberOfNodes", XmlManagedMsg.PrimitiveType.int_, 14306193u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("trackName", XmlManagedMsg.PrimitiveType.string_, 8209014u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("availabilityZone", XmlManagedMsg.PrimitiveType.string_, 2787239u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetPort", XmlManagedMsg.PrimitiveType.int_, 16731570u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("dbAdminUserDetails", XmlManagedMsg.PrimitiveType.bstring_, 8926662u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("isCrossAccountRestore", XmlManagedMsg.PrimitiveType.boolean_, 3751543u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("waitForComplete", XmlManagedMsg.PrimitiveType.boolean_, 4084845u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("restoreToNewNamespace", XmlManagedMsg.PrimitiveType.boolean_, 15871972u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("pricePerformanceTargetLevel", XmlManagedMsg.PrimitiveType.int_, 10188492u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("enableDeletionProtection", XmlManagedMsg.PrimitiveType.boolean_, 7510058u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetEncryptionKey", XmlManagedMsg.PrimitiveType.string_, 5690827u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("baseCapacity", XmlManagedMsg.PrimitiveType.int_, 7741099u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("isServerlessCluster", XmlManagedMsg.PrimitiveType.boolean_, 5594868u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetNamespaceName", XmlManagedMsg.PrimitiveType.string_, 9941109u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("enhancedVpcRouting", XmlManagedMsg.PrimitiveType.boolean_, 14031795u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("secretArn", XmlManagedMsg.PrimitiveType.string_, 15398285u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("maxCapacity", XmlManagedMsg.PrimitiveType.int_, 1538622u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("nodeType", XmlManagedMsg.PrimitiveType.string_, 15786076u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("restoreTags", XmlManagedMsg.PrimitiveType.boolean_, 11174855u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetVpcSecurityGroup", XmlManagedMsg.PrimitiveType.string_, 13268071u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("dbAdminUser", XmlManagedMsg.PrimitiveType.string_, 3368156u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetDbUserCredentialAssocId", XmlManagedMsg.PrimitiveType.int_, 4917375u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("publicallyAccessible", XmlManagedMsg.PrimitiveType.boolean_, 41847u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("restoreSnapshotId", XmlManagedMsg.PrimitiveType.string_, 14013229u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetParameterGroupName", XmlManagedMsg.PrimitiveType.string_, 4871026u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetWorkgroupName", XmlManagedMsg.PrimitiveType.string_, 9485224u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetDbName", XmlManagedMsg.PrimitiveType.string_, 2144538u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetSubnetGroup", XmlManagedMsg.PrimitiveType.string_, 15701713u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("sourceInstance", XmlManagedMsg.PrimitiveType.class_, 13702608u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetSubnetIds", XmlManagedMsg.PrimitiveType.string_, 8397706u, true, false)));
+            l.Add((new XmlManagedMsg.Fdef("targetSecurityGroupIds", XmlManagedMsg.PrimitiveType.string_, 13054666u, true, false)));
+            l.Add((new XmlManagedMsg.Fdef("clusterUserCredential", XmlManagedMsg.PrimitiveType.class_, 9604892u, false, false)));
+            l.Add((new XmlManagedMsg.Fdef("iamRoles", XmlManagedMsg.PrimitiveType.string_, 5223784u, true, false)));
+            l.Add((new XmlManagedMsg.Fdef("accountForCrossRestore", XmlManagedMsg.PrimitiveType.class_, 4453290u, false, false)));
         return l;
         }
     ///<summary>

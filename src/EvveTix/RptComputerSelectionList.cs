@@ -201,7 +201,7 @@ namespace EvveTix {
 			}
 			// Ids not matched above, including ones whose last digit matches, are passed to the
 			// base class.
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
 		}
 
 		/// <summary>
@@ -209,7 +209,7 @@ namespace EvveTix {
 		/// </summary>
 		public override void addMapEntryInField (int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
 		    switch(fieldId % 10) {
-				default: base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent); break;
+				default: base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent); break;
 		    }
 		}
 

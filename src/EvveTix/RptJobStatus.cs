@@ -631,7 +631,7 @@ namespace EvveTix {
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
             bool defaultFlag;
-            long localeId;
+            ulong localeId;
             // Unknown ids return from the base class right away, so the second switch only ever
             // sees the thirteen ids listed here.
             switch (fieldId) {

@@ -575,57 +575,57 @@ switch(fieldId % 10)
 {
 case 1:
 if (fieldId == 13237691) {
-return new XmlManagedMsg.Fdef("searchRetrieveToFile", XmlManagedMsg.PrimitiveType.boolean_, 13237691, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("searchRetrieveToFile", XmlManagedMsg.PrimitiveType.boolean_, 13237691, false, false);
 }
 
 if (fieldId == 10961711) {
-return new XmlManagedMsg.Fdef("srRestore", XmlManagedMsg.PrimitiveType.boolean_, 10961711, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("srRestore", XmlManagedMsg.PrimitiveType.boolean_, 10961711, false, false);
 }
 
 if (fieldId == 6042471) {
-return new XmlManagedMsg.Fdef("rltTime", XmlManagedMsg.PrimitiveType.boolean_, 6042471, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("rltTime", XmlManagedMsg.PrimitiveType.boolean_, 6042471, false, false);
 }
 
 if (fieldId == 14218231) {
-return new XmlManagedMsg.Fdef("checkInRestoreDoc", XmlManagedMsg.PrimitiveType.boolean_, 14218231, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("checkInRestoreDoc", XmlManagedMsg.PrimitiveType.boolean_, 14218231, false, false);
 }
 
 if (fieldId == 16300951) {
-return new XmlManagedMsg.Fdef("oracleRmanJob", XmlManagedMsg.PrimitiveType.boolean_, 16300951, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("oracleRmanJob", XmlManagedMsg.PrimitiveType.boolean_, 16300951, false, false);
 }
 
 break;
 case 2:
 if (fieldId == 11328052) {
-return new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.boolean_, 11328052, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.boolean_, 11328052, false, false);
 }
 
 if (fieldId == 11347232) {
-return new XmlManagedMsg.Fdef("useRecoveryStorageGroup", XmlManagedMsg.PrimitiveType.boolean_, 11347232, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("useRecoveryStorageGroup", XmlManagedMsg.PrimitiveType.boolean_, 11347232, false, false);
 }
 
 break;
 case 3:
 if (fieldId == 11159243) {
-return new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.boolean_, 11159243, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.boolean_, 11159243, false, false);
 }
 
 break;
 case 4:
 if (fieldId == 2607854) {
-return new XmlManagedMsg.Fdef("autoCopyPrecedence", XmlManagedMsg.PrimitiveType.boolean_, 2607854, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("autoCopyPrecedence", XmlManagedMsg.PrimitiveType.boolean_, 2607854, false, false);
 }
 
 break;
 case 5:
 if (fieldId == 12406905) {
-return new XmlManagedMsg.Fdef("oneTouch", XmlManagedMsg.PrimitiveType.boolean_, 12406905, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("oneTouch", XmlManagedMsg.PrimitiveType.boolean_, 12406905, false, false);
 }
 
 break;
 case 6:
 if (fieldId == 2173516) {
-return new XmlManagedMsg.Fdef("killJobExceedsRunningTime", XmlManagedMsg.PrimitiveType.boolean_, 2173516, isBlrMandatory: false, isRepeated: false);
+return new XmlManagedMsg.Fdef("killJobExceedsRunningTime", XmlManagedMsg.PrimitiveType.boolean_, 2173516, false, false);
 }
 
 break;
@@ -640,17 +640,17 @@ return base.getFieldDef(fieldId);
 public override List<XmlManagedMsg.Fdef> getAllFields()
 {
 List<XmlManagedMsg.Fdef> listFef = base.getAllFields();
-listFef.Add(new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.boolean_, 11159243, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("searchRetrieveToFile", XmlManagedMsg.PrimitiveType.boolean_, 13237691, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("oneTouch", XmlManagedMsg.PrimitiveType.boolean_, 12406905, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("srRestore", XmlManagedMsg.PrimitiveType.boolean_, 10961711, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.boolean_, 11328052, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("autoCopyPrecedence", XmlManagedMsg.PrimitiveType.boolean_, 2607854, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("rltTime", XmlManagedMsg.PrimitiveType.boolean_, 6042471, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("useRecoveryStorageGroup", XmlManagedMsg.PrimitiveType.boolean_, 11347232, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("killJobExceedsRunningTime", XmlManagedMsg.PrimitiveType.boolean_, 2173516, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("checkInRestoreDoc", XmlManagedMsg.PrimitiveType.boolean_, 14218231, isBlrMandatory: false, isRepeated: false));
-listFef.Add(new XmlManagedMsg.Fdef("oracleRmanJob", XmlManagedMsg.PrimitiveType.boolean_, 16300951, isBlrMandatory: false, isRepeated: false));
+listFef.Add(new XmlManagedMsg.Fdef("fileSystem", XmlManagedMsg.PrimitiveType.boolean_, 11159243, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("searchRetrieveToFile", XmlManagedMsg.PrimitiveType.boolean_, 13237691, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("oneTouch", XmlManagedMsg.PrimitiveType.boolean_, 12406905, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("srRestore", XmlManagedMsg.PrimitiveType.boolean_, 10961711, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("skipRecovery", XmlManagedMsg.PrimitiveType.boolean_, 11328052, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("autoCopyPrecedence", XmlManagedMsg.PrimitiveType.boolean_, 2607854, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("rltTime", XmlManagedMsg.PrimitiveType.boolean_, 6042471, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("useRecoveryStorageGroup", XmlManagedMsg.PrimitiveType.boolean_, 11347232, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("killJobExceedsRunningTime", XmlManagedMsg.PrimitiveType.boolean_, 2173516, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("checkInRestoreDoc", XmlManagedMsg.PrimitiveType.boolean_, 14218231, false, false));
+listFef.Add(new XmlManagedMsg.Fdef("oracleRmanJob", XmlManagedMsg.PrimitiveType.boolean_, 16300951, false, false));
 return listFef;
 }
 

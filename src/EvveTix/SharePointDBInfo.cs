@@ -266,17 +266,17 @@ namespace EvveTix {
             switch (fieldName) {
                 case (int)0:
                     if ((1988710 == fieldId)) {
-                        return new Fdef("newDatabaseName", PrimitiveType.string_, fieldId, false, false);
+                        return new Fdef("newDatabaseName", PrimitiveType.string_, (uint)fieldId, false, false);
                     }
                     break;
                 case (int)3:
                     if ((11375113 == fieldId)) {
-                        return new Fdef("newDatabaseServerName", PrimitiveType.string_, fieldId, false, false);
+                        return new Fdef("newDatabaseServerName", PrimitiveType.string_, (uint)fieldId, false, false);
                     }
                     break;
                 case (int)6:
                     if ((8141016 == fieldId)) {
-                        return new Fdef("newDirectoryName", PrimitiveType.string_, fieldId, false, false);
+                        return new Fdef("newDirectoryName", PrimitiveType.string_, (uint)fieldId, false, false);
                     }
                     break;
             }
@@ -290,9 +290,9 @@ namespace EvveTix {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             // Base fields first, then this class's fields in declaration order.
             System.Collections.Generic.List<Fdef> baseResult = base.getAllFields();
-            baseResult.Add(new Fdef("newDirectoryName", PrimitiveType.string_, fieldId: 8141016, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("newDatabaseServerName", PrimitiveType.string_, fieldId: 11375113, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("newDatabaseName", PrimitiveType.string_, fieldId: 1988710, repeating: false, mapValue: false));
+            baseResult.Add(new Fdef("newDirectoryName", PrimitiveType.string_, 8141016, false, false));
+            baseResult.Add(new Fdef("newDatabaseServerName", PrimitiveType.string_, 11375113, false, false));
+            baseResult.Add(new Fdef("newDatabaseName", PrimitiveType.string_, 1988710, false, false));
             return baseResult;
         }
 

@@ -264,16 +264,16 @@ namespace EvveTix {
             switch (fieldName) {
                 case (int)3:
                     if ((6734003 == fieldId)) {
-                        return new Fdef("newWebApplicationURL", PrimitiveType.string_, fieldId, false, false);
+                        return new Fdef("newWebApplicationURL", PrimitiveType.string_, (uint)fieldId, false, false);
                     }
                     if ((7234503 == fieldId)) {
-                        return new Fdef("newWebApplicationName", PrimitiveType.string_, fieldId, false, false);
+                        return new Fdef("newWebApplicationName", PrimitiveType.string_, (uint)fieldId, false, false);
                     }
                     break;
                 case (int)5:
                     if ((6709885 == fieldId)) {
                         // class_ with repeating false: one nested message, not a list.
-                        return new Fdef("sharePointDBInfo", PrimitiveType.class_, fieldId, false, false);
+                        return new Fdef("sharePointDBInfo", PrimitiveType.class_, (uint)fieldId, false, false);
                     }
                     break;
             }
@@ -287,9 +287,9 @@ namespace EvveTix {
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             // Base fields first, then this class's fields in declaration order.
             System.Collections.Generic.List<Fdef> baseResult = base.getAllFields();
-            baseResult.Add(new Fdef("newWebApplicationURL", PrimitiveType.string_, fieldId: 6734003, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("newWebApplicationName", PrimitiveType.string_, fieldId: 7234503, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("sharePointDBInfo", PrimitiveType.class_, fieldId: 6709885, repeating: false, mapValue: false));
+            baseResult.Add(new Fdef("newWebApplicationURL", PrimitiveType.string_, 6734003, false, false));
+            baseResult.Add(new Fdef("newWebApplicationName", PrimitiveType.string_, 7234503, false, false));
+            baseResult.Add(new Fdef("sharePointDBInfo", PrimitiveType.class_, 6709885, false, false));
             return baseResult;
         }
 

@@ -197,16 +197,16 @@ namespace EvveTix
 				switch (fieldId) {
 				case 15937921:
 					// class_ marks these as nested message fields, while the timestamp is int_.
-					return new Fdef("mediaAgent", PrimitiveType.class_, (ulong)15937921L, false, false);
+					return new Fdef("mediaAgent", PrimitiveType.class_, (uint)15937921L, false, false);
 				}
 				break;
 			}
 			case 9: {
 				switch (fieldId) {
 				case 14483979:
-					return new Fdef("subclient", PrimitiveType.class_, (ulong)14483979L, false, false);
+					return new Fdef("subclient", PrimitiveType.class_, (uint)14483979L, false, false);
 				case 13990409:
-					return new Fdef("indexingAfileTimeStamp", PrimitiveType.int_, (ulong)13990409L, false, false);
+					return new Fdef("indexingAfileTimeStamp", PrimitiveType.int_, (uint)13990409L, false, false);
 				}
 				break;
 			}
@@ -219,9 +219,9 @@ namespace EvveTix
 		/// </summary>
 		public override System.Collections.Generic.List<Fdef> getAllFields() {
 			var ret = base.getAllFields();
-			ret.Add(new Fdef("indexingAfileTimeStamp", PrimitiveType.int_, (ulong)13990409L, false, false));
-			ret.Add(new Fdef("mediaAgent", PrimitiveType.class_, (ulong)15937921L, false, false));
-			ret.Add(new Fdef("subclient", PrimitiveType.class_, (ulong)14483979L, false, false));
+			ret.Add(new Fdef("indexingAfileTimeStamp", PrimitiveType.int_, (uint)13990409L, false, false));
+			ret.Add(new Fdef("mediaAgent", PrimitiveType.class_, (uint)15937921L, false, false));
+			ret.Add(new Fdef("subclient", PrimitiveType.class_, (uint)14483979L, false, false));
 			return ret;
 		}
 		/// <summary>

@@ -315,25 +315,25 @@ namespace EvveTix
             switch (fieldId % 10) {
                 case 3:
                     if (fieldId == 11399043) {
-                        return new XmlManagedMsg.Fdef("syncOptions", XmlManagedMsg.PrimitiveType.class_, 11399043ul, false, false);
+                        return new XmlManagedMsg.Fdef("syncOptions", XmlManagedMsg.PrimitiveType.class_, 11399043u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 13488114) {
-                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114ul, false, true);
+                        return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true);
                     }
                     break;
                 case 6:
                     if (fieldId == 760076) {
-                        return new XmlManagedMsg.Fdef("syncOperation", XmlManagedMsg.PrimitiveType.enum_, 760076ul, false, true);
+                        return new XmlManagedMsg.Fdef("syncOperation", XmlManagedMsg.PrimitiveType.enum_, 760076u, false, true);
                     }
                     break;
                 case 9:
                     if (fieldId == 14483979) {
-                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.class_, 14483979ul, false, false);
+                        return new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.class_, 14483979u, false, false);
                     }
                     if (fieldId == 14844649) {
-                        return new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.class_, 14844649ul, false, false);
+                        return new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.class_, 14844649u, false, false);
                     }
                     break;
             }
@@ -347,11 +347,11 @@ namespace EvveTix
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
         {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> inheritAllFields = base.getAllFields();
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("syncOperation", XmlManagedMsg.PrimitiveType.enum_, 760076ul, false, true));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114ul, false, true));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.class_, 14483979ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.class_, 14844649ul, false, false));
-            inheritAllFields.Add(new XmlManagedMsg.Fdef("syncOptions", XmlManagedMsg.PrimitiveType.class_, 11399043ul, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("syncOperation", XmlManagedMsg.PrimitiveType.enum_, 760076u, false, true));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.enum_, 13488114u, false, true));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("subclient", XmlManagedMsg.PrimitiveType.class_, 14483979u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("syncFolder", XmlManagedMsg.PrimitiveType.class_, 14844649u, false, false));
+            inheritAllFields.Add(new XmlManagedMsg.Fdef("syncOptions", XmlManagedMsg.PrimitiveType.class_, 11399043u, false, false));
             return inheritAllFields;
         }
         

@@ -350,20 +350,20 @@ namespace EvveTix {
             switch (fieldName) {
                 case (int)2:
                     if ((4622882 == fieldId)) {
-                        return new Fdef("PreserveModifiedFiles", PrimitiveType.boolean_, fieldId, false, false);
+                        return new Fdef("PreserveModifiedFiles", PrimitiveType.boolean_, (uint)fieldId, false, false);
                     }
                     break;
                 case (int)7:
                     if ((8837097 == fieldId)) {
-                        return new Fdef("isSyncRestore", PrimitiveType.boolean_, fieldId, false, false);
+                        return new Fdef("isSyncRestore", PrimitiveType.boolean_, (uint)fieldId, false, false);
                     }
                     break;
                 case (int)8:
                     if ((5775598 == fieldId)) {
-                        return new Fdef("paths", PrimitiveType.class_, fieldId, true, false);
+                        return new Fdef("paths", PrimitiveType.class_, (uint)fieldId, true, false);
                     }
                     if ((7566788 == fieldId)) {
-                        return new Fdef("isMigration", PrimitiveType.boolean_, fieldId, false, false);
+                        return new Fdef("isMigration", PrimitiveType.boolean_, (uint)fieldId, false, false);
                     }
                     break;
             }
@@ -378,10 +378,10 @@ namespace EvveTix {
             // Base fields come first, then this class's fields. Their order here differs from the
             // property order.
             System.Collections.Generic.List<Fdef> baseResult = base.getAllFields();
-            baseResult.Add(new Fdef("PreserveModifiedFiles", PrimitiveType.boolean_, fieldId: 4622882, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("isMigration", PrimitiveType.boolean_, fieldId: 7566788, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("isSyncRestore", PrimitiveType.boolean_, fieldId: 8837097, repeating: false, mapValue: false));
-            baseResult.Add(new Fdef("paths", PrimitiveType.class_, fieldId: 5775598, repeating: true, mapValue: false));
+            baseResult.Add(new Fdef("PreserveModifiedFiles", PrimitiveType.boolean_, 4622882, false, false));
+            baseResult.Add(new Fdef("isMigration", PrimitiveType.boolean_, 7566788, false, false));
+            baseResult.Add(new Fdef("isSyncRestore", PrimitiveType.boolean_, 8837097, false, false));
+            baseResult.Add(new Fdef("paths", PrimitiveType.class_, 5775598, true, false));
             return baseResult;
         }
 

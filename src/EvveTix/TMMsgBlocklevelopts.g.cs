@@ -176,21 +176,21 @@ public override Fdef getFieldDef (int fieldId) {
     case 4184044: // operations
     {
       return new Fdef (
-      name: "operations" ,
-      primitiveType: PrimitiveType.class_,
-      fieldId: 4184044,
-      list: true,
-      sparse: false);
+      "operations" ,
+      PrimitiveType.class_,
+      4184044,
+      true,
+      false);
     }
 
     case 16449043: // replicationGroup
     {
       return new Fdef (
-      name: "replicationGroup" ,
-      primitiveType: PrimitiveType.class_,
-      fieldId: 16449043,
-      list: false,
-      sparse: false);
+      "replicationGroup" ,
+      PrimitiveType.class_,
+      16449043,
+      false,
+      false);
     }
 
     default: { return base.getFieldDef (fieldId); }
@@ -201,17 +201,17 @@ public override List<Fdef> getAllFields () {
   List<Fdef> fdl = base.getAllFields ();
 
   fdl.Add (new Fdef(
-      name: "operations" ,
-      primitiveType: PrimitiveType.class_,
-      fieldId: 4184044,
-      list: true,
-      sparse: false));
+      "operations" ,
+      PrimitiveType.class_,
+      4184044,
+      true,
+      false));
   fdl.Add (new Fdef(
-      name: "replicationGroup" ,
-      primitiveType: PrimitiveType.class_,
-      fieldId: 16449043,
-      list: false,
-      sparse: false));
+      "replicationGroup" ,
+      PrimitiveType.class_,
+      16449043,
+      false,
+      false));
   return fdl;
 }
 

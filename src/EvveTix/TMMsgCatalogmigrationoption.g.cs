@@ -169,21 +169,21 @@ public override Fdef getFieldDef (int fieldId) {
     case 15937921: // mediaAgent
     {
       return new Fdef (
-      name: "mediaAgent" ,
-      primitiveType: PrimitiveType.class_,
-      fieldId: 15937921,
-      list: false,
-      sparse: false);
+      "mediaAgent" ,
+      PrimitiveType.class_,
+      15937921,
+      false,
+      false);
     }
 
     case 5133959: // xmlOptions
     {
       return new Fdef (
-      name: "xmlOptions" ,
-      primitiveType: PrimitiveType.string_,
-      fieldId: 5133959,
-      list: false,
-      sparse: false);
+      "xmlOptions" ,
+      PrimitiveType.string_,
+      5133959,
+      false,
+      false);
     }
 
     default: { return base.getFieldDef (fieldId); }
@@ -194,17 +194,17 @@ public override List<Fdef> getAllFields () {
   List<Fdef> fdl = base.getAllFields ();
 
   fdl.Add (new Fdef(
-      name: "xmlOptions" ,
-      primitiveType: PrimitiveType.string_,
-      fieldId: 5133959,
-      list: false,
-      sparse: false));
+      "xmlOptions" ,
+      PrimitiveType.string_,
+      5133959,
+      false,
+      false));
   fdl.Add (new Fdef(
-      name: "mediaAgent" ,
-      primitiveType: PrimitiveType.class_,
-      fieldId: 15937921,
-      list: false,
-      sparse: false));
+      "mediaAgent" ,
+      PrimitiveType.class_,
+      15937921,
+      false,
+      false));
   return fdl;
 }
 

@@ -164,21 +164,21 @@ public override Fdef getFieldDef (int fieldId) {
     case 6472866: // vendorType
     {
       return new Fdef (
-      name: "vendorType" ,
-      primitiveType: PrimitiveType.enum_,
-      fieldId: 6472866,
-      list: false,
-      sparse: true);
+      "vendorType" ,
+      PrimitiveType.enum_,
+      6472866,
+      false,
+      true);
     }
 
     case 10504345: // connectionId
     {
       return new Fdef (
-      name: "connectionId" ,
-      primitiveType: PrimitiveType.int_,
-      fieldId: 10504345,
-      list: false,
-      sparse: false);
+      "connectionId" ,
+      PrimitiveType.int_,
+      10504345,
+      false,
+      false);
     }
 
     default: { return base.getFieldDef (fieldId); }
@@ -189,17 +189,17 @@ public override List<Fdef> getAllFields () {
   List<Fdef> fdl = base.getAllFields ();
 
   fdl.Add (new Fdef(
-      name: "vendorType" ,
-      primitiveType: PrimitiveType.enum_,
-      fieldId: 6472866,
-      list: false,
-      sparse: true));
+      "vendorType" ,
+      PrimitiveType.enum_,
+      6472866,
+      false,
+      true));
   fdl.Add (new Fdef(
-      name: "connectionId" ,
-      primitiveType: PrimitiveType.int_,
-      fieldId: 10504345,
-      list: false,
-      sparse: false));
+      "connectionId" ,
+      PrimitiveType.int_,
+      10504345,
+      false,
+      false));
   return fdl;
 }
 

@@ -127,11 +127,11 @@ public override Fdef getFieldDef (int fieldId) {
     case 6067210: // requestId
     {
       return new Fdef (
-      name: "requestId" ,
-      primitiveType: PrimitiveType.int_,
-      fieldId: 6067210,
-      list: false,
-      sparse: false);
+      "requestId" ,
+      PrimitiveType.int_,
+      6067210,
+      false,
+      false);
     }
 
     default: { return base.getFieldDef (fieldId); }
@@ -142,11 +142,11 @@ public override List<Fdef> getAllFields () {
   List<Fdef> fdl = base.getAllFields ();
 
   fdl.Add (new Fdef(
-      name: "requestId" ,
-      primitiveType: PrimitiveType.int_,
-      fieldId: 6067210,
-      list: false,
-      sparse: false));
+      "requestId" ,
+      PrimitiveType.int_,
+      6067210,
+      false,
+      false));
   return fdl;
 }
 

@@ -310,7 +310,7 @@ namespace EvveTix
                         case 10196957:
                             // isCollection is true for both fields, while the element type is
                             // recorded as string_.
-                            return new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.string_, 10196957U, isCollection:true, isPointer: false);
+                            return new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.string_, 10196957U, true, false);
                         default:
                             break;
                     } // end switch
@@ -319,7 +319,7 @@ namespace EvveTix
                     switch (fieldId)
                     {
                         case 3506649:
-                            return new XmlManagedMsg.Fdef("rows", XmlManagedMsg.PrimitiveType.string_, 3506649U, isCollection:true, isPointer: false);
+                            return new XmlManagedMsg.Fdef("rows", XmlManagedMsg.PrimitiveType.string_, 3506649U, true, false);
                         default:
                             break;
                     } // end switch
@@ -336,8 +336,8 @@ namespace EvveTix
         {
             // Fields are listed here in declaration order after the base class entries.
             List<XmlManagedMsg.Fdef> l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.string_, 10196957U, isCollection:true, isPointer: false));
-            l.Add(new XmlManagedMsg.Fdef("rows", XmlManagedMsg.PrimitiveType.string_, 3506649U, isCollection:true, isPointer: false));
+            l.Add(new XmlManagedMsg.Fdef("columns", XmlManagedMsg.PrimitiveType.string_, 10196957U, true, false));
+            l.Add(new XmlManagedMsg.Fdef("rows", XmlManagedMsg.PrimitiveType.string_, 3506649U, true, false));
             return l;
         } // end getAllFields
 
