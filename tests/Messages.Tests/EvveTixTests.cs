@@ -1,0 +1,35 @@
+using System.Collections.Generic;
+using Xunit;
+using XmlManagedMsg;
+using EvveTix;
+
+namespace Messages.Tests
+{
+    public class EvveTixTests
+    {
+        [Fact]
+        public void SetBlackListClientReqFieldsGoThroughTheContractAndTheEncoder()
+        {
+            var msg = new SetBlackListClientReq();
+            var item = new BlacklistedClient();
+            item.setFieldValue(item.getNameToFieldId("reasonForSkip"), "offline");
+            item.setFieldValue(item.getNameToFieldId("client"), new CvEntitiesMsg.ClientEntity());
+            var items = new List<BlacklistedClient> { item };
+
+            msg.setFieldValue(msg.getNameToFieldId("blackListClient"), items);
+            msg.setFieldValue(msg.getNameToFieldId("operationType"), CommonMsg.OperationType.ADD);
+
+            object value = null;
+            Assert.True(msg.getFieldValue(msg.getNameToFieldId("blackListClient"), ref value));
+            Assert.Same(items, value);
+            Assert.True(msg.getFieldValue(msg.getNameToFieldId("operationType"), ref value));
+            Assert.Equal(CommonMsg.OperationType.ADD, value);
+            Assert.True(item.getFieldValue(item.getNameToFieldId("reasonForSkip"), ref value));
+            Assert.Equal("offline", value);
+
+            string xml = new CVXMLEncoder().SerializeObject(msg, false);
+            Assert.Contains("<_SetBlackListClientReq operationType=\"1\">", xml);
+            Assert.Contains("<blackListClient reasonForSkip=\"offline\">", xml);
+        }
+    }
+}
