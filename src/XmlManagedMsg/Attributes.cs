@@ -82,6 +82,13 @@ namespace XmlManagedMsg
         public bool indexedMetadata { get; set; }
     }
 
+    public class MapAttribute : Attribute
+    {
+        public string keyType { get; set; }
+        public string valueType { get; set; }
+        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
+    }
+
     public class ColumnAttribute : Attribute
     {
         public string name { get; set; }
@@ -98,6 +105,12 @@ namespace XmlManagedMsg
     public class Xml : Attribute
     {
         public string xsdtype { get; set; }
+    }
+
+    public class BookmarkAttribute : Attribute
+    {
+        public string key { get; set; }
+        public ParameterType type { get; set; }
     }
 
     public class SensitiveAttribute : Attribute { }

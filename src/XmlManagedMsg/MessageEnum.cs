@@ -60,7 +60,15 @@ namespace XmlManagedMsg {
         SensitiveAttribute,
         XmlTypeAttribute,
         OptionalAttribute,
-        ProtoMap
+        ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute,
+        SecretAttribute,
+        ConstructableAttribute,
+        IgnoreAttribute,
+        None
     }
 
     /// <summary>
