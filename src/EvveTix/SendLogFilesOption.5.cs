@@ -9,234 +9,8 @@ namespace EvveTix
 	/// The ProtoClass number identifies this message type and must stay stable for senders and
 	/// receivers to agree.
 	/// </summary>
-	[ProtoContract]
-	[ProtoClass(214881712L)]
-	[Serializable]
-	[XmlRoot("TMMsg_SendLogFilesOption", Namespace = "", IsNullable = false)]
-	public class SendLogFilesOption : ProcessingInfoBase
+	public partial class SendLogFilesOption : ProcessingInfoBase
 	{
-		/// <summary>
-		/// The FTP settings ftpUrl, ftpUser, ftpPassword and usePassiveFTP are separate plain
-		/// properties. The HTTP settings httpUrl, httpUser and httpPassword are too. useFTP and
-		/// useHTTP decide nothing in this class.
-		/// </summary>
-		public string ftpUrl { get; set; }
-
-		public List<SubClientEntity> subclients { get; set; }
-
-		public bool collectSqlConfiguration { get; set; }
-
-		public bool collectRFC { get; set; }
-
-		public string tokenCRM { get; set; }
-
-		public List<string> additionalScrubRules { get; set; }
-
-		public bool multipleDump { get; set; }
-
-		public MailAddressList recipientCc { get; set; }
-
-		public int appTypeId { get; set; }
-
-		public List<SendLogsESXLogs> esxServerLogs { get; set; }
-
-		public bool getLatestUpdates { get; set; }
-
-		public Impersonate impersonateUser { get; set; }
-
-		public string troubleshootingRequestId { get; set; }
-
-		/// <summary>
-		/// actionLogsStartJobId and actionLogsEndJobId are both long_, like jobid and pairid. Keep
-		/// them 64-bit on both ends so large job ids are not truncated.
-		/// </summary>
-		public long actionLogsStartJobId { get; set; }
-
-		public string traceId { get; set; }
-
-		public bool computersSelected { get; set; }
-
-		public int dumpInterval { get; set; }
-
-		public bool crashDump { get; set; }
-
-		public string httpPassword { get; set; }
-
-		public List<UserGroupEntity> userGroups { get; set; }
-
-		public bool chunkOutput { get; set; }
-
-		public bool stageAndAnalyze { get; set; }
-
-		public bool sendLogsOnJobCompletion { get; set; }
-
-		public MailAddressList recipientTo { get; set; }
-
-		public int WIADelayDays { get; set; }
-
-		public int WIAConfig { get; set; }
-
-		public bool includeJobResults { get; set; }
-
-		public int flag { get; set; }
-
-		public List<ClientEntity> clients { get; set; }
-
-		public bool machineInformation { get; set; }
-
-		public bool scrubLogFiles { get; set; }
-
-		public string ftpUser { get; set; }
-
-		public LiveSyncPairLogs liveSyncLogs { get; set; }
-
-		public bool osLogs { get; set; }
-
-		public bool uploadLogsToOpenSearch { get; set; }
-
-		public int splitFileSizeMB { get; set; }
-
-		public bool actionLogs { get; set; }
-
-		/// <summary>
-		/// startTime and endTime are declared int_, not long_, so both ends must agree on the
-		/// 32-bit range for these values.
-		/// </summary>
-		public int startTime { get; set; }
-
-		public string httpUser { get; set; }
-
-		public bool databaseLogs { get; set; }
-
-		public bool useFTP { get; set; }
-
-		public bool collectUserAppLogs { get; set; }
-
-		public bool findSolutionsAutomatically { get; set; }
-
-		public int endTime { get; set; }
-
-		public bool searchContentSelected { get; set; }
-
-		public List<ClientGroupEntity> clientGroups { get; set; }
-
-		public bool useDefaultUploadOption { get; set; }
-
-		public long actionLogsEndJobId { get; set; }
-
-		public List<long> multiJobIds { get; set; }
-
-		public bool collectDominoLogs { get; set; }
-
-		public bool emailSelected { get; set; }
-
-		public string csguid { get; set; }
-
-		public List<int> clientids { get; set; }
-
-		public string emailDescription { get; set; }
-
-		public long jobid { get; set; }
-
-		public bool tsDatabase { get; set; }
-
-		public bool collectEsxLogsByJob { get; set; }
-
-		public bool galaxyLogs { get; set; }
-
-		public string base64Description { get; set; }
-
-		public bool usePassiveFTP { get; set; }
-
-		public string searchContent { get; set; }
-
-		public bool srmDatabase { get; set; }
-
-		public int briderenClusterLogsDays { get; set; }
-
-		public string saveToLogDir { get; set; }
-
-		public bool csDatabase { get; set; }
-
-		public bool otherDatabases { get; set; }
-
-		public string ftpPassword { get; set; }
-
-		public bool useHTTP { get; set; }
-
-		public List<UserGroupEntity> externalGroups { get; set; }
-
-		public string maskingoption { get; set; }
-
-		public List<UserEntity> users { get; set; }
-
-		public bool isNetworkPath { get; set; }
-
-		public bool collectHyperScale { get; set; }
-
-		public bool saveToFolderSelected { get; set; }
-
-		public bool enableSTOpensearch { get; set; }
-
-		public bool includeDCDB { get; set; }
-
-		public bool notifyMe { get; set; }
-
-		public List<string> emailids { get; set; }
-
-		public bool doNotIncludeLogs { get; set; }
-
-		public CredentialEntity credentials { get; set; }
-
-		public IdIdName timezone { get; set; }
-
-		public bool updates { get; set; }
-
-		public string emailSubject { get; set; }
-
-		public long pairid { get; set; }
-
-		public int timeRangeValue { get; set; }
-
-		public bool lastTimeSelected { get; set; }
-
-		public string httpUrl { get; set; }
-
-		public bool allUsersProfile { get; set; }
-
-		public string WIAUrl { get; set; }
-
-		public bool includeIndex { get; set; }
-
-		public List<SendLogsDumpProcess> dumpProcesses { get; set; }
-
-		public int briderenAnsibleLogsDays { get; set; }
-
-		public string ticket { get; set; }
-
-		public bool failedClientsOnly { get; set; }
-
-		public bool setLogsInCIFormat { get; set; }
-
-		public bool logFragments { get; set; }
-
-		public bool includeSimpanaUserFolder { get; set; }
-
-		public int timeRangeType { get; set; }
-
-		public bool runCommands { get; set; }
-
-		public bool uploadLogsSelected { get; set; }
-
-		public bool timeSelected { get; set; }
-
-		public string escalationNumber { get; set; }
-
-		public List<SendLogsAdditionalFolders> additionalFolders { get; set; }
-
-		public bool enableChunking { get; set; }
-
-		public bool fingerPrint { get; set; }
 
 		/// <summary>
 		/// Describes every serialized field of this message by name, primitive type code and
@@ -251,124 +25,124 @@ namespace EvveTix
 			// The numeric ids identify fields independently of their position in this list, so
 			// reordering entries keeps the ids, but changing an id does not. No two entries may
 			// share an id or a name.
-			list.Add(new Fdef("ftpUrl", PrimitiveType.string_, 10824877u, repeated: false, optional: false));
-			list.Add(new Fdef("collectSqlConfiguration", PrimitiveType.boolean_, 1857298u, repeated: false, optional: false));
-			list.Add(new Fdef("collectRFC", PrimitiveType.boolean_, 3494693u, repeated: false, optional: false));
-			list.Add(new Fdef("tokenCRM", PrimitiveType.string_, 3464485u, repeated: false, optional: false));
-			list.Add(new Fdef("multipleDump", PrimitiveType.boolean_, 3656740u, repeated: false, optional: false));
-			list.Add(new Fdef("appTypeId", PrimitiveType.int_, 6306678u, repeated: false, optional: false));
-			list.Add(new Fdef("getLatestUpdates", PrimitiveType.boolean_, 9858957u, repeated: false, optional: false));
-			list.Add(new Fdef("troubleshootingRequestId", PrimitiveType.string_, 13420240u, repeated: false, optional: false));
-			list.Add(new Fdef("actionLogsStartJobId", PrimitiveType.long_, 4467035u, repeated: false, optional: false));
-			list.Add(new Fdef("traceId", PrimitiveType.string_, 6339904u, repeated: false, optional: false));
-			list.Add(new Fdef("computersSelected", PrimitiveType.boolean_, 5407603u, repeated: false, optional: false));
-			list.Add(new Fdef("dumpInterval", PrimitiveType.int_, 16404185u, repeated: false, optional: false));
-			list.Add(new Fdef("crashDump", PrimitiveType.boolean_, 1107515u, repeated: false, optional: false));
-			list.Add(new Fdef("httpPassword", PrimitiveType.string_, 6823747u, repeated: false, optional: false));
-			list.Add(new Fdef("chunkOutput", PrimitiveType.boolean_, 16769486u, repeated: false, optional: false));
-			list.Add(new Fdef("stageAndAnalyze", PrimitiveType.boolean_, 2131219u, repeated: false, optional: false));
-			list.Add(new Fdef("sendLogsOnJobCompletion", PrimitiveType.boolean_, 11923843u, repeated: false, optional: false));
-			list.Add(new Fdef("WIADelayDays", PrimitiveType.int_, 11577739u, repeated: false, optional: false));
-			list.Add(new Fdef("WIAConfig", PrimitiveType.int_, 9502673u, repeated: false, optional: false));
-			list.Add(new Fdef("includeJobResults", PrimitiveType.boolean_, 227393u, repeated: false, optional: false));
-			list.Add(new Fdef("flag", PrimitiveType.int_, 3145580u, repeated: false, optional: false));
-			list.Add(new Fdef("machineInformation", PrimitiveType.boolean_, 2176613u, repeated: false, optional: false));
-			list.Add(new Fdef("scrubLogFiles", PrimitiveType.boolean_, 10854626u, repeated: false, optional: false));
-			list.Add(new Fdef("ftpUser", PrimitiveType.string_, 27725u, repeated: false, optional: false));
-			list.Add(new Fdef("osLogs", PrimitiveType.boolean_, 14857651u, repeated: false, optional: false));
-			list.Add(new Fdef("uploadLogsToOpenSearch", PrimitiveType.boolean_, 9216221u, repeated: false, optional: false));
-			list.Add(new Fdef("splitFileSizeMB", PrimitiveType.int_, 16457900u, repeated: false, optional: false));
-			list.Add(new Fdef("actionLogs", PrimitiveType.boolean_, 6139141u, repeated: false, optional: false));
-			list.Add(new Fdef("startTime", PrimitiveType.int_, 1411663u, repeated: false, optional: false));
-			list.Add(new Fdef("httpUser", PrimitiveType.string_, 1172595u, repeated: false, optional: false));
-			list.Add(new Fdef("databaseLogs", PrimitiveType.boolean_, 10622410u, repeated: false, optional: false));
-			list.Add(new Fdef("useFTP", PrimitiveType.boolean_, 2787931u, repeated: false, optional: false));
-			list.Add(new Fdef("collectUserAppLogs", PrimitiveType.boolean_, 15492507u, repeated: false, optional: false));
-			list.Add(new Fdef("findSolutionsAutomatically", PrimitiveType.boolean_, 12060866u, repeated: false, optional: false));
-			list.Add(new Fdef("endTime", PrimitiveType.int_, 3369544u, repeated: false, optional: false));
-			list.Add(new Fdef("searchContentSelected", PrimitiveType.boolean_, 1527660u, repeated: false, optional: false));
-			list.Add(new Fdef("useDefaultUploadOption", PrimitiveType.boolean_, 13368752u, repeated: false, optional: false));
-			list.Add(new Fdef("actionLogsEndJobId", PrimitiveType.long_, 4242882u, repeated: false, optional: false));
-			list.Add(new Fdef("collectDominoLogs", PrimitiveType.boolean_, 9013761u, repeated: false, optional: false));
-			list.Add(new Fdef("emailSelected", PrimitiveType.boolean_, 14370391u, repeated: false, optional: false));
-			list.Add(new Fdef("csguid", PrimitiveType.string_, 7662329u, repeated: false, optional: false));
+			list.Add(new Fdef("ftpUrl", PrimitiveType.string_, 10824877u, false, false));
+			list.Add(new Fdef("collectSqlConfiguration", PrimitiveType.boolean_, 1857298u, false, false));
+			list.Add(new Fdef("collectRFC", PrimitiveType.boolean_, 3494693u, false, false));
+			list.Add(new Fdef("tokenCRM", PrimitiveType.string_, 3464485u, false, false));
+			list.Add(new Fdef("multipleDump", PrimitiveType.boolean_, 3656740u, false, false));
+			list.Add(new Fdef("appTypeId", PrimitiveType.int_, 6306678u, false, false));
+			list.Add(new Fdef("getLatestUpdates", PrimitiveType.boolean_, 9858957u, false, false));
+			list.Add(new Fdef("troubleshootingRequestId", PrimitiveType.string_, 13420240u, false, false));
+			list.Add(new Fdef("actionLogsStartJobId", PrimitiveType.long_, 4467035u, false, false));
+			list.Add(new Fdef("traceId", PrimitiveType.string_, 6339904u, false, false));
+			list.Add(new Fdef("computersSelected", PrimitiveType.boolean_, 5407603u, false, false));
+			list.Add(new Fdef("dumpInterval", PrimitiveType.int_, 16404185u, false, false));
+			list.Add(new Fdef("crashDump", PrimitiveType.boolean_, 1107515u, false, false));
+			list.Add(new Fdef("httpPassword", PrimitiveType.string_, 6823747u, false, false));
+			list.Add(new Fdef("chunkOutput", PrimitiveType.boolean_, 16769486u, false, false));
+			list.Add(new Fdef("stageAndAnalyze", PrimitiveType.boolean_, 2131219u, false, false));
+			list.Add(new Fdef("sendLogsOnJobCompletion", PrimitiveType.boolean_, 11923843u, false, false));
+			list.Add(new Fdef("WIADelayDays", PrimitiveType.int_, 11577739u, false, false));
+			list.Add(new Fdef("WIAConfig", PrimitiveType.int_, 9502673u, false, false));
+			list.Add(new Fdef("includeJobResults", PrimitiveType.boolean_, 227393u, false, false));
+			list.Add(new Fdef("flag", PrimitiveType.int_, 3145580u, false, false));
+			list.Add(new Fdef("machineInformation", PrimitiveType.boolean_, 2176613u, false, false));
+			list.Add(new Fdef("scrubLogFiles", PrimitiveType.boolean_, 10854626u, false, false));
+			list.Add(new Fdef("ftpUser", PrimitiveType.string_, 27725u, false, false));
+			list.Add(new Fdef("osLogs", PrimitiveType.boolean_, 14857651u, false, false));
+			list.Add(new Fdef("uploadLogsToOpenSearch", PrimitiveType.boolean_, 9216221u, false, false));
+			list.Add(new Fdef("splitFileSizeMB", PrimitiveType.int_, 16457900u, false, false));
+			list.Add(new Fdef("actionLogs", PrimitiveType.boolean_, 6139141u, false, false));
+			list.Add(new Fdef("startTime", PrimitiveType.int_, 1411663u, false, false));
+			list.Add(new Fdef("httpUser", PrimitiveType.string_, 1172595u, false, false));
+			list.Add(new Fdef("databaseLogs", PrimitiveType.boolean_, 10622410u, false, false));
+			list.Add(new Fdef("useFTP", PrimitiveType.boolean_, 2787931u, false, false));
+			list.Add(new Fdef("collectUserAppLogs", PrimitiveType.boolean_, 15492507u, false, false));
+			list.Add(new Fdef("findSolutionsAutomatically", PrimitiveType.boolean_, 12060866u, false, false));
+			list.Add(new Fdef("endTime", PrimitiveType.int_, 3369544u, false, false));
+			list.Add(new Fdef("searchContentSelected", PrimitiveType.boolean_, 1527660u, false, false));
+			list.Add(new Fdef("useDefaultUploadOption", PrimitiveType.boolean_, 13368752u, false, false));
+			list.Add(new Fdef("actionLogsEndJobId", PrimitiveType.long_, 4242882u, false, false));
+			list.Add(new Fdef("collectDominoLogs", PrimitiveType.boolean_, 9013761u, false, false));
+			list.Add(new Fdef("emailSelected", PrimitiveType.boolean_, 14370391u, false, false));
+			list.Add(new Fdef("csguid", PrimitiveType.string_, 7662329u, false, false));
 			// Free-text fields use wstring_: emailDescription, base64Description, searchContent
 			// and emailSubject. The other string properties, including URLs, user names, passwords
 			// and ids, use string_. Changing a code here changes the declared wire type, not the
 			// C# property type.
-			list.Add(new Fdef("emailDescription", PrimitiveType.wstring_, 5293760u, repeated: false, optional: false));
-			list.Add(new Fdef("jobid", PrimitiveType.long_, 634264u, repeated: false, optional: false));
-			list.Add(new Fdef("tsDatabase", PrimitiveType.boolean_, 8951066u, repeated: false, optional: false));
-			list.Add(new Fdef("collectEsxLogsByJob", PrimitiveType.boolean_, 12884823u, repeated: false, optional: false));
-			list.Add(new Fdef("galaxyLogs", PrimitiveType.boolean_, 4773087u, repeated: false, optional: false));
-			list.Add(new Fdef("base64Description", PrimitiveType.wstring_, 11892525u, repeated: false, optional: false));
-			list.Add(new Fdef("usePassiveFTP", PrimitiveType.boolean_, 3776930u, repeated: false, optional: false));
-			list.Add(new Fdef("searchContent", PrimitiveType.wstring_, 3094961u, repeated: false, optional: false));
-			list.Add(new Fdef("srmDatabase", PrimitiveType.boolean_, 1533321u, repeated: false, optional: false));
-			list.Add(new Fdef("briderenClusterLogsDays", PrimitiveType.int_, 13392723u, repeated: false, optional: false));
-			list.Add(new Fdef("saveToLogDir", PrimitiveType.string_, 114081u, repeated: false, optional: false));
-			list.Add(new Fdef("csDatabase", PrimitiveType.boolean_, 11014667u, repeated: false, optional: false));
-			list.Add(new Fdef("otherDatabases", PrimitiveType.boolean_, 9351464u, repeated: false, optional: false));
-			list.Add(new Fdef("ftpPassword", PrimitiveType.string_, 12266013u, repeated: false, optional: false));
-			list.Add(new Fdef("useHTTP", PrimitiveType.boolean_, 2599567u, repeated: false, optional: false));
-			list.Add(new Fdef("maskingoption", PrimitiveType.string_, 13054315u, repeated: false, optional: false));
-			list.Add(new Fdef("isNetworkPath", PrimitiveType.boolean_, 4655081u, repeated: false, optional: false));
-			list.Add(new Fdef("collectHyperScale", PrimitiveType.boolean_, 12144392u, repeated: false, optional: false));
-			list.Add(new Fdef("saveToFolderSelected", PrimitiveType.boolean_, 9762849u, repeated: false, optional: false));
-			list.Add(new Fdef("enableSTOpensearch", PrimitiveType.boolean_, 935606u, repeated: false, optional: false));
-			list.Add(new Fdef("includeDCDB", PrimitiveType.boolean_, 6204901u, repeated: false, optional: false));
-			list.Add(new Fdef("notifyMe", PrimitiveType.boolean_, 8319681u, repeated: false, optional: false));
-			list.Add(new Fdef("doNotIncludeLogs", PrimitiveType.boolean_, 13405967u, repeated: false, optional: false));
-			list.Add(new Fdef("updates", PrimitiveType.boolean_, 450762u, repeated: false, optional: false));
-			list.Add(new Fdef("emailSubject", PrimitiveType.wstring_, 4037104u, repeated: false, optional: false));
-			list.Add(new Fdef("pairid", PrimitiveType.long_, 10953077u, repeated: false, optional: false));
-			list.Add(new Fdef("timeRangeValue", PrimitiveType.int_, 3504353u, repeated: false, optional: false));
-			list.Add(new Fdef("lastTimeSelected", PrimitiveType.boolean_, 15352382u, repeated: false, optional: false));
-			list.Add(new Fdef("httpUrl", PrimitiveType.string_, 1120199u, repeated: false, optional: false));
-			list.Add(new Fdef("allUsersProfile", PrimitiveType.boolean_, 1351362u, repeated: false, optional: false));
-			list.Add(new Fdef("WIAUrl", PrimitiveType.string_, 10038080u, repeated: false, optional: false));
-			list.Add(new Fdef("includeIndex", PrimitiveType.boolean_, 13733130u, repeated: false, optional: false));
-			list.Add(new Fdef("briderenAnsibleLogsDays", PrimitiveType.int_, 5143185u, repeated: false, optional: false));
-			list.Add(new Fdef("ticket", PrimitiveType.string_, 15231756u, repeated: false, optional: false));
-			list.Add(new Fdef("failedClientsOnly", PrimitiveType.boolean_, 11653463u, repeated: false, optional: false));
-			list.Add(new Fdef("setLogsInCIFormat", PrimitiveType.boolean_, 14182451u, repeated: false, optional: false));
-			list.Add(new Fdef("logFragments", PrimitiveType.boolean_, 13848895u, repeated: false, optional: false));
-			list.Add(new Fdef("includeSimpanaUserFolder", PrimitiveType.boolean_, 8571756u, repeated: false, optional: false));
-			list.Add(new Fdef("timeRangeType", PrimitiveType.int_, 3865034u, repeated: false, optional: false));
-			list.Add(new Fdef("runCommands", PrimitiveType.boolean_, 12611123u, repeated: false, optional: false));
-			list.Add(new Fdef("uploadLogsSelected", PrimitiveType.boolean_, 15951371u, repeated: false, optional: false));
-			list.Add(new Fdef("timeSelected", PrimitiveType.boolean_, 7441544u, repeated: false, optional: false));
-			list.Add(new Fdef("escalationNumber", PrimitiveType.string_, 13086270u, repeated: false, optional: false));
-			list.Add(new Fdef("enableChunking", PrimitiveType.boolean_, 203000u, repeated: false, optional: false));
-			list.Add(new Fdef("fingerPrint", PrimitiveType.boolean_, 3799236u, repeated: false, optional: false));
+			list.Add(new Fdef("emailDescription", PrimitiveType.wstring_, 5293760u, false, false));
+			list.Add(new Fdef("jobid", PrimitiveType.long_, 634264u, false, false));
+			list.Add(new Fdef("tsDatabase", PrimitiveType.boolean_, 8951066u, false, false));
+			list.Add(new Fdef("collectEsxLogsByJob", PrimitiveType.boolean_, 12884823u, false, false));
+			list.Add(new Fdef("galaxyLogs", PrimitiveType.boolean_, 4773087u, false, false));
+			list.Add(new Fdef("base64Description", PrimitiveType.wstring_, 11892525u, false, false));
+			list.Add(new Fdef("usePassiveFTP", PrimitiveType.boolean_, 3776930u, false, false));
+			list.Add(new Fdef("searchContent", PrimitiveType.wstring_, 3094961u, false, false));
+			list.Add(new Fdef("srmDatabase", PrimitiveType.boolean_, 1533321u, false, false));
+			list.Add(new Fdef("briderenClusterLogsDays", PrimitiveType.int_, 13392723u, false, false));
+			list.Add(new Fdef("saveToLogDir", PrimitiveType.string_, 114081u, false, false));
+			list.Add(new Fdef("csDatabase", PrimitiveType.boolean_, 11014667u, false, false));
+			list.Add(new Fdef("otherDatabases", PrimitiveType.boolean_, 9351464u, false, false));
+			list.Add(new Fdef("ftpPassword", PrimitiveType.string_, 12266013u, false, false));
+			list.Add(new Fdef("useHTTP", PrimitiveType.boolean_, 2599567u, false, false));
+			list.Add(new Fdef("maskingoption", PrimitiveType.string_, 13054315u, false, false));
+			list.Add(new Fdef("isNetworkPath", PrimitiveType.boolean_, 4655081u, false, false));
+			list.Add(new Fdef("collectHyperScale", PrimitiveType.boolean_, 12144392u, false, false));
+			list.Add(new Fdef("saveToFolderSelected", PrimitiveType.boolean_, 9762849u, false, false));
+			list.Add(new Fdef("enableSTOpensearch", PrimitiveType.boolean_, 935606u, false, false));
+			list.Add(new Fdef("includeDCDB", PrimitiveType.boolean_, 6204901u, false, false));
+			list.Add(new Fdef("notifyMe", PrimitiveType.boolean_, 8319681u, false, false));
+			list.Add(new Fdef("doNotIncludeLogs", PrimitiveType.boolean_, 13405967u, false, false));
+			list.Add(new Fdef("updates", PrimitiveType.boolean_, 450762u, false, false));
+			list.Add(new Fdef("emailSubject", PrimitiveType.wstring_, 4037104u, false, false));
+			list.Add(new Fdef("pairid", PrimitiveType.long_, 10953077u, false, false));
+			list.Add(new Fdef("timeRangeValue", PrimitiveType.int_, 3504353u, false, false));
+			list.Add(new Fdef("lastTimeSelected", PrimitiveType.boolean_, 15352382u, false, false));
+			list.Add(new Fdef("httpUrl", PrimitiveType.string_, 1120199u, false, false));
+			list.Add(new Fdef("allUsersProfile", PrimitiveType.boolean_, 1351362u, false, false));
+			list.Add(new Fdef("WIAUrl", PrimitiveType.string_, 10038080u, false, false));
+			list.Add(new Fdef("includeIndex", PrimitiveType.boolean_, 13733130u, false, false));
+			list.Add(new Fdef("briderenAnsibleLogsDays", PrimitiveType.int_, 5143185u, false, false));
+			list.Add(new Fdef("ticket", PrimitiveType.string_, 15231756u, false, false));
+			list.Add(new Fdef("failedClientsOnly", PrimitiveType.boolean_, 11653463u, false, false));
+			list.Add(new Fdef("setLogsInCIFormat", PrimitiveType.boolean_, 14182451u, false, false));
+			list.Add(new Fdef("logFragments", PrimitiveType.boolean_, 13848895u, false, false));
+			list.Add(new Fdef("includeSimpanaUserFolder", PrimitiveType.boolean_, 8571756u, false, false));
+			list.Add(new Fdef("timeRangeType", PrimitiveType.int_, 3865034u, false, false));
+			list.Add(new Fdef("runCommands", PrimitiveType.boolean_, 12611123u, false, false));
+			list.Add(new Fdef("uploadLogsSelected", PrimitiveType.boolean_, 15951371u, false, false));
+			list.Add(new Fdef("timeSelected", PrimitiveType.boolean_, 7441544u, false, false));
+			list.Add(new Fdef("escalationNumber", PrimitiveType.string_, 13086270u, false, false));
+			list.Add(new Fdef("enableChunking", PrimitiveType.boolean_, 203000u, false, false));
+			list.Add(new Fdef("fingerPrint", PrimitiveType.boolean_, 3799236u, false, false));
 			// Lists and nested objects are grouped after the scalar fields. Collections are marked
 			// repeated, while recipientCc, recipientTo, impersonateUser, liveSyncLogs, credentials
 			// and timezone are single class values.
-			list.Add(new Fdef("subclients", PrimitiveType.class_, 12795848u, repeated: true, optional: false));
-			list.Add(new Fdef("additionalScrubRules", PrimitiveType.string_, 10298255u, repeated: true, optional: false));
-			list.Add(new Fdef("recipientCc", PrimitiveType.class_, 5068889u, repeated: false, optional: false));
-			list.Add(new Fdef("esxServerLogs", PrimitiveType.class_, 11243708u, repeated: true, optional: false));
-			list.Add(new Fdef("impersonateUser", PrimitiveType.class_, 16751076u, repeated: false, optional: false));
-			list.Add(new Fdef("userGroups", PrimitiveType.class_, 5139839u, repeated: true, optional: false));
-			list.Add(new Fdef("recipientTo", PrimitiveType.class_, 5069428u, repeated: false, optional: false));
-			list.Add(new Fdef("clients", PrimitiveType.class_, 4949512u, repeated: true, optional: false));
-			list.Add(new Fdef("liveSyncLogs", PrimitiveType.class_, 12122102u, repeated: false, optional: false));
-			list.Add(new Fdef("clientGroups", PrimitiveType.class_, 292223u, repeated: true, optional: false));
+			list.Add(new Fdef("subclients", PrimitiveType.class_, 12795848u, true, false));
+			list.Add(new Fdef("additionalScrubRules", PrimitiveType.string_, 10298255u, true, false));
+			list.Add(new Fdef("recipientCc", PrimitiveType.class_, 5068889u, false, false));
+			list.Add(new Fdef("esxServerLogs", PrimitiveType.class_, 11243708u, true, false));
+			list.Add(new Fdef("impersonateUser", PrimitiveType.class_, 16751076u, false, false));
+			list.Add(new Fdef("userGroups", PrimitiveType.class_, 5139839u, true, false));
+			list.Add(new Fdef("recipientTo", PrimitiveType.class_, 5069428u, false, false));
+			list.Add(new Fdef("clients", PrimitiveType.class_, 4949512u, true, false));
+			list.Add(new Fdef("liveSyncLogs", PrimitiveType.class_, 12122102u, false, false));
+			list.Add(new Fdef("clientGroups", PrimitiveType.class_, 292223u, true, false));
 			// Repeated primitives keep their element type here: multiJobIds is long_, clientids is
 			// int_ and additionalScrubRules is string_, matching List<long>, List<int> and
 			// List<string>.
-			list.Add(new Fdef("multiJobIds", PrimitiveType.long_, 14073940u, repeated: true, optional: false));
-			list.Add(new Fdef("clientids", PrimitiveType.int_, 8522509u, repeated: true, optional: false));
-			list.Add(new Fdef("externalGroups", PrimitiveType.class_, 14083455u, repeated: true, optional: false));
-			list.Add(new Fdef("users", PrimitiveType.class_, 10915336u, repeated: true, optional: false));
+			list.Add(new Fdef("multiJobIds", PrimitiveType.long_, 14073940u, true, false));
+			list.Add(new Fdef("clientids", PrimitiveType.int_, 8522509u, true, false));
+			list.Add(new Fdef("externalGroups", PrimitiveType.class_, 14083455u, true, false));
+			list.Add(new Fdef("users", PrimitiveType.class_, 10915336u, true, false));
 			// emailids is marked wstring_ rather than string_, unlike the other string lists, so
 			// its type code differs from additionalScrubRules even though both properties are
 			// List<string>.
-			list.Add(new Fdef("emailids", PrimitiveType.wstring_, 6182300u, repeated: true, optional: false));
-			list.Add(new Fdef("credentials", PrimitiveType.class_, 3744508u, repeated: false, optional: false));
-			list.Add(new Fdef("timezone", PrimitiveType.class_, 4147193u, repeated: false, optional: false));
-			list.Add(new Fdef("dumpProcesses", PrimitiveType.class_, 1188809u, repeated: true, optional: false));
-			list.Add(new Fdef("additionalFolders", PrimitiveType.class_, 6612894u, repeated: true, optional: false));
+			list.Add(new Fdef("emailids", PrimitiveType.wstring_, 6182300u, true, false));
+			list.Add(new Fdef("credentials", PrimitiveType.class_, 3744508u, false, false));
+			list.Add(new Fdef("timezone", PrimitiveType.class_, 4147193u, false, false));
+			list.Add(new Fdef("dumpProcesses", PrimitiveType.class_, 1188809u, true, false));
+			list.Add(new Fdef("additionalFolders", PrimitiveType.class_, 6612894u, true, false));
 			return list;
 		}
 	}

@@ -97,6 +97,17 @@ namespace XmlManagedMsg
         public string userdata { get; set; }
     }
 
+    public class AuditFlagsAttribute : Attribute
+    {
+        public bool auditParent { get; set; }
+        public int auditParentLevel { get; set; }
+    }
+
+    public class Xml : Attribute
+    {
+        public string xsdtype { get; set; }
+    }
+
     public class BookmarkAttribute : Attribute
     {
         public string key { get; set; }
