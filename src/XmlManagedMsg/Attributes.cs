@@ -101,6 +101,7 @@ namespace XmlManagedMsg
     {
         public bool auditParent { get; set; }
         public int auditParentLevel { get; set; }
+        public bool auditNaturalDefaults { get; set; }
     }
 
     public class Xml : Attribute
@@ -142,11 +143,6 @@ namespace XmlManagedMsg
         public DataType type { get; set; }
         public string name { get; set; }
         public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
-    }
-
-    public class AuditFlagsAttribute : Attribute
-    {
-        public bool auditNaturalDefaults { get; set; }
     }
 
     public class EnumContractAttribute : Attribute { }
