@@ -656,7 +656,7 @@ public override bool getFieldValue(int fieldId, ref
             // field must go under the arm for fieldId % 10. For example, 9959448 % 10 = 8, which
             // puts it under arm 8 next to 1511528. If a field sits under the wrong arm, its id
             // falls through to the base class.
-            return fieldId % 10 switch
+            return (fieldId % 10) switch
             {
                 0 => fieldId switch
                 {
