@@ -1,0 +1,6 @@
+namespace AppMsg {
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlRootAttribute("App_WorkloadReadinessRespItem", Namespace="", IsNullable=false)]
+    public class WorkloadReadinessRespItem : ProcessingInfoBase {
+    }
+}
