@@ -62,6 +62,7 @@ namespace VelraTro
     [XmlType]
     public enum NotificationType
     {
+        enum_alertNotifNone = 0,
         [StringValue("Email")]
         EMAIL = 1,
         /// <summary>
