@@ -1,5 +1,3 @@
-using EnumsCVman;
-using root;
 using System;
 using System.Collections.Generic;
 using System.Xml.Serialization;
@@ -52,11 +50,11 @@ namespace IdaMsg {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            // The outer switch buckets on the id modulo PrimitiveType.last and the inner switch
+            // The outer switch buckets on the id modulo 10 and the inner switch
             // matches the exact id. Each case label must equal its field's id modulo
-            // PrimitiveType.last, or the id never reaches its inner case and falls through to the
-            // base class. Changing an id or PrimitiveType.last means moving the case.
-            switch (fieldId % (int)PrimitiveType.last) {
+            // 10, or the id never reaches its inner case and falls through to the
+            // base class. Changing an id means moving the case.
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -83,7 +81,7 @@ namespace IdaMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -99,12 +97,12 @@ namespace IdaMsg {
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
             // This class has no map fields, so every id goes to the base class.
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -119,12 +117,12 @@ namespace IdaMsg {
             return null;
         }
         public override object getMapKeyInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -142,7 +140,7 @@ namespace IdaMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -167,7 +165,7 @@ namespace IdaMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 7:
                     switch (fieldId) {
                         case 3767:
@@ -268,7 +266,7 @@ namespace IdaMsg {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -308,7 +306,7 @@ namespace IdaMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -329,12 +327,12 @@ namespace IdaMsg {
             base.setFieldValue(fieldId, fieldValue);
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -349,12 +347,12 @@ namespace IdaMsg {
             return null;
         }
         public override object getMapKeyInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -372,7 +370,7 @@ namespace IdaMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -405,7 +403,7 @@ namespace IdaMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 0:
                     switch (fieldId) {
                         case 11755330:
@@ -512,7 +510,7 @@ namespace IdaMsg {
         }
 
         public override bool getFieldValue(int fieldId, ref object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -534,7 +532,7 @@ namespace IdaMsg {
         }
 
         public override void setFieldValue(int fieldId, object fieldValue) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -555,24 +553,24 @@ namespace IdaMsg {
             base.setFieldValue(fieldId, fieldValue);
         }
         public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
         }
         public override object getElementInstance(int fieldId) {
             // Neither string field has elements, so every id returns null here, without asking the
             // base class.
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapKeyInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
         public override object getMapValueInstance(int fieldId) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
             }
             return null;
         }
@@ -590,7 +588,7 @@ namespace IdaMsg {
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:
@@ -621,7 +619,7 @@ namespace IdaMsg {
         }
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName) {
-            switch (fieldId % (int)PrimitiveType.last) {
+            switch (fieldId % 10) {
                 case 5:
                     switch (fieldId) {
                         case 3355:

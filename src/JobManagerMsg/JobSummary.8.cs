@@ -3,11 +3,7 @@ using System.Xml;
 using System.Xml.Serialization;
 using XmlManagedMsg;
 namespace JobManagerMsg {
-[Serializable]
-[ProtoContract()]
-[ProtoClass(362365257L)]
-[XmlRoot("JobManager_JobSummary", Namespace="", IsNullable=false)]
-public class JobSummary : ProcessingInfoBase 
+public partial class JobSummary : ProcessingInfoBase 
 	{
 	/// <summary>
 	/// Each case must mirror the attribute on the class, with the same id and root name, because

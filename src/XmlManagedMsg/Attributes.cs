@@ -83,11 +83,36 @@ namespace XmlManagedMsg
         public bool indexedMetadata { get; set; }
     }
 
+    public class MapAttribute : Attribute
+    {
+        public string keyType { get; set; }
+        public string valueType { get; set; }
+        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
+    }
+
     public class ColumnAttribute : Attribute
     {
         public string name { get; set; }
         public bool optional { get; set; }
         public string userdata { get; set; }
+    }
+
+    public class AuditFlagsAttribute : Attribute
+    {
+        public bool auditParent { get; set; }
+        public int auditParentLevel { get; set; }
+        public bool auditNaturalDefaults { get; set; }
+    }
+
+    public class Xml : Attribute
+    {
+        public string xsdtype { get; set; }
+    }
+
+    public class BookmarkAttribute : Attribute
+    {
+        public string key { get; set; }
+        public ParameterType type { get; set; }
     }
 
     public class SensitiveAttribute : Attribute { }
@@ -118,18 +143,6 @@ namespace XmlManagedMsg
         public DataType type { get; set; }
         public string name { get; set; }
         public MarshalAsAttribute(DataType type, string name) { this.type = type; this.name = name; }
-    }
-
-    public class MapAttribute : Attribute
-    {
-        public string keyType { get; set; }
-        public string valueType { get; set; }
-        public MapAttribute(string keyType, string valueType) { this.keyType = keyType; this.valueType = valueType; }
-    }
-
-    public class AuditFlagsAttribute : Attribute
-    {
-        public bool auditNaturalDefaults { get; set; }
     }
 
     public class EnumContractAttribute : Attribute { }

@@ -61,11 +61,21 @@ namespace XmlManagedMsg {
         XmlTypeAttribute,
         OptionalAttribute,
         ProtoMap,
+        ProtoSerializer,
+        ProtoReflector,
+        XmlSerializerAttribute,
+        XmlIgnoreMemberAttribute,
+        SecretAttribute,
+        ConstructableAttribute,
+        IgnoreAttribute,
+        None,
         MapAttribute,
         XmlIncludeAttribute,
         JsonPropertyName,
         JsonConverterAttribute,
-        NotNullAttribute
+        NotNullAttribute,
+        GeneratedCodeAttribute,
+        DesignerCategoryAttribute
     }
 
     /// <summary>
