@@ -114,11 +114,11 @@ namespace AppMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            // Dispatch buckets ids by their remainder under ProtoMember.MODULE_SIZE, then compares the
+            // Dispatch buckets ids by their remainder under ManagedMsg.FIELD_MODULUS, then compares the
             // full id inside each bucket, so two fields landing in the same bucket can't be
             // mistaken for each other. Any new field must be added to the case matching its own
             // remainder.
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 4:
             {
@@ -178,7 +178,7 @@ namespace AppMsg
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 4:
             {
@@ -225,7 +225,7 @@ namespace AppMsg
         /// </summary>
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -243,7 +243,7 @@ namespace AppMsg
         /// </summary>
         public override Object getElementInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -256,7 +256,7 @@ namespace AppMsg
 
         public override Object getMapKeyInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -269,7 +269,7 @@ namespace AppMsg
 
         public override Object getMapValueInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -315,7 +315,7 @@ namespace AppMsg
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 4:
             {
@@ -370,7 +370,7 @@ namespace AppMsg
         /// </summary>
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 4:
             {
@@ -696,7 +696,7 @@ namespace AppMsg
         /// </summary>
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 0:
             {
@@ -764,7 +764,7 @@ namespace AppMsg
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 0:
             {
@@ -831,7 +831,7 @@ namespace AppMsg
 
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -845,7 +845,7 @@ namespace AppMsg
 
         public override Object getElementInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -858,7 +858,7 @@ namespace AppMsg
 
         public override Object getMapKeyInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -871,7 +871,7 @@ namespace AppMsg
 
         public override Object getMapValueInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -928,7 +928,7 @@ namespace AppMsg
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 0:
             {
@@ -1008,7 +1008,7 @@ namespace AppMsg
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             case 0:
             {
@@ -1228,7 +1228,7 @@ namespace AppMsg
 
         public override bool getFieldValue(int fieldId, ref Object fieldValue)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -1241,7 +1241,7 @@ namespace AppMsg
 
         public override void setFieldValue(int fieldId, Object fieldValue)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -1254,7 +1254,7 @@ namespace AppMsg
 
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -1268,7 +1268,7 @@ namespace AppMsg
 
         public override Object getElementInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -1282,7 +1282,7 @@ namespace AppMsg
 
         public override Object getMapKeyInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -1295,7 +1295,7 @@ namespace AppMsg
 
         public override Object getMapValueInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             default:
@@ -1317,7 +1317,7 @@ namespace AppMsg
 
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             }
@@ -1333,7 +1333,7 @@ namespace AppMsg
 
         public override System.Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             
             }

@@ -930,19 +930,19 @@ namespace IdxMetadataMsg
         public override bool getFieldValue(int fieldId, ref object fieldValue)
         {
             // Dispatch works in two stages. First the id is bucketed by its remainder modulo
-            // ProtoMember.MODULE_SIZE. Then it is compared exactly, because different ids can
+            // ManagedMsg.FIELD_MODULUS. Then it is compared exactly, because different ids can
             // share a remainder; for example, 5473970 and 5203640 fall into the same case. C#
             // requires case labels to be distinct constants. A new id whose remainder matches an
             // existing label must therefore be added to that label's if/else chain, not given a
             // case of its own. Otherwise the build fails with a duplicate case label.
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
                 // Nested-object pattern. When the field is null, the caller receives a freshly
                 // built empty instance and the method returns false. This lets generic readers
                 // descend into the object without a null check. The empty instance is not stored
                 // on this record, so edits to it are lost unless the caller writes it back through
                 // setFieldValue.
-                case (5473970 % ProtoMember.MODULE_SIZE):
+                case (5473970 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 5473970) {
                         if (hbasesnapmetadata == null) {
                             fieldValue = (HBaseSnapMetaData)new HBaseSnapMetaData();
@@ -961,7 +961,7 @@ namespace IdxMetadataMsg
                         return firstSeenTimeFieldSpecified;
                     }
                     break;
-                case (2872941 % ProtoMember.MODULE_SIZE):
+                case (2872941 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 2872941) {
                         fieldValue = displayName;
                         return displayNameFieldSpecified;
@@ -973,7 +973,7 @@ namespace IdxMetadataMsg
                         return versionGUIDFieldSpecified;
                     }
                     break;
-                case (12045572 % ProtoMember.MODULE_SIZE):
+                case (12045572 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 12045572) {
                         fieldValue = isDanglingStub;
                         return isDanglingStubFieldSpecified;
@@ -994,7 +994,7 @@ namespace IdxMetadataMsg
                         return origNodeNoFieldSpecified;
                     }
                     break;
-                case (10882853 % ProtoMember.MODULE_SIZE):
+                case (10882853 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 10882853) {
                         fieldValue = extendedOptions;
                         return extendedOptionsFieldSpecified;
@@ -1021,7 +1021,7 @@ namespace IdxMetadataMsg
                         return fileChangeTimeFieldSpecified;
                     }
                     break;
-                case (1912794 % ProtoMember.MODULE_SIZE):
+                case (1912794 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 1912794) {
                         fieldValue = restoreGroupingGuid;
                         return restoreGroupingGuidFieldSpecified;
@@ -1047,7 +1047,7 @@ namespace IdxMetadataMsg
                         }
                     }
                     break;
-                case (907585 % ProtoMember.MODULE_SIZE):
+                case (907585 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 907585) {
                         fieldValue = folderCount;
                         return folderCountFieldSpecified;
@@ -1069,13 +1069,13 @@ namespace IdxMetadataMsg
                     break;
                 // This bucket holds a single id. An id that shares the remainder but is not
                 // 9658616 breaks out and goes to the base class.
-                case (9658616 % ProtoMember.MODULE_SIZE):
+                case (9658616 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 9658616) {
                         fieldValue = backedUpInFullMode;
                         return backedUpInFullModeFieldSpecified;
                     }
                     break;
-                case (11420907 % ProtoMember.MODULE_SIZE):
+                case (11420907 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 11420907) {
                         fieldValue = NASinode;
                         return NASinodeFieldSpecified;
@@ -1104,7 +1104,7 @@ namespace IdxMetadataMsg
                         return backupTimeFieldSpecified;
                     }
                     break;
-                case (12718738 % ProtoMember.MODULE_SIZE):
+                case (12718738 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 12718738) {
                         fieldValue = parentObjectGUID;
                         return parentObjectGUIDFieldSpecified;
@@ -1116,7 +1116,7 @@ namespace IdxMetadataMsg
                         return objectGUIDFieldSpecified;
                     }
                     break;
-                case (9640199 % ProtoMember.MODULE_SIZE):
+                case (9640199 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 9640199) {
                         fieldValue = fileCountForJob;
                         return fileCountForJobFieldSpecified;
@@ -1151,9 +1151,9 @@ namespace IdxMetadataMsg
         {
             // Uses the same bucketing by remainder and exact-id check as getFieldValue. Both
             // switches must list the same ids in the same buckets.
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
-                case (5473970 % ProtoMember.MODULE_SIZE):
+                case (5473970 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 5473970) {
                         // A null here leaves the nested object null but sets
                         // ishbasesnapmetadataSet to true.
@@ -1164,7 +1164,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (2872941 % ProtoMember.MODULE_SIZE):
+                case (2872941 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 2872941) {
                         displayName = (string)fieldValue;
                         return;
@@ -1176,7 +1176,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (12045572 % ProtoMember.MODULE_SIZE):
+                case (12045572 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 12045572) {
                         isDanglingStub = (bool)fieldValue;
                         return;
@@ -1188,7 +1188,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (10882853 % ProtoMember.MODULE_SIZE):
+                case (10882853 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 10882853) {
                         extendedOptions = (string)fieldValue;
                         return;
@@ -1208,7 +1208,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (1912794 % ProtoMember.MODULE_SIZE):
+                case (1912794 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 1912794) {
                         restoreGroupingGuid = (string)fieldValue;
                         return;
@@ -1226,7 +1226,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (907585 % ProtoMember.MODULE_SIZE):
+                case (907585 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 907585) {
                         folderCount = (long)fieldValue;
                         return;
@@ -1238,13 +1238,13 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (9658616 % ProtoMember.MODULE_SIZE):
+                case (9658616 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 9658616) {
                         backedUpInFullMode = (bool)fieldValue;
                         return;
                     }
                     break;
-                case (11420907 % ProtoMember.MODULE_SIZE):
+                case (11420907 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 11420907) {
                         NASinode = (long)fieldValue;
                         return;
@@ -1265,7 +1265,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (12718738 % ProtoMember.MODULE_SIZE):
+                case (12718738 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 12718738) {
                         parentObjectGUID = (string)fieldValue;
                         return;
@@ -1277,7 +1277,7 @@ namespace IdxMetadataMsg
                         return;
                     }
                     break;
-                case (9640199 % ProtoMember.MODULE_SIZE):
+                case (9640199 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 9640199) {
                         fileCountForJob = (long)fieldValue;
                         return;
@@ -1309,7 +1309,7 @@ namespace IdxMetadataMsg
         /// </summary>
         public override void addMapEntryInField(int fieldId, Object fieldKeyContent, Object fieldValueContent)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
             }
             base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
@@ -1321,7 +1321,7 @@ namespace IdxMetadataMsg
         /// </summary>
         public override object getElementInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
                 default:
                     break;
@@ -1335,7 +1335,7 @@ namespace IdxMetadataMsg
         /// </summary>
         public override Object getMapKeyInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
                 default:
                     break;
@@ -1349,7 +1349,7 @@ namespace IdxMetadataMsg
         /// </summary>
         public override Object getMapValueInstance(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
                 default:
                     break;
@@ -1451,16 +1451,16 @@ namespace IdxMetadataMsg
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
-            case (5473970 % ProtoMember.MODULE_SIZE):
+            case (5473970 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 5473970) {
                     return (new Fdef("hbasesnapmetadata", PrimitiveType.class_, 5473970, false, false));
                 } else if (fieldId == 5203640) {
                     return (new Fdef("firstSeenTime", PrimitiveType.longlong_, 5203640, false, false));
                 }
                 break;
-            case (2872941 % ProtoMember.MODULE_SIZE):
+            case (2872941 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 2872941) {
                     return (new Fdef("displayName", PrimitiveType.string_, 2872941, false, false));
                 } else if (fieldId == 12141731) {
@@ -1469,7 +1469,7 @@ namespace IdxMetadataMsg
                     return (new Fdef("versionGUID", PrimitiveType.string_, 819041, false, false));
                 }
                 break;
-            case (12045572 % ProtoMember.MODULE_SIZE):
+            case (12045572 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 12045572) {
                     return (new Fdef("isDanglingStub", PrimitiveType.boolean_, 12045572, false, false));
                 } else if (fieldId == 6650902) {
@@ -1478,7 +1478,7 @@ namespace IdxMetadataMsg
                     return (new Fdef("origNodeNo", PrimitiveType.longlong_, 11789572, false, false));
                 }
                 break;
-            case (10882853 % ProtoMember.MODULE_SIZE):
+            case (10882853 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 10882853) {
                     return (new Fdef("extendedOptions", PrimitiveType.string_, 10882853, false, false));
                 } else if (fieldId == 11061363) {
@@ -1493,7 +1493,7 @@ namespace IdxMetadataMsg
                     return (new Fdef("fileChangeTime", PrimitiveType.longlong_, 502073, false, false));
                 }
                 break;
-            case (1912794 % ProtoMember.MODULE_SIZE):
+            case (1912794 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 1912794) {
                     return (new Fdef("restoreGroupingGuid", PrimitiveType.string_, 1912794, false, false));
                 } else if (fieldId == 2442344) {
@@ -1506,7 +1506,7 @@ namespace IdxMetadataMsg
                     return (new Fdef("splunkMetadata", PrimitiveType.class_, 10273074, false, false));
                 }
                 break;
-            case (907585 % ProtoMember.MODULE_SIZE):
+            case (907585 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 907585) {
                     return (new Fdef("folderCount", PrimitiveType.longlong_, 907585, false, false));
                 } else if (fieldId == 545005) {
@@ -1515,12 +1515,12 @@ namespace IdxMetadataMsg
                     return (new Fdef("mongodbmetadata", PrimitiveType.class_, 9873825, false, false));
                 }
                 break;
-            case (9658616 % ProtoMember.MODULE_SIZE):
+            case (9658616 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 9658616) {
                     return (new Fdef("backedUpInFullMode", PrimitiveType.boolean_, 9658616, false, false));
                 }
                 break;
-            case (11420907 % ProtoMember.MODULE_SIZE):
+            case (11420907 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 11420907) {
                     return (new Fdef("NASinode", PrimitiveType.longlong_, 11420907, false, false));
                 } else if (fieldId == 14977327) {
@@ -1535,7 +1535,7 @@ namespace IdxMetadataMsg
                     return (new Fdef("backupTime", PrimitiveType.longlong_, 5475247, false, false));
                 }
                 break;
-            case (12718738 % ProtoMember.MODULE_SIZE):
+            case (12718738 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 12718738) {
                     return (new Fdef("parentObjectGUID", PrimitiveType.string_, 12718738, false, false));
                 } else if (fieldId == 16088418) {
@@ -1544,7 +1544,7 @@ namespace IdxMetadataMsg
                     return (new Fdef("objectGUID", PrimitiveType.string_, 9468488, false, false));
                 }
                 break;
-            case (9640199 % ProtoMember.MODULE_SIZE):
+            case (9640199 % ManagedMsg.FIELD_MODULUS):
                 if (fieldId == 9640199) {
                     return (new Fdef("fileCountForJob", PrimitiveType.longlong_, 9640199, false, false));
                 } else if (fieldId == 12617429) {
@@ -1626,9 +1626,9 @@ namespace IdxMetadataMsg
         /// </summary>
         public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
         {
-            switch (fieldId % ProtoMember.MODULE_SIZE)
+            switch (fieldId % ManagedMsg.FIELD_MODULUS)
             {
-                case (5473970 % ProtoMember.MODULE_SIZE):
+                case (5473970 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 5473970) {
                         // Scalar fields answer ProtoMember and XmlAttributeAttribute. Nested
                         // objects answer ProtoMember and XmlElementAttribute with unqualified
@@ -1650,7 +1650,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (2872941 % ProtoMember.MODULE_SIZE):
+                case (2872941 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 2872941) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(2872941));
@@ -1671,7 +1671,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (12045572 % ProtoMember.MODULE_SIZE):
+                case (12045572 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 12045572) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(12045572));
@@ -1692,7 +1692,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (10882853 % ProtoMember.MODULE_SIZE):
+                case (10882853 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 10882853) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(10882853));
@@ -1725,7 +1725,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (1912794 % ProtoMember.MODULE_SIZE):
+                case (1912794 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 1912794) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(1912794));
@@ -1758,7 +1758,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (907585 % ProtoMember.MODULE_SIZE):
+                case (907585 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 907585) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(907585));
@@ -1779,7 +1779,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (9658616 % ProtoMember.MODULE_SIZE):
+                case (9658616 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 9658616) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(9658616));
@@ -1788,7 +1788,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (11420907 % ProtoMember.MODULE_SIZE):
+                case (11420907 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 11420907) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(11420907));
@@ -1827,7 +1827,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (12718738 % ProtoMember.MODULE_SIZE):
+                case (12718738 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 12718738) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(12718738));
@@ -1848,7 +1848,7 @@ namespace IdxMetadataMsg
                         return (null);
                     }
                     break;
-                case (9640199 % ProtoMember.MODULE_SIZE):
+                case (9640199 % ManagedMsg.FIELD_MODULUS):
                     if (fieldId == 9640199) {
                         switch (attributeName) {
                             case AttributeEnum.ProtoMember: return (new ProtoMember(9640199));

@@ -81,7 +81,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     {
         // The remainder only narrows the search to a bucket. The exact id comparison inside each
         // case decides the match, and a miss falls through to the base class.
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 6:
@@ -110,7 +110,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
             case 6:
@@ -139,7 +139,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -152,7 +152,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -164,7 +164,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -177,7 +177,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -203,7 +203,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+		 int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
      	 switch ( fieldKey ) 
 	     {
 
@@ -241,7 +241,7 @@ public class GetJobCountForSubClientResp : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 6:
@@ -490,7 +490,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     {
         // Several ids can share a remainder. Each case therefore compares the full id, and a miss
         // breaks out to the base class.
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 1:
@@ -547,7 +547,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
             case 1:
@@ -606,7 +606,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -618,7 +618,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -627,7 +627,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
 
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -637,7 +637,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
 
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -680,7 +680,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+		 int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
      	 switch ( fieldKey ) 
 	     {
 
@@ -746,7 +746,7 @@ public class StreamNumberBeginInfo : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 1:
@@ -1026,7 +1026,7 @@ public class StreamBeginInfo : ProcessingInfoBase
                                         ref object fieldValue )
     {
         // The remainder selects a bucket, and the full id must still match before a field is used.
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 1:
@@ -1083,7 +1083,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
             case 1:
@@ -1142,7 +1142,7 @@ public class StreamBeginInfo : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1154,7 +1154,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1163,7 +1163,7 @@ public class StreamBeginInfo : ProcessingInfoBase
 
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1173,7 +1173,7 @@ public class StreamBeginInfo : ProcessingInfoBase
 
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1215,7 +1215,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+		 int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
      	 switch ( fieldKey ) 
 	     {
 
@@ -1280,7 +1280,7 @@ public class StreamBeginInfo : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 1:
@@ -1512,7 +1512,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     public override bool getFieldValue( int fieldId, 
                                         ref object fieldValue )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             // Two ids share this bucket, so each id is compared in turn. Moving either id to a new
@@ -1558,7 +1558,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     public override void setFieldValue(int    fieldId, 
                                        object fieldValue )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
             case 2:
@@ -1603,7 +1603,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
                                              object fieldKeyContent, 
                                              object fieldValueContent )
     {
-        int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+        int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1615,7 +1615,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     /// </summary>
     public override object getElementInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1624,7 +1624,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
 
     public override object getMapKeyInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1634,7 +1634,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
 
     public override object getMapValueInstance( int fieldId)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
         {
         }
@@ -1670,7 +1670,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     /// </summary>
     public  override Fdef getFieldDef(int fieldId )  
     {
-		 int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+		 int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
      	 switch ( fieldKey ) 
 	     {
 
@@ -1721,7 +1721,7 @@ public class StreamCompleteInfo : ProcessingInfoBase
     /// </summary>
     public override Attribute getFieldAttribute(int fieldId, AttributeEnum attributeName)
     {
-       int fieldKey = fieldId % ProtoMember.MODULE_SIZE;
+       int fieldKey = fieldId % ManagedMsg.FIELD_MODULUS;
         switch ( fieldKey )
          {
             case 2:

@@ -177,7 +177,6 @@ public class CreateIfNullAttribute : Attribute
 //--------------------------------
 public class ProtoMember : Attribute
 {
-	public const int MODULE_SIZE = 10;
 	public long id {get; set;}
 	public bool IsRequired {get; set;}
 	public bool IsPacked {get; set;}
