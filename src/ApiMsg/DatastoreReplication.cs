@@ -21,7 +21,7 @@ namespace ApiMsg
 
 		private bool pairIdFieldSpecified;
 		
-		private IdaMsg.Volume destinationVolumeField;
+		private GarroRa.Volume destinationVolumeField;
 		
 		private bool destinationVolumeFieldSpecified;
 		
@@ -73,7 +73,7 @@ namespace ApiMsg
 		[System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
 		[ProtoMember( 11162824L)]
 		
-		public IdaMsg.Volume destinationVolume {
+		public GarroRa.Volume destinationVolume {
 			get {
 				return this.destinationVolumeField;
 			}

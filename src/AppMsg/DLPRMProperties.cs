@@ -9,11 +9,8 @@ namespace AppMsg
     using XmlArray = System.Xml.Serialization.XmlArrayAttribute;
     using XmlArrayItem = System.Xml.Serialization.XmlArrayItemAttribute;
     using NonSerialized = System.NonSerializedAttribute;
-    using XmlAttribute = System.Xml.Serialization.XmlAttributeAttribute;
     using XmlChoiceIdentifier = System.Xml.Serialization.XmlChoiceIdentifierAttribute;
-    using XmlElement = System.Xml.Serialization.XmlElementAttribute;
     using XmlIgnore = System.Xml.Serialization.XmlIgnoreAttribute;
-    using XmlRoot = System.Xml.Serialization.XmlRootAttribute;
     using XmlText = System.Xml.Serialization.XmlTextAttribute;
     using XmlType = System.Xml.Serialization.XmlTypeAttribute;
     using XmlInclude = System.Xml.Serialization.XmlIncludeAttribute;
