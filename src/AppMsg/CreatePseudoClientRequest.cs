@@ -256,10 +256,10 @@ namespace AppMsg {
         /// match the ProtoClass attribute.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef();
+            XmlManagedMsg.Cdef cdef = new XmlManagedMsg.Cdef(null, null, 0);
             cdef.name = "CreatePseudoClientRequest";
-            cdef.ns = "AppMsg";
-            cdef.id = 504155242;
+            cdef.packageName = "AppMsg";
+            cdef.typeId = 504155242;
             return (cdef);
         }
         public override bool getFieldValue(
@@ -487,107 +487,107 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 0:
                     if (fieldId == 11636860) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 11636860;
-                        fdef.name = "clusterClientsInfo";
+                        fdef.fieldName = "clusterClientsInfo";
                         // class_ marks a nested message type. Its values come back from
                         // getFieldValue as objects of that type, never as primitives.
-                        fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     if (fieldId == 9521230) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 9521230;
-                        fdef.name = "registerClient";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.boolean_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "registerClient";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.boolean_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     break;
                 case 1:
                     if (fieldId == 10347491) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 10347491;
-                        fdef.name = "entity";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "entity";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     break;
                 case 5:
                     if (fieldId == 5060715) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 5060715;
-                        fdef.name = "overWriteClientNameOnDuplicate";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.boolean_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "overWriteClientNameOnDuplicate";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.boolean_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     if (fieldId == 11595545) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 11595545;
-                        fdef.name = "clientInfo";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "clientInfo";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     break;
                 case 6:
                     if (fieldId == 13109406) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 13109406;
-                        fdef.name = "nasClientProperties";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "nasClientProperties";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     if (fieldId == 3507196) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 3507196;
-                        fdef.name = "description";
+                        fdef.fieldName = "description";
                         // wstring_ is the type used for the string description. Note that a null
                         // string still reports true from getFieldValue once it has been assigned.
-                        fdef.typ = XmlManagedMsg.PrimitiveType.wstring_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.wstring_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     if (fieldId == 10911436) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 10911436;
-                        fdef.name = "registrationProperties";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "registrationProperties";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     break;
                 case 7:
                     if (fieldId == 11219337) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 11219337;
-                        fdef.name = "overWriteClientHostName";
-                        fdef.typ = XmlManagedMsg.PrimitiveType.boolean_;
-                        fdef.isElementList = false;
-                        fdef.isMap = false;
+                        fdef.fieldName = "overWriteClientHostName";
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.boolean_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = false;
                         return fdef;
                     }
                     if (fieldId == 11934117) {
-                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef();
+                        XmlManagedMsg.Fdef  fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                         fdef.id = 11934117;
-                        fdef.name = "clientType";
+                        fdef.fieldName = "clientType";
                         // clientType is the only enum_ field here. It is stored as the ClientType
                         // enum and set through an enum cast.
-                        fdef.typ = XmlManagedMsg.PrimitiveType.enum_;
-                        fdef.isElementList = false;
-                        fdef.isMap = true;
+                        fdef.primitiveType = XmlManagedMsg.PrimitiveType.enum_;
+                        fdef.elementFlag = false;
+                        fdef.mapFlag = true;
                         return fdef;
                     }
                     break;
@@ -604,93 +604,93 @@ namespace AppMsg {
             // on the base implementation returning a new list.
             System.Collections.Generic.List<XmlManagedMsg.Fdef> list = base.getAllFields();
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 11219337;
-                fdef.name = "overWriteClientHostName";
-                fdef.typ = XmlManagedMsg.PrimitiveType.boolean_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "overWriteClientHostName";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.boolean_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 11934117;
-                fdef.name = "clientType";
-                fdef.typ = XmlManagedMsg.PrimitiveType.enum_;
-                fdef.isElementList = false;
-                fdef.isMap = true;
+                fdef.fieldName = "clientType";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.enum_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = true;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 5060715;
-                fdef.name = "overWriteClientNameOnDuplicate";
-                fdef.typ = XmlManagedMsg.PrimitiveType.boolean_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "overWriteClientNameOnDuplicate";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.boolean_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 3507196;
-                fdef.name = "description";
-                fdef.typ = XmlManagedMsg.PrimitiveType.wstring_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "description";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.wstring_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 9521230;
-                fdef.name = "registerClient";
-                fdef.typ = XmlManagedMsg.PrimitiveType.boolean_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "registerClient";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.boolean_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 13109406;
-                fdef.name = "nasClientProperties";
-                fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "nasClientProperties";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 11595545;
-                fdef.name = "clientInfo";
-                fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "clientInfo";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 10911436;
-                fdef.name = "registrationProperties";
-                fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "registrationProperties";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 11636860;
-                fdef.name = "clusterClientsInfo";
-                fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "clusterClientsInfo";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             {
-                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef();
+                XmlManagedMsg.Fdef      fdef = new XmlManagedMsg.Fdef(null, 0, 0);
                 fdef.id = 10347491;
-                fdef.name = "entity";
-                fdef.typ = XmlManagedMsg.PrimitiveType.class_;
-                fdef.isElementList = false;
-                fdef.isMap = false;
+                fdef.fieldName = "entity";
+                fdef.primitiveType = XmlManagedMsg.PrimitiveType.class_;
+                fdef.elementFlag = false;
+                fdef.mapFlag = false;
                 list.Add(fdef);
             }
             return (list);

@@ -1190,147 +1190,147 @@ namespace AppMsg{
 				case 1:
 					if(fieldId == 15447951)
 					{
-						return new XmlManagedMsg.Fdef("ediscoverySeverityLevelForAlert", XmlManagedMsg.PrimitiveType.enum_, 15447951L, false, true);
+						return new XmlManagedMsg.Fdef("ediscoverySeverityLevelForAlert", XmlManagedMsg.PrimitiveType.enum_, (uint)15447951L, false, true);
 					}
 					if(fieldId == 14634721)
 					{
-						return new XmlManagedMsg.Fdef("inventoryDataSource", XmlManagedMsg.PrimitiveType.class_, 14634721L, false, false);
+						return new XmlManagedMsg.Fdef("inventoryDataSource", XmlManagedMsg.PrimitiveType.class_, (uint)14634721L, false, false);
 					}
 					break;
 				case 2:
 					if(fieldId == 7839602)
 					{
-						return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.class_, 7839602L, false, false);
+						return new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.class_, (uint)7839602L, false, false);
 					}
 					if(fieldId == 9920822)
 					{
-						return new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.class_, 9920822L, true, false);
+						return new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.class_, (uint)9920822L, true, false);
 					}
 					if(fieldId == 4273142)
 					{
-						return new XmlManagedMsg.Fdef("alertRecipients", XmlManagedMsg.PrimitiveType.string_, 4273142L, false, false);
+						return new XmlManagedMsg.Fdef("alertRecipients", XmlManagedMsg.PrimitiveType.string_, (uint)4273142L, false, false);
 					}
 					break;
 				case 3:
 					if(fieldId == 12338153)
 					{
-						return new XmlManagedMsg.Fdef("installDate", XmlManagedMsg.PrimitiveType.string_, 12338153L, false, false);
+						return new XmlManagedMsg.Fdef("installDate", XmlManagedMsg.PrimitiveType.string_, (uint)12338153L, false, false);
 					}
 					if(fieldId == 2985103)
 					{
-						return new XmlManagedMsg.Fdef("isAlertEnabled", XmlManagedMsg.PrimitiveType.boolean_, 2985103L, false, false);
+						return new XmlManagedMsg.Fdef("isAlertEnabled", XmlManagedMsg.PrimitiveType.boolean_, (uint)2985103L, false, false);
 					}
 					if(fieldId == 4988773)
 					{
-						return new XmlManagedMsg.Fdef("numberOfCustodians", XmlManagedMsg.PrimitiveType.int_, 4988773L, false, false);
+						return new XmlManagedMsg.Fdef("numberOfCustodians", XmlManagedMsg.PrimitiveType.int_, (uint)4988773L, false, false);
 					}
 					if(fieldId == 16437193)
 					{
-						return new XmlManagedMsg.Fdef("reviewSets", XmlManagedMsg.PrimitiveType.class_, 16437193L, true, false);
+						return new XmlManagedMsg.Fdef("reviewSets", XmlManagedMsg.PrimitiveType.class_, (uint)16437193L, true, false);
 					}
 					if(fieldId == 15794123)
 					{
-						return new XmlManagedMsg.Fdef("clientOwners", XmlManagedMsg.PrimitiveType.class_, 15794123L, false, false);
+						return new XmlManagedMsg.Fdef("clientOwners", XmlManagedMsg.PrimitiveType.class_, (uint)15794123L, false, false);
 					}
 					break;
 				case 4:
 					if(fieldId == 2778144)
 					{
-						return new XmlManagedMsg.Fdef("owners", XmlManagedMsg.PrimitiveType.class_, 2778144L, true, false);
+						return new XmlManagedMsg.Fdef("owners", XmlManagedMsg.PrimitiveType.class_, (uint)2778144L, true, false);
 					}
 					if(fieldId == 4548234)
 					{
-						return new XmlManagedMsg.Fdef("caseType", XmlManagedMsg.PrimitiveType.enum_, 4548234L, false, true);
+						return new XmlManagedMsg.Fdef("caseType", XmlManagedMsg.PrimitiveType.enum_, (uint)4548234L, false, true);
 					}
 					if(fieldId == 14062824)
 					{
-						return new XmlManagedMsg.Fdef("notifications", XmlManagedMsg.PrimitiveType.class_, 14062824L, true, false);
+						return new XmlManagedMsg.Fdef("notifications", XmlManagedMsg.PrimitiveType.class_, (uint)14062824L, true, false);
 					}
 					if(fieldId == 13488114)
 					{
-						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, 13488114L, false, false);
+						return new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, (uint)13488114L, false, false);
 					}
 					break;
 				case 5:
 					if(fieldId == 9198985)
 					{
-						return new XmlManagedMsg.Fdef("federatedDataSource", XmlManagedMsg.PrimitiveType.class_, 9198985L, false, false);
+						return new XmlManagedMsg.Fdef("federatedDataSource", XmlManagedMsg.PrimitiveType.class_, (uint)9198985L, false, false);
 					}
 					if(fieldId == 4443205)
 					{
-						return new XmlManagedMsg.Fdef("custodians", XmlManagedMsg.PrimitiveType.string_, 4443205L, false, false);
+						return new XmlManagedMsg.Fdef("custodians", XmlManagedMsg.PrimitiveType.string_, (uint)4443205L, false, false);
 					}
 					if(fieldId == 5641975)
 					{
-						return new XmlManagedMsg.Fdef("filterCriteria", XmlManagedMsg.PrimitiveType.string_, 5641975L, false, false);
+						return new XmlManagedMsg.Fdef("filterCriteria", XmlManagedMsg.PrimitiveType.string_, (uint)5641975L, false, false);
 					}
 					if(fieldId == 2159235)
 					{
-						return new XmlManagedMsg.Fdef("additionalPlans", XmlManagedMsg.PrimitiveType.class_, 2159235L, true, false);
+						return new XmlManagedMsg.Fdef("additionalPlans", XmlManagedMsg.PrimitiveType.class_, (uint)2159235L, true, false);
 					}
 					if(fieldId == 5560115)
 					{
-						return new XmlManagedMsg.Fdef("dataSourcesOperationType", XmlManagedMsg.PrimitiveType.enum_, 5560115L, false, true);
+						return new XmlManagedMsg.Fdef("dataSourcesOperationType", XmlManagedMsg.PrimitiveType.enum_, (uint)5560115L, false, true);
 					}
 					if(fieldId == 4019725)
 					{
-						return new XmlManagedMsg.Fdef("holdInfo", XmlManagedMsg.PrimitiveType.class_, 4019725L, true, false);
+						return new XmlManagedMsg.Fdef("holdInfo", XmlManagedMsg.PrimitiveType.class_, (uint)4019725L, true, false);
 					}
 					break;
 				case 6:
 					if(fieldId == 3507196)
 					{
-						return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, 3507196L, false, false);
+						return new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, (uint)3507196L, false, false);
 					}
 					if(fieldId == 872516)
 					{
-						return new XmlManagedMsg.Fdef("raProjectType", XmlManagedMsg.PrimitiveType.enum_, 872516L, false, true);
+						return new XmlManagedMsg.Fdef("raProjectType", XmlManagedMsg.PrimitiveType.enum_, (uint)872516L, false, true);
 					}
 					break;
 				case 7:
 					if(fieldId == 3471137)
 					{
-						return new XmlManagedMsg.Fdef("userCapabilities", XmlManagedMsg.PrimitiveType.class_, 3471137L, true, false);
+						return new XmlManagedMsg.Fdef("userCapabilities", XmlManagedMsg.PrimitiveType.class_, (uint)3471137L, true, false);
 					}
 					if(fieldId == 10957757)
 					{
-						return new XmlManagedMsg.Fdef("appTypeIds", XmlManagedMsg.PrimitiveType.int_, 10957757L, true, false);
+						return new XmlManagedMsg.Fdef("appTypeIds", XmlManagedMsg.PrimitiveType.int_, (uint)10957757L, true, false);
 					}
 					if(fieldId == 3443497)
 					{
-						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.class_, 3443497L, false, false);
+						return new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.class_, (uint)3443497L, false, false);
 					}
 					if(fieldId == 3852367)
 					{
-						return new XmlManagedMsg.Fdef("eDiscoverySubType", XmlManagedMsg.PrimitiveType.enum_, 3852367L, false, true);
+						return new XmlManagedMsg.Fdef("eDiscoverySubType", XmlManagedMsg.PrimitiveType.enum_, (uint)3852367L, false, true);
 					}
 					if(fieldId == 4251317)
 					{
-						return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, 4251317L, false, false);
+						return new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, (uint)4251317L, false, false);
 					}
 					break;
 				case 8:
 					if(fieldId == 3354798)
 					{
-						return new XmlManagedMsg.Fdef("dataSources", XmlManagedMsg.PrimitiveType.class_, 3354798L, true, false);
+						return new XmlManagedMsg.Fdef("dataSources", XmlManagedMsg.PrimitiveType.class_, (uint)3354798L, true, false);
 					}
 					if(fieldId == 5361898)
 					{
-						return new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.class_, 5361898L, true, false);
+						return new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.class_, (uint)5361898L, true, false);
 					}
 					if(fieldId == 6076578)
 					{
-						return new XmlManagedMsg.Fdef("providers", XmlManagedMsg.PrimitiveType.class_, 6076578L, true, false);
+						return new XmlManagedMsg.Fdef("providers", XmlManagedMsg.PrimitiveType.class_, (uint)6076578L, true, false);
 					}
 					break;
 				case 9:
 					if(fieldId == 8727469)
 					{
-						return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.class_, 8727469L, false, false);
+						return new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.class_, (uint)8727469L, false, false);
 					}
 					if(fieldId == 8898989)
 					{
-						return new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.class_, 8898989L, false, false);
+						return new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.class_, (uint)8898989L, false, false);
 					}
 					break;
 			}
@@ -1345,38 +1345,38 @@ namespace AppMsg{
 		public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> __fl = base.getAllFields();
-			__fl.Add(new XmlManagedMsg.Fdef("custodians", XmlManagedMsg.PrimitiveType.string_, 4443205L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, 3507196L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("raProjectType", XmlManagedMsg.PrimitiveType.enum_, 872516L, false, true));
-			__fl.Add(new XmlManagedMsg.Fdef("caseType", XmlManagedMsg.PrimitiveType.enum_, 4548234L, false, true));
-			__fl.Add(new XmlManagedMsg.Fdef("installDate", XmlManagedMsg.PrimitiveType.string_, 12338153L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("filterCriteria", XmlManagedMsg.PrimitiveType.string_, 5641975L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("isAlertEnabled", XmlManagedMsg.PrimitiveType.boolean_, 2985103L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("ediscoverySeverityLevelForAlert", XmlManagedMsg.PrimitiveType.enum_, 15447951L, false, true));
-			__fl.Add(new XmlManagedMsg.Fdef("dataSourcesOperationType", XmlManagedMsg.PrimitiveType.enum_, 5560115L, false, true));
-			__fl.Add(new XmlManagedMsg.Fdef("numberOfCustodians", XmlManagedMsg.PrimitiveType.int_, 4988773L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("eDiscoverySubType", XmlManagedMsg.PrimitiveType.enum_, 3852367L, false, true));
-			__fl.Add(new XmlManagedMsg.Fdef("alertRecipients", XmlManagedMsg.PrimitiveType.string_, 4273142L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, 13488114L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.class_, 7839602L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("federatedDataSource", XmlManagedMsg.PrimitiveType.class_, 9198985L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("owners", XmlManagedMsg.PrimitiveType.class_, 2778144L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("userCapabilities", XmlManagedMsg.PrimitiveType.class_, 3471137L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("appTypeIds", XmlManagedMsg.PrimitiveType.int_, 10957757L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.class_, 3443497L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("dataSources", XmlManagedMsg.PrimitiveType.class_, 3354798L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.class_, 9920822L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("additionalPlans", XmlManagedMsg.PrimitiveType.class_, 2159235L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.class_, 8727469L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.class_, 8898989L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("holdInfo", XmlManagedMsg.PrimitiveType.class_, 4019725L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("reviewSets", XmlManagedMsg.PrimitiveType.class_, 16437193L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, 4251317L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.class_, 5361898L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("clientOwners", XmlManagedMsg.PrimitiveType.class_, 15794123L, false, false));
-			__fl.Add(new XmlManagedMsg.Fdef("providers", XmlManagedMsg.PrimitiveType.class_, 6076578L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("notifications", XmlManagedMsg.PrimitiveType.class_, 14062824L, true, false));
-			__fl.Add(new XmlManagedMsg.Fdef("inventoryDataSource", XmlManagedMsg.PrimitiveType.class_, 14634721L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("custodians", XmlManagedMsg.PrimitiveType.string_, (uint)4443205L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("description", XmlManagedMsg.PrimitiveType.string_, (uint)3507196L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("raProjectType", XmlManagedMsg.PrimitiveType.enum_, (uint)872516L, false, true));
+			__fl.Add(new XmlManagedMsg.Fdef("caseType", XmlManagedMsg.PrimitiveType.enum_, (uint)4548234L, false, true));
+			__fl.Add(new XmlManagedMsg.Fdef("installDate", XmlManagedMsg.PrimitiveType.string_, (uint)12338153L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("filterCriteria", XmlManagedMsg.PrimitiveType.string_, (uint)5641975L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("isAlertEnabled", XmlManagedMsg.PrimitiveType.boolean_, (uint)2985103L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("ediscoverySeverityLevelForAlert", XmlManagedMsg.PrimitiveType.enum_, (uint)15447951L, false, true));
+			__fl.Add(new XmlManagedMsg.Fdef("dataSourcesOperationType", XmlManagedMsg.PrimitiveType.enum_, (uint)5560115L, false, true));
+			__fl.Add(new XmlManagedMsg.Fdef("numberOfCustodians", XmlManagedMsg.PrimitiveType.int_, (uint)4988773L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("eDiscoverySubType", XmlManagedMsg.PrimitiveType.enum_, (uint)3852367L, false, true));
+			__fl.Add(new XmlManagedMsg.Fdef("alertRecipients", XmlManagedMsg.PrimitiveType.string_, (uint)4273142L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("status", XmlManagedMsg.PrimitiveType.int_, (uint)13488114L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("securityAssociations", XmlManagedMsg.PrimitiveType.class_, (uint)7839602L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("federatedDataSource", XmlManagedMsg.PrimitiveType.class_, (uint)9198985L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("owners", XmlManagedMsg.PrimitiveType.class_, (uint)2778144L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("userCapabilities", XmlManagedMsg.PrimitiveType.class_, (uint)3471137L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("appTypeIds", XmlManagedMsg.PrimitiveType.int_, (uint)10957757L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("plan", XmlManagedMsg.PrimitiveType.class_, (uint)3443497L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("dataSources", XmlManagedMsg.PrimitiveType.class_, (uint)3354798L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("contentAnalyzerCloud", XmlManagedMsg.PrimitiveType.class_, (uint)9920822L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("additionalPlans", XmlManagedMsg.PrimitiveType.class_, (uint)2159235L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("accessNodes", XmlManagedMsg.PrimitiveType.class_, (uint)8727469L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("analyticsEngineCloud", XmlManagedMsg.PrimitiveType.class_, (uint)8898989L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("holdInfo", XmlManagedMsg.PrimitiveType.class_, (uint)4019725L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("reviewSets", XmlManagedMsg.PrimitiveType.class_, (uint)16437193L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("indexServer", XmlManagedMsg.PrimitiveType.class_, (uint)4251317L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("contentAnalyzerClient", XmlManagedMsg.PrimitiveType.class_, (uint)5361898L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("clientOwners", XmlManagedMsg.PrimitiveType.class_, (uint)15794123L, false, false));
+			__fl.Add(new XmlManagedMsg.Fdef("providers", XmlManagedMsg.PrimitiveType.class_, (uint)6076578L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("notifications", XmlManagedMsg.PrimitiveType.class_, (uint)14062824L, true, false));
+			__fl.Add(new XmlManagedMsg.Fdef("inventoryDataSource", XmlManagedMsg.PrimitiveType.class_, (uint)14634721L, false, false));
 			return __fl;
 		}
 		
