@@ -238,17 +238,17 @@ namespace AppMsg {
                 if (fieldId == 11433870) { 
                     // The two booleans follow a fixed pattern. The first is true only for the list
                     // fields. The second is true only for enum-typed fields.
-                    return new Fdef("userEntity", PrimitiveType.@class, 11433870, false, false); 
+                    return new Fdef("userEntity", PrimitiveType.class_, 11433870, false, false); 
                 }
                 break;
             case 1:
                 if (fieldId == 14160081) { 
-                    return new Fdef("userAccounts", PrimitiveType.@class, 14160081, true, false); 
+                    return new Fdef("userAccounts", PrimitiveType.class_, 14160081, true, false); 
                 }
                 break;
             case 3:
                 if (fieldId == 2119803) { 
-                    return new Fdef("accountsEnabled", PrimitiveType.@enum, 2119803, true, true); 
+                    return new Fdef("accountsEnabled", PrimitiveType.enum_, 2119803, true, true); 
                 }
                 break;
             }
@@ -258,9 +258,9 @@ namespace AppMsg {
             // The base fields come first, and this class's fields are appended in declaration
             // order.
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("userEntity", PrimitiveType.@class, 11433870, false, false)); 
-            fieldDefs.Add(new Fdef("userAccounts", PrimitiveType.@class, 14160081, true, false)); 
-            fieldDefs.Add(new Fdef("accountsEnabled", PrimitiveType.@enum, 2119803, true, true)); 
+            fieldDefs.Add(new Fdef("userEntity", PrimitiveType.class_, 11433870, false, false)); 
+            fieldDefs.Add(new Fdef("userAccounts", PrimitiveType.class_, 14160081, true, false)); 
+            fieldDefs.Add(new Fdef("accountsEnabled", PrimitiveType.enum_, 2119803, true, true)); 
             return fieldDefs;
         }
         /// <summary>

@@ -116,7 +116,7 @@ namespace AppMsg {
             switch(fieldId % 10) {
             case 9:
                 if (fieldId == 11814849) { 
-                    return new Fdef("entities", PrimitiveType.@class, 11814849, false, false); 
+                    return new Fdef("entities", PrimitiveType.class_, 11814849, false, false); 
                 }
                 break;
             }
@@ -124,7 +124,7 @@ namespace AppMsg {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("entities", PrimitiveType.@class, 11814849, false, false)); 
+            fieldDefs.Add(new Fdef("entities", PrimitiveType.class_, 11814849, false, false)); 
             return fieldDefs;
         }
         /// <summary>

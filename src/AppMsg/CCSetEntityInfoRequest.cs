@@ -207,17 +207,17 @@ namespace AppMsg {
             case 1:
                 if (fieldId == 12335291) { 
                     // opType is the only enum field, hence the trailing true.
-                    return new Fdef("opType", PrimitiveType.@enum, 12335291, false, true); 
+                    return new Fdef("opType", PrimitiveType.enum_, 12335291, false, true); 
                 }
                 break;
             case 3:
                 if (fieldId == 9835313) { 
-                    return new Fdef("entityInfo", PrimitiveType.@class, 9835313, false, false); 
+                    return new Fdef("entityInfo", PrimitiveType.class_, 9835313, false, false); 
                 }
                 break;
             case 9:
                 if (fieldId == 11814849) { 
-                    return new Fdef("entities", PrimitiveType.@class, 11814849, false, false); 
+                    return new Fdef("entities", PrimitiveType.class_, 11814849, false, false); 
                 }
                 break;
             }
@@ -227,9 +227,9 @@ namespace AppMsg {
             // Order here is opType, entities, entityInfo, which differs from declaration order.
             // Anything relying on position sees this order.
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("opType", PrimitiveType.@enum, 12335291, false, true)); 
-            fieldDefs.Add(new Fdef("entities", PrimitiveType.@class, 11814849, false, false)); 
-            fieldDefs.Add(new Fdef("entityInfo", PrimitiveType.@class, 9835313, false, false)); 
+            fieldDefs.Add(new Fdef("opType", PrimitiveType.enum_, 12335291, false, true)); 
+            fieldDefs.Add(new Fdef("entities", PrimitiveType.class_, 11814849, false, false)); 
+            fieldDefs.Add(new Fdef("entityInfo", PrimitiveType.class_, 9835313, false, false)); 
             return fieldDefs;
         }
         /// <summary>

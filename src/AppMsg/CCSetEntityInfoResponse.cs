@@ -116,7 +116,7 @@ namespace AppMsg {
             switch(fieldId % 10) {
             case 1:
                 if (fieldId == 13987691) { 
-                    return new Fdef("errors", PrimitiveType.@class, 13987691, false, false); 
+                    return new Fdef("errors", PrimitiveType.class_, 13987691, false, false); 
                 }
                 break;
             }
@@ -124,7 +124,7 @@ namespace AppMsg {
         }
         public override List<Fdef> getAllFields() {
             List<Fdef> fieldDefs = base.getAllFields();
-            fieldDefs.Add(new Fdef("errors", PrimitiveType.@class, 13987691, false, false)); 
+            fieldDefs.Add(new Fdef("errors", PrimitiveType.class_, 13987691, false, false)); 
             return fieldDefs;
         }
         /// <summary>

@@ -411,7 +411,7 @@ namespace AppMsg
         /// makes the class metadata inconsistent.
         /// </summary>
         public override XmlManagedMsg.Cdef getClassDef() {
-            return new XmlManagedMsg.Cdef(name:"CVAS_AmazonTargetDetails", namespace_msg_ext:"AppMsg", fingerPrint:505979987);
+            return new XmlManagedMsg.Cdef("CVAS_AmazonTargetDetails", "AppMsg", 505979987);
         }
         
         /// <summary>
@@ -765,69 +765,69 @@ namespace AppMsg
             {
                 case 0:
                     if ((fieldId == 13648690)) {
-                        return new XmlManagedMsg.Fdef(name:"anCredentialInfo", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:13648690U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("anCredentialInfo", XmlManagedMsg.PrimitiveType.class_, 13648690U, false, false);
                     }
                     if ((fieldId == 8818460)) {
                         // isList_msg_ext is true only for regionSpecificDetails, matching its List
                         // type and its getElementInstance entry.
-                        return new XmlManagedMsg.Fdef(name:"regionSpecificDetails", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:8818460U, isList_msg_ext:true, required:false);
+                        return new XmlManagedMsg.Fdef("regionSpecificDetails", XmlManagedMsg.PrimitiveType.class_, 8818460U, true, false);
                     }
                     break;
                 case 1:
                     if ((fieldId == 96701)) {
-                        return new XmlManagedMsg.Fdef(name:"ami", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:96701U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("ami", XmlManagedMsg.PrimitiveType.string_, 96701U, false, false);
                     }
                     if ((fieldId == 11153301)) {
-                        return new XmlManagedMsg.Fdef(name:"amiFilter", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:11153301U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("amiFilter", XmlManagedMsg.PrimitiveType.string_, 11153301U, false, false);
                     }
                     break;
                 case 2:
                     if ((fieldId == 13008762)) {
-                        return new XmlManagedMsg.Fdef(name:"authDetails", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:13008762U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("authDetails", XmlManagedMsg.PrimitiveType.class_, 13008762U, false, false);
                     }
                     break;
                 case 3:
                     if ((fieldId == 542063)) {
-                        return new XmlManagedMsg.Fdef(name:"instanceType", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:542063U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.string_, 542063U, false, false);
                     }
                     if ((fieldId == 4970523)) {
-                        return new XmlManagedMsg.Fdef(name:"pipLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:4970523U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("pipLocatorTag", XmlManagedMsg.PrimitiveType.class_, 4970523U, false, false);
                     }
                     if ((fieldId == 1122823)) {
-                        return new XmlManagedMsg.Fdef(name:"roleARN", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:1122823U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("roleARN", XmlManagedMsg.PrimitiveType.string_, 1122823U, false, false);
                     }
                     break;
                 case 4:
                     if ((fieldId == 14625944)) {
-                        return new XmlManagedMsg.Fdef(name:"sgLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:14625944U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("sgLocatorTag", XmlManagedMsg.PrimitiveType.class_, 14625944U, false, false);
                     }
                     if ((fieldId == 2639644)) {
-                        return new XmlManagedMsg.Fdef(name:"accessNodeRole", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:2639644U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("accessNodeRole", XmlManagedMsg.PrimitiveType.class_, 2639644U, false, false);
                     }
                     if ((fieldId == 2908314)) {
                         // autoSelectInstanceType is a bool and is declared as boolean_ for that
                         // reason.
-                        return new XmlManagedMsg.Fdef(name:"autoSelectInstanceType", fieldType:XmlManagedMsg.PrimitiveType.boolean_, messageId:2908314U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("autoSelectInstanceType", XmlManagedMsg.PrimitiveType.boolean_, 2908314U, false, false);
                     }
                     if ((fieldId == 2542974)) {
-                        return new XmlManagedMsg.Fdef(name:"instanceTypeDisplayName", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:2542974U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("instanceTypeDisplayName", XmlManagedMsg.PrimitiveType.string_, 2542974U, false, false);
                     }
                     break;
                 case 5:
                     if ((fieldId == 10252525)) {
-                        return new XmlManagedMsg.Fdef(name:"vpcLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:10252525U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("vpcLocatorTag", XmlManagedMsg.PrimitiveType.class_, 10252525U, false, false);
                     }
                     break;
                 case 6:
                     if ((fieldId == 6799286)) {
                         // anRoleCredentialAssocId has no display text or locale message, unlike
                         // the other fields; see getFieldAttribute.
-                        return new XmlManagedMsg.Fdef(name:"anRoleCredentialAssocId", fieldType:XmlManagedMsg.PrimitiveType.int_, messageId:6799286U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("anRoleCredentialAssocId", XmlManagedMsg.PrimitiveType.int_, 6799286U, false, false);
                     }
                     break;
                 case 7:
                     if ((fieldId == 13068897)) {
-                        return new XmlManagedMsg.Fdef(name:"subnetLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:13068897U, isList_msg_ext:false, required:false);
+                        return new XmlManagedMsg.Fdef("subnetLocatorTag", XmlManagedMsg.PrimitiveType.class_, 13068897U, false, false);
                     }
                     break;
             }
@@ -841,21 +841,21 @@ namespace AppMsg
         /// </summary>
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields() {
             System.Collections.Generic.List<XmlManagedMsg.Fdef> retValue = base.getAllFields();
-            retValue.Add(new XmlManagedMsg.Fdef(name:"instanceType", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:542063U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"anRoleCredentialAssocId", fieldType:XmlManagedMsg.PrimitiveType.int_, messageId:6799286U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"autoSelectInstanceType", fieldType:XmlManagedMsg.PrimitiveType.boolean_, messageId:2908314U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"roleARN", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:1122823U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"instanceTypeDisplayName", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:2542974U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"ami", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:96701U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"amiFilter", fieldType:XmlManagedMsg.PrimitiveType.string_, messageId:11153301U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"anCredentialInfo", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:13648690U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"subnetLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:13068897U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"sgLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:14625944U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"pipLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:4970523U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"vpcLocatorTag", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:10252525U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"accessNodeRole", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:2639644U, isList_msg_ext:false, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"regionSpecificDetails", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:8818460U, isList_msg_ext:true, required:false));
-            retValue.Add(new XmlManagedMsg.Fdef(name:"authDetails", fieldType:XmlManagedMsg.PrimitiveType.class_, messageId:13008762U, isList_msg_ext:false, required:false));
+            retValue.Add(new XmlManagedMsg.Fdef("instanceType", XmlManagedMsg.PrimitiveType.string_, 542063U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("anRoleCredentialAssocId", XmlManagedMsg.PrimitiveType.int_, 6799286U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("autoSelectInstanceType", XmlManagedMsg.PrimitiveType.boolean_, 2908314U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("roleARN", XmlManagedMsg.PrimitiveType.string_, 1122823U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("instanceTypeDisplayName", XmlManagedMsg.PrimitiveType.string_, 2542974U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("ami", XmlManagedMsg.PrimitiveType.string_, 96701U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("amiFilter", XmlManagedMsg.PrimitiveType.string_, 11153301U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("anCredentialInfo", XmlManagedMsg.PrimitiveType.class_, 13648690U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("subnetLocatorTag", XmlManagedMsg.PrimitiveType.class_, 13068897U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("sgLocatorTag", XmlManagedMsg.PrimitiveType.class_, 14625944U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("pipLocatorTag", XmlManagedMsg.PrimitiveType.class_, 4970523U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("vpcLocatorTag", XmlManagedMsg.PrimitiveType.class_, 10252525U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("accessNodeRole", XmlManagedMsg.PrimitiveType.class_, 2639644U, false, false));
+            retValue.Add(new XmlManagedMsg.Fdef("regionSpecificDetails", XmlManagedMsg.PrimitiveType.class_, 8818460U, true, false));
+            retValue.Add(new XmlManagedMsg.Fdef("authDetails", XmlManagedMsg.PrimitiveType.class_, 13008762U, false, false));
             return retValue;
         }
         

@@ -285,7 +285,7 @@ namespace AppMsg {
                 default: // field with unknown fieldId
                         break;
             }
-            base.addMapEntryInField(fieldId,  fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId,  (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         // Used for vectors with dynamic number of elements (repeated)

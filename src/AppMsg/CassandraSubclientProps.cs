@@ -79,7 +79,7 @@ public class CassandraSubclientProps: ProcessingInfoBase
     #pragma warning restore 649
     public override global::XmlManagedMsg.Cdef getClassDef()
     {
-        return new global::XmlManagedMsg.Cdef( xmlTag: "CassandraSubclientProps", xmlNamespace: "AppMsg", classNumber: 509515245); 
+        return new global::XmlManagedMsg.Cdef( "CassandraSubclientProps", "AppMsg", 509515245); 
     }
 
     #pragma warning disable CS0665, CS8605 // Assignment in conditional expression is always constant; Unboxing a possibly null value.
@@ -205,14 +205,14 @@ public class CassandraSubclientProps: ProcessingInfoBase
         {
             if ( fieldId == 13268151 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "contentList", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 13268151, isRepeated: true);
+                return new global::XmlManagedMsg.Fdef( "contentList", global::XmlManagedMsg.PrimitiveType.class_, 13268151, true);
             }
         }
         else if ( fieldId % 10 == 7 )
         {
             if ( fieldId == 961247 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "isContentValidated", fieldType: global::XmlManagedMsg.PrimitiveType.boolean_, fieldId: 961247);
+                return new global::XmlManagedMsg.Fdef( "isContentValidated", global::XmlManagedMsg.PrimitiveType.boolean_, 961247);
             }
         }
         return base.getFieldDef( fieldId );
@@ -224,8 +224,8 @@ public class CassandraSubclientProps: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "isContentValidated", fieldType: global::XmlManagedMsg.PrimitiveType.boolean_, fieldId: 961247));
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "contentList", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 13268151, isRepeated: true));
+        res.Add( new global::XmlManagedMsg.Fdef( "isContentValidated", global::XmlManagedMsg.PrimitiveType.boolean_, 961247));
+        res.Add( new global::XmlManagedMsg.Fdef( "contentList", global::XmlManagedMsg.PrimitiveType.class_, 13268151, true));
         return res;
     }
 

@@ -179,14 +179,14 @@ namespace AppMsg
                     if (fieldId == 12625521)
                     {
                         // set: false because this is a single string and not a list.
-                        return new Fdef("oldData", PrimitiveType.string_, 12625521u, set: false, isConfig: false);
+                        return new Fdef("oldData", PrimitiveType.string_, 12625521u, false, false);
                     }
 
                     break;
                 case 6:
                     if (fieldId == 16006506)
                     {
-                        return new Fdef("newData", PrimitiveType.string_, 16006506u, set: false, isConfig: false);
+                        return new Fdef("newData", PrimitiveType.string_, 16006506u, false, false);
                     }
 
                     break;
@@ -197,8 +197,8 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("oldData", PrimitiveType.string_, 12625521u, set: false, isConfig: false));
-            allFields.Add(new Fdef("newData", PrimitiveType.string_, 16006506u, set: false, isConfig: false));
+            allFields.Add(new Fdef("oldData", PrimitiveType.string_, 12625521u, false, false));
+            allFields.Add(new Fdef("newData", PrimitiveType.string_, 16006506u, false, false));
             return allFields;
         }
 

@@ -157,13 +157,13 @@ namespace AppMsg
 				case 5:
 					if (fieldId==11815865)
 					{
-						return new Fdef("shareType", PrimitiveType.enum_, 11815865, isList:false, isEnum:true);
+						return new Fdef("shareType", PrimitiveType.enum_, 11815865, false, true);
 					}
 					break;
 				case 9:
 					if (fieldId==1242059)
 					{
-						return new Fdef("client", PrimitiveType.class_, 1242059, isList:false, isEnum:false);
+						return new Fdef("client", PrimitiveType.class_, 1242059, false, false);
 					}
 					break;
 			}
@@ -174,8 +174,8 @@ namespace AppMsg
             List<Fdef> fieldDefList = base.getAllFields();
 			// The base fields come first, then this class's own fields, in the same order as
 			// getFieldDef.
-			fieldDefList.Add(new Fdef("shareType", PrimitiveType.enum_, 11815865, isList:false, isEnum:true));
-			fieldDefList.Add(new Fdef("client", PrimitiveType.class_, 1242059, isList:false, isEnum:false));
+			fieldDefList.Add(new Fdef("shareType", PrimitiveType.enum_, 11815865, false, true));
+			fieldDefList.Add(new Fdef("client", PrimitiveType.class_, 1242059, false, false));
 			return fieldDefList;
         }
 

@@ -153,13 +153,13 @@ namespace AppMsg
 				case 5:
 					if (fieldId==11815865)
 					{
-						return new Fdef("shareType", PrimitiveType.enum_, 11815865, isList:false, isEnum:true);
+						return new Fdef("shareType", PrimitiveType.enum_, 11815865, false, true);
 					}
 					break;
 				case 8:
 					if (fieldId==5421428)
 					{
-						return new Fdef("clientGroup", PrimitiveType.class_, 5421428, isList:false, isEnum:false);
+						return new Fdef("clientGroup", PrimitiveType.class_, 5421428, false, false);
 					}
 					break;
 			}
@@ -170,8 +170,8 @@ namespace AppMsg
             List<Fdef> fieldDefList = base.getAllFields();
 			// This order must match the case order in getFieldDef for readers that list fields by
 			// position.
-			fieldDefList.Add(new Fdef("shareType", PrimitiveType.enum_, 11815865, isList:false, isEnum:true));
-			fieldDefList.Add(new Fdef("clientGroup", PrimitiveType.class_, 5421428, isList:false, isEnum:false));
+			fieldDefList.Add(new Fdef("shareType", PrimitiveType.enum_, 11815865, false, true));
+			fieldDefList.Add(new Fdef("clientGroup", PrimitiveType.class_, 5421428, false, false));
 			return fieldDefList;
         }
 

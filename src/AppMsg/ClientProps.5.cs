@@ -1131,10 +1131,10 @@ namespace AppMsg {
                         return this.jobStartTimeFieldSpecified;
                     }
                     if ((fieldId == 2573948)) {
-                        // When passkeyInfo is null, a new PasskeyInfo from CommonMsg is returned
+                        // When passkeyInfo is null, a new PasskeyInfo is returned
                         // with false.
                         if ((this.passkeyInfo == null)) {
-                            fieldValue = new CommonMsg.PasskeyInfo();
+                            fieldValue = new AppMsg.PasskeyInfo();
                             return false;
                         }
                         fieldValue = this.passkeyInfo;

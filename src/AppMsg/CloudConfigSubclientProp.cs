@@ -176,7 +176,7 @@ namespace AppMsg
                 default:
                     break;
             }
-            return default(global::XmlManagedMsg.IXmlManagedBase);
+            return default(global::CSMessageBase);
         }
         
         public override object getMapKeyInstance(int fieldId) 
@@ -186,7 +186,7 @@ namespace AppMsg
                 default:
                     break;
             }
-            return default(global::XmlManagedMsg.IXmlManagedBase);
+            return default(global::CSMessageBase);
         }
         
         public override object getMapValueInstance(int fieldId) 
@@ -196,7 +196,7 @@ namespace AppMsg
                 default:
                     break;
             }
-            return default(global::XmlManagedMsg.IXmlManagedBase);
+            return default(global::CSMessageBase);
         }
         
         /// <summary>

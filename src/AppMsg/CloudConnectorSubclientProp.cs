@@ -102,7 +102,7 @@ namespace AppMsg
         }
         public override Cdef getClassDef()
         {
-            return new Cdef(className: "CloudConnectorSubclientProp", namespaceName: "AppMsg", classId: 506145078);
+            return new Cdef("CloudConnectorSubclientProp", "AppMsg", 506145078);
         }
         /// <summary>
         /// The return value reports presence, not whether the value is non-null or true. An unset
@@ -232,19 +232,19 @@ namespace AppMsg
             case 4:
                 if (fieldId == 15516554)
                 {
-                    return new Fdef(name: "isAutoDiscoveryEnabled", primitiveType: PrimitiveType.boolean_, fieldId: 15516554u, built: false, repeated: false);
+                    return new Fdef("isAutoDiscoveryEnabled", PrimitiveType.boolean_, 15516554u, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 6126817)
                 {
-                    return new Fdef(name: "regularExp", primitiveType: PrimitiveType.string_, fieldId: 6126817u, built: false, repeated: false);
+                    return new Fdef("regularExp", PrimitiveType.string_, 6126817u, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 13031868)
                 {
-                    return new Fdef(name: "isEnterpriseBS", primitiveType: PrimitiveType.boolean_, fieldId: 13031868u, built: false, repeated: false);
+                    return new Fdef("isEnterpriseBS", PrimitiveType.boolean_, 13031868u, false, false);
                 }
                 break;
             }
@@ -256,9 +256,9 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef(name: "isAutoDiscoveryEnabled", primitiveType: PrimitiveType.boolean_, fieldId: 15516554u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "isEnterpriseBS", primitiveType: PrimitiveType.boolean_, fieldId: 13031868u, built: false, repeated: false));
-            allFields.Add(new Fdef(name: "regularExp", primitiveType: PrimitiveType.string_, fieldId: 6126817u, built: false, repeated: false));
+            allFields.Add(new Fdef("isAutoDiscoveryEnabled", PrimitiveType.boolean_, 15516554u, false, false));
+            allFields.Add(new Fdef("isEnterpriseBS", PrimitiveType.boolean_, 13031868u, false, false));
+            allFields.Add(new Fdef("regularExp", PrimitiveType.string_, 6126817u, false, false));
             return allFields;
         }
         /// <summary>

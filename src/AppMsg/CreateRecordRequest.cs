@@ -107,7 +107,7 @@ namespace AppMsg
         {
             if (fieldId % 10 == 9 && fieldId == 13153439)
             {
-                return new Fdef("recordInfo", PrimitiveType.class_, 13153439u, isArray: false, hasXmlAttribute: false);
+                return new Fdef("recordInfo", PrimitiveType.class_, 13153439u, false, false);
             }
             return base.getFieldDef(fieldId);
         }
@@ -115,7 +115,7 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("recordInfo", PrimitiveType.class_, 13153439u, isArray: false, hasXmlAttribute: false));
+            allFields.Add(new Fdef("recordInfo", PrimitiveType.class_, 13153439u, false, false));
             return allFields;
         }
 

@@ -78,7 +78,7 @@ public class CreateShareFolderReq : ProcessingInfoBase
 
     public override Cdef getClassDef()
     {
-        return new Cdef("CreateShareFolderReq", "AppMsg", 519444589, null);
+        return new Cdef("CreateShareFolderReq", "AppMsg", 519444589);
     }
 
     /// <summary>

@@ -75,9 +75,9 @@ namespace AppMsg
         /// </summary>
         public  override Cdef getClassDef()
         { 
-          return new Cdef(className:"CredentialLookupReq",
-             nsName:"AppMsg",
-             classId:508354061);
+          return new Cdef("CredentialLookupReq",
+             "AppMsg",
+             508354061);
         }
         /// <summary>
         /// Dispatches first on the last digit of the id and then on the full id. For example,
@@ -218,22 +218,22 @@ namespace AppMsg
               switch(fieldId)
               {
                 case 148496:
-                  return new Fdef(fieldName:"assocId",
-                    fieldType:PrimitiveType.int_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("assocId",
+                    PrimitiveType.int_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
             case 1:
               switch(fieldId)
               {
                 case 4450391:
-                  return new Fdef(fieldName:"credential",
-                    fieldType:PrimitiveType.class_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("credential",
+                    PrimitiveType.class_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
           }
@@ -244,15 +244,15 @@ namespace AppMsg
           // Base class fields come first and this type's fields are appended after them.
           List<Fdef> res=base.getAllFields();
           res.AddRange(
-            new Fdef[]{new Fdef(fieldName:"assocId",
-            fieldType:PrimitiveType.int_,
-            fieldId:148496,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"credential",
-            fieldType:PrimitiveType.class_,
-            fieldId:4450391,
-            islist:false,
-            isOrdered:false)}
+            new Fdef[]{new Fdef("assocId",
+            PrimitiveType.int_,
+            148496,
+            false,
+            false),new Fdef("credential",
+            PrimitiveType.class_,
+            4450391,
+            false,
+            false)}
           );
           return res;
         }

@@ -128,9 +128,9 @@ namespace AppMsg
         }
         public  override Cdef getClassDef()
         { 
-          return new Cdef(className:"CredentialLookupResp",
-             nsName:"AppMsg",
-             classId:508486721);
+          return new Cdef("CredentialLookupResp",
+             "AppMsg",
+             508486721);
         }
         /// <summary>
         /// Ids are grouped by their last digit: 5022633 and 10268693 end in 3, 12053727 and 6447307
@@ -302,45 +302,45 @@ namespace AppMsg
               switch(fieldId)
               {
                 case 5022633:
-                  return new Fdef(fieldName:"warningCode",
-                    fieldType:PrimitiveType.int_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("warningCode",
+                    PrimitiveType.int_,
+                    (uint)fieldId,
+                    false,
+                    false);
                 case 10268693:
-                  return new Fdef(fieldName:"errorCode",
-                    fieldType:PrimitiveType.int_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("errorCode",
+                    PrimitiveType.int_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
             case 7:
               switch(fieldId)
               {
                 case 12053727:
-                  return new Fdef(fieldName:"errorMessage",
-                    fieldType:PrimitiveType.wstring_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("errorMessage",
+                    PrimitiveType.wstring_,
+                    (uint)fieldId,
+                    false,
+                    false);
                 case 6447307:
-                  return new Fdef(fieldName:"warningMessage",
-                    fieldType:PrimitiveType.string_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("warningMessage",
+                    PrimitiveType.string_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
             case 1:
               switch(fieldId)
               {
                 case 16563621:
-                  return new Fdef(fieldName:"credentialInfo",
-                    fieldType:PrimitiveType.class_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("credentialInfo",
+                    PrimitiveType.class_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
           }
@@ -352,27 +352,27 @@ namespace AppMsg
           // order.
           List<Fdef> res=base.getAllFields();
           res.AddRange(
-            new Fdef[]{new Fdef(fieldName:"warningCode",
-            fieldType:PrimitiveType.int_,
-            fieldId:5022633,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"errorMessage",
-            fieldType:PrimitiveType.wstring_,
-            fieldId:12053727,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"errorCode",
-            fieldType:PrimitiveType.int_,
-            fieldId:10268693,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"warningMessage",
-            fieldType:PrimitiveType.string_,
-            fieldId:6447307,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"credentialInfo",
-            fieldType:PrimitiveType.class_,
-            fieldId:16563621,
-            islist:false,
-            isOrdered:false)}
+            new Fdef[]{new Fdef("warningCode",
+            PrimitiveType.int_,
+            5022633,
+            false,
+            false),new Fdef("errorMessage",
+            PrimitiveType.wstring_,
+            12053727,
+            false,
+            false),new Fdef("errorCode",
+            PrimitiveType.int_,
+            10268693,
+            false,
+            false),new Fdef("warningMessage",
+            PrimitiveType.string_,
+            6447307,
+            false,
+            false),new Fdef("credentialInfo",
+            PrimitiveType.class_,
+            16563621,
+            false,
+            false)}
           );
           return res;
         }

@@ -184,14 +184,14 @@ public class CrmArchiveRequiredRelation : ProcessingInfoBase
             case 6:
                 if ((fieldId == 0xcea0fa))
                 {
-                    return new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.string_, (ulong)0xcea0fa, false, false);
+                    return new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.string_, (uint)0xcea0fa, false, false);
                 }
                 break;
             case 8:
                 if ((fieldId == 0x459244))
                 {
                     // Only reason, the enum field, uses the trailing true.
-                    return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.enum_, (ulong)0x459244, false, true);
+                    return new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.enum_, (uint)0x459244, false, true);
                 }
                 break;
         }
@@ -201,8 +201,8 @@ public class CrmArchiveRequiredRelation : ProcessingInfoBase
     public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
     {
         System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-        allFields.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.enum_, (ulong)0x459244, false, true));
-        allFields.Add(new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.string_, (ulong)0xcea0fa, false, false));
+        allFields.Add(new XmlManagedMsg.Fdef("reason", XmlManagedMsg.PrimitiveType.enum_, (uint)0x459244, false, true));
+        allFields.Add(new XmlManagedMsg.Fdef("field", XmlManagedMsg.PrimitiveType.string_, (uint)0xcea0fa, false, false));
         return allFields;
     }
 

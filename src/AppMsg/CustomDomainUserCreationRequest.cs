@@ -621,35 +621,35 @@ namespace AppMsg
             {
                 case 0:
                     if(fieldId == 7832450)
-                        return new Fdef("physicalClient", PrimitiveType.class_, 7832450, _repeated: false, _enum: false);
+                        return new Fdef("physicalClient", PrimitiveType.class_, 7832450, false, false);
                     else if(fieldId == 2235150)
-                        return new Fdef("ownerID", PrimitiveType.int_, 2235150, _repeated: false, _enum: false);
+                        return new Fdef("ownerID", PrimitiveType.int_, 2235150, false, false);
                     break;
                 case 2:
                     if(fieldId == 15737182)
-                        return new Fdef("defaultUserGroupName", PrimitiveType.wstring_, 15737182, _repeated: false, _enum: false);
+                        return new Fdef("defaultUserGroupName", PrimitiveType.wstring_, 15737182, false, false);
                     break;
                 case 4:
                     if(fieldId == 9918774)
-                        return new Fdef("externalAuthServer", PrimitiveType.wstring_, 9918774, _repeated: false, _enum: false);
+                        return new Fdef("externalAuthServer", PrimitiveType.wstring_, 9918774, false, false);
                     else if(fieldId == 8553564)
-                        return new Fdef("adUserInfo", PrimitiveType.class_, 8553564, _repeated: false, _enum: false);
+                        return new Fdef("adUserInfo", PrimitiveType.class_, 8553564, false, false);
                     break;
                 case 5:
                     if(fieldId == 14205295)
-                        return new Fdef("domainName", PrimitiveType.wstring_, 14205295, _repeated: false, _enum: false);
+                        return new Fdef("domainName", PrimitiveType.wstring_, 14205295, false, false);
                     break;
                 case 6:
                     if(fieldId == 655946)
-                        return new Fdef("ownerCompany", PrimitiveType.int_, 655946, _repeated: false, _enum: false);
+                        return new Fdef("ownerCompany", PrimitiveType.int_, 655946, false, false);
                     else if(fieldId == 6159626)
-                        return new Fdef("isCloudService", PrimitiveType.boolean_, 6159626, _repeated: false, _enum: false);
+                        return new Fdef("isCloudService", PrimitiveType.boolean_, 6159626, false, false);
                     break;
                 case 7:
                     if(fieldId == 1970597)
-                        return new Fdef("userType", PrimitiveType.enum_, 1970597, _repeated: false, _enum: true);
+                        return new Fdef("userType", PrimitiveType.enum_, 1970597, false, true);
                     else if(fieldId == 3599307)
-                        return new Fdef("user", PrimitiveType.class_, 3599307, _repeated: false, _enum: false);
+                        return new Fdef("user", PrimitiveType.class_, 3599307, false, false);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -662,16 +662,16 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             var c = base.getAllFields();
-            c.Add(new Fdef("ownerCompany", PrimitiveType.int_, 655946, _repeated: false, _enum: false));
-            c.Add(new Fdef("externalAuthServer", PrimitiveType.wstring_, 9918774, _repeated: false, _enum: false));
-            c.Add(new Fdef("domainName", PrimitiveType.wstring_, 14205295, _repeated: false, _enum: false));
-            c.Add(new Fdef("isCloudService", PrimitiveType.boolean_, 6159626, _repeated: false, _enum: false));
-            c.Add(new Fdef("userType", PrimitiveType.enum_, 1970597, _repeated: false, _enum: true));
-            c.Add(new Fdef("ownerID", PrimitiveType.int_, 2235150, _repeated: false, _enum: false));
-            c.Add(new Fdef("defaultUserGroupName", PrimitiveType.wstring_, 15737182, _repeated: false, _enum: false));
-            c.Add(new Fdef("physicalClient", PrimitiveType.class_, 7832450, _repeated: false, _enum: false));
-            c.Add(new Fdef("user", PrimitiveType.class_, 3599307, _repeated: false, _enum: false));
-            c.Add(new Fdef("adUserInfo", PrimitiveType.class_, 8553564, _repeated: false, _enum: false));
+            c.Add(new Fdef("ownerCompany", PrimitiveType.int_, 655946, false, false));
+            c.Add(new Fdef("externalAuthServer", PrimitiveType.wstring_, 9918774, false, false));
+            c.Add(new Fdef("domainName", PrimitiveType.wstring_, 14205295, false, false));
+            c.Add(new Fdef("isCloudService", PrimitiveType.boolean_, 6159626, false, false));
+            c.Add(new Fdef("userType", PrimitiveType.enum_, 1970597, false, true));
+            c.Add(new Fdef("ownerID", PrimitiveType.int_, 2235150, false, false));
+            c.Add(new Fdef("defaultUserGroupName", PrimitiveType.wstring_, 15737182, false, false));
+            c.Add(new Fdef("physicalClient", PrimitiveType.class_, 7832450, false, false));
+            c.Add(new Fdef("user", PrimitiveType.class_, 3599307, false, false));
+            c.Add(new Fdef("adUserInfo", PrimitiveType.class_, 8553564, false, false));
             return c;
         }
 

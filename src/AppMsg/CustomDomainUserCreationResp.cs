@@ -302,17 +302,17 @@ namespace AppMsg
             {
                 case 3:
                     if(fieldId == 10268693)
-                        return new Fdef("errorCode", PrimitiveType.int_, 10268693, _repeated: false, _enum: false);
+                        return new Fdef("errorCode", PrimitiveType.int_, 10268693, false, false);
                     break;
                 case 5:
                     if(fieldId == 13334585)
-                        return new Fdef("errorString", PrimitiveType.string_, 13334585, _repeated: false, _enum: false);
+                        return new Fdef("errorString", PrimitiveType.string_, 13334585, false, false);
                     break;
                 case 7:
                     if(fieldId == 3599307)
-                        return new Fdef("user", PrimitiveType.class_, 3599307, _repeated: false, _enum: false);
+                        return new Fdef("user", PrimitiveType.class_, 3599307, false, false);
                     else if(fieldId == 1970597)
-                        return new Fdef("userType", PrimitiveType.enum_, 1970597, _repeated: false, _enum: true);
+                        return new Fdef("userType", PrimitiveType.enum_, 1970597, false, true);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -321,10 +321,10 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             var c = base.getAllFields();
-            c.Add(new Fdef("errorString", PrimitiveType.string_, 13334585, _repeated: false, _enum: false));
-            c.Add(new Fdef("errorCode", PrimitiveType.int_, 10268693, _repeated: false, _enum: false));
-            c.Add(new Fdef("userType", PrimitiveType.enum_, 1970597, _repeated: false, _enum: true));
-            c.Add(new Fdef("user", PrimitiveType.class_, 3599307, _repeated: false, _enum: false));
+            c.Add(new Fdef("errorString", PrimitiveType.string_, 13334585, false, false));
+            c.Add(new Fdef("errorCode", PrimitiveType.int_, 10268693, false, false));
+            c.Add(new Fdef("userType", PrimitiveType.enum_, 1970597, false, true));
+            c.Add(new Fdef("user", PrimitiveType.class_, 3599307, false, false));
             return c;
         }
 

@@ -95,7 +95,7 @@ namespace AppMsg
                     return;
                 }  break;
             }
-             base.setFieldValue(fieldId, fieldValue);
+             base.setFieldValue(fieldId, (object)fieldValue);
         }
         
        
@@ -105,7 +105,7 @@ namespace AppMsg
                 
                 default : break;
             }
-            base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+            base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
         }
 
         /// <summary>

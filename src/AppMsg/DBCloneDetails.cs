@@ -301,25 +301,25 @@ public class DBCloneDetails : ProcessingInfoBase
 		case 1:
 			if (fieldId == 14835631)
 			{
-				return new Fdef("cloneStatus", PrimitiveType.class_, 14835631 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("cloneStatus", PrimitiveType.class_, 14835631 | 0, false, false);
 			}
 			break;
 		case 2:
 			if (fieldId == 3230022)
 			{
-				return new Fdef("targetInstance", PrimitiveType.class_, 3230022 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("targetInstance", PrimitiveType.class_, 3230022 | 0, false, false);
 			}
 			break;
 		case 7:
 			if (fieldId == 7712347)
 			{
-				return new Fdef("cloneJobId", PrimitiveType.int_, 7712347 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("cloneJobId", PrimitiveType.int_, 7712347 | 0, false, false);
 			}
 			break;
 		case 8:
 			if (fieldId == 13702608)
 			{
-				return new Fdef("sourceInstance", PrimitiveType.class_, 13702608 | 0, bIsMsg: false, bIsEnum: false);
+				return new Fdef("sourceInstance", PrimitiveType.class_, 13702608 | 0, false, false);
 			}
 			break;
 		}
@@ -331,10 +331,10 @@ public class DBCloneDetails : ProcessingInfoBase
 		System.Collections.Generic.List<Fdef> allFields = base.getAllFields();
 		// The order here differs from the declaration order; consumers should look fields up by
 		// id, not by position.
-		allFields.Add(new Fdef("cloneJobId", PrimitiveType.int_, 7712347 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("sourceInstance", PrimitiveType.class_, 13702608 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("targetInstance", PrimitiveType.class_, 3230022 | 0, bIsMsg: false, bIsEnum: false));
-		allFields.Add(new Fdef("cloneStatus", PrimitiveType.class_, 14835631 | 0, bIsMsg: false, bIsEnum: false));
+		allFields.Add(new Fdef("cloneJobId", PrimitiveType.int_, 7712347 | 0, false, false));
+		allFields.Add(new Fdef("sourceInstance", PrimitiveType.class_, 13702608 | 0, false, false));
+		allFields.Add(new Fdef("targetInstance", PrimitiveType.class_, 3230022 | 0, false, false));
+		allFields.Add(new Fdef("cloneStatus", PrimitiveType.class_, 14835631 | 0, false, false));
 		return allFields;
 	}
 

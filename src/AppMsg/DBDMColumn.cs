@@ -185,11 +185,11 @@ namespace AppMsg
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId) {
 			case 3575610:
-				return new Fdef("type", PrimitiveType.enum_, (uint) 3575610, isRepeated: false, isEnum: true); 
+				return new Fdef("type", PrimitiveType.enum_, (uint) 3575610, false, true); 
 			case 11303254:
-				return new Fdef("arguments", PrimitiveType.string_, (uint) 11303254, isRepeated: true, isEnum: false); 
+				return new Fdef("arguments", PrimitiveType.string_, (uint) 11303254, true, false); 
 			case 3373707:
-				return new Fdef("name", PrimitiveType.string_, (uint) 3373707, isRepeated: false, isEnum: false); 
+				return new Fdef("name", PrimitiveType.string_, (uint) 3373707, false, false); 
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -200,9 +200,9 @@ namespace AppMsg
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> rv = base.getAllFields();
-			rv.Add(new Fdef("name", PrimitiveType.string_, (uint) 3373707, isRepeated: false, isEnum: false)); 
-			rv.Add(new Fdef("type", PrimitiveType.enum_, (uint) 3575610, isRepeated: false, isEnum: true)); 
-			rv.Add(new Fdef("arguments", PrimitiveType.string_, (uint) 11303254, isRepeated: true, isEnum: false)); 
+			rv.Add(new Fdef("name", PrimitiveType.string_, (uint) 3373707, false, false)); 
+			rv.Add(new Fdef("type", PrimitiveType.enum_, (uint) 3575610, false, true)); 
+			rv.Add(new Fdef("arguments", PrimitiveType.string_, (uint) 11303254, true, false)); 
 			return rv;
 		}
 

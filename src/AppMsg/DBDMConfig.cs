@@ -193,11 +193,11 @@ namespace AppMsg
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId) {
 			case 3214434:
-				return new Fdef("userSelectedMaskingPolicy", PrimitiveType.class_, (uint) 3214434, isRepeated: false, isEnum: false); 
+				return new Fdef("userSelectedMaskingPolicy", PrimitiveType.class_, (uint) 3214434, false, false); 
 			case 10385805:
-				return new Fdef("seedingOptions", PrimitiveType.class_, (uint) 10385805, isRepeated: true, isEnum: false); 
+				return new Fdef("seedingOptions", PrimitiveType.class_, (uint) 10385805, true, false); 
 			case 7814757:
-				return new Fdef("tables", PrimitiveType.class_, (uint) 7814757, isRepeated: true, isEnum: false); 
+				return new Fdef("tables", PrimitiveType.class_, (uint) 7814757, true, false); 
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -208,9 +208,9 @@ namespace AppMsg
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> rv = base.getAllFields();
-			rv.Add(new Fdef("tables", PrimitiveType.class_, (uint) 7814757, isRepeated: true, isEnum: false)); 
-			rv.Add(new Fdef("seedingOptions", PrimitiveType.class_, (uint) 10385805, isRepeated: true, isEnum: false)); 
-			rv.Add(new Fdef("userSelectedMaskingPolicy", PrimitiveType.class_, (uint) 3214434, isRepeated: false, isEnum: false)); 
+			rv.Add(new Fdef("tables", PrimitiveType.class_, (uint) 7814757, true, false)); 
+			rv.Add(new Fdef("seedingOptions", PrimitiveType.class_, (uint) 10385805, true, false)); 
+			rv.Add(new Fdef("userSelectedMaskingPolicy", PrimitiveType.class_, (uint) 3214434, false, false)); 
 			return rv;
 		}
 

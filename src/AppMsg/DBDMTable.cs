@@ -214,13 +214,13 @@ namespace AppMsg
 		public override Fdef getFieldDef(int fieldId) {
 			switch (fieldId) {
 			case 10196957:
-				return new Fdef("columns", PrimitiveType.class_, (uint) 10196957, isRepeated: true, isEnum: false); 
+				return new Fdef("columns", PrimitiveType.class_, (uint) 10196957, true, false); 
 			case 14759329:
-				return new Fdef("schema", PrimitiveType.string_, (uint) 14759329, isRepeated: false, isEnum: false); 
+				return new Fdef("schema", PrimitiveType.string_, (uint) 14759329, false, false); 
 			case 11080059:
-				return new Fdef("database", PrimitiveType.string_, (uint) 11080059, isRepeated: false, isEnum: false); 
+				return new Fdef("database", PrimitiveType.string_, (uint) 11080059, false, false); 
 			case 3373707:
-				return new Fdef("name", PrimitiveType.string_, (uint) 3373707, isRepeated: false, isEnum: false); 
+				return new Fdef("name", PrimitiveType.string_, (uint) 3373707, false, false); 
 			}
 			return base.getFieldDef(fieldId);
 		}
@@ -230,10 +230,10 @@ namespace AppMsg
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> rv = base.getAllFields();
-			rv.Add(new Fdef("schema", PrimitiveType.string_, (uint) 14759329, isRepeated: false, isEnum: false)); 
-			rv.Add(new Fdef("database", PrimitiveType.string_, (uint) 11080059, isRepeated: false, isEnum: false)); 
-			rv.Add(new Fdef("name", PrimitiveType.string_, (uint) 3373707, isRepeated: false, isEnum: false)); 
-			rv.Add(new Fdef("columns", PrimitiveType.class_, (uint) 10196957, isRepeated: true, isEnum: false)); 
+			rv.Add(new Fdef("schema", PrimitiveType.string_, (uint) 14759329, false, false)); 
+			rv.Add(new Fdef("database", PrimitiveType.string_, (uint) 11080059, false, false)); 
+			rv.Add(new Fdef("name", PrimitiveType.string_, (uint) 3373707, false, false)); 
+			rv.Add(new Fdef("columns", PrimitiveType.class_, (uint) 10196957, true, false)); 
 			return rv;
 		}
 

@@ -802,7 +802,7 @@ namespace AppMsg
 			switch (fieldId)
 			{
 				default:
-					base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+					base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
 					break;
 			}
 		}

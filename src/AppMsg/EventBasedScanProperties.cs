@@ -510,45 +510,45 @@ namespace AppMsg
                 case 2:
                     if (fieldId == 15398222)
                     {
-                        return new Fdef("lastReadTimeFromQueue", PrimitiveType.string_, 15398222u, repeated: false, isMap: false);
+                        return new Fdef("lastReadTimeFromQueue", PrimitiveType.string_, 15398222u, false, false);
                     }
                     if (fieldId == 9864562)
                     {
-                        return new Fdef("completedJob", PrimitiveType.string_, 9864562u, repeated: false, isMap: false);
+                        return new Fdef("completedJob", PrimitiveType.string_, 9864562u, false, false);
                     }
                     break;
                 case 3:
                     if (fieldId == 5480843)
                     {
-                        return new Fdef("cloudStagingPath", PrimitiveType.string_, 5480843u, repeated: false, isMap: false);
+                        return new Fdef("cloudStagingPath", PrimitiveType.string_, 5480843u, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 264974)
                     {
-                        return new Fdef("scanAttemptedJob", PrimitiveType.string_, 264974u, repeated: false, isMap: false);
+                        return new Fdef("scanAttemptedJob", PrimitiveType.string_, 264974u, false, false);
                     }
                     break;
                 case 5:
                     if (fieldId == 3271995)
                     {
-                        return new Fdef("rulesDeletedJob", PrimitiveType.string_, 3271995u, repeated: false, isMap: false);
+                        return new Fdef("rulesDeletedJob", PrimitiveType.string_, 3271995u, false, false);
                     }
                     break;
                 case 8:
                     if (fieldId == 11075008)
                     {
-                        return new Fdef("scanRulesProcesedJob", PrimitiveType.string_, 11075008u, repeated: false, isMap: false);
+                        return new Fdef("scanRulesProcesedJob", PrimitiveType.string_, 11075008u, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 3178529)
                     {
-                        return new Fdef("rulesMeddledJob", PrimitiveType.string_, 3178529u, repeated: false, isMap: false);
+                        return new Fdef("rulesMeddledJob", PrimitiveType.string_, 3178529u, false, false);
                     }
                     if (fieldId == 11798859)
                     {
-                        return new Fdef("configChangedJob", PrimitiveType.string_, 11798859u, repeated: false, isMap: false);
+                        return new Fdef("configChangedJob", PrimitiveType.string_, 11798859u, false, false);
                     }
                     break;
             }
@@ -562,14 +562,14 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("rulesMeddledJob", PrimitiveType.string_, 3178529u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("lastReadTimeFromQueue", PrimitiveType.string_, 15398222u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("completedJob", PrimitiveType.string_, 9864562u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("cloudStagingPath", PrimitiveType.string_, 5480843u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("scanRulesProcesedJob", PrimitiveType.string_, 11075008u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("scanAttemptedJob", PrimitiveType.string_, 264974u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("rulesDeletedJob", PrimitiveType.string_, 3271995u, repeated: false, isMap: false));
-            allFields.Add(new Fdef("configChangedJob", PrimitiveType.string_, 11798859u, repeated: false, isMap: false));
+            allFields.Add(new Fdef("rulesMeddledJob", PrimitiveType.string_, 3178529u, false, false));
+            allFields.Add(new Fdef("lastReadTimeFromQueue", PrimitiveType.string_, 15398222u, false, false));
+            allFields.Add(new Fdef("completedJob", PrimitiveType.string_, 9864562u, false, false));
+            allFields.Add(new Fdef("cloudStagingPath", PrimitiveType.string_, 5480843u, false, false));
+            allFields.Add(new Fdef("scanRulesProcesedJob", PrimitiveType.string_, 11075008u, false, false));
+            allFields.Add(new Fdef("scanAttemptedJob", PrimitiveType.string_, 264974u, false, false));
+            allFields.Add(new Fdef("rulesDeletedJob", PrimitiveType.string_, 3271995u, false, false));
+            allFields.Add(new Fdef("configChangedJob", PrimitiveType.string_, 11798859u, false, false));
             return allFields;
         }
 

@@ -130,7 +130,7 @@ public class GetSharedFoldersReq : ProcessingInfoBase
 
     public override Cdef getClassDef()
     {
-        return new Cdef("GetSharedFoldersReq", "AppMsg", 512293428, null);
+        return new Cdef("GetSharedFoldersReq", "AppMsg", 512293428);
     }
 
     /// <summary>

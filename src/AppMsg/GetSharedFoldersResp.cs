@@ -74,7 +74,7 @@ public class GetSharedFoldersResp : ProcessingInfoBase
 
     public override Cdef getClassDef()
     {
-        return new Cdef("GetSharedFoldersResp", "AppMsg", 513166586, null);
+        return new Cdef("GetSharedFoldersResp", "AppMsg", 513166586);
     }
 
     /// <summary>

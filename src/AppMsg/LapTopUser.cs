@@ -255,7 +255,7 @@ public class LaptopUser : ProcessingInfoBase
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(11433870);
 							case XmlAttributes.XmlElementAttribute:
-								return new XmlElement(){Form = XmlSchemaForm.Unqualified};
+								return new XmlElementAttribute(){Form = XmlSchemaForm.Unqualified};
 						}
 						return null;
 					case 1709940:
@@ -266,7 +266,7 @@ public class LaptopUser : ProcessingInfoBase
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(1709940);
 							case XmlAttributes.XmlElementAttribute:
-								return new XmlElement("ownedLaptops"){Form = XmlSchemaForm.Unqualified};
+								return new XmlElementAttribute("ownedLaptops"){Form = XmlSchemaForm.Unqualified};
 						}
 						return null;
 				}
@@ -278,7 +278,7 @@ public class LaptopUser : ProcessingInfoBase
 						switch (attributeName)
 						{
 							case XmlAttributes.XmlAttributeAttribute:
-								return new XmlAttribute();
+								return new XmlAttributeAttribute();
 							case XmlAttributes.ProtoMember:
 								return new ProtoMember(15043399);
 						}

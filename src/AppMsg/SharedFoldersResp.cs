@@ -75,7 +75,7 @@ public class SharedFoldersResp : ProcessingInfoBase
 
     public override Cdef getClassDef()
     {
-        return new Cdef("SharedFoldersResp", "AppMsg", 509661552, null);
+        return new Cdef("SharedFoldersResp", "AppMsg", 509661552);
     }
 
     /// <summary>
