@@ -768,7 +768,7 @@ namespace AppMsg
                         return new XmlManagedMsg.Fdef("anCredentialInfo", XmlManagedMsg.PrimitiveType.class_, 13648690U, false, false);
                     }
                     if ((fieldId == 8818460)) {
-                        // isList_msg_ext is true only for regionSpecificDetails, matching its List
+                        // The list flag is true only for regionSpecificDetails, matching its List
                         // type and its getElementInstance entry.
                         return new XmlManagedMsg.Fdef("regionSpecificDetails", XmlManagedMsg.PrimitiveType.class_, 8818460U, true, false);
                     }
