@@ -413,7 +413,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 2091632)) {
                         fieldValue = this.simpanaInstance;
-                        return this.simpanaInstanceFieldSpecified;
+                        return this.welmelixInstanceFieldSpecified;
                     }
                     if ((fieldId == 2368862)) {
                         fieldValue = this.virtualDiscoveredClient;

@@ -1112,12 +1112,12 @@ public partial class ClientProps : ProcessingInfoBase
     {
         get
         {
-            return this.simpanaInstanceField;
+            return this.welmelixInstanceField;
         }
         set
         {
-            this.simpanaInstanceField = value;
-            this.simpanaInstanceFieldSpecified = true;
+            this.welmelixInstanceField = value;
+            this.welmelixInstanceFieldSpecified = true;
         }
     }
 
@@ -1126,7 +1126,7 @@ public partial class ClientProps : ProcessingInfoBase
     {
         get
         {
-            return this.simpanaInstanceFieldSpecified;
+            return this.welmelixInstanceFieldSpecified;
         }
         set
         {

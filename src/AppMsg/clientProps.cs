@@ -111,8 +111,8 @@ namespace AppMsg {
         private bool slaCategoryDescriptionFieldSpecified;
         private FilePath dm2CacheDirField;
         private bool dm2CacheDirFieldSpecified;
-        private string simpanaInstanceField;
-        private bool simpanaInstanceFieldSpecified;
+        private string welmelixInstanceField;
+        private bool welmelixInstanceFieldSpecified;
         private RetireClientPhase retireClientPhaseField;
         private bool retireClientPhaseFieldSpecified;
         private bool ContentIndexEngineInstalledField;
