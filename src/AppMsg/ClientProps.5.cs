@@ -413,7 +413,7 @@ namespace AppMsg {
                     }
                     if ((fieldId == 2091632)) {
                         fieldValue = this.simpanaInstance;
-                        return this.simpanaInstanceFieldSpecified;
+                        return this.welmelixInstanceFieldSpecified;
                     }
                     if ((fieldId == 2368862)) {
                         fieldValue = this.virtualDiscoveredClient;
@@ -1131,10 +1131,10 @@ namespace AppMsg {
                         return this.jobStartTimeFieldSpecified;
                     }
                     if ((fieldId == 2573948)) {
-                        // When passkeyInfo is null, a new PasskeyInfo from CommonMsg is returned
+                        // When passkeyInfo is null, a new PasskeyInfo is returned
                         // with false.
                         if ((this.passkeyInfo == null)) {
-                            fieldValue = new CommonMsg.PasskeyInfo();
+                            fieldValue = new AppMsg.PasskeyInfo();
                             return false;
                         }
                         fieldValue = this.passkeyInfo;
