@@ -353,8 +353,8 @@ namespace DM2ContentIndexingMsg {
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
         // Several ids share a remainder bucket here, for example searchResult and engineid under
         // 7, so each case tests the exact ids in turn. A new field must be added to the case equal
-        // to its id modulo Cdef.ID_DIST.
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        // to its id modulo ManagedMsg.FIELD_MODULUS.
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
           case 8:
             if (fieldId == 8815128/*proccessingInfo*/) {
               if (this.proccessingInfo == null) {
@@ -443,7 +443,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <param name="fieldValue">Field object to be assigned to member property.</param>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
           case 8:
             if (fieldId == 8815128/*proccessingInfo*/) {
               this.proccessingInfo = (GProcessingInfo) fieldValue;
@@ -503,7 +503,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldKeyContent">Map key.</param>
     /// <param name="fieldValueContent">Map value.</param>
     public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           break;
         }
@@ -516,7 +516,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>Instance of list element type.</returns>
     public override object getElementInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          case 3:
           if (fieldId == 13136803/*errList*/) {
             // errList is the only list field, so Error is the only element type handed to generic
@@ -535,7 +535,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>k-type instance.</returns>
     public override object getMapKeyInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           return null;
         }
@@ -547,7 +547,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>v-type instance.</returns>
     public override object getMapValueInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           return null;
         }
@@ -589,7 +589,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>Common attributes for field.</returns>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          case 8:
           if (fieldId == 8815128/*proccessingInfo*/) {
            return new XmlManagedMsg.Fdef("proccessingInfo", XmlManagedMsg.PrimitiveType.class_, 8815128, false, false);
@@ -660,7 +660,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="attributeName">C# attribute alias.</param>
     /// <returns>Attribute class bound to annotation alias.</returns>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
           case 8:
             if (fieldId == 8815128/*proccessingInfo*/) {
               switch (attributeName) {

@@ -186,10 +186,10 @@ namespace DM2ContentIndexingMsg
                 case 2:
                     // The id, name and type here must match getAllFields, getNameToFieldId and the
                     // ProtoMember attribute on the property.
-                    if (fieldId == 13755942) { return new XmlManagedMsg.Fdef("pendingItemsCount", XmlManagedMsg.PrimitiveType.longlong_, 13755942u, false, false, default); }
+                    if (fieldId == 13755942) { return new XmlManagedMsg.Fdef("pendingItemsCount", XmlManagedMsg.PrimitiveType.longlong_, 13755942u, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 12898824) { return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false, default); }
+                    if (fieldId == 12898824) { return new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false); }
                     break;
                 default:
                     break;
@@ -202,8 +202,8 @@ namespace DM2ContentIndexingMsg
             // These fields are appended after the base class fields, so the base fields always
             // come first in the list.
             var l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("pendingItemsCount", XmlManagedMsg.PrimitiveType.longlong_, 13755942u, false, false, null));
-            l.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false, null));
+            l.Add(new XmlManagedMsg.Fdef("pendingItemsCount", XmlManagedMsg.PrimitiveType.longlong_, 13755942u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("error", XmlManagedMsg.PrimitiveType.class_, 12898824u, false, false));
             return l;
         }
 
@@ -452,11 +452,11 @@ namespace DM2ContentIndexingMsg
             switch (fieldId % 10)
             {
                 case 2:
-                    if (fieldId == 12000132) { return new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false, default); }
-                    if (fieldId == 6616402) { return new XmlManagedMsg.Fdef("dsEntity", XmlManagedMsg.PrimitiveType.class_, 6616402u, false, false, default); }
+                    if (fieldId == 12000132) { return new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false); }
+                    if (fieldId == 6616402) { return new XmlManagedMsg.Fdef("dsEntity", XmlManagedMsg.PrimitiveType.class_, 6616402u, false, false); }
                     break;
                 case 9:
-                    if (fieldId == 3433509) { return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false, default); }
+                    if (fieldId == 3433509) { return new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false); }
                     break;
                 default:
                     break;
@@ -467,9 +467,9 @@ namespace DM2ContentIndexingMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             var l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false, null));
-            l.Add(new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false, null));
-            l.Add(new XmlManagedMsg.Fdef("dsEntity", XmlManagedMsg.PrimitiveType.class_, 6616402u, false, false, null));
+            l.Add(new XmlManagedMsg.Fdef("path", XmlManagedMsg.PrimitiveType.string_, 3433509u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("dsEntity", XmlManagedMsg.PrimitiveType.class_, 6616402u, false, false));
             return l;
         }
 
@@ -757,16 +757,16 @@ namespace DM2ContentIndexingMsg
             switch (fieldId % 10)
             {
                 case 2:
-                    if (fieldId == 12000132) { return new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false, default); }
-                    if (fieldId == 11647572) { return new XmlManagedMsg.Fdef("resourceDetails", XmlManagedMsg.PrimitiveType.class_, 11647572u, false, false, default); }
+                    if (fieldId == 12000132) { return new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false); }
+                    if (fieldId == 11647572) { return new XmlManagedMsg.Fdef("resourceDetails", XmlManagedMsg.PrimitiveType.class_, 11647572u, false, false); }
                     break;
                 case 4:
-                    if (fieldId == 6586254) { return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false, default); }
+                    if (fieldId == 6586254) { return new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false); }
                     break;
                 case 7:
                     // The true flag marks childs as the only repeated field, and getAllFields must
                     // say the same.
-                    if (fieldId == 14331607) { return new XmlManagedMsg.Fdef("childs", XmlManagedMsg.PrimitiveType.class_, 14331607u, true, false, default); }
+                    if (fieldId == 14331607) { return new XmlManagedMsg.Fdef("childs", XmlManagedMsg.PrimitiveType.class_, 14331607u, true, false); }
                     break;
                 default:
                     break;
@@ -778,10 +778,10 @@ namespace DM2ContentIndexingMsg
         {
             // The base class fields come first, then these four in declaration order.
             var l = base.getAllFields();
-            l.Add(new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false, null));
-            l.Add(new XmlManagedMsg.Fdef("resourceDetails", XmlManagedMsg.PrimitiveType.class_, 11647572u, false, false, null));
-            l.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false, null));
-            l.Add(new XmlManagedMsg.Fdef("childs", XmlManagedMsg.PrimitiveType.class_, 14331607u, true, false, null));
+            l.Add(new XmlManagedMsg.Fdef("customProperties", XmlManagedMsg.PrimitiveType.class_, 12000132u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("resourceDetails", XmlManagedMsg.PrimitiveType.class_, 11647572u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("clientEntity", XmlManagedMsg.PrimitiveType.class_, 6586254u, false, false));
+            l.Add(new XmlManagedMsg.Fdef("childs", XmlManagedMsg.PrimitiveType.class_, 14331607u, true, false));
             return l;
         }
 

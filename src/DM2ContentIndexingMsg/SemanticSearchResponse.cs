@@ -112,10 +112,10 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldValue">Field value to return.</param>
     /// <returns>bool.</returns>
     public override bool getFieldValue(int fieldId, ref object fieldValue) {
-        // Field ids are first bucketed by their remainder modulo Cdef.ID_DIST and then matched
+        // Field ids are first bucketed by their remainder modulo ManagedMsg.FIELD_MODULUS and then matched
         // exactly, so each case label must equal the id's remainder. Moving a field to the wrong
         // case makes it unreachable here and the call falls through to the base class.
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
           case 8:
             if (fieldId == 4630438/*summary*/) {
               {
@@ -153,7 +153,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <param name="fieldValue">Field object to be assigned to member property.</param>
     public override void setFieldValue(int fieldId, object fieldValue) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
           case 8:
             if (fieldId == 4630438/*summary*/) {
               // The cast throws InvalidCastException for a non-string value; null is accepted and
@@ -182,7 +182,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldKeyContent">Map key.</param>
     /// <param name="fieldValueContent">Map value.</param>
     public override void addMapEntryInField(int fieldId, object fieldKeyContent, object fieldValueContent) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           break;
         }
@@ -198,7 +198,7 @@ namespace DM2ContentIndexingMsg {
     public override object getElementInstance(int fieldId) {
         // Neither field is a list, so no element instance exists for any id, including inherited
         // ones.
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           return null;
         }
@@ -210,7 +210,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>k-type instance.</returns>
     public override object getMapKeyInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           return null;
         }
@@ -222,7 +222,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>v-type instance.</returns>
     public override object getMapValueInstance(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          default:
           return null;
         }
@@ -251,7 +251,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="fieldId">Field attribute id.</param>
     /// <returns>Common attributes for field.</returns>
     public override XmlManagedMsg.Fdef getFieldDef(int fieldId) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
          case 8:
           if (fieldId == 4630438/*summary*/) {
            // The summary entry here must keep the same name, type and id as its entry in
@@ -288,7 +288,7 @@ namespace DM2ContentIndexingMsg {
     /// <param name="attributeName">C# attribute alias.</param>
     /// <returns>Attribute class bound to annotation alias.</returns>
     public override Attribute getFieldAttribute(int fieldId, XmlManagedMsg.AttributeEnum attributeName) {
-        switch (fieldId % XmlManagedMsg.Cdef.ID_DIST) {
+        switch (fieldId % XmlManagedMsg.ManagedMsg.FIELD_MODULUS) {
           case 8:
             if (fieldId == 4630438/*summary*/) {
               switch (attributeName) {

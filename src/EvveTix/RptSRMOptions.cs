@@ -176,12 +176,12 @@ namespace EvveTix {
 					}
 					break;
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
 		}
 
 		public override void addMapEntryInField (int fieldId, dynamic fieldKeyContent, dynamic fieldValueContent) {
 		    switch(fieldId % 10) {
-				default: base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent); break;
+				default: base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent); break;
 		    }
 		}
 

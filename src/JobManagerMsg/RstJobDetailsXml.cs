@@ -580,22 +580,22 @@ namespace JobManagerMsg {
             switch(fieldId % 10) {
                 case 0: {
                     if (fieldId == 8353020) { // genericJobDetails
-                        return new XmlManagedMsg.Fdef(fieldName: "genericJobDetails", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 8353020); // Xml
+                        return new XmlManagedMsg.Fdef("genericJobDetails", XmlManagedMsg.PrimitiveType.class_, 8353020); // Xml
                     } else
                         break;
                 }
                 case 1: {
                     if (fieldId == 11371771) { // appType
-                        return new XmlManagedMsg.Fdef(fieldName: "appType", fieldType: XmlManagedMsg.PrimitiveType.int_, fieldId: 11371771); // Xml
+                        return new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771); // Xml
                     } else
                     if (fieldId == 4946071) { // jobType
-                        return new XmlManagedMsg.Fdef(fieldName: "jobType", fieldType: XmlManagedMsg.PrimitiveType.int_, fieldId: 4946071); // Xml
+                        return new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.int_, 4946071); // Xml
                     } else
                         break;
                 }
                 case 2: {
                     if (fieldId == 13468252) { // pgsqlRst
-                        return new XmlManagedMsg.Fdef(fieldName: "pgsqlRst", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 13468252); // Xml
+                        return new XmlManagedMsg.Fdef("pgsqlRst", XmlManagedMsg.PrimitiveType.class_, 13468252); // Xml
                     } else
                         break;
                 }
@@ -603,40 +603,40 @@ namespace JobManagerMsg {
                     if (fieldId == 292223) { // clientGroups
                         // isList tells callers that clientGroups holds ClientGroupEntity elements
                         // rather than a single object.
-                        return new XmlManagedMsg.Fdef(fieldName: "clientGroups", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 292223, isList: true); // Xml
+                        return new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.class_, 292223, true); // Xml
                     } else
                         break;
                 }
                 case 4: {
                     if (fieldId == 16061804) { // cloudSpannerRestoreOptions
-                        return new XmlManagedMsg.Fdef(fieldName: "cloudSpannerRestoreOptions", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 16061804); // Xml
+                        return new XmlManagedMsg.Fdef("cloudSpannerRestoreOptions", XmlManagedMsg.PrimitiveType.class_, 16061804); // Xml
                     } else
                         break;
                 }
                 case 6: {
                     if (fieldId == 1362036) { // salesforceRst
-                        return new XmlManagedMsg.Fdef(fieldName: "salesforceRst", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 1362036); // Xml
+                        return new XmlManagedMsg.Fdef("salesforceRst", XmlManagedMsg.PrimitiveType.class_, 1362036); // Xml
                     } else
                         break;
                 }
                 case 7: {
                     if (fieldId == 7157227) { // mongodbJob
-                        return new XmlManagedMsg.Fdef(fieldName: "mongodbJob", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 7157227); // Xml
+                        return new XmlManagedMsg.Fdef("mongodbJob", XmlManagedMsg.PrimitiveType.class_, 7157227); // Xml
                     } else
                         break;
                 }
                 case 8: {
                     if (fieldId == 15637018) { // blkLevelJob
-                        return new XmlManagedMsg.Fdef(fieldName: "blkLevelJob", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 15637018); // Xml
+                        return new XmlManagedMsg.Fdef("blkLevelJob", XmlManagedMsg.PrimitiveType.class_, 15637018); // Xml
                     } else
                     if (fieldId == 11802058) { // documentumJob
-                        return new XmlManagedMsg.Fdef(fieldName: "documentumJob", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 11802058); // Xml
+                        return new XmlManagedMsg.Fdef("documentumJob", XmlManagedMsg.PrimitiveType.class_, 11802058); // Xml
                     } else
                         break;
                 }
                 case 9: {
                     if (fieldId == 995359) { // exchOnePass
-                        return new XmlManagedMsg.Fdef(fieldName: "exchOnePass", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 995359); // Xml
+                        return new XmlManagedMsg.Fdef("exchOnePass", XmlManagedMsg.PrimitiveType.class_, 995359); // Xml
                     } else
                         break;
                 }
@@ -647,17 +647,17 @@ namespace JobManagerMsg {
             // The base class fields come first, then the two attribute fields, then the element
             // fields. This order does not follow the declaration order.
             var v = base.getAllFields();
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "appType", fieldType: XmlManagedMsg.PrimitiveType.int_, fieldId: 11371771)); // XmlAttribute
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "jobType", fieldType: XmlManagedMsg.PrimitiveType.int_, fieldId: 4946071)); // XmlAttribute
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "exchOnePass", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 995359)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "salesforceRst", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 1362036)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "pgsqlRst", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 13468252)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "genericJobDetails", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 8353020)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "blkLevelJob", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 15637018)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "mongodbJob", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 7157227)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "cloudSpannerRestoreOptions", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 16061804)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "clientGroups", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 292223, isList: true)); // Xml
-            v.Add(new XmlManagedMsg.Fdef(fieldName: "documentumJob", fieldType: XmlManagedMsg.PrimitiveType.class_, fieldId: 11802058)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("appType", XmlManagedMsg.PrimitiveType.int_, 11371771)); // XmlAttribute
+            v.Add(new XmlManagedMsg.Fdef("jobType", XmlManagedMsg.PrimitiveType.int_, 4946071)); // XmlAttribute
+            v.Add(new XmlManagedMsg.Fdef("exchOnePass", XmlManagedMsg.PrimitiveType.class_, 995359)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("salesforceRst", XmlManagedMsg.PrimitiveType.class_, 1362036)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("pgsqlRst", XmlManagedMsg.PrimitiveType.class_, 13468252)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("genericJobDetails", XmlManagedMsg.PrimitiveType.class_, 8353020)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("blkLevelJob", XmlManagedMsg.PrimitiveType.class_, 15637018)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("mongodbJob", XmlManagedMsg.PrimitiveType.class_, 7157227)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("cloudSpannerRestoreOptions", XmlManagedMsg.PrimitiveType.class_, 16061804)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("clientGroups", XmlManagedMsg.PrimitiveType.class_, 292223, true)); // Xml
+            v.Add(new XmlManagedMsg.Fdef("documentumJob", XmlManagedMsg.PrimitiveType.class_, 11802058)); // Xml
             return v;
         }
 

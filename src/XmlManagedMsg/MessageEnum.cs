@@ -75,7 +75,10 @@ namespace XmlManagedMsg {
         JsonConverterAttribute,
         NotNullAttribute,
         GeneratedCodeAttribute,
-        DesignerCategoryAttribute
+        DesignerCategoryAttribute,
+        StateAttribute,
+        DescriptionAttribute,
+        MessageParamAttribute
     }
 
     /// <summary>

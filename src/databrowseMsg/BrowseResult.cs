@@ -589,7 +589,7 @@ namespace databrowseMsg {
         }
         
         /// <summary>
-        /// tmp is true only for the three list fields, in step with getAllFields.
+        /// isList is true only for the three list fields, in step with getAllFields.
         /// </summary>
         public override Fdef getFieldDef(int fieldId)
         {
@@ -598,11 +598,11 @@ namespace databrowseMsg {
             case 1:
                 if(fieldId == 15784571)
                 {
-                    return new Fdef("dataResultSet", PrimitiveType.class_, 15784571, tmp:true);
+                    return new Fdef("dataResultSet", PrimitiveType.class_, 15784571, true);
                 }
                 if(fieldId == 3386541)
                 {
-                    return new Fdef("csResult", PrimitiveType.class_, 3386541, tmp:true);
+                    return new Fdef("csResult", PrimitiveType.class_, 3386541, true);
                 }
                 if(fieldId == 790531)
                 {
@@ -634,7 +634,7 @@ namespace databrowseMsg {
             case 6:
                 if(fieldId == 13964916)
                 {
-                    return new Fdef("aggrResultSet", PrimitiveType.class_, 13964916, tmp:true);
+                    return new Fdef("aggrResultSet", PrimitiveType.class_, 13964916, true);
                 }
                 break;
             case 7:
@@ -665,11 +665,11 @@ namespace databrowseMsg {
             retList.Add(new Fdef("hasMoreData", PrimitiveType.boolean_, 4237657));
             retList.Add(new Fdef("useLazyPaginationMode", PrimitiveType.boolean_, 8690392));
             retList.Add(new Fdef("queryId", PrimitiveType.string_, 790531));
-            retList.Add(new Fdef("aggrResultSet", PrimitiveType.class_, 13964916, tmp:true));
+            retList.Add(new Fdef("aggrResultSet", PrimitiveType.class_, 13964916, true));
             retList.Add(new Fdef("advConfig", PrimitiveType.class_, 10966485));
-            retList.Add(new Fdef("dataResultSet", PrimitiveType.class_, 15784571, tmp:true));
+            retList.Add(new Fdef("dataResultSet", PrimitiveType.class_, 15784571, true));
             retList.Add(new Fdef("facetResults", PrimitiveType.class_, 8540735));
-            retList.Add(new Fdef("csResult", PrimitiveType.class_, 3386541, tmp:true));
+            retList.Add(new Fdef("csResult", PrimitiveType.class_, 3386541, true));
             return retList;
         }
         

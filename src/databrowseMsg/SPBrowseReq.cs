@@ -649,53 +649,53 @@ namespace databrowseMsg {
                 case 2:
                     if (fieldId == 1136422)
                     {
-                        return new Fdef("office365Credentials", PrimitiveType.class_, 1136422, false, false, null);
+                        return new Fdef("office365Credentials", PrimitiveType.class_, 1136422, false, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 1211394)
                     {
-                        return new Fdef("webAppUrl", PrimitiveType.string_, 1211394, false, false, null);
+                        return new Fdef("webAppUrl", PrimitiveType.string_, 1211394, false, false);
                     }
                     break;
                 case 6:
                     if (fieldId == 2168846)
                     {
-                        return new Fdef("snapJobId", PrimitiveType.longlong_, 2168846, false, false, null);
+                        return new Fdef("snapJobId", PrimitiveType.longlong_, 2168846, false, false);
                     }
                     break;
                 case 7:
                     if (fieldId == 14724897)
                     {
-                        return new Fdef("spBrowseType", PrimitiveType.enum_, 14724897, false, true, null);
+                        return new Fdef("spBrowseType", PrimitiveType.enum_, 14724897, false, true);
                     }
                     if (fieldId == 5537717)
                     {
-                        return new Fdef("oopTenantUrl", PrimitiveType.string_, 5537717, false, false, null);
+                        return new Fdef("oopTenantUrl", PrimitiveType.string_, 5537717, false, false);
                     }
                     if (fieldId == 12286077)
                     {
-                        return new Fdef("spBrowseLevel", PrimitiveType.enum_, 12286077, false, true, null);
+                        return new Fdef("spBrowseLevel", PrimitiveType.enum_, 12286077, false, true);
                     }
                     if (fieldId == 8767467)
                     {
-                        return new Fdef("bSpDestDiscoveryV2", PrimitiveType.boolean_, 8767467, false, false, null);
+                        return new Fdef("bSpDestDiscoveryV2", PrimitiveType.boolean_, 8767467, false, false);
                     }
                     break; 
                 case 8:
                     if (fieldId == 1326438)
                     {
-                        return new Fdef("spPermissionType", PrimitiveType.enum_, 1326438, false, true, null);
+                        return new Fdef("spPermissionType", PrimitiveType.enum_, 1326438, false, true);
                     }
                     if (fieldId == 3673898)
                     {
-                        return new Fdef("spOffice365BackupSetProp", PrimitiveType.class_, 3673898, false, false, null);
+                        return new Fdef("spOffice365BackupSetProp", PrimitiveType.class_, 3673898, false, false);
                     }
                     break;
                 case 9:
                     if (fieldId == 8302189)
                     {
-                        return new Fdef("spCreateRecoveryPointRequest", PrimitiveType.class_, 8302189, false, false, null);
+                        return new Fdef("spCreateRecoveryPointRequest", PrimitiveType.class_, 8302189, false, false);
                     }
                     break;
             }
@@ -709,16 +709,16 @@ namespace databrowseMsg {
         public override List<Fdef> getAllFields()
         {
             List<Fdef> fl = base.getAllFields();
-            fl.Add(new Fdef("webAppUrl", PrimitiveType.string_, 1211394, false, false, null));
-            fl.Add(new Fdef("spBrowseType", PrimitiveType.enum_, 14724897, false, true, null));
-            fl.Add(new Fdef("oopTenantUrl", PrimitiveType.string_, 5537717, false, false, null));
-            fl.Add(new Fdef("spPermissionType", PrimitiveType.enum_, 1326438, false, true, null));
-            fl.Add(new Fdef("spBrowseLevel", PrimitiveType.enum_, 12286077, false, true, null));
-            fl.Add(new Fdef("bSpDestDiscoveryV2", PrimitiveType.boolean_, 8767467, false, false, null));
-            fl.Add(new Fdef("snapJobId", PrimitiveType.longlong_, 2168846, false, false, null));
-            fl.Add(new Fdef("spOffice365BackupSetProp", PrimitiveType.class_, 3673898, false, false, null));
-            fl.Add(new Fdef("spCreateRecoveryPointRequest", PrimitiveType.class_, 8302189, false, false, null));
-            fl.Add(new Fdef("office365Credentials", PrimitiveType.class_, 1136422, false, false, null));
+            fl.Add(new Fdef("webAppUrl", PrimitiveType.string_, 1211394, false, false));
+            fl.Add(new Fdef("spBrowseType", PrimitiveType.enum_, 14724897, false, true));
+            fl.Add(new Fdef("oopTenantUrl", PrimitiveType.string_, 5537717, false, false));
+            fl.Add(new Fdef("spPermissionType", PrimitiveType.enum_, 1326438, false, true));
+            fl.Add(new Fdef("spBrowseLevel", PrimitiveType.enum_, 12286077, false, true));
+            fl.Add(new Fdef("bSpDestDiscoveryV2", PrimitiveType.boolean_, 8767467, false, false));
+            fl.Add(new Fdef("snapJobId", PrimitiveType.longlong_, 2168846, false, false));
+            fl.Add(new Fdef("spOffice365BackupSetProp", PrimitiveType.class_, 3673898, false, false));
+            fl.Add(new Fdef("spCreateRecoveryPointRequest", PrimitiveType.class_, 8302189, false, false));
+            fl.Add(new Fdef("office365Credentials", PrimitiveType.class_, 1136422, false, false));
             return fl;
         }
 
