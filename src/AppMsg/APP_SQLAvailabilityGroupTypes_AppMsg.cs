@@ -163,12 +163,12 @@ public  class GetAvailabilityGroupsReq : ProcessingInfoBase
                 if (fieldId == 12290873) {
                     // class_ marks a nested message rather than a primitive, so the value is a
                     // whole entity object.
-                    return new Fdef("sqlClient", PrimitiveType.class_, 12290873u, isArray:false, isMap:false);
+                    return new Fdef("sqlClient", PrimitiveType.class_, 12290873u, false, false);
                 }
                 break;
             case 8:
                 if (fieldId == 14344408) {
-                    return new Fdef("instanceEntity", PrimitiveType.class_, 14344408u, isArray:false, isMap:false);
+                    return new Fdef("instanceEntity", PrimitiveType.class_, 14344408u, false, false);
                 }
                 break;
         }
@@ -178,8 +178,8 @@ public  class GetAvailabilityGroupsReq : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         var lst = base.getAllFields();
-        lst.Add(new Fdef("sqlClient", PrimitiveType.class_, 12290873u, isArray:false, isMap:false));
-        lst.Add(new Fdef("instanceEntity", PrimitiveType.class_, 14344408u, isArray:false, isMap:false));
+        lst.Add(new Fdef("sqlClient", PrimitiveType.class_, 12290873u, false, false));
+        lst.Add(new Fdef("instanceEntity", PrimitiveType.class_, 14344408u, false, false));
         return lst;
     }
 
@@ -427,17 +427,17 @@ public  class SQLAvailabilityDatabase : ProcessingInfoBase
         switch (fieldId % 10) {
             case 5:
                 if (fieldId == 13666345) {
-                    return new Fdef("DBName", PrimitiveType.string_, 13666345u, isArray:false, isMap:false);
+                    return new Fdef("DBName", PrimitiveType.string_, 13666345u, false, false);
                 }
                 break;
             case 7:
                 if (fieldId == 2091577) {
-                    return new Fdef("DBId", PrimitiveType.ulong_, 2091577u, isArray:false, isMap:false);
+                    return new Fdef("DBId", PrimitiveType.ulong_, 2091577u, false, false);
                 }
                 break;
             case 9:
                 if (fieldId == 8473389) {
-                    return new Fdef("creationDate", PrimitiveType.ulong_, 8473389u, isArray:false, isMap:false);
+                    return new Fdef("creationDate", PrimitiveType.ulong_, 8473389u, false, false);
                 }
                 break;
         }
@@ -449,9 +449,9 @@ public  class SQLAvailabilityDatabase : ProcessingInfoBase
         var lst = base.getAllFields();
         // The list follows declaration order (DBId, DBName, creationDate), not the order of the
         // ids or the switch cases.
-        lst.Add(new Fdef("DBId", PrimitiveType.ulong_, 2091577u, isArray:false, isMap:false));
-        lst.Add(new Fdef("DBName", PrimitiveType.string_, 13666345u, isArray:false, isMap:false));
-        lst.Add(new Fdef("creationDate", PrimitiveType.ulong_, 8473389u, isArray:false, isMap:false));
+        lst.Add(new Fdef("DBId", PrimitiveType.ulong_, 2091577u, false, false));
+        lst.Add(new Fdef("DBName", PrimitiveType.string_, 13666345u, false, false));
+        lst.Add(new Fdef("creationDate", PrimitiveType.ulong_, 8473389u, false, false));
         return lst;
     }
 

@@ -202,7 +202,7 @@ namespace AppMsg
         case 4 :
           if (fieldId == 11511334)
           {
-            return new Fdef("externalID", PrimitiveType.string_, 11511334, isOptional:false, isForComposition:false);
+            return new Fdef("externalID", PrimitiveType.string_, 11511334, false, false);
           }  
           else  
           {
@@ -212,7 +212,7 @@ namespace AppMsg
         case 9 :
           if (fieldId == 1154599)
           {
-            return new Fdef("rolearn", PrimitiveType.string_, 1154599, isOptional:false, isForComposition:false);
+            return new Fdef("rolearn", PrimitiveType.string_, 1154599, false, false);
           }  
           else  
           {
@@ -227,8 +227,8 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> allFields = base.getAllFields();
-      allFields.Add(new Fdef("rolearn", PrimitiveType.string_, 1154599, isOptional:false, isForComposition:false));
-      allFields.Add(new Fdef("externalID", PrimitiveType.string_, 11511334, isOptional:false, isForComposition:false));
+      allFields.Add(new Fdef("rolearn", PrimitiveType.string_, 1154599, false, false));
+      allFields.Add(new Fdef("externalID", PrimitiveType.string_, 11511334, false, false));
       return allFields;
     }
 
@@ -442,7 +442,7 @@ namespace AppMsg
         case 7 :
           if (fieldId == 3373707)
           {
-            return new Fdef("name", PrimitiveType.string_, 3373707, isOptional:false, isForComposition:false);
+            return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
           }  
           else  
           {
@@ -457,7 +457,7 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> allFields = base.getAllFields();
-      allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, isOptional:false, isForComposition:false));
+      allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
       return allFields;
     }
 
@@ -726,7 +726,7 @@ namespace AppMsg
         case 4 :
           if (fieldId == 2518444)
           {
-            return new Fdef("availabilityZones", PrimitiveType.class_, 2518444, isOptional:true, isForComposition:false);
+            return new Fdef("availabilityZones", PrimitiveType.class_, 2518444, true, false);
           }  
           else  
           {
@@ -736,7 +736,7 @@ namespace AppMsg
         case 7 :
           if (fieldId == 3373707)
           {
-            return new Fdef("name", PrimitiveType.string_, 3373707, isOptional:false, isForComposition:false);
+            return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
           }  
           else  
           {
@@ -751,8 +751,8 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> allFields = base.getAllFields();
-      allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, isOptional:false, isForComposition:false));
-      allFields.Add(new Fdef("availabilityZones", PrimitiveType.class_, 2518444, isOptional:true, isForComposition:false));
+      allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
+      allFields.Add(new Fdef("availabilityZones", PrimitiveType.class_, 2518444, true, false));
       return allFields;
     }
 
@@ -1135,7 +1135,7 @@ namespace AppMsg
         case 0 :
           if (fieldId == 3575610)
           {
-            return new Fdef("type", PrimitiveType.enum_, 3575610, isOptional:false, isForComposition:true);
+            return new Fdef("type", PrimitiveType.enum_, 3575610, false, true);
           }  
           else  
           {
@@ -1145,7 +1145,7 @@ namespace AppMsg
         case 5 :
           if (fieldId == 3355)
           {
-            return new Fdef("id", PrimitiveType.string_, 3355, isOptional:false, isForComposition:false);
+            return new Fdef("id", PrimitiveType.string_, 3355, false, false);
           }  
           else  
           {
@@ -1155,7 +1155,7 @@ namespace AppMsg
         case 6 :
           if (fieldId == 3507196)
           {
-            return new Fdef("description", PrimitiveType.string_, 3507196, isOptional:false, isForComposition:false);
+            return new Fdef("description", PrimitiveType.string_, 3507196, false, false);
           }  
           else  
           {
@@ -1165,7 +1165,7 @@ namespace AppMsg
         case 7 :
           if (fieldId == 3373707)
           {
-            return new Fdef("name", PrimitiveType.string_, 3373707, isOptional:false, isForComposition:false);
+            return new Fdef("name", PrimitiveType.string_, 3373707, false, false);
           }  
           else  
           {
@@ -1180,10 +1180,10 @@ namespace AppMsg
     public override List<Fdef> getAllFields()
     {
       List<Fdef> allFields = base.getAllFields();
-      allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, isOptional:false, isForComposition:false));
-      allFields.Add(new Fdef("description", PrimitiveType.string_, 3507196, isOptional:false, isForComposition:false));
-      allFields.Add(new Fdef("id", PrimitiveType.string_, 3355, isOptional:false, isForComposition:false));
-      allFields.Add(new Fdef("type", PrimitiveType.enum_, 3575610, isOptional:false, isForComposition:true));
+      allFields.Add(new Fdef("name", PrimitiveType.string_, 3373707, false, false));
+      allFields.Add(new Fdef("description", PrimitiveType.string_, 3507196, false, false));
+      allFields.Add(new Fdef("id", PrimitiveType.string_, 3355, false, false));
+      allFields.Add(new Fdef("type", PrimitiveType.enum_, 3575610, false, true));
       return allFields;
     }
 

@@ -108,7 +108,7 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
     #pragma warning restore 649
     public override global::XmlManagedMsg.Cdef getClassDef()
     {
-        return new global::XmlManagedMsg.Cdef( xmlTag: "AnalyticsSubclientProp", xmlNamespace: "AppMsg", classNumber: 503957064); 
+        return new global::XmlManagedMsg.Cdef( "AnalyticsSubclientProp", "AppMsg", 503957064); 
     }
 
     public override bool getFieldValue( int fieldId, ref object? fieldValue )
@@ -252,21 +252,21 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
         {
             if ( fieldId == 214582 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "numOfStreams", fieldType: global::XmlManagedMsg.PrimitiveType.int_, fieldId: 214582);
+                return new global::XmlManagedMsg.Fdef( "numOfStreams", global::XmlManagedMsg.PrimitiveType.int_, 214582);
             }
         }
         else if ( fieldId % 10 == 7 )
         {
             if ( fieldId == 8526147 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "enableAnalytics", fieldType: global::XmlManagedMsg.PrimitiveType.boolean_, fieldId: 8526147);
+                return new global::XmlManagedMsg.Fdef( "enableAnalytics", global::XmlManagedMsg.PrimitiveType.boolean_, 8526147);
             }
         }
         else if ( fieldId % 10 == 8 )
         {
             if ( fieldId == 15523738 )
             {
-                return new global::XmlManagedMsg.Fdef( fieldName: "monitoringPolicy", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 15523738);
+                return new global::XmlManagedMsg.Fdef( "monitoringPolicy", global::XmlManagedMsg.PrimitiveType.class_, 15523738);
             }
         }
         return base.getFieldDef( fieldId );
@@ -279,9 +279,9 @@ public class AnalyticsSubclientProp: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "enableAnalytics", fieldType: global::XmlManagedMsg.PrimitiveType.boolean_, fieldId: 8526147));
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "numOfStreams", fieldType: global::XmlManagedMsg.PrimitiveType.int_, fieldId: 214582));
-        res.Add( new global::XmlManagedMsg.Fdef( fieldName: "monitoringPolicy", fieldType: global::XmlManagedMsg.PrimitiveType.class_, fieldId: 15523738));
+        res.Add( new global::XmlManagedMsg.Fdef( "enableAnalytics", global::XmlManagedMsg.PrimitiveType.boolean_, 8526147));
+        res.Add( new global::XmlManagedMsg.Fdef( "numOfStreams", global::XmlManagedMsg.PrimitiveType.int_, 214582));
+        res.Add( new global::XmlManagedMsg.Fdef( "monitoringPolicy", global::XmlManagedMsg.PrimitiveType.class_, 15523738));
         return res;
     }
 

@@ -118,9 +118,9 @@ public class FastraxForExchProp : ProcessingInfoBase
     {
         return (fieldId % 10) switch
         {
-            6 when fieldId == 13986786 => new Fdef("userAccount", PrimitiveType.class_, 13986786u, isInterface: false, isMap: false),
-            0 when fieldId == 2606190 => new Fdef("serverName", PrimitiveType.wstring_, 2606190u, isInterface: false, isMap: false),
-            8 when fieldId == 11239138 => new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, isInterface: false, isMap: false),
+            6 when fieldId == 13986786 => new Fdef("userAccount", PrimitiveType.class_, 13986786u, false, false),
+            0 when fieldId == 2606190 => new Fdef("serverName", PrimitiveType.wstring_, 2606190u, false, false),
+            8 when fieldId == 11239138 => new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, false, false),
             _ => base.getFieldDef(fieldId)
         };
     }
@@ -132,9 +132,9 @@ public class FastraxForExchProp : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("serverName", PrimitiveType.wstring_, 2606190u, isInterface: false, isMap: false));
-        allFields.Add(new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, isInterface: false, isMap: false));
-        allFields.Add(new Fdef("userAccount", PrimitiveType.class_, 13986786u, isInterface: false, isMap: false));
+        allFields.Add(new Fdef("serverName", PrimitiveType.wstring_, 2606190u, false, false));
+        allFields.Add(new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, false, false));
+        allFields.Add(new Fdef("userAccount", PrimitiveType.class_, 13986786u, false, false));
         return allFields;
     }
 
@@ -354,9 +354,9 @@ public class SharepointDBProp : ProcessingInfoBase
     {
         return (fieldId % 10) switch
         {
-            6 when fieldId == 13986786 => new Fdef("userAccount", PrimitiveType.class_, 13986786u, isInterface: false, isMap: false),
-            0 when fieldId == 2606190 => new Fdef("serverName", PrimitiveType.wstring_, 2606190u, isInterface: false, isMap: false),
-            8 when fieldId == 11239138 => new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, isInterface: false, isMap: false),
+            6 when fieldId == 13986786 => new Fdef("userAccount", PrimitiveType.class_, 13986786u, false, false),
+            0 when fieldId == 2606190 => new Fdef("serverName", PrimitiveType.wstring_, 2606190u, false, false),
+            8 when fieldId == 11239138 => new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, false, false),
             _ => base.getFieldDef(fieldId)
         };
     }
@@ -364,9 +364,9 @@ public class SharepointDBProp : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("serverName", PrimitiveType.wstring_, 2606190u, isInterface: false, isMap: false));
-        allFields.Add(new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, isInterface: false, isMap: false));
-        allFields.Add(new Fdef("userAccount", PrimitiveType.class_, 13986786u, isInterface: false, isMap: false));
+        allFields.Add(new Fdef("serverName", PrimitiveType.wstring_, 2606190u, false, false));
+        allFields.Add(new Fdef("backupLevel", PrimitiveType.ulong_, 11239138u, false, false));
+        allFields.Add(new Fdef("userAccount", PrimitiveType.class_, 13986786u, false, false));
         return allFields;
     }
 
@@ -578,9 +578,9 @@ public class Oracle8Prop : ProcessingInfoBase
     {
         return (fieldId % 10) switch
         {
-            1 when fieldId == 15713961 => new Fdef("logStoragePolicy", PrimitiveType.class_, 15713961u, isInterface: false, isMap: false),
-            1 when fieldId == 1855491 => new Fdef("dataStoragePolicy", PrimitiveType.class_, 1855491u, isInterface: false, isMap: false),
-            2 when fieldId == 13920992 => new Fdef("isAutoDiscoveredEnabled", PrimitiveType.boolean_, 13920992u, isInterface: false, isMap: false),
+            1 when fieldId == 15713961 => new Fdef("logStoragePolicy", PrimitiveType.class_, 15713961u, false, false),
+            1 when fieldId == 1855491 => new Fdef("dataStoragePolicy", PrimitiveType.class_, 1855491u, false, false),
+            2 when fieldId == 13920992 => new Fdef("isAutoDiscoveredEnabled", PrimitiveType.boolean_, 13920992u, false, false),
             _ => base.getFieldDef(fieldId)
         };
     }
@@ -592,9 +592,9 @@ public class Oracle8Prop : ProcessingInfoBase
     public override List<Fdef> getAllFields()
     {
         List<Fdef> allFields = base.getAllFields();
-        allFields.Add(new Fdef("isAutoDiscoveredEnabled", PrimitiveType.boolean_, 13920992u, isInterface: false, isMap: false));
-        allFields.Add(new Fdef("logStoragePolicy", PrimitiveType.class_, 15713961u, isInterface: false, isMap: false));
-        allFields.Add(new Fdef("dataStoragePolicy", PrimitiveType.class_, 1855491u, isInterface: false, isMap: false));
+        allFields.Add(new Fdef("isAutoDiscoveredEnabled", PrimitiveType.boolean_, 13920992u, false, false));
+        allFields.Add(new Fdef("logStoragePolicy", PrimitiveType.class_, 15713961u, false, false));
+        allFields.Add(new Fdef("dataStoragePolicy", PrimitiveType.class_, 1855491u, false, false));
         return allFields;
     }
 

@@ -311,25 +311,25 @@ namespace AppMsg
                 case 0:
                     if (fieldId == 9708120)
                     {
-                        return new Fdef("title", PrimitiveType.string_, new uint?(9708120u));
+                        return new Fdef("title", PrimitiveType.string_, 9708120u);
                     }
                     break;
                 case 4:
                     if (fieldId == 13488114)
                     {
-                        return new Fdef("status", PrimitiveType.int_, new uint?(13488114u));
+                        return new Fdef("status", PrimitiveType.int_, 13488114u);
                     }
                     break;
                 case 5:
                     if (fieldId == 5823305)
                     {
-                        return new Fdef("number", PrimitiveType.int_, new uint?(5823305u));
+                        return new Fdef("number", PrimitiveType.int_, 5823305u);
                     }
                     break;
                 case 7:
                     if (fieldId == 13950627)
                     {
-                        return new Fdef("statusString", PrimitiveType.string_, new uint?(13950627u));
+                        return new Fdef("statusString", PrimitiveType.string_, 13950627u);
                     }
                     break;
             }
@@ -343,10 +343,10 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("number", PrimitiveType.int_, new uint?(5823305u)));
-            allFields.Add(new Fdef("statusString", PrimitiveType.string_, new uint?(13950627u)));
-            allFields.Add(new Fdef("title", PrimitiveType.string_, new uint?(9708120u)));
-            allFields.Add(new Fdef("status", PrimitiveType.int_, new uint?(13488114u)));
+            allFields.Add(new Fdef("number", PrimitiveType.int_, 5823305u));
+            allFields.Add(new Fdef("statusString", PrimitiveType.string_, 13950627u));
+            allFields.Add(new Fdef("title", PrimitiveType.string_, 9708120u));
+            allFields.Add(new Fdef("status", PrimitiveType.int_, 13488114u));
             return allFields;
         }
 
@@ -801,25 +801,25 @@ namespace AppMsg
                 case 3:
                     if (fieldId == 9098023)
                     {
-                        return new Fdef("steps", PrimitiveType.class_, new uint?(9098023u), true, false);
+                        return new Fdef("steps", PrimitiveType.class_, 9098023u, true, false);
                     }
                     break;
                 case 4:
                     if (fieldId == 12898824)
                     {
-                        return new Fdef("error", PrimitiveType.class_, new uint?(12898824u));
+                        return new Fdef("error", PrimitiveType.class_, 12898824u);
                     }
                     break;
                 case 6:
                     if (fieldId == 7747786)
                     {
-                        return new Fdef("isWBAConfigured", PrimitiveType.boolean_, new uint?(7747786u));
+                        return new Fdef("isWBAConfigured", PrimitiveType.boolean_, 7747786u);
                     }
                     break;
                 case 9:
                     if (fieldId == 1242059)
                     {
-                        return new Fdef("client", PrimitiveType.class_, new uint?(1242059u));
+                        return new Fdef("client", PrimitiveType.class_, 1242059u);
                     }
                     break;
             }
@@ -833,10 +833,10 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("isWBAConfigured", PrimitiveType.boolean_, new uint?(7747786u)));
-            allFields.Add(new Fdef("client", PrimitiveType.class_, new uint?(1242059u)));
-            allFields.Add(new Fdef("error", PrimitiveType.class_, new uint?(12898824u)));
-            allFields.Add(new Fdef("steps", PrimitiveType.class_, new uint?(9098023u), true, false));
+            allFields.Add(new Fdef("isWBAConfigured", PrimitiveType.boolean_, 7747786u));
+            allFields.Add(new Fdef("client", PrimitiveType.class_, 1242059u));
+            allFields.Add(new Fdef("error", PrimitiveType.class_, 12898824u));
+            allFields.Add(new Fdef("steps", PrimitiveType.class_, 9098023u, true, false));
             return allFields;
         }
 
@@ -1078,7 +1078,7 @@ namespace AppMsg
         {
             if (fieldId % 10 == 9 && fieldId == 1242059)
             {
-                return new Fdef("client", PrimitiveType.class_, new uint?(1242059u));
+                return new Fdef("client", PrimitiveType.class_, 1242059u);
             }
             return base.getFieldDef(fieldId);
         }
@@ -1086,7 +1086,7 @@ namespace AppMsg
         public override List<Fdef> getAllFields()
         {
             List<Fdef> allFields = base.getAllFields();
-            allFields.Add(new Fdef("client", PrimitiveType.class_, new uint?(1242059u)));
+            allFields.Add(new Fdef("client", PrimitiveType.class_, 1242059u));
             return allFields;
         }
 

@@ -219,7 +219,7 @@ namespace AppMsg
                 case 5:
                     if (fieldId == 2828975)
                     {
-                        this.propertyLevel = ((XmlManagedMsg.ListPropertyLevels)(fieldValue));
+                        this.propertyLevel = ((ListPropertyLevels)(fieldValue));
                         return;
                     }
                     break;
@@ -392,7 +392,7 @@ namespace AppMsg
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.DefaultValueAttribute:
-                                return new XmlManagedMsg.DefaultValueAttribute() {defaultValue=XmlManagedMsg.ListPropertyLevels.ListOnly};
+                                return new XmlManagedMsg.DefaultValueAttribute() {defaultValue=ListPropertyLevels.ListOnly};
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
                                 return new XmlManagedMsg.LocaleMsgAttribute() {messageId=36316219};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:

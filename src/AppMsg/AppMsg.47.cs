@@ -278,7 +278,7 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 2535361://filePath
-                           return new XmlManagedMsg.Fdef ( name : "filePath" , fieldType : XmlManagedMsg.PrimitiveType.string_, id: 2535361 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "filePath" , XmlManagedMsg.PrimitiveType.string_, 2535361 , false , false ) ;
                             
                     }
                     break;
@@ -286,14 +286,14 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 3599307://user
-                           return new XmlManagedMsg.Fdef ( name : "user" , fieldType : XmlManagedMsg.PrimitiveType.class_, id: 3599307 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "user" , XmlManagedMsg.PrimitiveType.class_, 3599307 , false , false ) ;
                     }
                     break;
                 case 9:
                      switch ( fieldId)
                      {
                         case 1242059://client
-                           return new XmlManagedMsg.Fdef ( name : "client" , fieldType : XmlManagedMsg.PrimitiveType.class_, id: 1242059 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "client" , XmlManagedMsg.PrimitiveType.class_, 1242059 , false , false ) ;
                     }
                     break;
             }
@@ -306,9 +306,9 @@ namespace AppMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List <XmlManagedMsg.Fdef> clsList = base.getAllFields();
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "filePath" , fieldType : XmlManagedMsg.PrimitiveType.string_, id: 2535361 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "client" , fieldType : XmlManagedMsg.PrimitiveType.class_, id: 1242059 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "user" , fieldType : XmlManagedMsg.PrimitiveType.class_, id: 3599307 , isMandatory: false , isList : false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "filePath" , XmlManagedMsg.PrimitiveType.string_, 2535361 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "client" , XmlManagedMsg.PrimitiveType.class_, 1242059 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "user" , XmlManagedMsg.PrimitiveType.class_, 3599307 , false , false ));  
             return clsList;
          }
          /// <summary>
@@ -686,10 +686,10 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 5022633://warningCode
-                           return new XmlManagedMsg.Fdef ( name : "warningCode" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 5022633 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "warningCode" , XmlManagedMsg.PrimitiveType.int_, 5022633 , false , false ) ;
                             
                         case 10268693://errorCode
-                           return new XmlManagedMsg.Fdef ( name : "errorCode" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 10268693 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "errorCode" , XmlManagedMsg.PrimitiveType.int_, 10268693 , false , false ) ;
                             
                     }
                     break;
@@ -697,7 +697,7 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 10262835://dataGUID
-                           return new XmlManagedMsg.Fdef ( name : "dataGUID" , fieldType : XmlManagedMsg.PrimitiveType.string_, id: 10262835 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "dataGUID" , XmlManagedMsg.PrimitiveType.string_, 10262835 , false , false ) ;
                             
                     }
                     break;
@@ -708,10 +708,10 @@ namespace AppMsg
                            // errorMessage is declared wstring_ while warningMessage and dataGUID
                            // are string_, even though all three are C# strings. The type reported
                            // here and in getAllFields must stay the same.
-                           return new XmlManagedMsg.Fdef ( name : "errorMessage" , fieldType : XmlManagedMsg.PrimitiveType.wstring_, id: 12053727 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "errorMessage" , XmlManagedMsg.PrimitiveType.wstring_, 12053727 , false , false ) ;
                             
                         case 6447307://warningMessage
-                           return new XmlManagedMsg.Fdef ( name : "warningMessage" , fieldType : XmlManagedMsg.PrimitiveType.string_, id: 6447307 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "warningMessage" , XmlManagedMsg.PrimitiveType.string_, 6447307 , false , false ) ;
                             
                     }
                     break;
@@ -721,13 +721,13 @@ namespace AppMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List <XmlManagedMsg.Fdef> clsList = base.getAllFields();
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "warningCode" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 5022633 , isMandatory: false , isList : false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "warningCode" , XmlManagedMsg.PrimitiveType.int_, 5022633 , false , false ));  
             // Keep this Fdef identical to the one getFieldDef returns for 12053727, including its
             // wstring_ type.
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "errorMessage" , fieldType : XmlManagedMsg.PrimitiveType.wstring_, id: 12053727 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "errorCode" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 10268693 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "warningMessage" , fieldType : XmlManagedMsg.PrimitiveType.string_, id: 6447307 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "dataGUID" , fieldType : XmlManagedMsg.PrimitiveType.string_, id: 10262835 , isMandatory: false , isList : false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "errorMessage" , XmlManagedMsg.PrimitiveType.wstring_, 12053727 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "errorCode" , XmlManagedMsg.PrimitiveType.int_, 10268693 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "warningMessage" , XmlManagedMsg.PrimitiveType.string_, 6447307 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "dataGUID" , XmlManagedMsg.PrimitiveType.string_, 10262835 , false , false ));  
             return clsList;
          }
          /// <summary>
@@ -1055,7 +1055,7 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 5720962://releaseId
-                           return new XmlManagedMsg.Fdef ( name : "releaseId" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 5720962 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "releaseId" , XmlManagedMsg.PrimitiveType.int_, 5720962 , false , false ) ;
                             
                     }
                     break;
@@ -1063,7 +1063,7 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 12765304://endSP
-                           return new XmlManagedMsg.Fdef ( name : "endSP" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 12765304 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "endSP" , XmlManagedMsg.PrimitiveType.int_, 12765304 , false , false ) ;
                             
                     }
                     break;
@@ -1071,7 +1071,7 @@ namespace AppMsg
                      switch ( fieldId)
                      {
                         case 15416895://startSP
-                           return new XmlManagedMsg.Fdef ( name : "startSP" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 15416895 , isMandatory: false , isList : false ) ;
+                           return new XmlManagedMsg.Fdef ( "startSP" , XmlManagedMsg.PrimitiveType.int_, 15416895 , false , false ) ;
                             
                     }
                     break;
@@ -1085,9 +1085,9 @@ namespace AppMsg
         public override List<XmlManagedMsg.Fdef> getAllFields()
         {
             List <XmlManagedMsg.Fdef> clsList = base.getAllFields();
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "startSP" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 15416895 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "releaseId" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 5720962 , isMandatory: false , isList : false ));  
-            clsList.Add(new XmlManagedMsg.Fdef ( name : "endSP" , fieldType : XmlManagedMsg.PrimitiveType.int_, id: 12765304 , isMandatory: false , isList : false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "startSP" , XmlManagedMsg.PrimitiveType.int_, 15416895 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "releaseId" , XmlManagedMsg.PrimitiveType.int_, 5720962 , false , false ));  
+            clsList.Add(new XmlManagedMsg.Fdef ( "endSP" , XmlManagedMsg.PrimitiveType.int_, 12765304 , false , false ));  
             return clsList;
          }
          public override System.Attribute getFieldAttribute ( int fieldId , AttributeEnum attributeName  )

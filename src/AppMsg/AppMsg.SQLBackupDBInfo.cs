@@ -356,20 +356,20 @@ namespace AppMsg {
 	  public override List<Fdef> getAllFields() {
 		// The list returned by the base class is extended in place and then returned.
 		List<Fdef> fields = base.getAllFields();
-		{ Fdef ffObj = new Fdef("lastLSN", PrimitiveType.string_, fid:3245393);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("bkpSize", PrimitiveType.ulong_, fid:710120);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("minVersion", PrimitiveType.int_, fid:4566566);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("ckptLSN", PrimitiveType.string_, fid:16752571);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("mVersion", PrimitiveType.int_, fid:905131);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("type", PrimitiveType.int_, fid:3575610);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("firstLSN", PrimitiveType.string_, fid:3741431);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("jobId", PrimitiveType.ulong_, fid:633272);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("insId", PrimitiveType.ulong_, fid:16473513);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("bkpId", PrimitiveType.ulong_, fid:9916610);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("fBkpLSN", PrimitiveType.string_, fid:7559430);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("bkpDate", PrimitiveType.ulong_, fid:255381);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("dbId", PrimitiveType.ulong_, fid:3075641);fields.Add(ffObj);}
-		{ Fdef ffObj = new Fdef("bkpMethod", PrimitiveType.int_, fid:3467528);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("lastLSN", PrimitiveType.string_, 3245393);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("bkpSize", PrimitiveType.ulong_, 710120);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("minVersion", PrimitiveType.int_, 4566566);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("ckptLSN", PrimitiveType.string_, 16752571);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("mVersion", PrimitiveType.int_, 905131);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("type", PrimitiveType.int_, 3575610);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("firstLSN", PrimitiveType.string_, 3741431);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("jobId", PrimitiveType.ulong_, 633272);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("insId", PrimitiveType.ulong_, 16473513);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("bkpId", PrimitiveType.ulong_, 9916610);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("fBkpLSN", PrimitiveType.string_, 7559430);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("bkpDate", PrimitiveType.ulong_, 255381);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("dbId", PrimitiveType.ulong_, 3075641);fields.Add(ffObj);}
+		{ Fdef ffObj = new Fdef("bkpMethod", PrimitiveType.int_, 3467528);fields.Add(ffObj);}
 		return fields;
  	 }
 	  /// <summary>

@@ -259,7 +259,7 @@ namespace AppMsg
 			switch (attributeName)
 			{
 				case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-					return new XmlManagedMsg.LocaleMsgAttribute() { messageId = messageId };
+					return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (ulong)messageId };
 				case XmlManagedMsg.AttributeEnum.ProtoMember:
 					return new XmlManagedMsg.ProtoMember(fieldId);
 				case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:

@@ -403,36 +403,36 @@ namespace AppMsg
                 case 2:
                     if (fieldId == 7536402L)
                     {
-                        return new global::XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.class_, 7536402L, true, false);
+                        return new global::XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.class_, (uint)7536402L, true, false);
                     }
 
                     break;
                 case 4:
                     if (fieldId == 5974904L)
                     {
-                        return new global::XmlManagedMsg.Fdef("cvDiskPerfOn", XmlManagedMsg.PrimitiveType.uint_, 5974904L, false, false);
+                        return new global::XmlManagedMsg.Fdef("cvDiskPerfOn", XmlManagedMsg.PrimitiveType.uint_, (uint)5974904L, false, false);
                     }
                     if (fieldId == 10821664L)
                     {
-                        return new global::XmlManagedMsg.Fdef("maInfoList", XmlManagedMsg.PrimitiveType.class_, 10821664L, true, false);
+                        return new global::XmlManagedMsg.Fdef("maInfoList", XmlManagedMsg.PrimitiveType.class_, (uint)10821664L, true, false);
                     }
 
                     break;
                 case 5:
                     if (fieldId == 7502395L)
                     {
-                        return new global::XmlManagedMsg.Fdef("sidbStoreInfo", XmlManagedMsg.PrimitiveType.class_, 7502395L, false, false);
+                        return new global::XmlManagedMsg.Fdef("sidbStoreInfo", XmlManagedMsg.PrimitiveType.class_, (uint)7502395L, false, false);
                     }
 
                     break;
                 case 7:
                     if (fieldId == 1107017L)
                     {
-                        return new global::XmlManagedMsg.Fdef("briviLorId", XmlManagedMsg.PrimitiveType.int_, 1107017L, false, false);
+                        return new global::XmlManagedMsg.Fdef("briviLorId", XmlManagedMsg.PrimitiveType.int_, (uint)1107017L, false, false);
                     }
                     if (fieldId == 5435007L)
                     {
-                        return new global::XmlManagedMsg.Fdef("appTypeGroupId", XmlManagedMsg.PrimitiveType.int_, 5435007L, false, false);
+                        return new global::XmlManagedMsg.Fdef("appTypeGroupId", XmlManagedMsg.PrimitiveType.int_, (uint)5435007L, false, false);
                     }
 
                     break;
@@ -448,12 +448,12 @@ namespace AppMsg
         public override System.Collections.Generic.List<Fdef> getAllFields()
         {
         System.Collections.Generic.List<Fdef> fields = base.getAllFields();
-            fields.Add(new global::XmlManagedMsg.Fdef("cvDiskPerfOn", XmlManagedMsg.PrimitiveType.uint_, 5974904L, false, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("briviLorId", XmlManagedMsg.PrimitiveType.int_, 1107017L, false, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("appTypeGroupId", XmlManagedMsg.PrimitiveType.int_, 5435007L, false, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.class_, 7536402L, true, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("maInfoList", XmlManagedMsg.PrimitiveType.class_, 10821664L, true, false));
-            fields.Add(new global::XmlManagedMsg.Fdef("sidbStoreInfo", XmlManagedMsg.PrimitiveType.class_, 7502395L, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("cvDiskPerfOn", XmlManagedMsg.PrimitiveType.uint_, (uint)5974904L, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("briviLorId", XmlManagedMsg.PrimitiveType.int_, (uint)1107017L, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("appTypeGroupId", XmlManagedMsg.PrimitiveType.int_, (uint)5435007L, false, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("mediaAgents", XmlManagedMsg.PrimitiveType.class_, (uint)7536402L, true, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("maInfoList", XmlManagedMsg.PrimitiveType.class_, (uint)10821664L, true, false));
+            fields.Add(new global::XmlManagedMsg.Fdef("sidbStoreInfo", XmlManagedMsg.PrimitiveType.class_, (uint)7502395L, false, false));
             return fields;
         }
 

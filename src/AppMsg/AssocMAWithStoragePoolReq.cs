@@ -334,31 +334,31 @@ public class AssocMAWithStoragePoolReq : ProcessingInfoBase
 		case 0:
 			if (fieldId == 15623870)
 			{
-				return new Fdef("accessType", PrimitiveType.enum_, 15623870u, isList: false, isCustomEnum: true);
+				return new Fdef("accessType", PrimitiveType.enum_, 15623870u, false, true);
 			}
 			break;
 		case 1:
 			if (fieldId == 12335291)
 			{
-				return new Fdef("opType", PrimitiveType.enum_, 12335291u, isList: false, isCustomEnum: true);
+				return new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true);
 			}
 			break;
 		case 2:
 			if (fieldId == 15523452)
 			{
-				return new Fdef("mediaAgentId", PrimitiveType.int_, 15523452u, isList: false, isCustomEnum: false);
+				return new Fdef("mediaAgentId", PrimitiveType.int_, 15523452u, false, false);
 			}
 			break;
 		case 5:
 			if (fieldId == 4092055)
 			{
-				return new Fdef("sharedBackupLocations", PrimitiveType.class_, 4092055u, isList: true, isCustomEnum: false);
+				return new Fdef("sharedBackupLocations", PrimitiveType.class_, 4092055u, true, false);
 			}
 			break;
 		case 6:
 			if (fieldId == 6893746)
 			{
-				return new Fdef("storagePoolId", PrimitiveType.int_, 6893746u, isList: false, isCustomEnum: false);
+				return new Fdef("storagePoolId", PrimitiveType.int_, 6893746u, false, false);
 			}
 			break;
 		}
@@ -372,11 +372,11 @@ public class AssocMAWithStoragePoolReq : ProcessingInfoBase
 	public override List<Fdef> getAllFields()
 	{
 		List<Fdef> allFields = base.getAllFields();
-		allFields.Add(new Fdef("mediaAgentId", PrimitiveType.int_, 15523452u, isList: false, isCustomEnum: false));
-		allFields.Add(new Fdef("accessType", PrimitiveType.enum_, 15623870u, isList: false, isCustomEnum: true));
-		allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, isList: false, isCustomEnum: true));
-		allFields.Add(new Fdef("storagePoolId", PrimitiveType.int_, 6893746u, isList: false, isCustomEnum: false));
-		allFields.Add(new Fdef("sharedBackupLocations", PrimitiveType.class_, 4092055u, isList: true, isCustomEnum: false));
+		allFields.Add(new Fdef("mediaAgentId", PrimitiveType.int_, 15523452u, false, false));
+		allFields.Add(new Fdef("accessType", PrimitiveType.enum_, 15623870u, false, true));
+		allFields.Add(new Fdef("opType", PrimitiveType.enum_, 12335291u, false, true));
+		allFields.Add(new Fdef("storagePoolId", PrimitiveType.int_, 6893746u, false, false));
+		allFields.Add(new Fdef("sharedBackupLocations", PrimitiveType.class_, 4092055u, true, false));
 		return allFields;
 	}
 

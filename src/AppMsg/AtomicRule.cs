@@ -310,28 +310,28 @@ namespace AppMsg
                 switch (fieldId%10) {
                 case 0:
                     if (13085340 == fieldId) {
-                        return new Fdef("attribute", PrimitiveType.string_,13085340, isAttribute:false, isEnum:false);
+                        return new Fdef("attribute", PrimitiveType.string_,13085340, false, false);
                     }
                 break;
                 case 5:
                     if (11103515 == fieldId) {
-                        return new Fdef("condition", PrimitiveType.string_,11103515, isAttribute:false, isEnum:false);
+                        return new Fdef("condition", PrimitiveType.string_,11103515, false, false);
                     }
                     if (3355 == fieldId) {
-                        return new Fdef("id", PrimitiveType.string_,3355, isAttribute:false, isEnum:false);
+                        return new Fdef("id", PrimitiveType.string_,3355, false, false);
                     }
                     if (11309425 == fieldId) {
-                        return new Fdef("value", PrimitiveType.string_,11309425, isAttribute:false, isEnum:false);
+                        return new Fdef("value", PrimitiveType.string_,11309425, false, false);
                     }
                 break;
                 case 6:
                     if (3151786 == fieldId) {
-                        return new Fdef("from", PrimitiveType.string_,3151786, isAttribute:false, isEnum:false);
+                        return new Fdef("from", PrimitiveType.string_,3151786, false, false);
                     }
                 break;
                 case 7:
                     if (3707 == fieldId) {
-                        return new Fdef("to", PrimitiveType.string_,3707, isAttribute:false, isEnum:false);
+                        return new Fdef("to", PrimitiveType.string_,3707, false, false);
                     }
                 break;}
                 return base.getFieldDef(fieldId);
@@ -343,12 +343,12 @@ namespace AppMsg
             /// </summary>
             public override List<Fdef> getAllFields() {
                 List<Fdef> l = base.getAllFields();
-                    l.Add(new Fdef("condition", PrimitiveType.string_,11103515, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("from", PrimitiveType.string_,3151786, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("id", PrimitiveType.string_,3355, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("attribute", PrimitiveType.string_,13085340, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("to", PrimitiveType.string_,3707, isAttribute:false, isEnum:false));
-                    l.Add(new Fdef("value", PrimitiveType.string_,11309425, isAttribute:false, isEnum:false));
+                    l.Add(new Fdef("condition", PrimitiveType.string_,11103515, false, false));
+                    l.Add(new Fdef("from", PrimitiveType.string_,3151786, false, false));
+                    l.Add(new Fdef("id", PrimitiveType.string_,3355, false, false));
+                    l.Add(new Fdef("attribute", PrimitiveType.string_,13085340, false, false));
+                    l.Add(new Fdef("to", PrimitiveType.string_,3707, false, false));
+                    l.Add(new Fdef("value", PrimitiveType.string_,11309425, false, false));
                 return l;
             }
             /// <summary>

@@ -379,26 +379,26 @@ namespace AppMsg {
 					break;
 				}
 
-				return new Fdef("appsRequireAttention", PrimitiveType.class_, 1567691u, readWrite: true, linkOnly: false);
+				return new Fdef("appsRequireAttention", PrimitiveType.class_, 1567691u, true, false);
 			case 2:
 				if (fieldId != 4509972) {
 					break;
 				}
 
 				return new Fdef("serviceAccountsRequireAttention", PrimitiveType.class_, 4509972u,
-					readWrite: true, linkOnly: false);
+					true, false);
 			case 3:
 				if (fieldId != 5022633) {
 					if (fieldId != 10268693) {
 						break;
 					}
 
-					return new Fdef("errorCode", PrimitiveType.int_, 10268693u, readWrite: false,
-						linkOnly: false);
+					return new Fdef("errorCode", PrimitiveType.int_, 10268693u, false,
+						false);
 				}
 
-				return new Fdef("warningCode", PrimitiveType.int_, 5022633u, readWrite: false,
-					linkOnly: false);
+				return new Fdef("warningCode", PrimitiveType.int_, 5022633u, false,
+					false);
 			case 7:
 				if (fieldId != 12053727) {
 					if (fieldId != 6447307) {
@@ -406,11 +406,11 @@ namespace AppMsg {
 					}
 
 					return new Fdef("warningMessage", PrimitiveType.string_, 6447307u,
-						readWrite: false, linkOnly: false);
+						false, false);
 				}
 
-				return new Fdef("errorMessage", PrimitiveType.wstring_, 12053727u, readWrite: false,
-					linkOnly: false);
+				return new Fdef("errorMessage", PrimitiveType.wstring_, 12053727u, false,
+					false);
 			}
 
 			return base.getFieldDef(fieldId);
@@ -422,18 +422,18 @@ namespace AppMsg {
 		/// </summary>
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("warningCode", PrimitiveType.int_, 5022633u, readWrite: false,
-				linkOnly: false));
-			allFields.Add(new Fdef("errorMessage", PrimitiveType.wstring_, 12053727u, readWrite: false,
-				linkOnly: false));
-			allFields.Add(new Fdef("errorCode", PrimitiveType.int_, 10268693u, readWrite: false,
-				linkOnly: false));
-			allFields.Add(new Fdef("warningMessage", PrimitiveType.string_, 6447307u, readWrite: false,
-				linkOnly: false));
+			allFields.Add(new Fdef("warningCode", PrimitiveType.int_, 5022633u, false,
+				false));
+			allFields.Add(new Fdef("errorMessage", PrimitiveType.wstring_, 12053727u, false,
+				false));
+			allFields.Add(new Fdef("errorCode", PrimitiveType.int_, 10268693u, false,
+				false));
+			allFields.Add(new Fdef("warningMessage", PrimitiveType.string_, 6447307u, false,
+				false));
 			allFields.Add(new Fdef("serviceAccountsRequireAttention", PrimitiveType.class_, 4509972u,
-				readWrite: true, linkOnly: false));
+				true, false));
 			allFields.Add(new Fdef("appsRequireAttention", PrimitiveType.class_, 1567691u,
-				readWrite: true, linkOnly: false));
+				true, false));
 			return allFields;
 		}
 

@@ -191,15 +191,15 @@ namespace AppMsg {
 					break;
 				}
 
-				return new Fdef("azureApp", PrimitiveType.class_, 2531602u, readWrite: false,
-					linkOnly: false);
+				return new Fdef("azureApp", PrimitiveType.class_, 2531602u, false,
+					false);
 			case 4:
 				if (fieldId != 5253784) {
 					break;
 				}
 
-				return new Fdef("errorItems", PrimitiveType.string_, 5253784u, readWrite: true,
-					linkOnly: false);
+				return new Fdef("errorItems", PrimitiveType.string_, 5253784u, true,
+					false);
 			}
 
 			return base.getFieldDef(fieldId);
@@ -207,10 +207,10 @@ namespace AppMsg {
 
 		public override List<Fdef> getAllFields() {
 			List<Fdef> allFields = base.getAllFields();
-			allFields.Add(new Fdef("azureApp", PrimitiveType.class_, 2531602u, readWrite: false,
-				linkOnly: false));
-			allFields.Add(new Fdef("errorItems", PrimitiveType.string_, 5253784u, readWrite: true,
-				linkOnly: false));
+			allFields.Add(new Fdef("azureApp", PrimitiveType.class_, 2531602u, false,
+				false));
+			allFields.Add(new Fdef("errorItems", PrimitiveType.string_, 5253784u, true,
+				false));
 			return allFields;
 		}
 

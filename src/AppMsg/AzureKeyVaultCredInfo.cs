@@ -95,9 +95,9 @@ namespace AppMsg
         }
         public  override Cdef getClassDef()
         { 
-          return new Cdef(className:"AzureKeyVaultCredInfo",
-             nsName:"AppMsg",
-             classId:507239390);
+          return new Cdef("AzureKeyVaultCredInfo",
+             "AppMsg",
+             507239390);
         }
         /// <summary>
         /// 3552281 ends in 1, 7955803 in 3 and 13521747 in 7, so each field sits in its own
@@ -253,33 +253,33 @@ namespace AppMsg
               switch(fieldId)
               {
                 case 3552281:
-                  return new Fdef(fieldName:"tags",
-                    fieldType:PrimitiveType.class_,
-                    fieldId:(uint)fieldId,
-                    islist:true,
-                    isOrdered:false);
+                  return new Fdef("tags",
+                    PrimitiveType.class_,
+                    (uint)fieldId,
+                    true,
+                    false);
               }
               break;
             case 3:
               switch(fieldId)
               {
                 case 7955803:
-                  return new Fdef(fieldName:"secretName",
-                    fieldType:PrimitiveType.string_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("secretName",
+                    PrimitiveType.string_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
             case 7:
               switch(fieldId)
               {
                 case 13521747:
-                  return new Fdef(fieldName:"contentType",
-                    fieldType:PrimitiveType.string_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("contentType",
+                    PrimitiveType.string_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
           }
@@ -290,19 +290,19 @@ namespace AppMsg
           // Base class fields come first, then secretName, contentType and tags.
           List<Fdef> res=base.getAllFields();
           res.AddRange(
-            new Fdef[]{new Fdef(fieldName:"secretName",
-            fieldType:PrimitiveType.string_,
-            fieldId:7955803,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"contentType",
-            fieldType:PrimitiveType.string_,
-            fieldId:13521747,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"tags",
-            fieldType:PrimitiveType.class_,
-            fieldId:3552281,
-            islist:true,
-            isOrdered:false)}
+            new Fdef[]{new Fdef("secretName",
+            PrimitiveType.string_,
+            7955803,
+            false,
+            false),new Fdef("contentType",
+            PrimitiveType.string_,
+            13521747,
+            false,
+            false),new Fdef("tags",
+            PrimitiveType.class_,
+            3552281,
+            true,
+            false)}
           );
           return res;
         }

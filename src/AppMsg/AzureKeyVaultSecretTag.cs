@@ -75,9 +75,9 @@ namespace AppMsg
         /// </summary>
         public  override Cdef getClassDef()
         { 
-          return new Cdef(className:"AzureKeyVaultSecretTag",
-             nsName:"AppMsg",
-             classId:515617352);
+          return new Cdef("AzureKeyVaultSecretTag",
+             "AppMsg",
+             515617352);
         }
         /// <summary>
         /// 11309425 ends in 5 and 114586 ends in 6, so each field has a last-digit group of its
@@ -198,22 +198,22 @@ namespace AppMsg
               switch(fieldId)
               {
                 case 11309425:
-                  return new Fdef(fieldName:"value",
-                    fieldType:PrimitiveType.string_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("value",
+                    PrimitiveType.string_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
             case 6:
               switch(fieldId)
               {
                 case 114586:
-                  return new Fdef(fieldName:"tag",
-                    fieldType:PrimitiveType.string_,
-                    fieldId:(uint)fieldId,
-                    islist:false,
-                    isOrdered:false);
+                  return new Fdef("tag",
+                    PrimitiveType.string_,
+                    (uint)fieldId,
+                    false,
+                    false);
               }
               break;
           }
@@ -226,15 +226,15 @@ namespace AppMsg
         { 
           List<Fdef> res=base.getAllFields();
           res.AddRange(
-            new Fdef[]{new Fdef(fieldName:"tag",
-            fieldType:PrimitiveType.string_,
-            fieldId:114586,
-            islist:false,
-            isOrdered:false),new Fdef(fieldName:"value",
-            fieldType:PrimitiveType.string_,
-            fieldId:11309425,
-            islist:false,
-            isOrdered:false)}
+            new Fdef[]{new Fdef("tag",
+            PrimitiveType.string_,
+            114586,
+            false,
+            false),new Fdef("value",
+            PrimitiveType.string_,
+            11309425,
+            false,
+            false)}
           );
           return res;
         }

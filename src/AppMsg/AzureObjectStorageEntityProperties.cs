@@ -134,7 +134,7 @@ namespace AppMsg {
             switch (fieldId % 10) {
                 case 5:
                     if( fieldId==15483735 )
-                        return new Fdef("scanType",PrimitiveType.enum_,15483735,scalar:false,enum_type:true);
+                        return new Fdef("scanType",PrimitiveType.enum_,15483735,false,true);
                     break;
             }
             return base.getFieldDef(fieldId);
@@ -142,7 +142,7 @@ namespace AppMsg {
 
         public override System.Collections.Generic.List<Fdef> getAllFields() {
             System.Collections.Generic.List<Fdef> list = base.getAllFields();
-            list.Add(new Fdef("scanType",PrimitiveType.enum_,15483735,scalar:false,enum_type:true));
+            list.Add(new Fdef("scanType",PrimitiveType.enum_,15483735,false,true));
             return list;
         }
 

@@ -693,75 +693,75 @@ namespace AppMsg
 			case 2:
 				if (fieldId == 7816762)
 				{
-					return new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.int_, 7816762u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.int_, 7816762u, false, false);
 				}
 				if (fieldId == 543352)
 				{
-					return new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.int_, 543352u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.int_, 543352u, false, false);
 				}
 				if (fieldId == 5991752)
 				{
-					return new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.int_, 5991752u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.int_, 5991752u, false, false);
 				}
 				break;
 			case 3:
 				if (fieldId == 4953383)
 				{
-					return new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.int_, 4953383u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.int_, 4953383u, false, false);
 				}
 				if (fieldId == 12351303)
 				{
-					return new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.int_, 12351303u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.int_, 12351303u, false, false);
 				}
 				break;
 			case 4:
 				if (fieldId == 6742034)
 				{
-					return new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.int_, 6742034u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.int_, 6742034u, false, false);
 				}
 				if (fieldId == 8955934)
 				{
-					return new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.int_, 8955934u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.int_, 8955934u, false, false);
 				}
 				if (fieldId == 12626874)
 				{
-					return new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.int_, 12626874u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.int_, 12626874u, false, false);
 				}
 				break;
 			case 5:
 				if (fieldId == 8412685)
 				{
-					return new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.int_, 8412685u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.int_, 8412685u, false, false);
 				}
 				break;
 			case 6:
 				if (fieldId == 11374406)
 				{
-					return new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.int_, 11374406u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.int_, 11374406u, false, false);
 				}
 				if (fieldId == 710066)
 				{
-					return new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.int_, 710066u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.int_, 710066u, false, false);
 				}
 				if (fieldId == 16673696)
 				{
-					return new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.int_, 16673696u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.int_, 16673696u, false, false);
 				}
 				break;
 			case 8:
 				if (fieldId == 16325038)
 				{
-					return new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.int_, 16325038u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.int_, 16325038u, false, false);
 				}
 				if (fieldId == 6696028)
 				{
-					return new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.int_, 6696028u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.int_, 6696028u, false, false);
 				}
 				break;
 			case 9:
 				if (fieldId == 1450249)
 				{
-					return new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.int_, 1450249u, isVector: false, isMap: false);
+					return new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.int_, 1450249u, false, false);
 				}
 				break;
 			}
@@ -776,21 +776,21 @@ namespace AppMsg
         public override System.Collections.Generic.List<XmlManagedMsg.Fdef> getAllFields()
 		{
 			System.Collections.Generic.List<XmlManagedMsg.Fdef> allFields = base.getAllFields();
-			allFields.Add(new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.int_, 11374406u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.int_, 4953383u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.int_, 8412685u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.int_, 7816762u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.int_, 543352u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.int_, 5991752u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.int_, 6742034u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.int_, 8955934u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.int_, 16325038u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.int_, 710066u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.int_, 12626874u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.int_, 6696028u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.int_, 12351303u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.int_, 16673696u, isVector: false, isMap: false));
-			allFields.Add(new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.int_, 1450249u, isVector: false, isMap: false));
+			allFields.Add(new XmlManagedMsg.Fdef("SnapMetSLAIfBackupCopyDisabled", XmlManagedMsg.PrimitiveType.int_, 11374406u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaCountSnapJobs", XmlManagedMsg.PrimitiveType.int_, 4953383u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaInterval", XmlManagedMsg.PrimitiveType.int_, 8412685u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("IncrClearFullStrike", XmlManagedMsg.PrimitiveType.int_, 7816762u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaExcludeNoSPSubclients", XmlManagedMsg.PrimitiveType.int_, 543352u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaGracePeriodDays", XmlManagedMsg.PrimitiveType.int_, 5991752u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaCopyFallenBehindDays", XmlManagedMsg.PrimitiveType.int_, 6742034u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaMaxOfflineDays", XmlManagedMsg.PrimitiveType.int_, 8955934u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("rpoMinutes", XmlManagedMsg.PrimitiveType.int_, 16325038u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("rtoMinutes", XmlManagedMsg.PrimitiveType.int_, 710066u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaCopyRedundancy", XmlManagedMsg.PrimitiveType.int_, 12626874u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaExcludeCmdLine", XmlManagedMsg.PrimitiveType.int_, 6696028u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaCountVSAAndIDAs", XmlManagedMsg.PrimitiveType.int_, 12351303u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("slaSkipWeekend", XmlManagedMsg.PrimitiveType.int_, 16673696u, false, false));
+			allFields.Add(new XmlManagedMsg.Fdef("strikeIgnoreInterval", XmlManagedMsg.PrimitiveType.int_, 1450249u, false, false));
 			return allFields;
 		}
 
