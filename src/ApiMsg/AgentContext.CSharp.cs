@@ -20,6 +20,18 @@ namespace ApiMsg
   [System.Xml.Serialization.XmlRootAttribute("Api_AgentContext", Namespace="", IsNullable=false)]
   public class AgentContext : ProcessingInfoBase
   {
+    private enum FieldId {
+      FIELD_ID_AGENTCONTEXT_AGENTENTITY = 4913992,
+      FIELD_ID_AGENTCONTEXT_SYSTEMCREATED = 4039097,
+      FIELD_ID_AGENTCONTEXT_SCHEDULED = 7061677,
+      FIELD_ID_AGENTCONTEXT_CONTEXT = 12006831,
+      FIELD_ID_AGENTCONTEXT_DESCRIPTION = 3507196,
+      FIELD_ID_AGENTCONTEXT_PROGRESS = 5554733,
+      FIELD_ID_AGENTCONTEXT_MCPSERVERS = 12323478,
+      FIELD_ID_AGENTCONTEXT_RUNASUSERORGROUPENTITY = 778423,
+      FIELD_ID_AGENTCONTEXT_ENABLED = 1018689,
+      FIELD_ID_AGENTCONTEXT_STATUS = 13488114
+    }
 
     /// <summary>
     /// Each value field is paired with a Specified flag below it. Only the public setter raises the

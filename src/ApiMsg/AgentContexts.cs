@@ -19,6 +19,9 @@ namespace ApiMsg
   [System.Xml.Serialization.XmlRootAttribute("Api_AgentContexts", Namespace="", IsNullable=false)]
   public class AgentContexts : ProcessingInfoBase
   {
+    private enum FieldId {
+      FIELD_ID_AGENTCONTEXTS_AGENTCONTEXTS = 16011977
+    }
 
     private System.Collections.Generic.List<AgentContext> agentContextsField;
 

@@ -236,7 +236,7 @@ namespace ApiMsg
 			{
 			if (this.destinationVolume==null)
 			{
-			fieldValue = new IdaMsg.Volume();
+			fieldValue = new GarroRa.Volume();
 			return false;
 			}
 			fieldValue = this.destinationVolume;
@@ -295,7 +295,7 @@ namespace ApiMsg
 			case 4: // [4] destinationVolume, relationshipStatus
 			if (fieldId == 11162824)
 			{
-			this.destinationVolume = (IdaMsg.Volume)fieldValue;
+			this.destinationVolume = (GarroRa.Volume)fieldValue;
 			return;
 			}
 			if (fieldId == 4433994)

@@ -129,7 +129,7 @@ namespace ApiMsg {
           break;
         }
       }
-      base.setFieldValue(fieldId, fieldValue);
+      base.setFieldValue(fieldId, (object)fieldValue);
     }
 
     /// <summary>
@@ -138,7 +138,7 @@ namespace ApiMsg {
     public override void addMapEntryInField(int fieldId, dynamic? fieldKeyContent, dynamic? fieldValueContent) {
       switch (fieldId % 10) {
       }
-      base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+      base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
     }
 
     /// <summary>

@@ -775,7 +775,7 @@ namespace ApiMsg
                 {
                     // The element type is an enum, so a member value is returned as the
                     // placeholder to be overwritten instead of a new object.
-                    return AppMsg.WorkloadGroup.All;
+                    return AppMsg.WorkloadGroup.FILE_SERVER;
                 }
                 
                 default: 

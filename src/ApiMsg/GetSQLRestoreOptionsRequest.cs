@@ -363,7 +363,7 @@ namespace ApiMsg
 				}
 				break;
 			}
-			base.setFieldValue(fieldId, fieldValue);
+			base.setFieldValue(fieldId, (object)fieldValue);
 		}
 
 		/// <summary>
@@ -375,7 +375,7 @@ namespace ApiMsg
 			{
 			}
 
-			base.addMapEntryInField(fieldId, fieldKeyContent, fieldValueContent);
+			base.addMapEntryInField(fieldId, (object)fieldKeyContent, (object)fieldValueContent);
 		}
 
 		/// <summary>

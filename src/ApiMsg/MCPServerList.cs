@@ -19,6 +19,9 @@ namespace ApiMsg
   [System.Xml.Serialization.XmlRootAttribute("Api_MCPServerList", Namespace="", IsNullable=false)]
   public class MCPServerList : ProcessingInfoBase
   {
+    private enum FieldId {
+      FIELD_ID_MCPSERVERLIST_MCPSERVERS = 12323478
+    }
 
     private System.Collections.Generic.List<MCPServerDetails> mcpServersField;
 

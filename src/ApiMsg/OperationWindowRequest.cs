@@ -218,7 +218,7 @@ namespace ApiMsg {
 			switch(fieldId % 10) {
 				case 2:
 					if (fieldId == 10147482) {
-						return WeekOfTheMonth.ORDINAL_1;
+						return WeekOfTheMonth.FIRST;
 					}
 					// Any other id ending in 2 returns null here without consulting the base
 					// class, unlike the other lookups.

@@ -468,7 +468,7 @@ namespace ApiMsg
             // non-null value to iterate while still signalling that nothing was set. Changes made
             // to that list are not stored back.
             if (this.disks == null) {
-              fieldValue = new List<ApiMsg.AzureStackHCIVMDiskInfo>();
+              fieldValue = new List<IdaMsg.AzureStackHCIVMDiskInfo>();
               return false;
             }
             fieldValue = this.disks;
@@ -504,7 +504,7 @@ namespace ApiMsg
           }
           if (fieldId == 3381099) {
             if (this.nics == null) {
-              fieldValue = new List<ApiMsg.AzureStackHCIVMNicInfo>();
+              fieldValue = new List<IdaMsg.AzureStackHCIVMNicInfo>();
               return false;
             }
             fieldValue = this.nics;
@@ -534,7 +534,7 @@ namespace ApiMsg
           break;
         case 2:
           if (fieldId == 11708022) {
-            this.disks = (List<ApiMsg.AzureStackHCIVMDiskInfo>)fieldValue;
+            this.disks = (List<IdaMsg.AzureStackHCIVMDiskInfo>)fieldValue;
             return ;
           }
           break;
@@ -566,7 +566,7 @@ namespace ApiMsg
             return ;
           }
           if (fieldId == 3381099) {
-            this.nics = (List<ApiMsg.AzureStackHCIVMNicInfo>)fieldValue;
+            this.nics = (List<IdaMsg.AzureStackHCIVMNicInfo>)fieldValue;
             return ;
           }
           break;
@@ -588,12 +588,12 @@ namespace ApiMsg
       switch (fieldId%10) {
         case 2:
           if (fieldId == 11708022) {
-            return new ApiMsg.AzureStackHCIVMDiskInfo();
+            return new IdaMsg.AzureStackHCIVMDiskInfo();
           }
           break;
         case 9:
           if (fieldId == 3381099) {
-            return new ApiMsg.AzureStackHCIVMNicInfo();
+            return new IdaMsg.AzureStackHCIVMNicInfo();
           }
           break;
       }

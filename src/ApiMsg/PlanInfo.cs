@@ -873,7 +873,7 @@ namespace ApiMsg {
                 // A locale id of 0 in the table stands for "no LocaleMsg attribute", so this
                 // returns null rather than an attribute with id 0.
                 if (field.localeId != 0L) {
-                    return new XmlManagedMsg.LocaleMsgAttribute() { messageId = field.localeId };
+                    return new XmlManagedMsg.LocaleMsgAttribute() { messageId = (ulong)field.localeId };
                 }
                 return null;
             case XmlManagedMsg.AttributeEnum.ListAttribute:

@@ -543,7 +543,7 @@ namespace ApiMsg {
                     // Object-valued fields follow the same rule: a null field yields a fresh
                     // default instance and false.
                     if (fieldId == 7561232) { if (this.ipAddressSettings == null) { fieldValue = new ApiMsg.VMWIPAddressInfo(); return false; } else { fieldValue = this.ipAddressSettings; return this.ipAddressSettingsFieldSpecified; } } else // tag xx2
-                    if (fieldId == 11708022) { if (this.disks == null) { fieldValue = new System.Collections.Generic.List<ApiMsg.VMWDiskInfo>(); return false; } else { fieldValue = this.disks; return this.disksFieldSpecified; } }
+                    if (fieldId == 11708022) { if (this.disks == null) { fieldValue = new System.Collections.Generic.List<IdaMsg.VMWDiskInfo>(); return false; } else { fieldValue = this.disks; return this.disksFieldSpecified; } }
                     break;
                 case 3: // tag xx3
                     if (fieldId == 16304203) { fieldValue = this.newName; return this.newNameFieldSpecified; }
@@ -553,7 +553,7 @@ namespace ApiMsg {
                     if (fieldId == 15105854) { if (this.osType == null) { fieldValue = new CvEntitiesMsg.NameValue(); return false; } else { fieldValue = this.osType; return this.osTypeFieldSpecified; } }
                     break;
                 case 5: // tag xx5
-                    if (fieldId == 9464945) { if (this.networkSettings == null) { fieldValue = new ApiMsg.VMWNICInfo(); return false; } else { fieldValue = this.networkSettings; return this.networkSettingsFieldSpecified; } }
+                    if (fieldId == 9464945) { if (this.networkSettings == null) { fieldValue = new IdaMsg.VMWNICInfo(); return false; } else { fieldValue = this.networkSettings; return this.networkSettingsFieldSpecified; } }
                     break;
                 case 6: // tag xx6
                     // The bool is boxed into fieldValue. When it was never assigned, this is false
@@ -569,7 +569,7 @@ namespace ApiMsg {
                 case 9: // tag xx9
                     if (fieldId == 844419) { if (this.datastoreCluster == null) { fieldValue = new CvEntitiesMsg.NameValue(); return false; } else { fieldValue = this.datastoreCluster; return this.datastoreClusterFieldSpecified; } } else // tag xx9
                     if (fieldId == 690619) { fieldValue = this.sourceVMGuid; return this.sourceVMGuidFieldSpecified; } else // tag xx9
-                    if (fieldId == 3381099) { if (this.nics == null) { fieldValue = new System.Collections.Generic.List<ApiMsg.VMWNICInfo>(); return false; } else { fieldValue = this.nics; return this.nicsFieldSpecified; } } else // tag xx9
+                    if (fieldId == 3381099) { if (this.nics == null) { fieldValue = new System.Collections.Generic.List<IdaMsg.VMWNICInfo>(); return false; } else { fieldValue = this.nics; return this.nicsFieldSpecified; } } else // tag xx9
                     if (fieldId == 11424599) { fieldValue = this.dataStore; return this.dataStoreFieldSpecified; }
                     break;
             }
@@ -597,7 +597,7 @@ namespace ApiMsg {
                     break;
                 case 2: // tag xx2
                     if (fieldId == 7561232) { this.ipAddressSettings = (ApiMsg.VMWIPAddressInfo) fieldValue; return; } else // tag xx2
-                    if (fieldId == 11708022) { this.disks = (System.Collections.Generic.List<ApiMsg.VMWDiskInfo>) fieldValue; return; }
+                    if (fieldId == 11708022) { this.disks = (System.Collections.Generic.List<IdaMsg.VMWDiskInfo>) fieldValue; return; }
                     break;
                 case 3: // tag xx3
                     if (fieldId == 16304203) { this.newName = (System.String) fieldValue; return; }
@@ -607,7 +607,7 @@ namespace ApiMsg {
                     if (fieldId == 15105854) { this.osType = (CvEntitiesMsg.NameValue) fieldValue; return; }
                     break;
                 case 5: // tag xx5
-                    if (fieldId == 9464945) { this.networkSettings = (ApiMsg.VMWNICInfo) fieldValue; return; }
+                    if (fieldId == 9464945) { this.networkSettings = (IdaMsg.VMWNICInfo) fieldValue; return; }
                     break;
                 case 6: // tag xx6
                     // Unboxing null to bool throws NullReferenceException, so this field cannot be
@@ -623,7 +623,7 @@ namespace ApiMsg {
                 case 9: // tag xx9
                     if (fieldId == 844419) { this.datastoreCluster = (CvEntitiesMsg.NameValue) fieldValue; return; } else // tag xx9
                     if (fieldId == 690619) { this.sourceVMGuid = (System.String) fieldValue; return; } else // tag xx9
-                    if (fieldId == 3381099) { this.nics = (System.Collections.Generic.List<ApiMsg.VMWNICInfo>) fieldValue; return; } else // tag xx9
+                    if (fieldId == 3381099) { this.nics = (System.Collections.Generic.List<IdaMsg.VMWNICInfo>) fieldValue; return; } else // tag xx9
                     if (fieldId == 11424599) { this.dataStore = (System.String) fieldValue; return; }
                     break;
             }
@@ -677,7 +677,7 @@ namespace ApiMsg {
                     if (fieldId == 7158911) { return (CvEntitiesMsg.NameValue) new CvEntitiesMsg.NameValue(); }
                     break;
                 case 2: // tag xx2
-                    if (fieldId == 11708022) { return (ApiMsg.VMWDiskInfo) new ApiMsg.VMWDiskInfo(); }
+                    if (fieldId == 11708022) { return (IdaMsg.VMWDiskInfo) new IdaMsg.VMWDiskInfo(); }
                     break;
                 case 3: // tag xx3
                     break;
@@ -694,7 +694,7 @@ namespace ApiMsg {
                     if (fieldId == 13171918) { return (ApiMsg.VMWIPAddressInfo) new ApiMsg.VMWIPAddressInfo(); }
                     break;
                 case 9: // tag xx9
-                    if (fieldId == 3381099) { return (ApiMsg.VMWNICInfo) new ApiMsg.VMWNICInfo(); }
+                    if (fieldId == 3381099) { return (IdaMsg.VMWNICInfo) new IdaMsg.VMWNICInfo(); }
                     break;
             }
             return null;

@@ -356,7 +356,7 @@ namespace IndexingMsg
         }
 
         public override Cdef getClassDef(){
-            return (new Cdef(name: "FetchLogsAndPushReq", nspace:"IndexingMsg", id:816353686));
+            return (new Cdef("FetchLogsAndPushReq", "IndexingMsg", 816353686));
         }
 
         /// <summary>
@@ -907,7 +907,7 @@ namespace IndexingMsg
                             // XmlElementAttribute instead of XmlAttributeAttribute. This follows
                             // its declaration.
                             case AttributeEnum.ListAttribute:
-                                return ((System.Attribute)(new ListAttribute(fieldType:"IndexingMsg.JobArchFileInfo")));
+                                return ((System.Attribute)(new ListAttribute("IndexingMsg.JobArchFileInfo")));
                             case AttributeEnum.ProtoMember:
                                 return ((System.Attribute)(new ProtoMember(14284693L)));
                             case AttributeEnum.XmlElementAttribute:

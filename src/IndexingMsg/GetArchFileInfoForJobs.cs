@@ -752,7 +752,7 @@ namespace IndexingMsg {
 		/// cdef_cid must equal the ProtoClass ID on the class (817441481).
 		/// </summary>
 		public override XmlManagedMsg.Cdef getClassDef() {
-			return new XmlManagedMsg.Cdef(cdef_name : "GetArchFileInfoForJobs", cdef_namespace : "IndexingMsg", cdef_cid : 817441481);
+			return new XmlManagedMsg.Cdef("GetArchFileInfoForJobs", "IndexingMsg", 817441481);
 		}
 		/// <summary>
 		/// Looks up a field by its numeric ID. The switch on the last decimal digit only narrows
