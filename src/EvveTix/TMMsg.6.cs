@@ -22,6 +22,65 @@ namespace EvveTix
 	[XmlManagedMsg.ProtoContract()]
     public class TMGetJobInfo : ProcessingInfoBase
     {
+    /// <summary>
+    /// The XML text values "0" to "4" follow declaration order. Keep any new member's XmlEnum value
+    /// unique.
+    /// </summary>
+    public enum SubTaskType
+    {
+        [XmlEnum("0")]
+        Backup,
+        
+        [XmlEnum("1")]
+        Restore,
+        
+        [XmlEnum("2")]
+        Browse,
+        
+        [XmlEnum("3")]
+        Mount,
+        
+        [XmlEnum("4")]
+        FindInCache,
+    }
+    /// <summary>
+    /// These members have no XmlEnum attributes and no explicit values. XML uses the member names,
+    /// and the numeric values follow declaration order starting at None = 0. Inserting or
+    /// reordering members shifts every value after the change.
+    /// </summary>
+    public enum TaskOperationType
+    {
+        None,
+        Prepare,
+        Stage,
+        Create,
+        Clone,
+        Write,
+        Recover,
+        Recall,
+        Reconcile,
+        Delete,
+        Restore,
+        VerifyCopy,
+        Counter,
+        Mount,
+        ProcessJobCommand,
+        CacheMessage,
+        BrowseAsync,
+        InternetRecover,
+        InternetRestore,
+        InternetFetch,
+        InternetTerminate,
+        LWHouseKeepingProcess,
+        ProcessStatus,
+        ProcessStatusComplete,
+        DDR,
+        UpdateCache,
+        DDREx,
+        ProcessAuxCopy,
+        ProcessSpare0,
+        ProcessSpare1,
+    }
         /// <summary>
         /// Each field has a paired Specified flag. The flag starts false and only the public setter
         /// turns it on. A value equal to the default therefore still counts as set once it has been
@@ -40,15 +99,15 @@ namespace EvveTix
         ;
 
         /// <summary>
-        /// BACKUP is the default, but it is reported as unset until subTaskType is assigned.
+        /// Backup is the default, but it is reported as unset until subTaskType is assigned.
         /// </summary>
-        private SubTaskType subTaskTypeField=SubTaskType.BACKUP
+        private SubTaskType subTaskTypeField=SubTaskType.Backup
         ;
 
         private bool subTaskTypeFieldSpecified=false
         ;
 
-        private TaskOperationType operationTypeField=TaskOperationType.NONE
+        private TaskOperationType operationTypeField=TaskOperationType.None
         ;
 
         private bool operationTypeFieldSpecified=false
