@@ -678,7 +678,7 @@ namespace AppMsg {
         [XmlManagedMsg.ProtoMember(2199984)]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public int iSCSIPort {
-            // The backing field starts at 0. The getter returns 0 until a value is assigned.
+            // The backing field starts at 3260, its DefaultValue, which the getter returns until a value is assigned.
             get {
                 return this.iSCSIPortField;
             }
