@@ -35,5 +35,21 @@ namespace Messages.Tests
             Assert.Contains("<remoteHosts hostname=\"cs1.example\" port=\"8403\" />", xml);
             Assert.Contains("<advanceOptions", xml);
         }
+
+        [Fact]
+        public void FSSubclientPropIsSetByNameAndItsListItemsComeFromGetElementInstance()
+        {
+            var msg = new FSSubclientProp();
+            int storesId = msg.getNameToFieldId("availableDDBStores");
+            Assert.IsType<IdxSIDBSubStoreInfo>(msg.getElementInstance(storesId));
+            var stores = new List<IdxSIDBSubStoreInfo>();
+            msg.setFieldValue(storesId, stores);
+            msg.setFieldValue(msg.getNameToFieldId("backupPrivateAuthority"), true);
+
+            object value = null;
+            Assert.True(msg.getFieldValue(storesId, ref value));
+            Assert.Same(stores, value);
+            Assert.Contains("backupPrivateAuthority=\"1\"", new CVXMLEncoder().SerializeObject(msg, false));
+        }
     }
 }
