@@ -289,9 +289,9 @@ public class GetSharedFoldersReq : ProcessingInfoBase
             case 5:
                 if (fieldId == 2828975)
                 {
-                    // propertyLevel is the only enum field and is flagged useTypeMapEntry;
+                    // propertyLevel is the only enum field and is flagged as one;
                     // getAllFields must describe it the same way.
-                    return new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, true);
+                    return new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, false, true);
                 }
 
                 break;
@@ -320,7 +320,7 @@ public class GetSharedFoldersReq : ProcessingInfoBase
     {
         var allFields = base.getAllFields();
         allFields.Add(new Fdef("getHiddenShares", PrimitiveType.boolean_, 10772788u));
-        allFields.Add(new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, true));
+        allFields.Add(new Fdef("propertyLevel", PrimitiveType.enum_, 2828975u, false, true));
         allFields.Add(new Fdef("filterSharedMailboxesWithGUID", PrimitiveType.boolean_, 6977108u));
         allFields.Add(new Fdef("shareInfo", PrimitiveType.class_, 11477293u));
         return allFields;

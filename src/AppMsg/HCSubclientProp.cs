@@ -223,7 +223,7 @@ public class HCSubclientProp: ProcessingInfoBase
         {
             if ( fieldId == 5359113 )
             {
-                return new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, true);
+                return new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, false, true);
             }
         }
         return base.getFieldDef( fieldId );
@@ -236,7 +236,7 @@ public class HCSubclientProp: ProcessingInfoBase
     public override System.Collections.Generic.List<global::XmlManagedMsg.Fdef> getAllFields()
     {
         var res = base.getAllFields();
-        res.Add( new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, true));
+        res.Add( new global::XmlManagedMsg.Fdef( "systemType", global::XmlManagedMsg.PrimitiveType.enum_, 5359113, false, true));
         res.Add( new global::XmlManagedMsg.Fdef( "meditechSystems", global::XmlManagedMsg.PrimitiveType.class_, 3038321, true));
         return res;
     }
