@@ -5,6 +5,7 @@ namespace AppMsg
     using XmlManagedMsg;
     using System.Xml;
     using System.Xml.Serialization;
+    using EVGuiMsg;
 
 
 

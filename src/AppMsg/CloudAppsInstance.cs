@@ -1,6 +1,7 @@
 namespace AppMsg
 {
     using System.Xml.Serialization;
+    using EVGuiMsg;
 
     /// <summary>
     /// Every optional value is stored alongside a specified flag. A property setter always raises

@@ -77,7 +77,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     
     private bool targetDatabaseOCIDFieldSpecified;
     
-    private AppMsg.OracleCloudInfrastructure oracleCloudInstanceInfoField;
+    private EVGuiMsg.OracleCloudInfrastructure oracleCloudInstanceInfoField;
     
     private bool oracleCloudInstanceInfoFieldSpecified;
     
@@ -360,7 +360,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
     [System.Xml.Serialization.XmlElementAttribute(Form=System.Xml.Schema.XmlSchemaForm.Unqualified)]
     [XmlManagedMsg.LocaleMsgAttribute(messageId=1744835281)]
     [XmlManagedMsg.ProtoMember(8704986)]
-    public AppMsg.OracleCloudInfrastructure oracleCloudInstanceInfo {
+    public EVGuiMsg.OracleCloudInfrastructure oracleCloudInstanceInfo {
         get {
             return this.oracleCloudInstanceInfoField;
         }
@@ -517,7 +517,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
                 {
                     if ((this.oracleCloudInstanceInfo == null))
                     {
-                        fieldValue = new AppMsg.OracleCloudInfrastructure();
+                        fieldValue = new EVGuiMsg.OracleCloudInfrastructure();
                         return false;
                     }
                     fieldValue = this.oracleCloudInstanceInfo;
@@ -648,7 +648,7 @@ public class OracleServicesRestoreOptions : ProcessingInfoBase {
                     return;
                 } else if (fieldId == 8704986)
                 {
-                    this.oracleCloudInstanceInfo = ((AppMsg.OracleCloudInfrastructure)(fieldValue));
+                    this.oracleCloudInstanceInfo = ((EVGuiMsg.OracleCloudInfrastructure)(fieldValue));
                     return;
                 } else if (fieldId == 4794646)
                 {

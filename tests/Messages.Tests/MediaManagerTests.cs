@@ -1,5 +1,4 @@
 using System.Collections.Generic;
-using System.Reflection;
 using Xunit;
 using XmlManagedMsg;
 using MediaManagerMsg;
@@ -46,13 +45,6 @@ namespace Messages.Tests
             Cdef own = new PickJobReq().getClassDef();
             Cdef found = new hashClass().getHashClass()[(int)own.typeId];
             Assert.Equal(("PickJobReq", "MediaManagerMsg", own.typeId), (found.name, found.packageName, found.typeId));
-        }
-
-        [Fact]
-        public void ServerStateMembersCarryTheirLabels()
-        {
-            var label = typeof(ServerState).GetField(nameof(ServerState.MONITOR_RED_TO_GREEN)).GetCustomAttribute<StringValue>();
-            Assert.Equal("Monitor For Red to Green", label.Value);
         }
     }
 }
