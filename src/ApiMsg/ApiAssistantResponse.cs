@@ -293,45 +293,44 @@ public bool isidSet
                 switch (fieldId)
                 {
                     // The cast needs a string or null. Any other type throws InvalidCastException.
-                    case 3321850: link = (string) fieldValue; break;
+                    case 3321850: link = (string) fieldValue; return;
                 }
                 break;
             case 3:
                 switch (fieldId)
                 {
-                    case 5173903: request = (string) fieldValue; break;
-                    case 11998273: response = (string) fieldValue; break;
+                    case 5173903: request = (string) fieldValue; return;
+                    case 11998273: response = (string) fieldValue; return;
                 }
                 break;
             case 5:
                 switch (fieldId)
                 {
-                    case 3355: id = (string) fieldValue; break;
+                    case 3355: id = (string) fieldValue; return;
                 }
                 break;
             case 7:
                 switch (fieldId)
                 {
-                    case 13049237: endpoint = (string) fieldValue; break;
+                    case 13049237: endpoint = (string) fieldValue; return;
                 }
                 break;
             case 8:
                 switch (fieldId)
                 {
-                    case 4559428: reason = (string) fieldValue; break;
+                    case 4559428: reason = (string) fieldValue; return;
                 }
                 break;
             case 9:
                 switch (fieldId)
                 {
-                    case 12057839: markdown = (string) fieldValue; break;
+                    case 12057839: markdown = (string) fieldValue; return;
                 }
                 break;
-            // Only ids whose last digit has no group here reach the base class. An unknown id
-            // ending in 0, 3, 5, 7, 8 or 9 matches a group, finds no case and is dropped without
-            // reaching the base class.
-            default: base.setFieldValue(fieldId, fieldValue); break;
         }
+        // Ids not matched above, including a matching last digit with a different full id, fall
+        // through to the base class. Inherited fields are resolved there.
+        base.setFieldValue(fieldId, fieldValue);
     }
 
     /// <summary>

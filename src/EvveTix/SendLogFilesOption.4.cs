@@ -120,7 +120,7 @@ namespace EvveTix
                 case "failedClientsOnly": return 11653463;
                 case "setLogsInCIFormat": return 14182451;
                 case "logFragments": return 13848895;
-                case "includeWelmelixUserFolder": return 8571756;
+                case "includeSimpanaUserFolder": return 8571756;
                 case "timeRangeType": return 3865034;
                 case "runCommands": return 12611123;
                 case "uploadLogsSelected": return 15951371;
@@ -254,7 +254,7 @@ namespace EvveTix
                     if (fieldId == 10915336) return new Fdef("users", PrimitiveType.class_, 10915336, true, false);
                     if (fieldId == 935606) return new Fdef("enableSTOpensearch", PrimitiveType.boolean_, 935606, false, false);
                     if (fieldId == 15231756) return new Fdef("ticket", PrimitiveType.string_, 15231756, false, false);
-                    if (fieldId == 8571756) return new Fdef("includeWelmelixUserFolder", PrimitiveType.boolean_, 8571756, false, false);
+                    if (fieldId == 8571756) return new Fdef("includeSimpanaUserFolder", PrimitiveType.boolean_, 8571756, false, false);
                     if (fieldId == 3799236) return new Fdef("fingerPrint", PrimitiveType.boolean_, 3799236, false, false);
                     break;
                 case 7:

@@ -174,12 +174,8 @@ namespace FenraRix
 						}
 						break;
 					}
-				default:
-					{
-						base.setFieldValue(fieldId, fieldValue);
-						break;
-					}
 			}
+			base.setFieldValue(fieldId, fieldValue);
 		}
 
 

@@ -34,6 +34,18 @@ namespace Messages.Tests
         }
 
         [Fact]
+        public void ApiAssistantResponseHandsAnInheritedIdToItsBaseClass()
+        {
+            var msg = new ApiAssistantResponse();
+            var info = new CvEntitiesMsg.ProcessingInstructionInfo();
+            msg.setFieldValue(13288137, info);
+
+            object value = null;
+            Assert.True(msg.getFieldValue(13288137, ref value));
+            Assert.Same(info, value);
+        }
+
+        [Fact]
         public void AccessTokenTypeLabelsComeFromStringValue()
         {
             var label = typeof(AccessTokenType).GetField(nameof(AccessTokenType.OneTouch)).GetCustomAttribute<StringValue>();

@@ -31,5 +31,15 @@ namespace Messages.Tests
             Assert.Contains("<_SetBlackListClientReq operationType=\"1\">", xml);
             Assert.Contains("<blackListClient reasonForSkip=\"offline\">", xml);
         }
+
+        [Fact]
+        public void SendLogFilesOptionAnswersField8571756UnderTheNameGetAllFieldsGives()
+        {
+            var msg = new SendLogFilesOption();
+            string name = msg.getAllFields().Find(f => f.id == 8571756).Name;
+
+            Assert.Equal(8571756, msg.getNameToFieldId(name));
+            Assert.Equal(name, msg.getFieldDef(8571756).Name);
+        }
     }
 }
