@@ -32,6 +32,7 @@ public class GetCertificateInfoResponse : ProcessingInfoBase {
 
     [XmlAttribute ()]
     [ProtoMember (2977244L)]
+    [Sensitive()]
     public string privateKey {
         get {
             return this.privateKeyField;
@@ -214,6 +215,8 @@ public class GetCertificateInfoResponse : ProcessingInfoBase {
             if (fieldId==2977244) { switch (attributeName) {
                     case AttributeEnum.ProtoMember:
                         return new ProtoMember (2977244L);
+                    case AttributeEnum.SensitiveAttribute:
+                        return new SensitiveAttribute ();
                     case AttributeEnum.XmlAttributeAttribute:
                         return new XmlAttributeAttribute ();
                 } return null;

@@ -34,6 +34,17 @@ namespace Messages.Tests
         }
 
         [Fact]
+        public void GetCertificateInfoResponseMasksItsPrivateKey()
+        {
+            var msg = new GetCertificateInfoResponse();
+            msg.privateKey = "key";
+            var encoder = new CVXMLEncoder();
+            encoder.AddEncoderProperty("MaskSensitiveFields", "1");
+            string xml = encoder.SerializeObject(msg, false);
+            Assert.Contains("privateKey=\"########\"", xml);
+        }
+
+        [Fact]
         public void ApiAssistantResponseHandsAnInheritedIdToItsBaseClass()
         {
             var msg = new ApiAssistantResponse();
