@@ -7,6 +7,7 @@ namespace AppMsg
     /// Bit flags that can be combined, such as AdminSaved | SoftDeleted = 0x6.
     /// </summary>
     [IsvManaged(IsvManagedType.CV)]
+    [System.Flags]
     [XmlType(AnonymousType = false)]
     public enum DCLookupEntityAttribute
     {
