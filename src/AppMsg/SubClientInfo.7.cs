@@ -461,11 +461,11 @@ namespace AppMsg
                 return null;
             }
           }
-          else if (fieldId == 14191093 ) { // replicationClientAcknowledgementSeq
+          else if (fieldId == 14191093 ) { // enableSolrIndexing
             // This field is an XML attribute with no localized message.
             switch (attributeName) {
               case XmlManagedMsg.AttributeEnum.ProtoMember:
-                return new XmlManagedMsg.ProtoMember(0xd888f5l);
+                return new XmlManagedMsg.ProtoMember(0xd889f5l);
               case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                 return new System.Xml.Serialization.XmlAttributeAttribute();
               default:

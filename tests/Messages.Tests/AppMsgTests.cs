@@ -51,5 +51,13 @@ namespace Messages.Tests
             Assert.Same(stores, value);
             Assert.Contains("backupPrivateAuthority=\"1\"", new CVXMLEncoder().SerializeObject(msg, false));
         }
+
+        [Fact]
+        public void SubClientInfoReportsEnableSolrIndexingUnderItsOwnProtoTag()
+        {
+            var info = new SubClientInfo();
+            int id = info.getNameToFieldId("enableSolrIndexing");
+            Assert.Equal(id, ((ProtoMember)info.getFieldAttribute(id, AttributeEnum.ProtoMember)).id);
+        }
     }
 }
