@@ -166,6 +166,8 @@ namespace DM2ContentIndexingMsg {
                                 return new ListAttribute("DM2ContentIndexingMsg.LegalHold");
                             case AttributeEnum.ProtoMember:
                                 return new ProtoMember(4660315L);
+                            case AttributeEnum.LocaleMsgAttribute:
+                                return new LocaleMsgAttribute(){messageId=2013266266};
                             case AttributeEnum.XmlElementAttribute:
                                 return new System.Xml.Serialization.XmlElementAttribute("legalHolds"){Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                         }
