@@ -392,10 +392,11 @@ namespace EVGuiMsg {
                             case (AttributeEnum.ProtoMember):
                                 return new ProtoMember(15256580);
                             case (AttributeEnum.XmlAttributeAttribute):
-                                // isAnswerExists does declare a LocaleMsg attribute, yet this case
-                                // returns null for LocaleMsgAttribute, and the same holds for the
-                                // two new-name fields in the cases below.
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case (AttributeEnum.LocaleMsgAttribute):
+                                LocaleMsgAttribute answerLocale = new LocaleMsgAttribute();
+                                answerLocale.messageId = 1996491142;
+                                return answerLocale;
                         }
                         return null;
                     }
@@ -405,6 +406,10 @@ namespace EVGuiMsg {
                                 return new ProtoMember(7359230);
                             case (AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case (AttributeEnum.LocaleMsgAttribute):
+                                LocaleMsgAttribute newHostLocale = new LocaleMsgAttribute();
+                                newHostLocale.messageId = 1996491141;
+                                return newHostLocale;
                         }
                         return null;
                     }
@@ -416,6 +421,10 @@ namespace EVGuiMsg {
                                 return new ProtoMember(3605174);
                             case (AttributeEnum.XmlAttributeAttribute):
                                 return new System.Xml.Serialization.XmlAttributeAttribute();
+                            case (AttributeEnum.LocaleMsgAttribute):
+                                LocaleMsgAttribute newNameLocale = new LocaleMsgAttribute();
+                                newNameLocale.messageId = 1996491140;
+                                return newNameLocale;
                         }
                         return null;
                     }
