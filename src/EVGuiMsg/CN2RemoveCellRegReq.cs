@@ -201,6 +201,10 @@ namespace EVGuiMsg {
                         return new System.Xml.Serialization.XmlElementAttribute() {
                                 Form=System.Xml.Schema.XmlSchemaForm.Unqualified,
                             };
+                        case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                        return new XmlManagedMsg.LocaleMsgAttribute() {
+                                messageId=1996491392,
+                            };
                         case XmlManagedMsg.AttributeEnum.ProtoMember:
                         return new XmlManagedMsg.ProtoMember(1495662);
                     }
