@@ -331,34 +331,76 @@ namespace EVGuiMsg
         private int tunnelconnectionPortField;
         
         /// <summary>
-        /// Specified flags are public so XmlSerializer can find them by the &lt;member&gt;Specified
-        /// naming rule; when false the attribute is left out of the XML.
+        /// Each flag is exposed through a &lt;member&gt;Specified property so XmlSerializer can find
+        /// it by that naming rule; when false the attribute is left out of the XML.
         /// </summary>
         public bool tunnelconnectionPortFieldSpecified;
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool tunnelconnectionPortSpecified {
+            get { return this.tunnelconnectionPortFieldSpecified; }
+            set { this.tunnelconnectionPortFieldSpecified = value; }
+        }
         
         private bool foreceSSLField;
         
         public bool foreceSSLFieldSpecified;
         
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool foreceSSLSpecified {
+            get { return this.foreceSSLFieldSpecified; }
+            set { this.foreceSSLFieldSpecified = value; }
+        }
+        
         private int tunnelInitSecondsField;
         
         public bool tunnelInitSecondsFieldSpecified;
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool tunnelInitSecondsSpecified {
+            get { return this.tunnelInitSecondsFieldSpecified; }
+            set { this.tunnelInitSecondsFieldSpecified = value; }
+        }
         
         private bool lockdownField;
         
         public bool lockdownFieldSpecified;
         
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool lockdownSpecified {
+            get { return this.lockdownFieldSpecified; }
+            set { this.lockdownFieldSpecified = value; }
+        }
+        
         private bool bindOpenPortsOnlyField;
         
         public bool bindOpenPortsOnlyFieldSpecified;
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool bindOpenPortsOnlySpecified {
+            get { return this.bindOpenPortsOnlyFieldSpecified; }
+            set { this.bindOpenPortsOnlyFieldSpecified = value; }
+        }
         
         private bool isDMZField;
         
         public bool isDMZFieldSpecified;
         
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool isDMZSpecified {
+            get { return this.isDMZFieldSpecified; }
+            set { this.isDMZFieldSpecified = value; }
+        }
+        
         private int keepAliveSecondsField;
         
         public bool keepAliveSecondsFieldSpecified;
+        
+        [System.Xml.Serialization.XmlIgnore()]
+        public bool keepAliveSecondsSpecified {
+            get { return this.keepAliveSecondsFieldSpecified; }
+            set { this.keepAliveSecondsFieldSpecified = value; }
+        }
         
         /// <summary>
         /// Setting any value, including 0, marks the field as specified, and there is no way back
