@@ -473,6 +473,10 @@ namespace EVGuiMsg
                                 return new System.Xml.Serialization.XmlElementAttribute() { Form=System.Xml.Schema.XmlSchemaForm.Unqualified};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                         return new XmlManagedMsg.ProtoMember(1242059L);
+                            case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
+                                        // Mirrors LocaleMsg(messageId=1996491062) on the client
+                                        // property.
+                                        return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1996491062 };
                         }
                         return null;
                     }
