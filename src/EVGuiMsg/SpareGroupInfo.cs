@@ -20,18 +20,39 @@ namespace EVGuiMsg {
         private int spareGroupIdField;
 
         /// <summary>
-        /// Public so XmlSerializer's FieldNameSpecified convention can control whether the
-        /// attribute is emitted and record that it was read.
+        /// Public and exposed through the spareGroupIdSpecified property, so XmlSerializer's
+        /// Specified convention can control whether the attribute is emitted and record that it was read.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool spareGroupIdFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spareGroupIdSpecified {
+            get { return this.spareGroupIdFieldSpecified; }
+            set { this.spareGroupIdFieldSpecified = value; }
+        }
         
         private string spareGroupNameField;
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool spareGroupNameFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spareGroupNameSpecified {
+            get { return this.spareGroupNameFieldSpecified; }
+            set { this.spareGroupNameFieldSpecified = value; }
+        }
         
         private int spareGroupTypeIdField;
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool spareGroupTypeIdFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool spareGroupTypeIdSpecified {
+            get { return this.spareGroupTypeIdFieldSpecified; }
+            set { this.spareGroupTypeIdFieldSpecified = value; }
+        }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [ProtoMember(11890979L)]/*FIELDID for spareGroupId*/
@@ -49,7 +70,7 @@ namespace EVGuiMsg {
         public bool isspareGroupIdSet {
             get { return this.spareGroupIdFieldSpecified; }
             // The setter ignores the value, so the flag can only change through the property
-            // setter or the public Specified field.
+            // setter or the public Specified field and property.
             set { }
         }
         [System.Xml.Serialization.XmlAttributeAttribute()]
