@@ -368,8 +368,8 @@ namespace EVGuiMsg {
         }
         
         /// <summary>
-        /// This field has no Text or LocaleMsg attribute. getFieldAttribute therefore returns null
-        /// for those two kinds instead of deferring to the base class. Proto id 10644745 is the
+        /// This field has no Text attribute. getFieldAttribute therefore returns null for that
+        /// kind instead of deferring to the base class. Proto id 10644745 is the
         /// only id in case 5.
         /// </summary>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
@@ -607,7 +607,7 @@ namespace EVGuiMsg {
         }
         
         /// <summary>
-        /// Another field without Text or LocaleMsg attributes. Those attribute lookups yield null.
+        /// Another field without a Text attribute. That attribute lookup yields null.
         /// Proto id 12397451, case 1.
         /// </summary>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
@@ -685,7 +685,7 @@ namespace EVGuiMsg {
         }
         
         /// <summary>
-        /// No Text or LocaleMsg attribute. Nothing in this class keeps this total equal to
+        /// No Text attribute. Nothing in this class keeps this total equal to
         /// backupReservations plus auxiliaryCopyWriteReservations. Proto id 5828002, case 2.
         /// </summary>
         [global::System.Xml.Serialization.XmlAttributeAttribute()]
@@ -1418,7 +1418,7 @@ namespace EVGuiMsg {
                         }
                         return null;
                     }
-                    // auxiliaryCopyWriteReservations has no Text or LocaleMsg attribute. The break
+                    // auxiliaryCopyWriteReservations has no Text attribute. The break
                     // leaves only the inner switch, so the lookup ends at the return null below
                     // and does not reach the base class.
                     if (fieldId == 12397451)
@@ -1430,7 +1430,7 @@ namespace EVGuiMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                break;
+                                return new XmlManagedMsg.LocaleMsgAttribute{messageId=1996490196};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(12397451);
                         }
@@ -1483,8 +1483,8 @@ namespace EVGuiMsg {
                         }
                         return null;
                     }
-                    // Same pattern as above for totalNumberOfWriteReservations: a missing Text or
-                    // LocaleMsg gives null.
+                    // Same pattern as above for totalNumberOfWriteReservations: a missing Text
+                    // gives null.
                     if (fieldId == 5828002)
                     {
                         switch (attributeName)
@@ -1494,7 +1494,7 @@ namespace EVGuiMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                break;
+                                return new XmlManagedMsg.LocaleMsgAttribute{messageId=1996490194};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(5828002);
                         }
@@ -1606,7 +1606,7 @@ namespace EVGuiMsg {
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute:
                                 return new global::System.Xml.Serialization.XmlAttributeAttribute();
                             case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute:
-                                break;
+                                return new XmlManagedMsg.LocaleMsgAttribute{messageId=1996490195};
                             case XmlManagedMsg.AttributeEnum.ProtoMember:
                                 return new XmlManagedMsg.ProtoMember(10644745);
                         }
