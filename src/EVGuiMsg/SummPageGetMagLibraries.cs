@@ -597,11 +597,12 @@ namespace EVGuiMsg {
                             default: return null;
                         }
                     } else if(fieldId == 12397451) {
-                        // The reservation count fields declare no Text or LocaleMsg attribute.
-                        // Asking for those returns null here and does not fall through to the base
+                        // The reservation count fields declare no Text attribute.
+                        // Asking for it returns null here and does not fall through to the base
                         // class.
                         switch(attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return  new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490458L };
                             case XmlManagedMsg.AttributeEnum.ProtoMember: return  new XmlManagedMsg.ProtoMember(12397451L);
                             default: return null;
                         }
@@ -627,6 +628,7 @@ namespace EVGuiMsg {
                     } else if(fieldId == 5828002) {
                         switch(attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return  new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490456L };
                             case XmlManagedMsg.AttributeEnum.ProtoMember: return  new XmlManagedMsg.ProtoMember(5828002L);
                             default: return null;
                         }
@@ -666,6 +668,7 @@ namespace EVGuiMsg {
                     if(fieldId == 10644745) {
                         switch(attributeName){
                             case XmlManagedMsg.AttributeEnum.XmlAttributeAttribute: return  new System.Xml.Serialization.XmlAttributeAttribute();
+                            case XmlManagedMsg.AttributeEnum.LocaleMsgAttribute: return  new XmlManagedMsg.LocaleMsgAttribute { messageId = 1996490457L };
                             case XmlManagedMsg.AttributeEnum.ProtoMember: return  new XmlManagedMsg.ProtoMember(10644745L);
                             default: return null;
                         }
