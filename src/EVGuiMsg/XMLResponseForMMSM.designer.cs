@@ -1002,7 +1002,7 @@ namespace EVGuiMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(0x68960e)]
+        [XmlManagedMsg.ProtoMember(0x68f80e)]
         public long mediaAgentCount {
             get {
                 return this.mediaAgentCountField;
@@ -1015,7 +1015,7 @@ namespace EVGuiMsg {
         
         /// <remarks/>
         [System.Xml.Serialization.XmlAttributeAttribute()]
-        [XmlManagedMsg.ProtoMember(0x335a8b)]
+        [XmlManagedMsg.ProtoMember(0x337a8b)]
         public string name {
             get {
                 return this.nameField;
