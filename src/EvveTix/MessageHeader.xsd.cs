@@ -634,7 +634,7 @@ namespace EvveTix
         RESOURCE_RECOVERY_OPTION_MISMATCH = 32768,
 
         [XmlManagedMsg.StringValue("The scale options includes a mix of create-new and custom configurations.")]
-        RESOURCE_SCALE_OPTION_MISMATCH = 65636,
+        RESOURCE_SCALE_OPTION_MISMATCH = 65536,
 
         [XmlManagedMsg.StringValue("Mismatch between the region configured at target and hypervisor level.")]
         REGION_HYPERVISOR_TARGET_MISMATCH = 131072,
