@@ -28,6 +28,7 @@ namespace EvveTix
 		
 		private bool caCertificateFieldSpecified;
 		
+		[Sensitive]
 		[System.Xml.Serialization.XmlAttributeAttribute()]
 		[LocaleMsg( messageId = 1744833921L)]
 		[ProtoMember(2977244L)]
@@ -337,6 +338,10 @@ namespace EvveTix
 				switch (fieldId) {
 				case 2977244: {
 					switch (attributeName) {
+					case AttributeEnum.SensitiveAttribute: {
+						var attr = new SensitiveAttribute();
+						return attr;
+					}
 					case AttributeEnum.LocaleMsgAttribute: {
 						var attr = new LocaleMsgAttribute();
 						attr.messageId = 1744833921L;
