@@ -5,6 +5,7 @@ namespace EvveTix
     /// <summary>
     /// Specifies the type of VM validation being performed
     /// </summary>
+    [System.Flags]
     [XmlType]
     public enum VMValidationType
     {

@@ -41,5 +41,16 @@ namespace Messages.Tests
             Assert.Equal(8571756, msg.getNameToFieldId(name));
             Assert.Equal(name, msg.getFieldDef(8571756).Name);
         }
+
+        [Fact]
+        public void XmlSerializerWritesCombinedVMValidationTypes()
+        {
+            var script = new VMScript();
+            script.executionType = ExecutionTypeMsg.PRE;
+            script.vmValidation = VMValidationType.SQL | VMValidationType.VM_BOOT;
+            var writer = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(VMScript)).Serialize(writer, script);
+            Assert.Contains("vmValidation=\"SQL VM_BOOT\"", writer.ToString());
+        }
     }
 }
