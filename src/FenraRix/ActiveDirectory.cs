@@ -118,6 +118,7 @@ namespace FenraRix
 							userAccount = (CommonMsg.UserPassword)fieldValue;
 							return;
 						}
+						base.setFieldValue(fieldId, fieldValue);
 						break;
 					}
 				default:
