@@ -223,9 +223,11 @@ namespace FenraRix
 				default:
 					{
 						base.setFieldValue(fieldId, fieldValue);
-						break;
+						return;
 					}
 			}
+			// This handles ids ending in 0 or 9 that belong to no field of this class.
+			base.setFieldValue(fieldId, fieldValue);
 		}
 
 
