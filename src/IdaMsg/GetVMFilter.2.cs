@@ -85,12 +85,12 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
     public override bool getFieldValue (int fieldId, ref Object fieldValue)
     {
         // Switching on the last digit narrows the search before the exact id check. For example,
-        // 8389196 % 10 is 6... but it is matched under case 2 only if the ids agree, so each case
+        // 8389196 % 10 is 6, and it is matched under case 6 only if the ids agree, so each case
         // must hold ids ending in that digit.
         switch (fieldId % 10)
         {
-            // 8389196 % 10 is 6, not 2, so the vmId branch is never taken by this switch.
-            case 2:
+            // 8389196 % 10 is 6, so the vmId branch sits under case 6.
+            case 6:
                 if (fieldId == 8389196) {
                     if( vmId == null ) {
                         fieldValue = "";
@@ -103,8 +103,8 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
                     /* end if */
                 }
                 break;
-            // 8389197 % 10 is 7, not 3, so the vmName branch is never taken by this switch.
-            case 3:
+            // 8389197 % 10 is 7, so the vmName branch sits under case 7.
+            case 7:
                 if (fieldId == 8389197) {
                     if( vmName == null ) {
                         fieldValue = "";
@@ -117,7 +117,7 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
                     /* end if */
                 }
                 break;
-            // 5394735 % 10 is 5, so vmInternalName is the only field this switch reaches.
+            // 5394735 % 10 is 5, so the vmInternalName branch sits under case 5.
             case 5:
                 if (fieldId == 5394735) {
                     if( vmInternalName == null ) {
@@ -144,13 +144,13 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
     {
         switch (fieldId % 10)
         {
-            case 2:
+            case 6:
                 if (fieldId == 8389196) {
                     this.vmId = (string)fieldValue;
                     return;
                 }
                 break;
-            case 3:
+            case 7:
                 if (fieldId == 8389197) {
                     this.vmName = (string)fieldValue;
                     return;
@@ -242,12 +242,12 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
     {
             switch (fieldId % 10)
             {
-                case 2:
+                case 6:
                     if (fieldId == 8389196) {
                         return new Fdef("vmId", PrimitiveType.string_, 8389196, false, false);
                     }
                     break;
-                case 3:
+                case 7:
                     if (fieldId == 8389197) {
                         return new Fdef("vmName", PrimitiveType.string_, 8389197, false, false);
                     }
@@ -284,7 +284,7 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
     {
         switch (fieldId % 10)
         {
-            case 2:
+            case 6:
                 if (fieldId == 8389196) {
                     switch( attributeName ) {
                         case AttributeEnum.ProtoMember:
@@ -297,7 +297,7 @@ public partial class GetVMFilter : global::ProcessingInfoBase {
                     /* end switch */
                 }
                 break;
-            case 3:
+            case 7:
                 if (fieldId == 8389197) {
                     switch( attributeName ) {
                         case AttributeEnum.ProtoMember:
