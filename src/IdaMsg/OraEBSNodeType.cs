@@ -6,6 +6,7 @@ namespace IdaMsg
     /// <summary>
     /// Values are powers of two, so node types can be combined as bit flags, for example 1 | 2 = 3.
     /// </summary>
+    [System.Flags]
     [XmlType]
     public enum OraEBSNodeType
     {
