@@ -18,14 +18,28 @@ namespace MediaManagerMsg {
         private long briviLorIdField;
 
         /// <summary>
-        /// Public so XmlSerializer can find it by the name pattern. It only writes the attribute
+        /// XmlSerializer reaches this through briviLorIdSpecified. It only writes the attribute
         /// when this is true, and sets it when the attribute is read.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool briviLorIdFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool briviLorIdSpecified {
+            get { return briviLorIdFieldSpecified; }
+            set { briviLorIdFieldSpecified = value; }
+        }
         
         private long archFileIdField;
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool archFileIdFieldSpecified;
+
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool archFileIdSpecified {
+            get { return archFileIdFieldSpecified; }
+            set { archFileIdFieldSpecified = value; }
+        }
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(1107017L)]
