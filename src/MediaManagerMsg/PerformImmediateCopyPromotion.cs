@@ -12,8 +12,8 @@ namespace MediaManagerMsg
     {
         /// <summary>
         /// Each value field pairs with a public Specified flag that the property setter raises;
-        /// XmlSerializer reads the flag by the name pattern and leaves the attribute out while it
-        /// stays false.
+        /// XmlSerializer reads the flag of each int through its ShouldSerialize method and leaves
+        /// the attribute out while it stays false.
         /// </summary>
         private int oldPrimaryCopyField;
 
@@ -53,6 +53,14 @@ namespace MediaManagerMsg
 
         [System.Xml.Serialization.XmlIgnoreAttribute()]
         public bool userIdFieldSpecified;
+
+        public bool ShouldSerializeoldPrimaryCopy() => this.oldPrimaryCopyFieldSpecified;
+
+        public bool ShouldSerializenewPrimaryCopy() => this.newPrimaryCopyFieldSpecified;
+
+        public bool ShouldSerializestoragePolicyId() => this.storagePolicyIdFieldSpecified;
+
+        public bool ShouldSerializeuserId() => this.userIdFieldSpecified;
 
         /// <summary>
         /// Assigning any value, including 0, marks the field as specified, so an explicit 0 is
