@@ -30,6 +30,7 @@ namespace SRMReportsMsg
     /// The setter is intentionally a no-op, so presence can only change through Application or
     /// ApplicationFieldSpecified.
     /// </summary>
+    [System.Xml.Serialization.XmlIgnoreAttribute()]
     public bool isApplicationSet { get { return ApplicationFieldSpecified; } set { } }
 
     private System.Collections.Generic.List<ApplicationNode> ApplicationField;
