@@ -47,10 +47,16 @@ namespace VelraTro
 		
 		
 		/// <summary>
-		/// Public so XmlSerializer picks it up by the &lt;name&gt;Specified convention and omits
-		/// the attribute while false.
+		/// Kept out of the XML itself; ShouldSerializeuseRecallBasedRestore reads it so XmlSerializer
+		/// omits the attribute while false.
 		/// </summary>
+		[XmlIgnore]
 		public bool useRecallBasedRestoreFieldSpecified;
+
+		public bool ShouldSerializeuseRecallBasedRestore()
+		{
+			return this.useRecallBasedRestoreFieldSpecified;
+		}
 		
 
         private List<InsertPowerRstBriviLorInfo> briviLorInfoField;
@@ -83,6 +89,7 @@ namespace VelraTro
         }
 		
 		
+		[XmlIgnore]
 		public bool briviLorInfoFieldSpecified;
 		
 
@@ -115,6 +122,7 @@ namespace VelraTro
         }
 		
 		
+		[XmlIgnore]
 		public bool errListFieldSpecified;
 		
 		
