@@ -231,16 +231,20 @@ namespace VelraTro
                 case 13136803:
                     // The element name, type name and proto id passed here must match the
                     // attributes declared on the errList property.
+                    if (attributeName == XmlManagedMsg.AttributeEnum.LocaleMsgAttribute)
+                        return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1962934834L };
                     return getListFieldAttribute("errList", "VelraTro.ErrorInfo", 13136803L, attributeName);
                 case 13268997:
+                    if (attributeName == XmlManagedMsg.AttributeEnum.LocaleMsgAttribute)
+                        return new XmlManagedMsg.LocaleMsgAttribute() { messageId = 1962934835L };
                     return getListFieldAttribute("startPowerRestoreRespData", "VelraTro.StartPowerRestoreRespData", 13268997L, attributeName);
             }
             return base.getFieldAttribute(fieldId, attributeName);
         }
 
         /// <summary>
-        /// This builds the attributes shared by both list fields. Attribute kinds the fields do not
-        /// carry, such as LocaleMsg, return null.
+        /// This builds the attributes shared by both list fields. LocaleMsg is answered by the
+        /// caller, and other attribute kinds return null.
         /// </summary>
         private static System.Attribute getListFieldAttribute(string elementName, string elementType, long protoMemberId, XmlManagedMsg.AttributeEnum attributeName)
         {
