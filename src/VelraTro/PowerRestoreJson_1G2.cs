@@ -186,7 +186,11 @@ namespace VelraTro
                     {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
                     }
-                    // Attribute kinds these fields do not carry, such as LocaleMsg, return null
+                    if (attributeName == XmlManagedMsg.AttributeEnum.LocaleMsgAttribute)
+                    {
+                        return new LocaleMsgAttribute { messageId = (fieldId == 633272 ? 1962934832UL : 1962934833UL) };
+                    }
+                    // Attribute kinds these fields do not carry return null
                     // and are not looked up in the base class.
                     return null;
             }
