@@ -39,7 +39,14 @@ public class VSAAppAwareGoAheadWithVSABackup: ProcessingInfoBase
 			/// condition. With it false the attribute is left out of the XML, and reading a
 			/// document sets it when the attribute is found.
 			/// </summary>
+			[XmlIgnore]
 			public bool ullWorkFlowJobidFieldSpecified = false;
+			[XmlIgnore]
+			public bool ullWorkFlowJobidSpecified
+			{
+				get { return ullWorkFlowJobidFieldSpecified; }
+				set { ullWorkFlowJobidFieldSpecified = value; }
+			}
 			[ProtoMember(16581149)]
 			[XmlAttribute]
 			public int vmClientId
@@ -54,7 +61,14 @@ public class VSAAppAwareGoAheadWithVSABackup: ProcessingInfoBase
 				set { }
 			}
 			private int vmClientIdField;
+			[XmlIgnore]
 			public bool vmClientIdFieldSpecified = false;
+			[XmlIgnore]
+			public bool vmClientIdSpecified
+			{
+				get { return vmClientIdFieldSpecified; }
+				set { vmClientIdFieldSpecified = value; }
+			}
 			[ProtoMember(14435977)]
 			[XmlAttribute]
 			public uint ullVSAJobid
@@ -69,7 +83,14 @@ public class VSAAppAwareGoAheadWithVSABackup: ProcessingInfoBase
 				set { }
 			}
 			private uint ullVSAJobidField;
+			[XmlIgnore]
 			public bool ullVSAJobidFieldSpecified = false;
+			[XmlIgnore]
+			public bool ullVSAJobidSpecified
+			{
+				get { return ullVSAJobidFieldSpecified; }
+				set { ullVSAJobidFieldSpecified = value; }
+			}
 			[ProtoMember(12877586)]
 			[XmlAttribute]
 			public string sReservedField1
@@ -84,6 +105,7 @@ public class VSAAppAwareGoAheadWithVSABackup: ProcessingInfoBase
 				set { }
 			}
 			private string sReservedField1Field;
+			[XmlIgnore]
 			public bool sReservedField1FieldSpecified = false;
 			[ProtoMember(15275893)]
 			[XmlAttribute]
@@ -99,7 +121,14 @@ public class VSAAppAwareGoAheadWithVSABackup: ProcessingInfoBase
 				set { }
 			}
 			private int iFlagField;
+			[XmlIgnore]
 			public bool iFlagFieldSpecified = false;
+			[XmlIgnore]
+			public bool iFlagSpecified
+			{
+				get { return iFlagFieldSpecified; }
+				set { iFlagFieldSpecified = value; }
+			}
 			[ProtoMember(8250848)]
 			[XmlAttribute]
 			public string vmGuid
@@ -114,6 +143,7 @@ public class VSAAppAwareGoAheadWithVSABackup: ProcessingInfoBase
 				set { }
 			}
 			private string vmGuidField;
+			[XmlIgnore]
 			public bool vmGuidFieldSpecified = false;
 	/// <summary>
 	/// Returns the class name, namespace and the same class id given in ProtoClass, which

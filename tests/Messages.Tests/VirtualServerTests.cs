@@ -37,5 +37,18 @@ namespace Messages.Tests
             Assert.Contains("<addresses ipAddress=\"10.0.0.5\" />", xml);
             Assert.Contains("<status numWorkers=\"4\" />", xml);
         }
+
+        [Fact]
+        public void XmlSerializerLeavesUnsetNumbersOfVSAAppAwareGoAheadOut()
+        {
+            var msg = new VSAAppAwareGoAheadWithVSABackup();
+            msg.iFlag = 0;
+            var writer = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(VSAAppAwareGoAheadWithVSABackup)).Serialize(writer, msg);
+            string xml = writer.ToString();
+            Assert.Contains("iFlag=\"0\"", xml);
+            Assert.DoesNotContain("vmClientId=", xml);
+            Assert.DoesNotContain("FieldSpecified", xml);
+        }
     }
 }
