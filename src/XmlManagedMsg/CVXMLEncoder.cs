@@ -163,8 +163,8 @@ namespace XmlManagedMsg
 
                 // handle map by converting map's value to appropriate primitive type
                 case PrimitiveType.map_:
-                    // Only longlong and string map entries get text here; any other type leaves
-                    // value_Renamed empty, so an empty value is written.
+                    // Map keys and values are turned into text here according to their own
+                    // primitive type.
                     PrimitiveType typeToConvertTo = PrimitiveType.unknown_;
                     var dict = (System.Collections.DictionaryEntry)value;
                     if (mapFieldTypeToWrite == UtilClass.FieldTypeToWrite.MAP_KEY)
@@ -191,7 +191,16 @@ namespace XmlManagedMsg
                             value_Renamed = EncodeInvalidXMLChar(value as string);
                             break;
 
+                        case PrimitiveType.boolean_:
+                            value_Renamed = (bool)value ? (formatting ? "true" : "1") : (formatting ? "false" : "0");
+                            break;
+
+                        case PrimitiveType.enum_:
+                            value_Renamed = formatting ? Enum.GetName(value.GetType(), value) : ((int)value).ToString();
+                            break;
+
                         default:
+                            value_Renamed = EncodeInvalidXMLChar(Convert.ToString(value, CultureInfo.InvariantCulture));
                             break;
                     }
                     break;
@@ -359,8 +368,8 @@ namespace XmlManagedMsg
         {
             UnicodeEncoding unicodeEnc = new UnicodeEncoding();
 
-            // Returns everything written so far. The same StringWriter is reused across calls and
-            // never cleared, so a second call on one instance also returns the first call's text.
+            // Returns everything written for the current document. The same StringWriter is
+            // reused across calls and cleared when a new document starts.
             return unicodeEnc.GetBytes(writer.ToString());
         }
 
@@ -390,6 +399,8 @@ namespace XmlManagedMsg
             // otherwise it is indented with tabs.
 
             xmlwriter = null;
+
+            writer.GetStringBuilder().Clear();
 
             bool indent = true;
             string strIndent = GetEncoderProperty("Indent");
@@ -598,8 +609,9 @@ namespace XmlManagedMsg
         }
 
         /// <summary>
-        /// Puts scalar fields before class fields. In attribute mode every attribute must be
-        /// written before any child element is started, or XmlWriter throws.
+        /// Puts scalar fields first, then the lists, maps and cdata that are written as child
+        /// elements, then class fields. In attribute mode every attribute must be written before
+        /// any child element is started, or XmlWriter throws.
         /// </summary>
         public override List<Fdef> getFieldsForClass(object msgObject)
         {
@@ -608,13 +620,19 @@ namespace XmlManagedMsg
 
             List<Fdef> allFields = ((CSMessageBase)msgObject).getAllFields();
             List<Fdef> primFields = new List<Fdef>();
+            List<Fdef> elementFields = new List<Fdef>();
             List<Fdef> classFields = new List<Fdef>();
 
             foreach (Fdef field in allFields)
             {
+                bool masked = maskSensitiveFields && ((CSMessageBase)msgObject).getFieldAttribute((int)field.HashId, AttributeEnum.SensitiveAttribute) != null;
                 if (field.PrimitiveType == PrimitiveType.class_)
                 {
                     classFields.Add(field);
+                }
+                else if (!masked && (field.isList || field.isMap || field.PrimitiveType == PrimitiveType.cdata_))
+                {
+                    elementFields.Add(field);
                 }
                 else
                 {
@@ -627,6 +645,7 @@ namespace XmlManagedMsg
             allFields.Clear();
 
             allFields.AddRange(primFields);
+            allFields.AddRange(elementFields);
             allFields.AddRange(classFields);
 
             return allFields;
