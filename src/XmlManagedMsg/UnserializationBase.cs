@@ -42,9 +42,8 @@ namespace XmlManagedMsg
 
         public object UnserializeObject(string byt, object target)
         {
-            // ASCII turns every non-ASCII character into '?' before parsing.
-            ASCIIEncoding asciiEncoding = new ASCIIEncoding();
-            return UnserializeObject(asciiEncoding.GetBytes(byt), target);
+            // UTF-8 keeps every character of the string intact before parsing.
+            return UnserializeObject(Encoding.UTF8.GetBytes(byt), target);
         }
 
         public object UnserializeObject(byte[] byt, object target)
