@@ -39,6 +39,7 @@ namespace IdaMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(2977244)]
+        [XmlManagedMsg.Sensitive]
         public string privateKey {
             get {
                 return this.privateKeyField;
@@ -286,8 +287,10 @@ namespace IdaMsg {
                         if ((attributeName == AttributeEnum.XmlAttributeAttribute)) {
                             return new System.Xml.Serialization.XmlAttributeAttribute();
                         }
-                        // Only ProtoMember and XmlAttributeAttribute exist for key fields. Any
-                        // other request returns null without asking the base class.
+                        if ((attributeName == AttributeEnum.SensitiveAttribute)) {
+                            return new XmlManagedMsg.SensitiveAttribute();
+                        }
+                        // Any other request returns null without asking the base class.
                         return null;
                     }
                     if ((fieldId == 4058934)) {
