@@ -52,6 +52,7 @@ namespace AppMsg {
         /// must change together.
         /// </summary>
         [ProtoMember(2977244)]
+        [Sensitive]
         [System.Xml.Serialization.XmlAttributeAttribute()]
         public string privateKey {
             get {
@@ -454,6 +455,8 @@ namespace AppMsg {
                                             return new ProtoMember(2977244);
                                        case AttributeEnum.XmlAttributeAttribute:
                                             return new System.Xml.Serialization.XmlAttributeAttribute();
+                                       case AttributeEnum.SensitiveAttribute:
+                                            return new SensitiveAttribute();
                                  }
                                  return null;
                             case 2438694:
