@@ -1590,6 +1590,7 @@ namespace IdaMsg {
         
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [XmlManagedMsg.ProtoMember(13448252)]
+        [XmlManagedMsg.Sensitive]
         public string rsaPrivateKey {
             get {
                 return this.rsaPrivateKeyField;
@@ -3430,6 +3431,9 @@ namespace IdaMsg {
                     }
                     else if ((attributeName == XmlManagedMsg.AttributeEnum.XmlAttributeAttribute)) {
                         return new System.Xml.Serialization.XmlAttributeAttribute();
+                    }
+                    else if ((attributeName == XmlManagedMsg.AttributeEnum.SensitiveAttribute)) {
+                        return new XmlManagedMsg.SensitiveAttribute();
                     }
                     return null;
                 }
