@@ -153,8 +153,8 @@ namespace AppMsg
         }
 
         /// <summary>
-        /// This is not initialized, so it holds the enum's zero value rather than the READ_WRITE
-        /// named in DefaultValue below.
+        /// This is not initialized; the enum's zero value is the READ_WRITE named in DefaultValue
+        /// below.
         /// </summary>
         private AccessType accessTypeField;
         private bool accessTypeFieldSpecified;
@@ -1559,9 +1559,8 @@ namespace AppMsg
                         switch (attributeName)
                         {
                             case AttributeEnum.DefaultValueAttribute:
-                                // This returns the declared default of READ_WRITE. The backing
-                                // field is not initialized to it, so a new instance holds the
-                                // enum's zero value until it is assigned.
+                                // This returns the declared default of READ_WRITE, the enum's zero
+                                // value, which a new instance holds until it is assigned.
                                 return
                                     new DefaultValueAttribute
                                     {
