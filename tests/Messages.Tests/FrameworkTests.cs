@@ -88,6 +88,14 @@ namespace Messages.Tests
         }
 
         [Fact]
+        public void OneEncoderWritesEachDocumentOnItsOwn()
+        {
+            var encoder = new CVXMLEncoder();
+            encoder.SerializeObject(Response(), false);
+            Assert.Equal(new CVXMLEncoder().SerializeObject(Response(), false), encoder.SerializeObject(Response(), false));
+        }
+
+        [Fact]
         public void HideFieldCallbackLeavesFieldsOut()
         {
             var encoder = new CVXMLEncoder();
@@ -164,6 +172,8 @@ namespace Messages.Tests
             Assert.Equal("bob", item.entityName);
             Assert.Equal(3L, item.childCount);
             Assert.Equal("<x/>", decoder.buffer);
+            decoder.UnserializeObject("<x name=\"é\"/>", new OktaCompareResultItem());
+            Assert.Equal("<x name=\"é\"/>", decoder.buffer);
         }
 
         /// <summary>A decoder as a caller would hand one in: it sets queued values by field name.</summary>
@@ -173,7 +183,7 @@ namespace Messages.Tests
             public string buffer;
             object pending;
 
-            public override void setBuffer(byte[] bytes) { buffer = Encoding.ASCII.GetString(bytes); }
+            public override void setBuffer(byte[] bytes) { buffer = Encoding.UTF8.GetString(bytes); }
             public override object readclassInfo(object target) { return target; }
             public override Fdef getNextField(CSMessageBase msg)
             {
