@@ -74,7 +74,7 @@ namespace XmlManagedMsg
         public void writeValue(CSMessageBase parentObject, Fdef field, object value, UtilClass.FieldTypeToWrite mapFieldTypeToWrite = UtilClass.FieldTypeToWrite.UNKNOWN)
         {
             string name = "";
-            string value_Renamed = "";
+            string valueText = "";
             PrimitiveType primType = field.PrimitiveType;
             bool formatFromValue = false;
 
@@ -104,10 +104,10 @@ namespace XmlManagedMsg
                     // "true"/"false".
                     if (!formatting)
                     {
-                        value_Renamed = (bool)value ? "1" : "0";
+                        valueText = (bool)value ? "1" : "0";
                         break;
                     }
-                    value_Renamed = (bool)value ? "true" : "false";
+                    valueText = (bool)value ? "true" : "false";
                     break;
 
                 case PrimitiveType.enum_:
@@ -115,16 +115,16 @@ namespace XmlManagedMsg
                     // name, so a reader must accept the form that matches the formatting flag.
                     if (!formatting)
                     {
-                        value_Renamed = ((int)value).ToString();
+                        valueText = ((int)value).ToString();
                         break;
                     }
-                    value_Renamed = Enum.GetName(value.GetType(), value);
+                    valueText = Enum.GetName(value.GetType(), value);
                     break;
 
                 case PrimitiveType.bstring_:
                     // Byte strings go out as Base64, so the invalid-character pass only sees
                     // Base64 text.
-                    value_Renamed = EncodeInvalidXMLChar(Convert.ToBase64String(value as byte[]));
+                    valueText = EncodeInvalidXMLChar(Convert.ToBase64String(value as byte[]));
                     break;
 
                 case PrimitiveType.pstring_:
@@ -144,7 +144,7 @@ namespace XmlManagedMsg
                         passwordIdentiferType = (int)defaultEncryptionType;
                     }
 
-                    value_Renamed = EncodeInvalidXMLChar(EncryptPString(value as byte[], passwordIdentiferType));
+                    valueText = EncodeInvalidXMLChar(EncryptPString(value as byte[], passwordIdentiferType));
                     break;
 
                 case PrimitiveType.cdata_:
@@ -158,7 +158,7 @@ namespace XmlManagedMsg
 
                 case PrimitiveType.string_:
                 case PrimitiveType.wstring_:
-                    value_Renamed = EncodeInvalidXMLChar(value as string);
+                    valueText = EncodeInvalidXMLChar(value as string);
                     break;
 
                 // handle map by converting map's value to appropriate primitive type
@@ -188,19 +188,19 @@ namespace XmlManagedMsg
 
                         case PrimitiveType.string_:
                             // even if its cdata type, we will convert it into string corresponding to its primitive type.
-                            value_Renamed = EncodeInvalidXMLChar(value as string);
+                            valueText = EncodeInvalidXMLChar(value as string);
                             break;
 
                         case PrimitiveType.boolean_:
-                            value_Renamed = (bool)value ? (formatting ? "true" : "1") : (formatting ? "false" : "0");
+                            valueText = (bool)value ? (formatting ? "true" : "1") : (formatting ? "false" : "0");
                             break;
 
                         case PrimitiveType.enum_:
-                            value_Renamed = formatting ? Enum.GetName(value.GetType(), value) : ((int)value).ToString();
+                            valueText = formatting ? Enum.GetName(value.GetType(), value) : ((int)value).ToString();
                             break;
 
                         default:
-                            value_Renamed = EncodeInvalidXMLChar(Convert.ToString(value, CultureInfo.InvariantCulture));
+                            valueText = EncodeInvalidXMLChar(Convert.ToString(value, CultureInfo.InvariantCulture));
                             break;
                     }
                     break;
@@ -208,11 +208,11 @@ namespace XmlManagedMsg
                  case PrimitiveType.float_:
                     // Invariant culture keeps the decimal point as "." whatever the current
                     // culture is, e.g. 1.5 and not "1,5".
-                    value_Renamed = ((float)value).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    valueText = ((float)value).ToString(System.Globalization.CultureInfo.InvariantCulture);
                     break;
 
                  case PrimitiveType.double_:
-                    value_Renamed = ((double)value).ToString(System.Globalization.CultureInfo.InvariantCulture);
+                    valueText = ((double)value).ToString(System.Globalization.CultureInfo.InvariantCulture);
                  break;
 
                  default:
@@ -226,20 +226,20 @@ namespace XmlManagedMsg
                 // output always uses ToString.
                 if (formatting && parentObject.getFieldAttribute((int)field.HashId, AttributeEnum.XDateAttribute) != null)
                 {
-                    value_Renamed = Util.getXDate(value);
+                    valueText = Util.getXDate(value);
                 }
                 else if (formatting && parentObject.getFieldAttribute((int)field.HashId, AttributeEnum.CVTimeAttribute) != null)
                 {
-                    value_Renamed = Util.getCVTimeforXML(value);
+                    valueText = Util.getCVTimeforXML(value);
                 }
                 else
                 {
-                    value_Renamed = value.ToString();
+                    valueText = value.ToString();
                 }
             }
             
 
-            writeFieldValue(name, value_Renamed, field);
+            writeFieldValue(name, valueText, field);
 
         }
 
@@ -248,19 +248,19 @@ namespace XmlManagedMsg
         /// Unicode are turned into character entities and written raw, so XmlWriter does not escape
         /// the entities a second time.
         /// </summary>
-        void writeFieldValue(string name, string value_Renamed, Fdef field)
+        void writeFieldValue(string name, string valueText, Fdef field)
         {
             if (field.PrimitiveType == PrimitiveType.string_ || field.PrimitiveType == PrimitiveType.wstring_ || field.PrimitiveType == PrimitiveType.pstring_)
             {
-                if (XmlCharEntityHandler.isUnicodeString(value_Renamed))
+                if (XmlCharEntityHandler.isUnicodeString(valueText))
                 {
-                    value_Renamed = XmlCharEntityHandler.EncodeCharEntity(value_Renamed);
+                    valueText = XmlCharEntityHandler.EncodeCharEntity(valueText);
 
                     if (elementBasedFormat)
                     {
                         xmlwriter.WriteStartElement(name);
 
-                        xmlwriter.WriteRaw(value_Renamed);
+                        xmlwriter.WriteRaw(valueText);
 
                         xmlwriter.WriteEndElement();
 
@@ -269,7 +269,7 @@ namespace XmlManagedMsg
                     {
                         xmlwriter.WriteStartAttribute(null, name, null);
 
-                        xmlwriter.WriteRaw(value_Renamed);
+                        xmlwriter.WriteRaw(valueText);
 
                         xmlwriter.WriteEndAttribute();
 
@@ -286,7 +286,7 @@ namespace XmlManagedMsg
                 
                 xmlwriter.WriteStartElement(name);
 
-                xmlwriter.WriteString(value_Renamed);
+                xmlwriter.WriteString(valueText);
 
                 xmlwriter.WriteEndElement();
 
@@ -295,7 +295,7 @@ namespace XmlManagedMsg
             {
                 // Attribute values go through WriteAttributeString, which does its own XML
                 // escaping.
-                xmlwriter.WriteAttributeString(name, value_Renamed);
+                xmlwriter.WriteAttributeString(name, valueText);
             }
 
         }
