@@ -9,7 +9,7 @@ namespace DraveMex
     public partial class hashClass : ProcessingInfoBase
     {
         /// <summary>
-        /// Filled by the constructor in hashClass.2.cs.
+        /// Filled by the constructor in hashClass.ClassTable.cs.
         /// </summary>
         public Dictionary<int, Cdef> classHash = null;
 
