@@ -32,11 +32,12 @@ namespace ApiMsg
         private bool remoteClientNameFieldSpecified;
     
         /// <summary>
-        /// Unlike pAccess in CSClientInfo, this password field carries no Sensitive marking, and
-        /// getFieldAttribute reports none for it.
+        /// Like pAccess in CSClientInfo, this password field is marked Sensitive, and
+        /// getFieldAttribute reports it.
         /// </summary>
         [System.Xml.Serialization.XmlAttributeAttribute()]
         [ProtoMember(3948910)]
+        [Sensitive()]
         public string adminPwd
         {
             get
@@ -370,6 +371,8 @@ namespace ApiMsg
                                     return new System.Xml.Serialization.XmlAttributeAttribute();
                                 case AttributeEnum.ProtoMember:
                                     return new ProtoMember(3948910);
+                                case AttributeEnum.SensitiveAttribute:
+                                    return new SensitiveAttribute();
                             }
                             return null;
                     }

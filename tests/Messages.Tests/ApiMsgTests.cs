@@ -34,7 +34,7 @@ namespace Messages.Tests
         }
 
         [Fact]
-        public void GetCertificateInfoResponseMasksItsPrivateKey()
+        public void MaskedOutputHidesPrivateKeysAndPasswords()
         {
             var msg = new GetCertificateInfoResponse();
             msg.privateKey = "key";
@@ -42,6 +42,13 @@ namespace Messages.Tests
             encoder.AddEncoderProperty("MaskSensitiveFields", "1");
             string xml = encoder.SerializeObject(msg, false);
             Assert.Contains("privateKey=\"########\"", xml);
+
+            var request = new GetRemoteCCInfoReq();
+            request.adminPwd = "secret";
+            encoder = new CVXMLEncoder();
+            encoder.AddEncoderProperty("MaskSensitiveFields", "1");
+            xml = encoder.SerializeObject(request, false);
+            Assert.Contains("adminPwd=\"########\"", xml);
         }
 
         [Fact]
