@@ -24,39 +24,77 @@ namespace MediaManagerMsg {
     private string csNameField;
     
     /// <summary>
-    /// This is public so XmlSerializer can find the "&lt;member&gt;Specified" pattern.
-    /// XmlSerializer omits the attribute when this is false, and sets it to true when it reads the
-    /// attribute in.
+    /// XmlSerializer leaves a string attribute out when it is null. The number fields' flags reach
+    /// it through "&lt;member&gt;Specified": it omits the attribute when the flag is false, and
+    /// sets it when it reads the attribute in.
     /// </summary>
+    [XmlIgnore()]
     public bool csNameFieldSpecified;
     
     private string serialNumberField;
     
+    [XmlIgnore()]
     public bool serialNumberFieldSpecified;
     
     private int libraryIdField;
     
+    [XmlIgnore()]
     public bool libraryIdFieldSpecified;
+    
+    [XmlIgnore()]
+    public bool libraryIdSpecified {
+        get { return this.libraryIdFieldSpecified; }
+        set { this.libraryIdFieldSpecified = value; }
+    }
     
     private long reservationTimeField;
     
+    [XmlIgnore()]
     public bool reservationTimeFieldSpecified;
+    
+    [XmlIgnore()]
+    public bool reservationTimeSpecified {
+        get { return this.reservationTimeFieldSpecified; }
+        set { this.reservationTimeFieldSpecified = value; }
+    }
     
     private int flagsField;
     
+    [XmlIgnore()]
     public bool flagsFieldSpecified;
+    
+    [XmlIgnore()]
+    public bool flagsSpecified {
+        get { return this.flagsFieldSpecified; }
+        set { this.flagsFieldSpecified = value; }
+    }
     
     private MMXMLReserveStruct reserveStructField;
     
+    [XmlIgnore()]
     public bool reserveStructFieldSpecified;
     
     private int elementAddressField;
     
+    [XmlIgnore()]
     public bool elementAddressFieldSpecified;
+    
+    [XmlIgnore()]
+    public bool elementAddressSpecified {
+        get { return this.elementAddressFieldSpecified; }
+        set { this.elementAddressFieldSpecified = value; }
+    }
     
     private int statusField;
     
+    [XmlIgnore()]
     public bool statusFieldSpecified;
+    
+    [XmlIgnore()]
+    public bool statusSpecified {
+        get { return this.statusFieldSpecified; }
+        set { this.statusFieldSpecified = value; }
+    }
     
     [XmlAttribute()]
     [Text(text="CommServe Name")]

@@ -46,5 +46,19 @@ namespace Messages.Tests
             Cdef found = new hashClass().getHashClass()[(int)own.typeId];
             Assert.Equal(("PickJobReq", "MediaManagerMsg", own.typeId), (found.name, found.packageName, found.typeId));
         }
+
+        [Fact]
+        public void XmlSerializerLeavesUnsetNumbersOfMMLSDriveElementOut()
+        {
+            var drive = new MMLSDriveElement();
+            drive.csName = "cs";
+            drive.flags = 0;
+            var writer = new System.IO.StringWriter();
+            new System.Xml.Serialization.XmlSerializer(typeof(MMLSDriveElement)).Serialize(writer, drive);
+            string xml = writer.ToString();
+            Assert.Contains("flags=\"0\"", xml);
+            Assert.DoesNotContain("libraryId=", xml);
+            Assert.DoesNotContain("FieldSpecified", xml);
+        }
     }
 }
