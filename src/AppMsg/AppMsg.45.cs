@@ -1337,10 +1337,9 @@ namespace AppMsg {
                     case global::XmlManagedMsg.AttributeEnum.StoredProcedureAttribute:
                         {
                             // The name given here is the value handed to whatever reads this
-                            // attribute. It is written as it stands and is not derived from the
-                            // class name.
+                            // attribute: the procedure the class is named after.
                             return new global::XmlManagedMsg.StoredProcedureAttribute {
-                                name = "GetStartedEntitiesProc"
+                                name = "GetAssociatedEntitiesProc"
                             };                        
                         }
                 }
