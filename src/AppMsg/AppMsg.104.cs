@@ -44,12 +44,7 @@ namespace AppMsg {
         INDEXLOCATION = 4,
         [XmlManagedMsg.StringValue("isEnabled")]
         ISENABLED = 5,
-        /// <summary>
-        /// ISCLOUDMODE carries the same StringValue as ISENABLED ("isEnabled"), so a lookup from
-        /// text back to a member cannot tell the two apart. Only the numeric values 5 and 6
-        /// distinguish them.
-        /// </summary>
-        [XmlManagedMsg.StringValue("isEnabled")]
+        [XmlManagedMsg.StringValue("isCloudMode")]
         ISCLOUDMODE = 6,
         [XmlManagedMsg.StringValue("WebServer")]
         WEBSERVER = 7,

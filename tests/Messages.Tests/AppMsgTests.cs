@@ -59,5 +59,21 @@ namespace Messages.Tests
             int id = info.getNameToFieldId("enableSolrIndexing");
             Assert.Equal(id, ((ProtoMember)info.getFieldAttribute(id, AttributeEnum.ProtoMember)).id);
         }
+
+        [Fact]
+        public void GetAssociatedEntitiesProcNamesItsOwnStoredProcedure()
+        {
+            var msg = new GetAssociatedEntitiesProc();
+            var procedure = (StoredProcedureAttribute)msg.getClassAttribute(AttributeEnum.StoredProcedureAttribute);
+            Assert.Equal(msg.getClassDef().name, procedure.name);
+        }
+
+        [Fact]
+        public void CloudPropertiesLabelTellsCloudModeFromEnabled()
+        {
+            string Label(cloudProperties member) =>
+                ((StringValue)System.Attribute.GetCustomAttribute(typeof(cloudProperties).GetField(member.ToString()), typeof(StringValue))).Value;
+            Assert.NotEqual(Label(cloudProperties.ISENABLED), Label(cloudProperties.ISCLOUDMODE));
+        }
     }
 }
